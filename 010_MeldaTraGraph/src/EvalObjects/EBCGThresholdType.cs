@@ -1,0 +1,11 @@
+namespace MeldaTra.Graph.EvalObjects
+{
+    /// <summary>
+    /// Axis a threshold applies to; only visible inside this assembly.
+    /// </summary>
+    internal enum EBCGThresholdType
+    {
+        XThreshold,
+        YThreshold
+    }
+}

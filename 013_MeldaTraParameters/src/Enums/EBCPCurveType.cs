@@ -1,0 +1,23 @@
+namespace MeldaTra.Parameters.Enums
+{
+  /// <summary>
+  /// The ebcp curve type.
+  /// </summary>
+  public enum EBCPCurveType
+  {
+    /// <summary>
+    /// The life measurement.
+    /// </summary>
+    LifeMeasurement, 
+
+    /// <summary>
+    /// The datalogger.
+    /// </summary>
+    Datalogger, 
+
+    /// <summary>
+    /// The CoolingCurve.
+    /// </summary>
+    CoolingCurve
+  }
+}

@@ -1,0 +1,39 @@
+#region Using Directives
+
+using System.Collections.Generic;
+using System.Drawing;
+
+#endregion
+
+namespace MeldaTra.Resources
+{
+	/// <summary>
+	/// CBCRImageStore provides the bitmap of the passed file name.
+	/// </summary>
+	public static class CBCRImageStore
+	{
+		private static Dictionary<string, Image> _imageDict;
+
+		/// <summary>
+		/// Each file is loaded on first request and the same Image instance is returned for every
+		/// later call with that exact path string.
+		/// </summary>
+		public static Image GetBitmap( string bitmapFile )
+		{
+			if (_imageDict == null)
+			{
+				_imageDict = new Dictionary<string, Image>(20);
+			}
+			
+			// Keys are compared case-sensitively, so two spellings of one path load the file
+			// twice.
+			if (!_imageDict.ContainsKey(bitmapFile))
+			{
+				var theBitmap = new Bitmap(bitmapFile);
+				_imageDict.Add(bitmapFile, theBitmap);
+			}
+
+			return _imageDict[bitmapFile];
+		}
+	}
+}

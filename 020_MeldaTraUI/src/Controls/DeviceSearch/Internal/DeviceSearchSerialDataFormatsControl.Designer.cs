@@ -1,0 +1,39 @@
+namespace MeldaTra.UI.Controls.DeviceSearch.Internal
+{
+    partial class DeviceSearchSerialDataFormatsControl
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // lvwList
+            // 
+            this.lvwList.Size = new System.Drawing.Size(278, 123);
+            this.lvwList.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.LvwListItemChecked);
+            // 
+            // labViewText
+            // 
+            this.labViewText.Size = new System.Drawing.Size(108, 13);
+            this.labViewText.Text = "Serielle Datenformate";
+            // 
+            // DeviceSearchSerialDataFormatsControl
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "DeviceSearchSerialDataFormatsControl";
+            this.Size = new System.Drawing.Size(290, 184);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,306 @@
+using MeldaTra.Reflection.Attribute.Propertys;
+using MeldaTra.Reflection.Attribute.Classs;
+using MeldaTra.Reflection.Attribute.Serializations;
+using MeldaTra.Reflection.Contracts;
+using MeldaTra.Persistence.Abstract;
+
+using GALSAZA.Device.DC9307.Parameter.Program;
+
+namespace GALSAZA.Device.DC9307.Meas
+{
+    public partial class DC9307MeasParameter : MeldaTra.Parameters.Contracts.CBCPMeasParameterBase, IDC9307UnitModel
+    {
+        #region Mathematische Bewertungsfunktion
+        /// <summary>
+        /// 30.3 MABW 6 Werte für die mathematischen Bewertungen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABW{0} {1},6", Order = 400)]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABW_6", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("30.3 MABW 6 Werte für die mathematischen Bewertungen")]
+        public virtual float[] MABW_6
+        {
+            // Index 0 of this array is the operand that the read rule "PS:MABW_6[0] NOT IN (0)" on
+            // MABF_6 checks, so the MABF_6 result read depends on a nonzero value here.
+            get
+            {
+                // The getter always allocates a new three-element array in the order operand, min,
+                // max, so writing into the returned array never changes the stored values; assign
+                // the whole property to change them.
+                float[] result = new float[] { MABW_6_Operand, MABW_6_Min, MABW_6_Max };
+                return result;
+            }
+            // Each assignment goes through MABW_6_Operand, MABW_6_Min and MABW_6_Max, so
+            // FloatReading059 to FloatReading061 receive the values in that order.
+            set
+            {
+                // The setter reads indexes 0 to 2 without a length check: a null array throws
+                // NullReferenceException and fewer than three elements throws
+                // IndexOutOfRangeException, and elements beyond index 2 are ignored.
+                MABW_6_Operand = value[0];
+                // If index 2 is out of range, the operand and min are already written before the
+                // exception, so a short array leaves the set partly updated.
+                MABW_6_Min = value[1];
+                MABW_6_Max = value[2];
+            }
+        }
+        /// <summary>
+        /// MABW 6
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 6")]
+        public virtual float MABW_6_Operand { get => FloatReading059; set => FloatReading059 = value; }
+        /// <summary>
+        /// MABW 6
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 6")]
+        public virtual float MABW_6_Min { get => FloatReading060; set => FloatReading060 = value; }
+        /// <summary>
+        /// MABW 6
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 6")]
+        public virtual float MABW_6_Max { get => FloatReading061; set => FloatReading061 = value; }
+        #endregion
+
+        #region Mathematische Bewertungsfunktion
+        /// <summary>
+        /// 30.3 MABW 5 Werte für die mathematischen Bewertungen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABW{0} {1},5", Order = 400)]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABW_5", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("30.3 MABW 5 Werte für die mathematischen Bewertungen")]
+        public virtual float[] MABW_5
+        {
+            // Index 0 feeds the read rule of MABF_5, which is read only while this operand is not
+            // 0.
+            get
+            {
+                // The elements are copied from FloatReading062 to FloatReading064, so the array is
+                // a snapshot and later changes to those readings do not reach an array already
+                // handed out.
+                float[] result = new float[] { MABW_5_Operand, MABW_5_Min, MABW_5_Max };
+                return result;
+            }
+            set
+            {
+                // Same layout and failure rules as MABW_6: index 0 is the operand, 1 the min, 2
+                // the max; a null or short array throws after any earlier slots have been written.
+                MABW_5_Operand = value[0];
+                MABW_5_Min = value[1];
+                MABW_5_Max = value[2];
+            }
+        }
+        /// <summary>
+        /// MABW 5
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 5")]
+        public virtual float MABW_5_Operand { get => FloatReading062; set => FloatReading062 = value; }
+        /// <summary>
+        /// MABW 5
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 5")]
+        public virtual float MABW_5_Min { get => FloatReading063; set => FloatReading063 = value; }
+        /// <summary>
+        /// MABW 5
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 5")]
+        public virtual float MABW_5_Max { get => FloatReading064; set => FloatReading064 = value; }
+        #endregion
+
+        #region Mathematische Bewertungsfunktion
+        /// <summary>
+        /// 30.3 MABW 4 Werte für die mathematischen Bewertungen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABW{0} {1},4", Order = 400)]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABW_4", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("30.3 MABW 4 Werte für die mathematischen Bewertungen")]
+        public virtual float[] MABW_4
+        {
+            // The three element properties share one backing set with the array property, so
+            // editing either one changes the other.
+            get
+            {
+                // The elements are copied from FloatReading065 to FloatReading067 in the order
+                // operand, min, max, matching the serialize default "0|0|0".
+                float[] result = new float[] { MABW_4_Operand, MABW_4_Min, MABW_4_Max };
+                return result;
+            }
+            // Writes go through the virtual element properties, so an override of MABW_4_Operand,
+            // MABW_4_Min or MABW_4_Max also runs when this array is assigned.
+            set
+            {
+                // Index 0 is the operand checked by the read rule of MABF_4; a null or short array
+                // throws after any earlier slots have been written.
+                MABW_4_Operand = value[0];
+                MABW_4_Min = value[1];
+                MABW_4_Max = value[2];
+            }
+        }
+        /// <summary>
+        /// MABW 4
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 4")]
+        public virtual float MABW_4_Operand { get => FloatReading065; set => FloatReading065 = value; }
+        /// <summary>
+        /// MABW 4
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 4")]
+        public virtual float MABW_4_Min { get => FloatReading066; set => FloatReading066 = value; }
+        /// <summary>
+        /// MABW 4
+        /// </summary>
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 4")]
+        public virtual float MABW_4_Max { get => FloatReading067; set => FloatReading067 = value; }
+        #endregion
+
+        #region Mathematische Bewertungsfunktion
+
+        /// <summary>
+        /// 31.5 MABF 06 Ergebnis einer mathematischen Bewertung abfragen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABF{0} {1},6", IsReadOnly = true, IsMeasResult = true, Order = 410, RuleRead = "PS:MABW_6[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABF_6", "0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 06 Ergebnis einer mathematischen Bewertung abfragen")]
+        public virtual float[] MABF_6 { get => FloatListReading001; set => FloatListReading001 = value; }
+
+        /// <summary>
+        /// 31.5 MABF 02 Ergebnis einer mathematischen Bewertung abfragen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABF{0} {1},2", IsReadOnly = true, IsMeasResult = true, Order = 410, RuleRead = "PS:MABW_2[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABF_2", "0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 02 Ergebnis einer mathematischen Bewertung abfragen")]
+        public virtual float[] MABF_2 { get => FloatListReading002; set => FloatListReading002 = value; }
+
+        /// <summary>
+        /// 31.5 MABF 03 Ergebnis einer mathematischen Bewertung abfragen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABF{0} {1},3", IsReadOnly = true, IsMeasResult = true, Order = 410, RuleRead = "PS:MABW_3[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABF_3", "0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 03 Ergebnis einer mathematischen Bewertung abfragen")]
+        public virtual float[] MABF_3 { get => FloatListReading003; set => FloatListReading003 = value; }
+
+        /// <summary>
+        /// 31.5 MABF 05 Ergebnis einer mathematischen Bewertung abfragen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABF{0} {1},5", IsReadOnly = true, IsMeasResult = true, Order = 410, RuleRead = "PS:MABW_5[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABF_5", "0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 05 Ergebnis einer mathematischen Bewertung abfragen")]
+        public virtual float[] MABF_5 { get => FloatListReading004; set => FloatListReading004 = value; }
+
+        /// <summary>
+        /// 31.5 MABF 04 Ergebnis einer mathematischen Bewertung abfragen
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MABF{0} {1},4", IsReadOnly = true, IsMeasResult = true, Order = 410, RuleRead = "PS:MABW_4[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MABF_4", "0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 04 Ergebnis einer mathematischen Bewertung abfragen")]
+        public virtual float[] MABF_4 { get => FloatListReading005; set => FloatListReading005 = value; }
+        #endregion
+
+        #region Mathematische Formeln
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},1", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_01[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_01", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_01 { get => FloatListReading006; set => FloatListReading006 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},8", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_08[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_08", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_08 { get => FloatListReading007; set => FloatListReading007 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},10", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_10[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_10", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_10 { get => FloatListReading008; set => FloatListReading008 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},7", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_07[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_07", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_07 { get => FloatListReading009; set => FloatListReading009 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},6", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_06[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_06", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_06 { get => FloatListReading010; set => FloatListReading010 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},5", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_05[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_05", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_05 { get => FloatListReading011; set => FloatListReading011 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},4", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_04[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_04", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_04 { get => FloatListReading012; set => FloatListReading012 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},9", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_09[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_09", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_09 { get => FloatListReading013; set => FloatListReading013 = value; }
+
+        /// <summary>
+        /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
+        /// </summary>
+        [ABCRPropertyAttributeCommunication("MAZW{0} {1},3", IsReadOnly = true, IsMeasResult = true, Order = 310, RuleRead = "PI:MAFO_03[0] NOT IN (0)")]
+        [ABCRPropertyAttributeSerialize("MATHEMATICAL", "MAZW_03", "0|0|0")]
+        [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
+        [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
+        public virtual float[] MAZW_03 { get => FloatListReading014; set => FloatListReading014 = value; }
+        #endregion
+    }
+}

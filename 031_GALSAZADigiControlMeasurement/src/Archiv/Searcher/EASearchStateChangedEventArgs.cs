@@ -1,0 +1,7 @@
+namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
+{
+
+    public abstract class EASearchStateChangedEventArgs : EASearchBaseEventArgs
+    {
+    }
+}

@@ -1,0 +1,268 @@
+using System.Diagnostics;
+using MeldaTra.Communication.Settings;
+using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.Measurement.Contracts;
+using MeldaTra.Parameters.Contracts;
+using MeldaTra.Parameters.Contracts.SystemDeviceId;
+using MeldaTra.Parameters.Data;
+using PostSharp.Aspects;
+using PostSharp.ImplementationDetails_ee594a99;
+
+namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
+{
+    /// <summary>
+    /// Holds the outcome of checking one device: identity, station, the chosen follow-up action and
+    /// the actions offered. Each property setter raises its change notification after storing the
+    /// value.
+    /// </summary>
+    public class MeasCheckResultItem : CBCPDataObject
+    {
+        private MeasCheckActionEnum _selectedAction;
+
+        /// <summary>
+        /// The order matters: ActionList must exist before SelectedAction is set, because the
+        /// SelectedAction setter adds to it. Device must be set before DeviceStatioName reads it.
+        /// </summary>
+        public MeasCheckResultItem(IBCMMeasurementDeviceTask task, EBCPMeasGroupeType mMeasGroupeType, IBCSystemDeviceIdItem deviceSystemData)
+        {
+            GroupeType = mMeasGroupeType;
+            DeviceSystemData = deviceSystemData;
+            ActionList = new MeasCheckActionList();
+            SelectedAction = MeasCheckActionEnum.CheckInProcess;
+            Device = task.Device;
+            DeviceSystemId = task.MeasDeviceKey;
+            // A null DeviceSystemData yields "UNKNOW" for type and serial number, not null.
+            DeviceType = DeviceSystemData != null
+                ? DeviceSystemData.DeviceType
+                : "UNKNOW";
+            DeviceSerialNo = DeviceSystemData != null
+                    ? DeviceSystemData.SerialNo
+                    : "UNKNOW";
+            // With no device the station name is the empty string, not null.
+            DeviceStatioName = Device != null
+                    ? Device.StationName
+                    : "";
+        }
+
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string nf;
+
+       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string ng;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string ne;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string nd;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string nc;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private bool nb;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private MeasCheckActionList mz;
+        public MeasCheckActionList ActionList
+        {
+          get
+          {
+            return this.mz;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.mz = value;
+            NotifyAspectGroup2.NotifyAspect79.OnSuccess(c);
+          }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private EBCPMeasGroupeType na;
+        public EBCPMeasGroupeType GroupeType
+        {
+          get
+          {
+            return this.na;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.na = value;
+            NotifyAspectGroup2.NotifyAspect80.OnSuccess(c);
+          }
+        }
+
+        /// <summary>
+        /// Once set, ExecuteSelectedAction is never cleared here, so only Reset returns it to
+        /// false.
+        /// </summary>
+        public MeasCheckActionEnum SelectedAction
+        {
+            get { return _selectedAction; }
+            set
+            {
+                // The args are created before the field changes, and the notification fires only
+                // after the action list has been updated.
+                MethodExecutionArgs e = new MethodExecutionArgs((object) this, (Arguments) null);
+                _selectedAction = value;
+                // Every selected value is added to the list, so the list collects each action
+                // chosen so far.
+                ActionList.AddAction(_selectedAction);
+                // CheckInProcess stays in the list only while no other action has been chosen.
+                // After the first real choice it is removed.
+                if (value != MeasCheckActionEnum.CheckInProcess)
+                    ActionList.RemoveAction(MeasCheckActionEnum.CheckInProcess);
+
+                // Only a real action arms execution. CheckInProcess and NotImplemented leave the
+                // flag as it was.
+                if (value != MeasCheckActionEnum.CheckInProcess &&
+                    value != MeasCheckActionEnum.NotImplemented)
+                    ExecuteSelectedAction = true;
+                NotifyAspectGroup2.NotifyAspect81.OnSuccess(e);
+            }
+        }
+
+        public bool ExecuteSelectedAction
+        {
+          get
+          {
+            return this.nb;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.nb = value;
+            NotifyAspectGroup2.NotifyAspect82.OnSuccess(c);
+          }
+        }
+
+        public string InfoText
+        {
+          get
+          {
+            return this.nc;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.nc = value;
+            NotifyAspectGroup2.NotifyAspect83.OnSuccess(c);
+          }
+        }
+
+        public string DeviceType
+        {
+          get
+          {
+            return this.nd;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.nd = value;
+            NotifyAspectGroup2.NotifyAspect84.OnSuccess(c);
+          }
+        }
+
+        public string DeviceSerialNo
+        {
+          get
+          {
+            return this.ne;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.ne = value;
+            NotifyAspectGroup2.NotifyAspect85.OnSuccess(c);
+          }
+        }
+
+        public string DeviceSystemId
+        {
+          get
+          {
+            return this.nf;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.nf = value;
+            NotifyAspectGroup2.NotifyAspect86.OnSuccess(c);
+          }
+        }
+
+        public string DeviceStatioName
+        {
+          get
+          {
+            return this.ng;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.ng = value;
+            NotifyAspectGroup2.NotifyAspect87.OnSuccess(c);
+          }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private IBCDDevice nh;
+        public IBCDDevice Device
+        {
+          get
+          {
+            return this.nh;
+          }
+          set
+          {
+            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            this.nh = value;
+            NotifyAspectGroup2.NotifyAspect88.OnSuccess(c);
+          }
+        }
+
+        public IBCSystemDeviceIdItem DeviceSystemData
+        {
+            get { return this.ni; }
+            set
+            {
+                var args = new MethodExecutionArgs(this, null);
+                this.ni = value;
+                NotifyAspectGroup2.NotifyAspect89.OnSuccess(args);
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private IBCSystemDeviceIdItem ni;
+
+        public CBCCSettingsBase NewComSettings
+        {
+            get { return this.nj; }
+            set
+            {
+                var args = new MethodExecutionArgs(this, null);
+                this.nj = value;
+                NotifyAspectGroup2.NotifyAspect90.OnSuccess(args);
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private CBCCSettingsBase nj;
+        /// <summary>
+        /// Clear must run before SelectedAction is reset, or the setter would add CheckInProcess to
+        /// a list that still holds the old actions. The flag is cleared last because the
+        /// SelectedAction setter does not clear it.
+        /// </summary>
+        internal void Reset()
+        {
+            ActionList.Clear();
+            SelectedAction = MeasCheckActionEnum.CheckInProcess;
+            InfoText = "";
+            ExecuteSelectedAction = false;
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using MeldaTra.Aop.AOPs.FormLogger;
+using MeldaTra.Measurement.Contracts;
+using GALSAZA.DigiControl.Measurement.Forms.Labor;
+
+namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
+{
+    public partial class
+        MeasLaborResistomatDataExplorationHostControl :
+        MeasLaborResistomatBaseControl
+    {
+        private IBCMMeasurementExploreDataControl
+            _measurementExploreDataControl;
+
+        private MeldaTra.Parameters.Contracts.IBCPMeasParameters
+            _currentMeasObject;
+
+        public MeasLaborResistomatDataExplorationHostControl()
+        {
+            InitializeComponent();
+        }
+
+        [Trace]
+        protected override void ControllerActionEventChanel(object sender,
+            EALaboratoryBaseEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Removes the hosted view from the panel before disposing it, then clears both references
+        /// so later value events do nothing.
+        /// </summary>
+        private void ResetView()
+        {
+            if (_measurementExploreDataControl != null)
+            {
+                // Assumes the hosted view is a UserControl; a view of another type would make the
+                // Remove and Dispose calls act on null.
+                var usrCntrl =
+                    _measurementExploreDataControl as System.Windows.Forms.
+                    UserControl;
+                panHostDataControl.Controls.Remove(usrCntrl);
+                usrCntrl.Dispose();
+                _measurementExploreDataControl = null;
+                _currentMeasObject = null;
+            }
+        }
+
+        private void InitUserControl(
+            MeldaTra.Parameters.Contracts.IBCPMeasParameters measProtocol)
+        {
+            // Detaches from the old view before ResetView disposes it, so its events no longer
+            // reach this control.
+            if (_measurementExploreDataControl != null)
+            {
+                _measurementExploreDataControl.GraphMarkerChangedEvent -=
+                    MeasurementExploreDataControlGraphMarkerChangedEvent;
+                _measurementExploreDataControl.
+                    EvaluationObjectSelectedChangedEvent -=
+                    MeasurementExploreDataControlEvalObjectSelectedChngEvent;
+            }
+            ResetView();
+
+            // Requires Controller to be set; the returned view must not be null, because its
+            // events are subscribed right away.
+            _measurementExploreDataControl =
+                Controller.GetMeasurementExploreDataControlToParamsObject(
+                    measProtocol);
+
+            _measurementExploreDataControl.GraphMarkerChangedEvent +=
+                MeasurementExploreDataControlGraphMarkerChangedEvent;
+            _measurementExploreDataControl.
+                EvaluationObjectSelectedChangedEvent +=
+                MeasurementExploreDataControlEvalObjectSelectedChngEvent;
+            var ctrl =
+                _measurementExploreDataControl as
+                System.Windows.Forms.UserControl;
+
+            // Only a UserControl can be placed in the panel; any other view still gets its events
+            // wired but stays invisible.
+            if (ctrl != null)
+            {
+                panHostDataControl.Controls.Add(ctrl);
+                ctrl.Dock = System.Windows.Forms.DockStyle.Fill;
+                ctrl.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Forwards a selection made in the hosted view to the controller, which raises it for all
+        /// its listeners.
+        /// </summary>
+        private void MeasurementExploreDataControlEvalObjectSelectedChngEvent(
+            object sender, MeldaTra.Graph.Events.EvaluationObjectHighlightedEventsArgs e)
+        {
+            Controller.FireEvaluationObjectSelectedChangedEvents(e);
+        }
+
+        private void MeasurementExploreDataControlGraphMarkerChangedEvent(
+            object sender, MeldaTra.Graph.Events.MarkerBaseEventsArgs e)
+        {
+            Controller.FireGraphMarkerEvents(e);
+        }
+
+        [Trace]
+        protected override void ControllerNewResistanceValueEventChanel(
+            object sender, EBCMMeasurmentNewResistanceValueEventArgs e)
+        {
+            // New values are ignored until a measurement object is current; ResetView clears it
+            // again.
+            if (_currentMeasObject != null)
+                UpdateView(_currentMeasObject);
+        }
+    }
+}
