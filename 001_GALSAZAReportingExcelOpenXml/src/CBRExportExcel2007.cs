@@ -119,7 +119,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
             // cell text built below ends the same way, so the lengths line up for SequenceEqual.
             string[] xlCompare = line.ToString().Split('|');
 
-            IWorkbook originalWorkbook = Factory.GetWorkbook(fileName);
+            IWorkbook originalWorkbook = SpreadsheetGear.Factory.GetWorkbook(fileName);
             IWorksheet originalWorksheet = originalWorkbook.Worksheets["Sheet1"];
             object cellObjectContentVal = originalWorksheet.Cells[0, 0].Value;
             bool headerComplete = false;
@@ -326,7 +326,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
 
         private bool CreatenNewDocument(string usedFilename, CBCRReportObject reportObject)
         {
-            IWorkbook workbook = Factory.GetWorkbook();
+            IWorkbook workbook = SpreadsheetGear.Factory.GetWorkbook();
             IWorksheet worksheet = workbook.Worksheets["Sheet1"];
 
             ExportDataToNewSheet(worksheet, reportObject);

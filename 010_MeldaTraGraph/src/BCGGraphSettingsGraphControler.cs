@@ -24,13 +24,55 @@ namespace MeldaTra.Graph
     /// <summary>
     /// Names the setting a chart controller works in. The members are read and written through
     /// UseContext; the interface itself attaches no behaviour to any value.
+    /// The device parts name the same settings differently; those names are aliases below.
     /// </summary>
     public enum EBCGGraphUseContext
     {
-        Evaluation,
-        Labor,
-        Measuring,
-        Resistomat
+        /// <summary>
+        /// Geräteparameter bearbeiten: Auswerteobjekte sind änderbar (Undo/Redo). Standardwert.
+        /// </summary>
+        Device,
+        /// <summary>
+        /// Messprotokoll anzeigen (Auswertung, Bericht, Export): alle Kurven werden dazugenommen.
+        /// </summary>
+        Measurement,
+        /// <summary>
+        /// Laufende Messung / Labor: neue Kurvenfamilien kommen dazu, ältere werden begrenzt und inaktiv.
+        /// </summary>
+        MeasurementPresenter,
+        /// <summary>
+        /// Wie MeasurementPresenter, aber ohne Neuzeichnen bei Änderung der Auswerteobjekte.
+        /// </summary>
+        Light,
+        Resistomat,
+
+        Evaluation = Measurement,
+        Labor = MeasurementPresenter,
+        Measuring = MeasurementPresenter,
+
+        Diagram = Device,
+        DeviceContext = Device,
+        deviceMain = Device,
+        DeviceConfiguration = Device,
+        ParameterEdit = Device,
+        EVALUATION = Device,
+
+        MEASUREMENT = Measurement,
+        MeasurementOne = Measurement,
+        measRuntime = Measurement,
+        MeasurementDisplay = Measurement,
+        MeasurementDataCharacteristic = Measurement,
+        ByMask = Measurement,
+        ExportPrint = Measurement,
+        PrintMeasProtocol = Measurement,
+        IsEditor = Measurement,
+        Exportsystem = Measurement,
+
+        MultiView = MeasurementPresenter,
+        SingleMeasurement = MeasurementPresenter,
+        MeasurementFamily = MeasurementPresenter,
+        measuredCurve = MeasurementPresenter,
+        MeasurementProcess = MeasurementPresenter
     }
 
     /// <summary>

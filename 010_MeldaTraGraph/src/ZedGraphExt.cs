@@ -135,7 +135,7 @@ namespace MeldaTra.Graph
                         // Inserting at index 0 places the secondary pane above the main pane.
                         // Removal switches back to a single column.
                         MasterPane.PaneList.Insert(0, GrapheSecundary);
-                        MasterPane.SetLayout(g, PaneLayout.ExplicitCol);
+                        MasterPane.SetLayout(g, PaneLayout.SingleColumn);
                     }
                     else if (MasterPane.PaneList.Contains(GrapheSecundary))
                     {
@@ -677,9 +677,22 @@ namespace MeldaTra.Graph
         }
 
         /// <summary>
+        /// true while a pan drag runs: the pan buttons are held with the pan modifier keys.
+        /// </summary>
+        private bool IsPanning => (MouseButtons & PanButtons) == PanButtons && ModifierKeys == PanModifierKeys;
+
+        /// <summary>
+        /// Set the cursor for the current mouse position.
+        /// </summary>
+        protected new void SetCursor()
+        {
+            SetCursor(PointToClient(MousePosition));
+        }
+
+        /// <summary>
         /// Set the cursor mit Manipulationspunkte
         /// </summary>
-        protected override void SetCursor(Point mousePt)
+        protected new void SetCursor(Point mousePt)
         {
             if (MasterPane != null)
             {
@@ -913,7 +926,7 @@ namespace MeldaTra.Graph
         }
 
         public void UnitBinding(INotifyPropertyChanged model, string propertyNameXAchseUnit, string propertyNameY1AchseUnit,
-            string propertyNameY2AchseUni)
+            string propertyNameY2AchseUni = null)
         {
             // With a null model, the previous model is unsubscribed but stays referenced.
             // ModelPropertyChanged then has no source to react to.

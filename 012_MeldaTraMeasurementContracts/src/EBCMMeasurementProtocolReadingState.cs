@@ -18,16 +18,40 @@ namespace MeldaTra.Measurement.Contracts
         /// Protocol reading was cancelled.
         /// </summary>
         Cancel,
+        // names used by the device tasks and the groups
+        Canceled = Cancel,
+        Abort = Cancel,
+        TaskCanceled = Cancel,
+        Timeout = Cancel,
         /// <summary>
         /// Protocol reading was stopped.
         /// </summary>
         Stop,
+        AbortMeasurementCycle = Stop,
+        StoppSignal = Stop,
+        Aborted = Stop,
         IO, // Task setzt direkt in den IO Status da eine Messüberwachung vermutlich nicht aktiv ist
+        Successful = IO,
+        Result_WithActivLogging = IO,
+        ResultArchivingInProgress = IO,
+        Full = IO,
         ReadingNotActiv, // Task Final ohne Fehler und ohne Messwerte
+        SkipReading = ReadingNotActiv,
+        LoggingIntervalesNotActiv_NoReadingRequired = ReadingNotActiv,
+        WorkingOnNextcommand = ReadingNotActiv,
+        Invalid = ReadingNotActiv,
+        NoReadingError = ReadingNotActiv,
+        ProtokolSavedWithError = ReadingNotActiv,
         ReadWithErrors, // Task finished wurde aber mit Fehlern beendet
+        CriticalReadingError = ReadWithErrors,
+        NoToleranceErrorOccurred = ReadWithErrors,
         /// <summary>
         /// Protocol reading failed.
         /// </summary>
-        Error
+        Error,
+        MeasdataReadError = Error,
+        ProtocolReadError = Error,
+        Failure = Error,
+        ResultNotValid = Error
     }
 }

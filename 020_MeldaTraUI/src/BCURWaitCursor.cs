@@ -18,7 +18,7 @@ namespace MeldaTra.UI
     /// At least one of form and control must be non-null; if both are null the constructor throws
     /// NullReferenceException.
     /// </summary>
-    public BCURWaitCursor(Form form, Control control)
+    public BCURWaitCursor(Form form, Control control = null)
     {
       _form = form;
       _control = control;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Settings;
@@ -10,6 +11,7 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Persistence.Implementations;
 using MeldaTra.Reporting.Objects;
+using GALSAZA.Device.DC9306.Device;
 using GALSAZA.Device.DC9306.Graphen;
 using GALSAZA.Device.DC9306.Meas;
 using GALSAZA.Device.DC9306.Meas.Excel;
@@ -82,7 +84,7 @@ namespace GALSAZA.Device.DC9306
                                             DeviceName = D9306Const.DEVICETYP,
                                             DeviceTypeExtension = D9306Const.DEVICETYP
                                         });
-            this.FileExtensionDictionary.Add(EBCUFileTyps.Protokoll,
+            this.FileExtensionDictionary.Add(EBCUFileTyps.Meas,
                                         new CBCUFileFilterAndExtensions
                                         {
                                             ProgName = GALSAZA.Device.DC9306.Properties.Resources.Digiforce,
@@ -278,5 +280,71 @@ namespace GALSAZA.Device.DC9306
             _protocolFileContentData.ReadData(filename);
             return _protocolFileContentData;
         }
+
+        #region Device jobs the 9306 file viewer does not offer
+        /// <summary>
+        /// The 9306 is only read from files: no device answers, so identification passes the port on
+        /// to the other plug-ins (null), device commands fail (false) and no task, controller or
+        /// parameter object exists (null).
+        /// </summary>
+        public override IBCDDevice IdentDevice(CBCCSettingsBase comSettings) => null;
+        public override bool GetCurrentMeasurementProgram(IBCDDevice device, ref int program) => false;
+        public override bool GetResistanceLimitsOhm(IBCDDevice device, int program, ref int iLimits, ref float fLimitMin2, ref float fLimitMin1, ref float fLimitMax1, ref float fLimitMax2) => false;
+        public override bool CheckIsCoolingCurveOn(IBCDDevice device, int program) => false;
+        public override bool ResistomatPerformEndLoad(IBCDDevice device) => false;
+        public override bool SetToProgramNo(CBCCSettingsBase comSettings, CBCDDeviceBase device, int program) => false;
+        public override bool SetRedy(CBCDDeviceBase device) => false;
+        public override bool SetRedy(CBCDDeviceBase device, bool UsbErrorOccured) => false;
+        public override bool WriteReadCommand(CBCDDeviceBase device, string send, out string receive)
+        {
+            receive = "";
+            return false;
+        }
+        public override bool IsUsbError(CBCDDeviceBase device) => false;
+        public override IBCDDevice GetDeviceObject(string firmewareVersion) => AppContext.GetService<CBD9306Device>();
+        public override IBCPDeviceParameters GetDeviceParameterObject() => null;
+        public override bool SaveDeviceParameterObjectToFile(IBCPDeviceParameters parameter) => false;
+        public override bool SaveDeviceParameterObjectToFile(IBCPDeviceParameters parameter, string fileNameWithPath) => false;
+        public override IBCPDeviceParameters LoadDeviceParameterObjectFromFile() => null;
+        public override IBCPDeviceParameters LoadDeviceParameterObjectFromFile(string fileNameWithPath) => null;
+        public override IBCPDeviceParameters InitializeDeviceParameterObjectFromPersistence(string fileNameWithPath) => null;
+        public override IBCPDeviceParameters ReadParameterFromDevice(IBCDDevice device, bool backup) => null;
+        public override bool WriteParameterToDevice(IBCDDevice device, IBCPDeviceParameters parameter, bool isFromSps) => false;
+        public override bool VerifyDeviceParameterSettingsAreCompatible(IBCDDevice device, IBCPDeviceParameters parameter) => false;
+        public override IBCPMeasParameters CreateNewResistanceMeasParameters(ref IBCDDevice device) => null;
+        public override IBCMMeasurementDeviceTask GetMeasurementDeviceTask(IBCDDevice device, bool ySeparately) => null;
+        public override IBCMMeasurementDeviceTriggerTask GetMeasurementDeviceTriggerTask(IBCDDevice device) => null;
+        public override IBCMMeasurementLaboratoryController GetLaboratoryController(IBCDDevice device) => null;
+        public override List<IBCPMeasParameters> LoadMeasFiles(string initDir) => null;
+        public override bool ExportDataToDatabase(IBCPMeasParameters sourceProtocol) => false;
+
+        /// <summary>
+        /// Menu jobs of a device: each tells the user that the function is not available and returns false.
+        /// </summary>
+        private bool ShowFunctionalityNotAvailable()
+        {
+            MessageBox.Show(Resources.MessageProgramFunctionalityNotAvailable, Resources.TitleFunctionalityNotAvailable, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return false;
+        }
+        public override bool FlashNetFXFile(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool FlashDeviceFirmware(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ExecuteJustage(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool PrintParameter(Control caller, IBCPDeviceParameters parameter, bool designer, bool preselect, string pathfilename) => ShowFunctionalityNotAvailable();
+        public override bool CreateNewDeviceParameter(ref IBCPDeviceParameters deviceParameters, ref IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowEditParameterForm(IBCPDeviceParameters parameter, IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowDevicePropertyForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowDeviceSpsIoForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowDeviceVerstaerkertestForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool DefaultInitialisierung(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool GrundabgleichLaden(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowDeviceErrorLogForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowClockSyncForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowStatisticResetForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowDefaultInitializingForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowProgramCopyForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowCopySensordataForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowShiftCounterResetForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        public override bool ShowToolCounterForm(IBCDDevice device) => ShowFunctionalityNotAvailable();
+        #endregion
     }
 }

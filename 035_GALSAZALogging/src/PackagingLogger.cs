@@ -11,7 +11,6 @@ using MeldaTra.Factory.Contracts;
 using MeldaTra.Logging.Bases;
 using MeldaTra.Logging.Entries;
 using MeldaTra.Logging.Enums;
-using MeldaTra.Utilities.Extensions;
 using MeldaTra.Utilities.Format;
 
 namespace GALSAZA.Logging
@@ -37,6 +36,19 @@ public class PackagingLogger : CBCLLoggerBase
 	private bool _needStop;
 
 	#region Overrides of CBCLLoggerBase
+
+	/// <summary>
+	/// Setting the file name starts the writer task, which opens that file.
+	/// </summary>
+	public override string LogFileName
+	{
+		get => base.LogFileName;
+		set
+		{
+			base.LogFileName = value;
+			_logTask = Task.Factory.StartNew(LoggerTask);
+		}
+	}
 
 	/// <summary>
 	/// Diese Methode ist für die eigentliche Initialisierung der Instanz zuständig und muss von allen

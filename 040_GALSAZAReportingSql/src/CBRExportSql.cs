@@ -93,14 +93,17 @@ namespace GALSAZA.Reporting.Sql
         /// Opens and closes a connection with the given connection string to check that the database can be reached.
         /// </summary>
         /// <param name="strConnectionString">The database connection string</param>
-        public static void CheckDatabaseConnection(string strConnectionString)
+        /// <returns>The version of the server reached.</returns>
+        public static string CheckDatabaseConnection(string strConnectionString)
         {
             // Open throws when the server cannot be reached, so reaching the next line means the
             // check passed.
             SqlConnection connection = new SqlConnection(strConnectionString);
             connection.Open();
+            string serverVersion = connection.ServerVersion;
             if (connection != null && connection.State == ConnectionState.Open)
                 connection.Close();
+            return serverVersion;
         }
 
     }

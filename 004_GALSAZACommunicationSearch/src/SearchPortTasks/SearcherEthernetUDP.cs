@@ -103,13 +103,13 @@ namespace GALSAZA.Communication.Search.SearchPortTasks
 									EBCCCommunicationModes.Duplex,
 									true,
 									false,
-									updatePortAfterMessageAnswer: false,
+									loggingEnabled: false,
 									@"Suchport",
 									localEndoint,
 									remoteEndoint);
 
 					// add protocol to list which fits the communication settings 
-					var protocol = device.GetCommunicationProtocol(commSettings);
+					var protocol = device.GetCommunicationProtocol(commSettings, null);
 
 					searchDeviceAndProtocols.Add(new SearchDeviceAndProtocol(device, protocol));
 				}

@@ -10,8 +10,6 @@ namespace GALSAZA.Communication.Search.SearchPortTasks
     using MeldaTra.Communication.Contracts;
     using MeldaTra.Communication.Contracts.DeviceSearch.SearchSettings;
     using MeldaTra.Communication.Enums;
-    using MeldaTra.Communication.PortAddresses;
-    using MeldaTra.Communication.Protocols;
     using MeldaTra.Communication.Settings;
     using MeldaTra.DeviceManager.Contracts;
     using MeldaTra.Factory.Contracts;
@@ -70,12 +68,12 @@ public class SearcherSerial : SearcherTaskBase
                     var existingDevice = devMng.GetDevice(device.DeviceName);
 
                     serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, this.SearchTimeOut, this.SearchWriteAttempt, EBCCCommunicationModes.Search, true, false, false, 0, serialNamedPort.PortName, 921600, EBCCSerialDataFormats._81n);
-                    protocol = existingDevice.GetCommunicationProtocol(serialSettings);
+                    protocol = existingDevice.GetCommunicationProtocol(serialSettings, null);
 
                     protocolsWithDevice.Add(new SearchDeviceAndProtocol(existingDevice, protocol));
 
                     serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, this.SearchTimeOut, this.SearchWriteAttempt, EBCCCommunicationModes.Search, false, false, false, 0, serialNamedPort.PortName, 921600, EBCCSerialDataFormats._81n);
-                    protocol = existingDevice.GetCommunicationProtocol(serialSettings);
+                    protocol = existingDevice.GetCommunicationProtocol(serialSettings, null);
 
                     protocolsWithDevice.Add(new SearchDeviceAndProtocol(existingDevice, protocol));
                 }
@@ -115,7 +113,7 @@ public class SearcherSerial : SearcherTaskBase
                                     var actualTimeout = this.GetSearchTimeout(this.SearchTimeOut, baudrate);
                                     //Create Settings
                                     serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, actualTimeout, this.SearchWriteAttempt, EBCCCommunicationModes.Search, useBlockCheck, false, false, x, serialNamedPort.PortName, baudrate, serialDataFormat);
-                                    protocol = device.GetCommunicationProtocol(serialSettings);
+                                    protocol = device.GetCommunicationProtocol(serialSettings, null);
 
                                     // Add Settings
                                     protocolsWithDevice.Add(new SearchDeviceAndProtocol(device, protocol));
@@ -174,7 +172,7 @@ public class SearcherSerial : SearcherTaskBase
                                 var actualTimeout = this.GetSearchTimeout(this.SearchTimeOut, baudrate);
                                 //Create Settings
                                 serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, actualTimeout, this.SearchWriteAttempt, EBCCCommunicationModes.Search, useBlockCheck, false, false, x, serialNamedPort.PortName, baudrate, serialDataFormat);
-                                protocol = device.GetCommunicationProtocol(serialSettings);
+                                protocol = device.GetCommunicationProtocol(serialSettings, null);
 
                                 // Add Settings
                                 protocolsWithDevice.Add(new SearchDeviceAndProtocol(device, protocol));

@@ -6,6 +6,7 @@ using MeldaTra.Communication.Settings;
 using System.Text;
 using System.Diagnostics;
 using System.IO;
+using Core = MeldaTra;
 
 namespace GALSAZA.Communication.Server.SpsServer
 {

@@ -36,7 +36,7 @@ namespace GALSAZA.Communication.Server.SpsServer
         {
             get
             {
-                return Payload;
+                return CurrentCommand;
             }
         }
 

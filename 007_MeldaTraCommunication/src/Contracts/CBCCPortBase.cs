@@ -11,6 +11,7 @@ using MeldaTra.Logging.Contracts;
 using MeldaTra.Persistence;
 using MeldaTra.Resources.Contracts;
 using System.ComponentModel;
+using LogLevel = MeldaTra.Logging.Enums.EBCLLogLevel;
 
 #endregion Using Directives
 

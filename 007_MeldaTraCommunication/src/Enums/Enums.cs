@@ -1,7 +1,5 @@
 using System.ComponentModel;
 
-using MeldaTra.Utilities.Message;
-
 namespace MeldaTra.Communication.Enums
 {
    /// <summary>
@@ -112,7 +110,171 @@ namespace MeldaTra.Communication.Enums
       DEVICE_SENDS_REFLECTED_MESSAGE,
       DEVICE_CONTAINS_NOT_ENOUGH_MEASVALUES,
       USB_STICK_ERROR,
-      UDP_TELEGRAM_WRONG_FRAGMENT_ARRIVED
+      UDP_TELEGRAM_WRONG_FRAGMENT_ARRIVED,
+      /// <summary>
+      /// Further codes the port, protocol and device parts set or compare.
+      /// </summary>
+      ACK,
+      AdcOverrun,
+      AnswerSyncLost,
+      COMMAND_UNSUPPORTED,
+      CommandCharCountError,
+      CommandNotImplemented,
+      CommandNotSupported,
+      CommandResponseError,
+      CommunicationCrashed,
+      CommunikationCommandCanNotBeParsed,
+      CommunikationDataMissing,
+      CommunikationDataNoData,
+      CorruptRecipe,
+      CorruptRecipeInPci,
+      CpuException,
+      CpuLockup,
+      CurveInvalidValue,
+      DataPackagingError,
+      DataRecordError,
+      DataValueNotAllowed,
+      DestinationNotExist,
+      DestinationNotWriteable,
+      DeviceCommunicationError,
+      DeviceMalfunction,
+      DevicenConnectionInterrupted,
+      DeviceRequestedParameterTypeNotMatchingWithPropertyType,
+      DoubleCountingError,
+      EEPromeasresultsIncomplete,
+      EEPromeasresultsIncorrect,
+      EEPromParseError,
+      FatalError,
+      FlashVerifyFail,
+      FORMAT_NOK,
+      FORMAT_NOK2,
+      GeneralCommunicationFail,
+      IncompleteMeasurementData,
+      InconsistentData,
+      InvalidAnswer,
+      InvalidBufferIndex,
+      InvalidCommand,
+      InvalidCommunicationSettings,
+      InvalidNodeConfiguration,
+      InvalidParameter,
+      InvalidSystemVariable,
+      LibraryError,
+      LogicalParsingFailure,
+      MemoryFaultDetected,
+      MemoryInitialisationFault,
+      No2CurvePoints,
+      NoMeasData,
+      NoMemoryAvailable,
+      NoSpindleRights,
+      NotANumber,
+      NotInAlarmState,
+      NotValid,
+      OperationInProgressError,
+      ParameterInvalid,
+      PORT_NOT_INITIALIZED,
+      PORT_OPEN_DEFAULT,
+      PORT_WRITE_WITHOUT_COM,
+      Program_not_valid,
+      ReadError,
+      ReadOveflow,
+      ReceiverNoChannel,
+      RequestAndResponseNotMatching,
+      RequestedInformationNotAvailable,
+      SendNoChannel,
+      SendRecieveOverrun,
+      SET_READY,
+      SourceNotExist,
+      SourceNotReadable,
+      specificError,
+      STATEMACHINE,
+      SYN,
+      SYNTAX_ERROR,
+      SystemError,
+      SystemInternalError,
+      TCPError,
+      TelegramAdjustValueRangeErr,
+      TelegramBELReceived,
+      TelegramCryptStateInvalid,
+      TelegramDecPointMissing,
+      TelegramDeviceError,
+      TelegramDeviceStateErr,
+      TelegramFractionErr,
+      TelegramInvalidAssignment,
+      TelegramMeasureChanErr,
+      TelegramMessboardinvParam,
+      TelegramModeInvalid,
+      TelegramOPCodeInvalid,
+      TelegramOperatingFlagAlwaysSet,
+      TelegramOrgError,
+      TelegramParNoFunction,
+      TelegramParPassMissing,
+      TelegramRangeInvParam,
+      TelegramRoundingErr,
+      TelegramRTOverflow,
+      TelegramSYNReceived,
+      Undocumented_Error,
+      Undocumented_Result_Reason,
+      UnknownStatus,
+      UnkownAnswer,
+      ValueConversionError,
+      WriteAccessRejected,
+      WriteOveflow,
+      WriteReadError,
+      /// <summary>
+      /// Other names for the codes above, with the same values, so that code written with either
+      /// name compares equal.
+      /// </summary>
+      None = NONE,
+      NoError = NONE,
+      NO_ERROR = NONE,
+      NO_ERROR_OCCURRED = NONE,
+      NOERROR = NONE,
+      Ok = NONE,
+      Success = NONE,
+      Successfull = NONE,
+      success = NONE,
+      eNone = NONE,
+      none = NONE,
+      CommunicationProtocolIsStarted = NONE,
+      UNKNOWN = UNKNOWN_ERROR,
+      Unknown = UNKNOWN_ERROR,
+      UnknownError = UNKNOWN_ERROR,
+      PORT_WRITETIMEOUT = TIMEOUT_REQUEST_OCCURED,
+      PORT_READTIMEOUT = TIMEOUT_RESPONSE_OCCURED,
+      Timeout = TIMEOUT_RESPONSE_OCCURED,
+      TimeOut = TIMEOUT_RESPONSE_OCCURED,
+      TimeoutError = TIMEOUT_RESPONSE_OCCURED,
+      TimeoutReceive = TIMEOUT_RESPONSE_OCCURED,
+      ReceiveTimeout = TIMEOUT_RESPONSE_OCCURED,
+      ClientTimeOut = TIMEOUT_RESPONSE_OCCURED,
+      Command_timed_out = TIMEOUT_RESPONSE_OCCURED,
+      PortTimeoutError = TIMEOUT_RESPONSE_OCCURED,
+      PORT_NOT_CONNECTED = PORT_NOT_AVAILABLE,
+      PORT_BUSY = PORT_ALREADY_OPEN,
+      PortNotOpen = PORT_ISNOT_OPEN,
+      Port_not_open = PORT_ISNOT_OPEN,
+      PORT_INIT_BAD_CONFIGURATION = PORT_SETTINGS_INCORRECT,
+      PORT_IN_USE = PORT_ACCESS_UNAUTHORIZED,
+      AddressAlreadyInUse = TCP_PORT_ADDRESS_ALREADY_IN_USE,
+      NAK = DEVICE_SENDS_NAK,
+      WrongStartChar = DEVICE_SENDS_STX_MISSING,
+      WrongStxAnswer = DEVICE_SENDS_STX_MISSING,
+      BccWrong = DEVICE_SENDS_BCC_ERROR,
+      BccCheckFailed = DEVICE_SENDS_BCC_ERROR,
+      CheckSum = DEVICE_SENDS_BCC_ERROR,
+      ChecksumNotCorrect = DEVICE_SENDS_BCC_ERROR,
+      TelegramLRCInvalid = DEVICE_SENDS_BCC_ERROR,
+      DeviceNotResponding = DEVICE_SENDS_NO_ANSWER,
+      comBusy = DEVICE_IS_BUSY,
+      RX_WRONG_DATASTRING = DEVICE_SENDS_WRONG_CMD_IDENTIFIER,
+      TelegramCmdIdentifierInvalid = DEVICE_SENDS_WRONG_CMD_IDENTIFIER,
+      ResponseKeyIdentifierIsWrong_ = DEVICE_SENDS_WRONG_CMD_IDENTIFIER,
+      DataFormatError = DEVICE_SENDS_WRONG_CMD_IDENTIFIER,
+      SendOnlyEotBytes = DEVICE_SENDS_REFLECTED_MESSAGE,
+      TelegramReceivedDoesntEqualSend = DEVICE_SENDS_REFLECTED_MESSAGE,
+      CollisionDetected = DEVICE_SENDS_REFLECTED_MESSAGE,
+      SomeTelegramsAreMissing = UDP_TELEGRAM_WRONG_FRAGMENT_ARRIVED,
+      WrongPackageSequence = UDP_TELEGRAM_WRONG_FRAGMENT_ARRIVED
    }
 
    /// <summary>
@@ -131,7 +293,24 @@ namespace MeldaTra.Communication.Enums
       [Description( "E-NET UDP" )]
       Udp = 3,
       [Description( "E-NET TCP" )]
-      Tcp = 4
+      Tcp = 4,
+      KapselModem = 5,
+      Fix2Hub = 6,
+      ModbusRtu = 7,
+      /// <summary>
+      /// Other names for the types above, with the same numbers.
+      /// </summary>
+      RS232 = Rs232,
+      SerialPortRs232 = Rs232,
+      RS485 = Rs485,
+      RS485_COM = Rs485,
+      USB = Usb,
+      UniversalSerial = Usb,
+      UDP = Udp,
+      ETHERNETUDP = Udp,
+      Ethernet = Udp,
+      TCP = Tcp,
+      TcpIp = Tcp
    }
 
    /// <summary>
@@ -144,7 +323,14 @@ namespace MeldaTra.Communication.Enums
       [Description( "Inactive" )]
       Inactive = 1,
       [Description( "Control" )]
-      Control = 2
+      Control = 2,
+      [Description( "Search" )]
+      Search = 3,
+      /// <summary>
+      /// Other names for Regular, the normal two-way use of a link.
+      /// </summary>
+      Duplex = Regular,
+      None = Regular
    }
 
    /// <summary>
@@ -163,7 +349,33 @@ namespace MeldaTra.Communication.Enums
       ErrorOnSend = 8,
       ErrorOnRecieve = 9,
       ErrorOnOpen = 10,
-      ErrorOnPing = 11
+      ErrorOnPing = 11,
+      /// <summary>
+      /// Other names for the types above, as the ports and the terminal write them. Each name
+      /// stands for the same event: a port raises WRITE before it sends, READ when a reply is
+      /// complete, READ_ACK and READ_ETX after READ, WRITEREAD at the start of an exchange and
+      /// PORT_READLASTERROR after a failed write or read.
+      /// </summary>
+      WRITE = Send,
+      TxData = Send,
+      READ = Recieve,
+      RxData_Successfully = Recieve,
+      WRITEREAD = Command,
+      TxData_Successfully = Command,
+      READ_ETX = Payload,
+      AppMessage = Payload,
+      READ_ACK = Ack,
+      RxData = Ack,
+      PORT_OPEN = Open,
+      Information = Open,
+      PORT_CLOSE = Close,
+      Warning = Close,
+      RxData_NotSuccessful = Error,
+      PORT_OPEN_FAIL = ErrorOnOpen,
+      TxData_NotSuccessfully = ErrorOnOpen,
+      PORT_READLASTERROR = ErrorOnRecieve,
+      RxData_Error = ErrorOnRecieve,
+      TxData_Error = ErrorOnSend
    }
 
    /// <summary>
@@ -225,7 +437,17 @@ namespace MeldaTra.Communication.Enums
       P = 112,
       R = 114,
       S = 115,
-      COMMA = 44
+      COMMA = 44,
+      /// <summary>
+      /// SUB = Substitute
+      /// </summary>
+      SUB = 26,
+      /// <summary>
+      /// Other names for NUL, COMMA and LF.
+      /// </summary>
+      NULL = NUL,
+      KOMMA = COMMA,
+      NL = LF
 
    }
 
@@ -254,7 +476,18 @@ namespace MeldaTra.Communication.Enums
       [Description( "uneven,  8 Data bits, 2 Stop bits" )]
       o_8_2 = 8,
       [Description( "  even,  8 Data bits, 2 Stop bits" )]
-      e_8_2 = 9
+      e_8_2 = 9,
+      /// <summary>
+      /// Other names for the formats above. The serial settings read a format through its
+      /// parity_databits_stopbits name (EnumNameExtensions.DeclaredName), so these names
+      /// need no parsing of their own.
+      /// </summary>
+      eRS232 = n_8_1,
+      CRbcc = n_8_1,
+      NoEscape = n_8_1,
+      _81n = n_8_1,
+      EVEN_8_8_1 = e_8_1,
+      OneBitStart_7DataBits_EvenParity_OneBitStop = e_7_1
    }
 
    /// <summary>

@@ -9,7 +9,7 @@ namespace MeldaTra.Communication.Extensions
         public static String DebugString(this EBCCCommunicationErrors error, IBCRResourcesProvider resMan)
         {
             string retString = string.Empty;
-            string id = $"{error.ToString()}";
+            string id = $"{error.DeclaredName()}";
 
             if (resMan != null)
             {

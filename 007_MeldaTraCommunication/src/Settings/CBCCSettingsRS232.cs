@@ -6,6 +6,7 @@ namespace MeldaTra.Communication.Settings
 
     using MeldaTra.Communication.Contracts;
     using MeldaTra.Communication.Enums;
+    using MeldaTra.Communication.Extensions;
     using MeldaTra.Persistence.Parser;
     using MeldaTra.Persistence.Parser.Extensions;
 
@@ -121,7 +122,7 @@ namespace MeldaTra.Communication.Settings
             {
                 // Expects the enum name in the form parity_databits_stopbits. Parity accepts only
                 // e, o or n.
-                var vals = value.ToString().Split('_');
+                var vals = value.DeclaredName().Split('_');
                 switch (vals[0])
                 {
                     case "e":

@@ -6,6 +6,7 @@ namespace MeldaTra.Communication.Settings
 
     using MeldaTra.Communication.Contracts;
     using MeldaTra.Communication.Enums;
+    using MeldaTra.Communication.Extensions;
     using MeldaTra.Persistence.Parser;
     using MeldaTra.Persistence.Parser.Extensions;
 
@@ -120,7 +121,7 @@ namespace MeldaTra.Communication.Settings
             {
                 // The value must have three underscore separated parts, and parity must be e, o or
                 // n.
-                var vals = value.ToString().Split('_');
+                var vals = value.DeclaredName().Split('_');
                 switch (vals[0])
                 {
                     case "e":

@@ -7,7 +7,21 @@ namespace MeldaTra.Communication.Telegrams
     {
         Finishd = 0,
         NotFinishd = 1,
-        Error = 2
+        Error = 2,
+
+        /// <summary>
+        /// Other names for the three states, as ports and telegrams write them.
+        /// </summary>
+        Ok = Finishd,
+        Complete = Finishd,
+        WorkingComplete = Finishd,
+        RxOK = Finishd,
+        Wait = NotFinishd,
+        NotComplete = NotFinishd,
+        WorkingNotComplete = NotFinishd,
+        Fail = Error,
+        RxError = Error,
+        WorkingAbort = Error
 
     }
 }

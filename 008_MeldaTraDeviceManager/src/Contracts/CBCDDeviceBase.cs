@@ -1,11 +1,9 @@
-using MeldaTra.Communication.Database.Contracts;
 using MeldaTra.DeviceManager.Contracts.Enums;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Resources;
-using MeldaTra.Utils;
 using System;
 using System.Net;
 using System.Net.NetworkInformation;

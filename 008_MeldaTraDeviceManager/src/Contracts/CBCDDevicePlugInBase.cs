@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using MeldaTra.Factory.Services;
-using MeldaTra.Helpers;
 
-using MeldaTra.Configurations.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Parameters.Contracts;
 

@@ -99,7 +99,7 @@ namespace MeldaTra.DeviceManager.Contracts
         /// <summary>
         /// Creates the device object that fits the given firmware version.
         /// </summary>
-        IBCDDevice GetDeviceObject(string firmewareVersion);
+        IBCDDevice GetDeviceObject(string firmewareVersion = "");
         IBCPDeviceParameters InitializeDeviceParameterObjectFromPersistence(string identifier);
         void FinalizeDeviceParameterObjectFromPersistence(IBCPDeviceParameters parameter);
         bool FinalizeDeviceObjectFromParameterObject(IBCDDevice device, IBCPDeviceParameters parameter);
@@ -154,7 +154,7 @@ namespace MeldaTra.DeviceManager.Contracts
         /// <summary>
         /// exportFileFormat is an integer code whose meaning the plugin defines.
         /// </summary>
-        bool ExportMeasdata(IBCPMeasParameters sourceProtocol, string targetFileName, bool selectExcelFilename, int exportFileFormat, bool openFileWithExcel, string editor, string description);
+        bool ExportMeasdata(IBCPMeasParameters sourceProtocol, string targetFileName, bool selectExcelFilename, int exportFileFormat, bool openFileWithExcel = false, string editor = null, string description = null);
 
         bool ExportStatisticMeasdata(IBCPMeasParameters sourceProtocol, string targetFileName, bool selectExcelFilename, int exportFileFormat);
 

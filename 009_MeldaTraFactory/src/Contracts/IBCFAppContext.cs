@@ -48,7 +48,7 @@ namespace MeldaTra.Factory.Contracts
         /// <summary>
         /// Rendareltion-wide settings, kept apart from the per-user settings.
         /// </summary>
-        IBCFRendareltionSettings RendareltionSettings { get; }
+        IBCFApplicationSettings ApplicationSettings { get; }
         #endregion
 
         #region IBCFUserSettings UserSettings

@@ -9,7 +9,7 @@ namespace MeldaTra.Factory.Contracts
     /// <summary>
     /// Globale Einstellungen für die Applikation
     /// </summary>
-    public interface IBCFRendareltionSettings
+    public interface IBCFApplicationSettings
 	{
         /// Help Dialog
         bool Show2311 { get; }
@@ -406,7 +406,7 @@ namespace MeldaTra.Factory.Contracts
         /// <summary>
         /// läuft im Hintergrund der Seldetec
         /// </summary>
-        bool RendareltionRunsSeldetecInside { get; set; }
+        bool ApplicationRunsSeldetecInside { get; set; }
         #endregion
 
         #region InterfaceTimeout

@@ -7,6 +7,7 @@ namespace MeldaTra.Factory.Enums
     public enum EBCFFactoryServiceMode
     {
         Regular,
-        Singelton
+        Singelton,
+        OneInstance = Singelton
     }
 }

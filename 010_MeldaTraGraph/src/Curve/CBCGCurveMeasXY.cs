@@ -40,7 +40,7 @@ namespace MeldaTra.Graph.Curve
         /// </summary>
         ~CBCGCurveMeasXY() { Dispose(); }
 
-        protected void Dispose()
+        public void Dispose()
         {
             // Guards against a second run once MeasCurve has been set to null.
             if (MeasCurve == null) return;

@@ -8,9 +8,7 @@ using MeldaTra.Graph.Settings;
 using MeldaTra.Utilities.Parameters;
 using MeldaTra.Persistence.Attributes;
 using MeldaTra.Utilities.Extemsions;
-using MeldaTra.Graph.UserTools;
 using System.Windows.Forms;
-using MeldaTra.Utilities.Methods;
 
 namespace MeldaTra.Graph.EvalObjects
 {

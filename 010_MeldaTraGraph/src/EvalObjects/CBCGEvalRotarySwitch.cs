@@ -11,7 +11,6 @@ using MeldaTra.Utilities.Extemsions;
 using Color = System.Drawing.Color;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using MeldaTra.Utilities.Methods;
 
 namespace MeldaTra.Graph.EvalObjects
 {
@@ -127,7 +126,7 @@ namespace MeldaTra.Graph.EvalObjects
         }
 
         /// <summary>
-        /// Zero selects the AuthorAction entry/exit line style; any other value selects SelfAction.
+        /// Zero draws the entry/exit marks left to right; any other value right to left.
         /// </summary>
         private int m_EntryExitMode;
         [PersistenceData(111)]
@@ -240,7 +239,7 @@ namespace MeldaTra.Graph.EvalObjects
                     gpOut.AddLine(new PointF(xMin + 4, yMaxMin), new PointF(xMax - 4, yMaxMin));
                     gpOut.AddLine(new PointF(xMax - 4, yMaxMin), new PointF(xMax, yMaxMin - 8));
                     g.DrawPath(pen, gpOut);
-                    var entryExitLineMode = EntryExitMode == 0 ? EBCGEntryExitLineMode.AuthorAction : EBCGEntryExitLineMode.SelfAction;
+                    var entryExitLineMode = EntryExitMode == 0 ? EBCGEntryExitLineMode.LeftToRight : EBCGEntryExitLineMode.RighToLeft;
                     // Entry/exit marks sit at the vertical pixel midpoint of each side, e.g. top
                     // 100 and bottom 300 give 200.
                     DrawEntryExitLinie(g, xMin, yMaxMax - ((yMaxMax - yMinMin) / 2), entryExitLineMode);

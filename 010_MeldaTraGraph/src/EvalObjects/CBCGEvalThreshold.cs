@@ -8,8 +8,6 @@ namespace MeldaTra.Graph.EvalObjects
     using System.Drawing;
     using System.Windows.Forms;
 
-    using MeldaTra.Graph.BCP;
-    using MeldaTra.Graph.G;
     using MeldaTra.Utilities.Extemsions;
 
     using ZedGraph;

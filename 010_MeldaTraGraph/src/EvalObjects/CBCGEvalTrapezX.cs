@@ -1,6 +1,4 @@
-using MeldaTra.Factory.Interfaces;
 using MeldaTra.Graph.Settings;
-using MeldaTra.Graph.Settings.Factory;
 using MeldaTra.Utilities.Extemsions;
 using PostSharp.Extensibility;
 using System;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using MeldaTra.Graph.EvalObjects.Interfaces;
 using MeldaTra.Graph.Settings;
 using MeldaTra.Utilities.Extemsions;
 using ZedGraph;

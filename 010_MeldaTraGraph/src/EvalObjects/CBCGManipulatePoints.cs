@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MeldaTra.Aop.Aspects;
 using MeldaTra.UI;
-using MeldaTra.Parameters.Implementations;
 using MeldaTra.Parameters.Contracts;
 using System.ComponentModel;
 using MeldaTra.Helpers;
@@ -53,10 +52,10 @@ namespace MeldaTra.Graph.EvalObjects
             set
             {
                 this._isFlip = value;
-                // Flipped handles drag horizontally as Special3 and use the west-east cursor; the
-                // rest drag vertically as Special2 with the north-south cursor, so mode and cursor
+                // Flipped handles drag horizontally as Special2 and use the west-east cursor; the
+                // rest drag vertically as Special1 with the north-south cursor, so mode and cursor
                 // always change together.
-                this.Mode = (_isFlip ? EBCGManipulatePointMode.Special3 : EBCGManipulatePointMode.Special2);
+                this.Mode = (_isFlip ? EBCGManipulatePointMode.Special2 : EBCGManipulatePointMode.Special1);
                 this.Cursor = _isFlip ? Cursors.SizeWE : Cursors.SizeNS;
             }
         }

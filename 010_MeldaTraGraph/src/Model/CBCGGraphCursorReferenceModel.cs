@@ -279,9 +279,9 @@ public class CBCGGraphCursorReferenceModel : INotifyPropertyChanged, IBCPSupport
     /// </summary>
     public CBCGGraphCursorReferenceModel()
     {
-        ReferenceLineX = CreateLine(CoordType.XScaleAxisFraction, 1, 0, 0);
-        ReferenceLineY1 = CreateLine(CoordType.YScaleAxisFraction, 0, 1, 1);
-        ReferenceLineY2 = CreateLine(CoordType.Y2ScaleAxisFraction, 0, 1, 2);
+        ReferenceLineX = CreateLine(CoordType.XScaleYChartFraction, 1, 0, 0);
+        ReferenceLineY1 = CreateLine(CoordType.XChartFractionYScale, 0, 1, 1);
+        ReferenceLineY2 = CreateLine(CoordType.XChartFractionY2Scale, 0, 1, 2);
     }
 
     #region Methoden

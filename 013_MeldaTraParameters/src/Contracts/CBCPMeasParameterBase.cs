@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using MeldaTra.Factory.Contracts;
-using MeldaTra.Factory.Globals;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Parameters.Delegates;
 using MeldaTra.Parameters.Enums;
-using MeldaTra.Parameters.Globals;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
@@ -252,7 +249,7 @@ namespace MeldaTra.Parameters.Contracts
             Y1 = new List<float>();
         }
 
-        public CBCPCurveDataXY1Y2(int nr, DateTime time, int program, bool evaluationOk, bool resultY1, bool resultY2, List<float> xList, List<float> y1List, List<float> y2List)
+        public CBCPCurveDataXY1Y2(int nr, DateTime time, int program, bool evaluationOk, bool resultY1, bool resultY2, List<float> xList, List<float> y1List, List<float> y2List = null)
         {
             Nr = nr;
             // The passed list is stored, not copied, so the caller and this curve share the same X
@@ -482,21 +479,4 @@ namespace MeldaTra.Parameters.Contracts
 		public short Error { get; set; }
 	}
 
-    /// <summary>
-    /// Carries the previous and new value along with the property name so handlers can compare
-    /// without keeping their own copy.
-    /// </summary>
-    public class PropertyChangedWithValuesEventArgs : System.ComponentModel.PropertyChangedEventArgs
-    {
-        public object OldValue { get; protected set; }
-        public object NewValue { get; protected set; }
-
-        public PropertyChangedWithValuesEventArgs(String info, object oldValue, object newValue) : base(info)
-        {
-            this.OldValue = oldValue;
-            this.NewValue = newValue;
-        }
-
-
-    }
 }

@@ -5,6 +5,35 @@ namespace MeldaTra.Parameters.Contracts
     None = 0,
     OnlyY1 = 1,
     OnlyY2 = 2,
+
+    // Other names the parts give these values.
+    NoLimitation = None,
+    Auto = None,
+    eBothChannel = None,
+    YX = None,
+    Y1Y2Y1 = None,
+    Overall = None,
+    SingleChanel = None,
+    EnvelXYFixed = None,
+    Y1Only = OnlyY1,
+    Y1 = OnlyY1,
+    ChanelY1limitation = OnlyY1,
+    OnlyL = OnlyY1,
+    eLeftChannel = OnlyY1,
+    LG1 = OnlyY1,
+    Y1Y2 = OnlyY1,
+    EnvelXYFlow = OnlyY1,
+    OneChanelOneFile = OnlyY1,
+    Y2Only = OnlyY2,
+    Y2 = OnlyY2,
+    ChanelY2limitation = OnlyY2,
+    OnlyR = OnlyY2,
+    eRightChannel = OnlyY2,
+    LG2 = OnlyY2,
+    Y3Y4 = OnlyY2,
+    Alone = OnlyY2,
+    NoCurves = OnlyY2,
+    NoChannelX = OnlyY2
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -16,6 +45,19 @@ namespace MeldaTra.Parameters.Contracts
     Month = 2,
     ManualCaption = 3,
     FromDevice = 4,
+
+    // Other names the parts give these values.
+    DaySystemTime = Day,
+    Calendarweek = CalendarWeek,
+    MonthSystemTime = Month,
+    Manual = ManualCaption,
+    Manually = ManualCaption,
+    ManuelWorkorderNumber = ManualCaption,
+    AUCHForBatchValue = FromDevice,
+    AUCH = FromDevice,
+    BatchChannel = FromDevice,
+    DigisigForceOrderNo = FromDevice,
+    Digiforce = FromDevice
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -26,6 +68,24 @@ namespace MeldaTra.Parameters.Contracts
     ProgramNameFromDevice = 1,
     ComponentFromDevice = 2,
     OrderNoFromDevice = 3,
+
+    // Other names the parts give these values.
+    Manual = ManualCaption,
+    ManuelWorkorderNumber = ManualCaption,
+    None = ManualCaption,
+    ByProgram = ManualCaption,
+    ProgramName = ProgramNameFromDevice,
+    PrognameForComponentValue = ProgramNameFromDevice,
+    ProgramNameFromInstrument = ProgramNameFromDevice,
+    ByDeviceProgram = ProgramNameFromDevice,
+    AUBA = ComponentFromDevice,
+    AUBAForComponentValue = ComponentFromDevice,
+    UnitPosition = ComponentFromDevice,
+    ComponentFromInstrument = ComponentFromDevice,
+    AUNR = OrderNoFromDevice,
+    AUNRForComponentValue = OrderNoFromDevice,
+    UnitOrder = OrderNoFromDevice,
+    UsernameFromInstrument = OrderNoFromDevice
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -45,6 +105,29 @@ namespace MeldaTra.Parameters.Contracts
     DevicePieceCounter = 6,
     DeviceShiftCounter = 7,
     Off = 8,
+
+    // Other names the parts give these values.
+    SerialOnlyForDone = RunningCounter,
+    RunningCounterAtOK = RunningCounterAtOk,
+    RunningCounter_at_OK = RunningCounterAtOk,
+    SerialOnlyForOk = RunningCounterAtOk,
+    BatchOnlyForDone = RunningCounterPerBatch,
+    RunningCounterPerBatchAtOK = RunningCounterPerBatchAtOk,
+    RunningCounterPerBatch_at_OK = RunningCounterPerBatchAtOk,
+    BatchOnlyForOk = RunningCounterPerBatchAtOk,
+    ComponentOnlyForDone = RunningCounterPerComponent,
+    RunningCounterPerComponentAtOK = RunningCounterPerComponentAtOk,
+    RunningCounterPerComponent_at_OK = RunningCounterPerComponentAtOk,
+    ComponentOnlyForOk = RunningCounterPerComponentAtOk,
+    PieceCounter = DevicePieceCounter,
+    MeasCounter = DevicePieceCounter,
+    SIST = DevicePieceCounter,
+    Total = DevicePieceCounter,
+    External = DevicePieceCounter,
+    ShiftCounter = DeviceShiftCounter,
+    SubMeasCount = DeviceShiftCounter,
+    SIST_reset = DeviceShiftCounter,
+    Disabled = Off
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -54,6 +137,19 @@ namespace MeldaTra.Parameters.Contracts
     ManualCaption = 0,
     SN1FromDevice = 1,
     SN2FromDevice = 2,
+
+    // Other names the parts give these values.
+    Manual = ManualCaption,
+    Manually = ManualCaption,
+    ManuelWorkorderNumber = ManualCaption,
+    FromInstrumentSn1 = SN1FromDevice,
+    AUS1ForSerialP1 = SN1FromDevice,
+    Aus01 = SN1FromDevice,
+    ArticleSerial1 = SN1FromDevice,
+    FromInstrumentSn2 = SN2FromDevice,
+    AUS2ForSerialP1 = SN2FromDevice,
+    Aus02 = SN2FromDevice,
+    ArticleSerial2 = SN2FromDevice
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -66,6 +162,14 @@ namespace MeldaTra.Parameters.Contracts
     Autonom = 0,
     GroupeFreeRun = 1,
     GroupeSequential = 2,
+
+    // Other names the parts give these values.
+    FreeRun = GroupeFreeRun,
+    Parallel = GroupeFreeRun,
+    Sequential = GroupeSequential,
+    Sequentially = GroupeSequential,
+    Sequentielly = GroupeSequential,
+    Ring = GroupeSequential
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -82,6 +186,24 @@ namespace MeldaTra.Parameters.Contracts
     OnFirstNIO = 1,
     OnNewMeasResultFromFirstDevice = 2,
     SpsCancelRequirement = 4,
+
+    // Other names the parts give these values.
+    NoTermination = OnAllDeviceFinished,
+    Default = OnAllDeviceFinished,
+    Minute = OnAllDeviceFinished,
+    OnNioMeasurementCancelGroupe = OnFirstNIO,
+    TerminationOnNio = OnFirstNIO,
+    CancelOnNio = OnFirstNIO,
+    OneNio = OnFirstNIO,
+    TerminationOnNewMeasurementOfFirstDevice = OnNewMeasResultFromFirstDevice,
+    CancelOnFirstNewResult = OnNewMeasResultFromFirstDevice,
+    OnNewMeasuremetTriggerGroupeAbort = OnNewMeasResultFromFirstDevice,
+    NewResultFirstTask = OnNewMeasResultFromFirstDevice,
+    OnNewMeasurementFirstDevice = OnNewMeasResultFromFirstDevice,
+    TerminationOnNioAndOnNewMeasurementOfFirstDevice = OnFirstNIO | OnNewMeasResultFromFirstDevice,
+    CancelWhenNioAndOrOnFirstNewResult = OnFirstNIO | OnNewMeasResultFromFirstDevice,
+    AbortFromSps = SpsCancelRequirement,
+    MinuteFunction = SpsCancelRequirement
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -92,6 +214,56 @@ namespace MeldaTra.Parameters.Contracts
     GroupeAutonom = 1,
     GroupeA = 2,
     GroupeB = 3,
+
+    /// <summary>
+    /// Every group (filter value).
+    /// </summary>
+    All,
+
+    // Other names the parts give these values.
+    NO = None,
+    NoMeasurement = None,
+    OFF = None,
+    Undefinded = None,
+    MachineFixed = None,
+    Manuell = None,
+    Autonom = GroupeAutonom,
+    Autonome = GroupeAutonom,
+    SimpleDevice = GroupeAutonom,
+    SimpleGroup = GroupeAutonom,
+    MeasGrpAnalogueNoEvaluation = GroupeAutonom,
+    GroupeModeDevices = GroupeAutonom,
+    MeasDokuAndData = GroupeAutonom,
+    ProgramFixed = GroupeAutonom,
+    Controller = GroupeAutonom,
+    Inspektionslos = GroupeAutonom,
+    Standard = GroupeAutonom,
+    TaskDependend = GroupeAutonom,
+    ConfigTask = GroupeAutonom,
+    SERIALCONNECTION = GroupeAutonom,
+    GMU = GroupeAutonom,
+    Master = GroupeAutonom,
+    Upload = GroupeAutonom,
+    ReprocessingOnFault = GroupeAutonom,
+    Hoegenmessen = GroupeAutonom,
+    DetailA = GroupeA,
+    DeviceGroupA = GroupeA,
+    SimpleTask1 = GroupeA,
+    MeasGrpMulticolourNoEvaluation = GroupeA,
+    GroupeModeDmc = GroupeA,
+    MeasDataOnly = GroupeA,
+    ProgramName = GroupeA,
+    Force = GroupeA,
+    Schicht = GroupeA,
+    Sequential = GroupeA,
+    DetailB = GroupeB,
+    DeviceGroupB = GroupeB,
+    SimpleTask2 = GroupeB,
+    MeasGrpAnalogueWithReportResult = GroupeB,
+    MeasDataOnlyAndTemparatur = GroupeB,
+    DeviceNameAndPrinterNo = GroupeB,
+    Torque = GroupeB,
+    Tag = GroupeB
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -110,6 +282,14 @@ namespace MeldaTra.Parameters.Contracts
     min = 5,
     Hours = 6,
     Days = 7,
+
+    // Other names the parts give these values.
+    Auto = NotInit,
+    µs = Microseconds,
+    ms = Milliseconds,
+    s = Seconds,
+    h = Hours,
+    d = Days
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -126,6 +306,22 @@ namespace MeldaTra.Parameters.Contracts
     Ohm = 3,
     KiloOhm = 4,
     MegaOhm = 5,
+
+    // Other names the parts give these values.
+    Auto = NotInit,
+    µOhm = MicroOhm,
+    μΩ = MicroOhm,
+    micro = MicroOhm,
+    mOhm = MilliOhm,
+    mΩ = MilliOhm,
+    milli = MilliOhm,
+    Ω = Ohm,
+    kOhm = KiloOhm,
+    kΩ = KiloOhm,
+    kilo = KiloOhm,
+    MegOhm = MegaOhm,
+    MΩ = MegaOhm,
+    mega = MegaOhm
   }
 }
 namespace MeldaTra.Parameters.Contracts
@@ -142,5 +338,39 @@ namespace MeldaTra.Parameters.Contracts
     Stop = 4,
     Error = 5,
     Config = 6,
+
+    // Other names the parts give these values.
+    Init = Waiting,
+    Undefined = Waiting,
+    ResultNone = Waiting,
+    NONE = Waiting,
+    Busy = Waiting,
+    tooHigh = Waiting,
+    IgnoredNoError = Waiting,
+    PAUSED = Waiting,
+    Ok = IO,
+    ResultOk = IO,
+    Gut = IO,
+    ResultGood = IO,
+    resultGOOD = IO,
+    Nok = NIO,
+    ResultNOK = NIO,
+    Schlecht = NIO,
+    resultNIO = NIO,
+    Canceld = Cancel,
+    Abbruch = Cancel,
+    TaskCanceled = Cancel,
+    Stopp = Stop,
+    StoppSignal = Stop,
+    Aborted = Stop,
+    Fehler = Error,
+    ErrorGeneralFailure = Error,
+    ResultError = Error,
+    ErrorInDevice = Error,
+    Timeout = Error,
+    Unfinished = Config,
+    tooLow = Config,
+    IgnoredWithError = Config,
+    BREAK = Config
   }
 }

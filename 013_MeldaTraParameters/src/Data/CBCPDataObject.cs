@@ -17,7 +17,7 @@ namespace MeldaTra.Parameters.Data
 [Serializable]
 public class CBCPDataObject : CBCFServiceBase, IEditableObject, ISupportInitialize,
                               ICloneable, INotifyPropertyChanging, INotifyPropertyChanged,
-                              IBCPSupportNotifyPropertyChanging, IBCPSupportNotifyPropertyChanged
+                              IBCPSupportNotifyPropertyChanging, IBCPSupportNotifyPropertyChanged, IBCPDataObject
 {
 	private EBCPDataObjectTrackingInfo _dataObjectTrackingState;
 	private EBCPDataObjectEditMode _dataObjectEditModeState;
@@ -449,7 +449,7 @@ public class CBCPDataObject : CBCFServiceBase, IEditableObject, ISupportInitiali
 	/// the remaining properties. The method always returns true.
 	/// </summary>
 	public static bool CloneToObject(PropertyInfo[] propertysToClone, object sourceObj,
-	                                 object destObj, bool evaluateCustomAttribute)
+	                                 object destObj, bool evaluateCustomAttribute = false)
 	{
 		try
 		{

@@ -25,7 +25,14 @@ namespace MeldaTra.Parameters.Data
     /// <summary>
     /// The deleted.
     /// </summary>
-    Deleted
+    Deleted,
+
+    // Other names the parts give these values.
+    Readonly = Unchanged,
+    Added = Created,
+    Modified = Updated,
+    DELETED = Deleted,
+    ToDeleteFromDB = Deleted
     #endregion
   }
 }

@@ -18,6 +18,13 @@ namespace MeldaTra.Parameters.Enums
     /// <summary>
     /// The CoolingCurve.
     /// </summary>
-    CoolingCurve
+    CoolingCurve,
+
+    // Other names the parts give these values.
+    Resistance = LifeMeasurement,
+    Datalogging = Datalogger,
+    DigiforceFullmeasDatalogger = Datalogger,
+    Cycling = CoolingCurve,
+    DigiforceFullmeasCooling = CoolingCurve
   }
 }

@@ -30,7 +30,75 @@ namespace MeldaTra.Parameters.Enums
     /// <summary>
     /// The file with errors.
     /// </summary>
-    FileWithErrors
+    FileWithErrors,
+
+    /// <summary>
+    /// Loaded from a data base or server.
+    /// </summary>
+    DataBase,
+    /// <summary>
+    /// Held on this PC only.
+    /// </summary>
+    LocalStorage,
+
+    // Other names the parts give these values.
+    NEW = New,
+    NewObject = New,
+    None = New,
+    none = New,
+    NotSet = New,
+    Undefined = New,
+    Unknown = New,
+    FACTORY = New,
+    Default_Parameter = New,
+    DefaultValues = New,
+    DefaultsOnCreate = New,
+    fromDefault = New,
+    UserDefault = New,
+    Internal = New,
+    Manual = New,
+    User = New,
+    FromDevice = Device,
+    fromDevice = Device,
+    Read_From_Device = Device,
+    ReadFromDevice = Device,
+    LoadedFromDevice = Device,
+    DeviceCompleteFromDevice = Device,
+    DEVICE = Device,
+    DeviceOnline = Device,
+    onlineDevice = Device,
+    OnlineDevice = Device,
+    Online = Device,
+    Sps = Device,
+    FromDeviceIncomplete = DeviceWithErrors,
+    ImportDeviceIncimlpete = DeviceWithErrors,
+    WithError = DeviceWithErrors,
+    ReadedNotComplete = DeviceWithErrors,
+    LoadedFromDeviceNotComplete = DeviceWithErrors,
+    DeviceNotCompleteFromDevice = DeviceWithErrors,
+    ReadFromDeviceAndIniFilePartial = DeviceWithErrors,
+    MixedFileSps = DeviceWithErrors,
+    FromFile = File,
+    fromFile = File,
+    FILE = File,
+    LoadedFromFile = File,
+    fileLoaded = File,
+    FromPersistence = File,
+    Load = File,
+    Laboratorium = File,
+    Imported = File,
+    FS_9310 = File,
+    File_3_x = File,
+    File_4_0_x = File,
+    LoadedFromFileNotComplete = FileWithErrors,
+    PersistenceNotComplete = FileWithErrors,
+    ReadFromIniFilePartial = FileWithErrors,
+    UserFile = FileWithErrors,
+    lastFileLoaded = FileWithErrors,
+    AtlasFile = FileWithErrors,
+    fromServer = DataBase,
+    actualPC = LocalStorage,
+    Offline = LocalStorage
     #endregion
   }
 }

@@ -19,7 +19,28 @@ namespace MeldaTra.Persistence.Contracts
     Missing,
     Failed,
     Valid,
-    Unknown
+    Unknown,
+    /// <summary>
+    /// Set on an object before it is saved: the file gets a checksum.
+    /// </summary>
+    NewCRC,
+
+    // Other names the parts give these states.
+    EmptyCrc = Missing,
+    InvalidCrc = Failed,
+    NoMatch = Failed,
+    ValidCrc = Valid,
+    Ok = Valid,
+    CRC_OK = Valid,
+    Correct = Valid,
+    Correspond = Valid,
+    UNDEF = Unknown,
+    FH_NOT_CHECKED = Unknown,
+    CRCWillBeWrite = NewCRC,
+    ReCalc = NewCRC,
+    Secure = NewCRC,
+    Blocked = NewCRC,
+    Base65536 = NewCRC
   };
 
   public interface IBCPCRCProvider : IBCFService, IDisposable

@@ -77,6 +77,19 @@ namespace MeldaTra.Reporting.Objects
             this.Add(value2);
         }
 
+        /// <summary>
+        /// Five cells in order: para, then each value followed by its unit.
+        /// </summary>
+        public CBCRReportLine(object para, object value1, object unit1, object value2, object unit2)
+        {
+            this.LineStyleFormat = LineStyle.Default;
+            this.Add(para);
+            this.Add(value1);
+            this.Add(unit1);
+            this.Add(value2);
+            this.Add(unit2);
+        }
+
         public int LineMode { get; set; }
         /// <summary>
         /// Appends two cells in order: para first, then value.
@@ -85,6 +98,21 @@ namespace MeldaTra.Reporting.Objects
         {
             this.Add(para);
             this.Add(value);
+        }
+
+        /// <summary>
+        /// Appends one cell per value in order; values that are images become pictures, all
+        /// others texts.
+        /// </summary>
+        public void Add(params object[] values)
+        {
+            foreach (var value in values)
+            {
+                if (value is Image)
+                    this.Add((Image)value);
+                else
+                    this.Add(value);
+            }
         }
 
         /// <summary>
@@ -136,7 +164,31 @@ namespace MeldaTra.Reporting.Objects
             HeaderLineDark,
             HeaderLineLight,
             SimpleDataLine,
-            Default
+            Default,
+            // Styles the Excel exports (038, 001) read: Normal is the dark caption row, HighlightEven a
+            // name/value line (first cell green, the others grey).
+            Normal,
+            HighlightEven,
+            Odd = HeaderLineLight,
+            Even = SimpleDataLine,
+            Green_Dark = HeaderLineDark,
+            Green_Light = HeaderLineLight,
+            AlternativeGray = SimpleDataLine,
+            // Names the device exports write for the same rows.
+            Header = HighlightEven,
+            Header3 = HighlightEven,
+            Numeric = HighlightEven,
+            TableContent = HighlightEven,
+            Standard = Normal,
+            Bold = Normal,
+            TableCategory = Normal,
+            ColumnHeader = HeaderLineLight,
+            Underline = HeaderLineLight,
+            TableHeader = HeaderLineLight,
+            Values = SimpleDataLine,
+            Simple = SimpleDataLine,
+            Data = SimpleDataLine,
+            TableValues = SimpleDataLine
         }
     }
 }

@@ -7,7 +7,6 @@ using MeldaTra.Factory.Contracts;
 using MeldaTra.Reflection;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.UI.Controls;
-using MeldaTra.UI.ExtendedTypes;
 using MeldaTra.UI.Template;
 
 namespace MeldaTra.UI.Forms
@@ -51,7 +50,14 @@ namespace MeldaTra.UI.Forms
             SinglePrintProtocols,
             MultiExcelExport,
             MultiSaveProtocols,
-            MultiPrintProtocols
+            MultiPrintProtocols,
+            // Names the device and measurement parts use for the same six modes
+            NoneAnalog = SingleExcelExport, EM_Current = SingleExcelExport, SaveAndExport = SingleExcelExport, SingleExcel = SingleExcelExport, SelectionExcel = SingleExcelExport,
+            NoneSave = SingleSaveProtocols, SM_Current = SingleSaveProtocols, OnlySave = SingleSaveProtocols, Single = SingleSaveProtocols, SelectionToFile = SingleSaveProtocols,
+            NonePrint = SinglePrintProtocols, PM_Current = SinglePrintProtocols, Print = SinglePrintProtocols, SinglePdf = SinglePrintProtocols, SelectionPrinter = SinglePrintProtocols,
+            SelectedAllAnalog = MultiExcelExport, EM_Selection = MultiExcelExport, SaveAndExportAll = MultiExcelExport, MultifilesExcel = MultiExcelExport, AllExcel = MultiExcelExport,
+            SelectedAllSave = MultiSaveProtocols, SM_Selection = MultiSaveProtocols, OnlySaveAll = MultiSaveProtocols, Multifiles = MultiSaveProtocols, AllToFile = MultiSaveProtocols,
+            SelectedAllPrint = MultiPrintProtocols, PM_Selection = MultiPrintProtocols, PrintAll = MultiPrintProtocols, MultifilesPdf = MultiPrintProtocols, AllPrinter = MultiPrintProtocols
         }
 
         public MeasdataPrintExportSaveDialog(ExportOptions exportOptions)

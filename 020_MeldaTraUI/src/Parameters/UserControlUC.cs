@@ -106,6 +106,14 @@ namespace MeldaTra.UI.Parameters
     }
 
     /// <summary>
+    /// Binds with this control as parent, so the bindings follow its own BindingActiv.
+    /// </summary>
+    public void AddViewBindings(BCUIBindingDictonary bindingDictonary)
+    {
+      AddViewBindings(bindingDictonary, this);
+    }
+
+    /// <summary>
     /// Wird im Control der Value in das ViewModel übernommen (gebunden), dann bitte auf TRUE setzen
     /// </summary>
     public virtual bool BindingActiv

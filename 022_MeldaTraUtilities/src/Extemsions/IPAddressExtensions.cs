@@ -140,7 +140,7 @@ namespace MeldaTra.Utilities.Extemsions
         /// <param name="value1"></param>
         /// <param name="value2"></param>
         /// <returns></returns>
-        public static bool CheckIpAdressesNotTheSameSubnet(IPAddress value1, IPAddress value2)
+        public static bool CheckIpAdressesNotTheSameSubnet(this IPAddress value1, IPAddress value2)
         {
             byte[] valueBytes1 = value1.GetAddressBytes();
             byte[] valueBytes2 = value2.GetAddressBytes();

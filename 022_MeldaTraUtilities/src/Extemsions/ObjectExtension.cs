@@ -45,7 +45,7 @@ namespace MeldaTra.Utilities.Extemsions
         /// <param name="propertyName"></param>
         /// <param name="objects">use fomat (Item[{0}])</param>
         /// <returns></returns>
-        public static bool SetValue<T>(this object obj, string propertyName, object value, params object[] objects)
+        public static bool SetValue<T>(this object obj, string propertyName, T value, params object[] objects)
         {
             if (obj == null)
                 throw new NullReferenceException("Object");

@@ -6,12 +6,12 @@ using System.Text.RegularExpressions;
 
 namespace MeldaTra.Utilities.Format
 {
-    public class CBCUFormat
+    public static class CBCUFormat
     {
         /// <summary>
         /// Example: 2024-03-05 14:07:09 gives "2024-03-05_14-07-09", which suits file names.
         /// </summary>
-        public static string GetFormattedDateTime(DateTime dt)
+        public static string GetFormattedDateTime(this DateTime dt)
         {
             return String.Format("{0}-{1}-{2}_{3}-{4}-{5}", 
         dt.Year.ToString("0000"), dt.Month.ToString("00"), dt.Day.ToString("00"),
@@ -74,7 +74,7 @@ namespace MeldaTra.Utilities.Format
         /// </summary>
         /// <param name="value">z.B. 123.45-56 wird 1234556</param>
         /// <returns></returns>
-        public static Int64 GetNumeric(string value)
+        public static Int64 GetNumeric(this string value)
         {
             string result = "";
             // Null is read as 0; a string with no digits makes Convert.ToInt64("") throw.
@@ -102,7 +102,7 @@ namespace MeldaTra.Utilities.Format
         /// </summary>
         /// <param name="value">z.B. 123.45-56 wird 123455 wird ASCII String "123455"</param>
         /// <returns></returns>
-        public static string GetNumericStr(string value)
+        public static string GetNumericStr(this string value)
         {
             string result = "";
             // A null value throws; no digits give an empty string.

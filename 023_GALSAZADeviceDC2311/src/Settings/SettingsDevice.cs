@@ -9,6 +9,7 @@ using MeldaTra.Resources.Translation;
 using MeldaTra.Utilities;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
+using ABCRPropertyAttributeSerializeAttribute = MeldaTra.Reflection.Attribute.Propertys.ABCRPropertyAttributeSerialize;
 using MeldaTra.Resources.Globals;
 using MeldaTra.Utilities.Converter;
 

@@ -18,7 +18,6 @@ using MeldaTra.Parameters.ProxySpecifiedId;
 using MeldaTra.Reflection;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.UI.Binding;
-using MeldaTra.Utilities.Extensions;
 using GALSAZA.Device.DC2511.Device;
 
 using ZedGraph;

@@ -1,4 +1,4 @@
-using MeldaTra.Extensions;
+using MeldaTra.Utilities.Extemsions;
 using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.HelperExt;

@@ -1,4 +1,4 @@
-using MeldaTra.AOP;
+using MeldaTra.Aop.Core.Aspects.Logging;
 using MeldaTra.Reflection.Attribute.Propertys;
 using GALSAZA.Device.DC2511.Parameter;
 using GALSAZA.Device.DC2511.Parameter.DataTyps;

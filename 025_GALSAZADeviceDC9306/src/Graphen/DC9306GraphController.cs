@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using MeldaTra.Factory.Entities;
 using MeldaTra.Factory.Services;
 using MeldaTra.Graph;
 using MeldaTra.Graph.EvalObjects;

@@ -2,7 +2,6 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.Parameters.Data;
 using PostSharp.Aspects;
-using MeldaTra.Aop.AopGen;
 
 namespace GALSAZA.Device.DC9306.Graphen
 {
@@ -47,18 +46,18 @@ namespace GALSAZA.Device.DC9306.Graphen
         {
             // The getter always gives auto whatever is set; the setter only writes the chosen mode
             // into the application settings.
-            get { return EBCPGraphZoomMode.auto; }
+            get { return EBCPGraphZoomMode.Automatic; }
 
             set
             {
-                if (value == EBCPGraphZoomMode.auto)
+                if (value == EBCPGraphZoomMode.Automatic)
                 {
                     // Any value other than auto is saved as manual.
-                    _appSettingsGraphSettingsGraphZoom.ZoomMode = EBCPGraphZoomMode.auto;
+                    _appSettingsGraphSettingsGraphZoom.ZoomMode = EBCPGraphZoomMode.Automatic;
                 }
                 else
                 {
-                    _appSettingsGraphSettingsGraphZoom.ZoomMode = EBCPGraphZoomMode.manual;
+                    _appSettingsGraphSettingsGraphZoom.ZoomMode = EBCPGraphZoomMode.Manuel;
                 }
             }
         }

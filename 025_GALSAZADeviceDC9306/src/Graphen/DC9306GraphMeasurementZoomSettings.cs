@@ -2,7 +2,6 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.Parameters.Data;
 using PostSharp.Aspects;
-using MeldaTra.Aop.AopGen;
 
 namespace GALSAZA.Device.DC9306.Graphen
 {
@@ -75,7 +74,7 @@ namespace GALSAZA.Device.DC9306.Graphen
         {
             get
             {
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return _appSettingsGraphSettingsGraphZoom.XMin;
 
                 // A null device model throws here in manual mode, for example when the model given
@@ -89,7 +88,7 @@ namespace GALSAZA.Device.DC9306.Graphen
                 // manual mode; the device value is written only in manual mode, as a float.
                 _appSettingsGraphSettingsGraphZoom.XMin = value;
 
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return;
 
                 // The double is narrowed to float, so the value read back may differ a little from
@@ -106,7 +105,7 @@ namespace GALSAZA.Device.DC9306.Graphen
         {
             get
             {
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return _appSettingsGraphSettingsGraphZoom.XMax;
 
                 return _deviceModel.GetValue<float>("ManualZoomXMax");
@@ -116,7 +115,7 @@ namespace GALSAZA.Device.DC9306.Graphen
             {
                 _appSettingsGraphSettingsGraphZoom.XMax = value;
 
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return;
 
                 _deviceModel.SetValue("ManualZoomXMax", (float)value);
@@ -127,7 +126,7 @@ namespace GALSAZA.Device.DC9306.Graphen
         {
             get
             {
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return _appSettingsGraphSettingsGraphZoom.Y1Min;
 
                 return _deviceModel.GetValue<float>("ManualZoomYMin");
@@ -137,7 +136,7 @@ namespace GALSAZA.Device.DC9306.Graphen
             {
                 _appSettingsGraphSettingsGraphZoom.Y1Min = value;
 
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return;
 
                 _deviceModel.SetValue("ManualZoomYMin", (float)value);
@@ -148,7 +147,7 @@ namespace GALSAZA.Device.DC9306.Graphen
         {
             get
             {
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return _appSettingsGraphSettingsGraphZoom.Y1Max;
 
                 return _deviceModel.GetValue<float>("ManualZoomYMax");
@@ -158,7 +157,7 @@ namespace GALSAZA.Device.DC9306.Graphen
             {
                 _appSettingsGraphSettingsGraphZoom.Y1Max = value;
 
-                if (ZoomMode != EBCPGraphZoomMode.manual)
+                if (ZoomMode != EBCPGraphZoomMode.Manuel)
                     return;
 
                 _deviceModel.SetValue("ManualZoomYMax", (float)value);

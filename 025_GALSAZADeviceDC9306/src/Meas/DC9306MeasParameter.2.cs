@@ -429,6 +429,21 @@ public partial class DC9306MeasParameter : CBCPMeasParameterBase
     }
 
     /// <summary>
+    /// Sides of an evaluation window: E = entry, A = exit; L = left, R = right, U = bottom, O = top.
+    /// </summary>
+    private enum WindowSide
+    {
+        EL,
+        ER,
+        EU,
+        EO,
+        AL,
+        AR,
+        AU,
+        AO
+    }
+
+    /// <summary>
     /// Tells whether side `side` of window `window` (1..WINDOW_COUNT) is active. The window's
     /// `_Type` value decides first: types 0, 2, 3, 6 and 7 never have an active side. Any other
     /// type falls through to the `_P7`/`_P8` side codes.

@@ -1,5 +1,4 @@
 using MeldaTra.Graph.Marker;
-using MeldaTra.Graph.Scale;
 using MeldaTra.Parameters;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Enums;
@@ -8,6 +7,7 @@ using GALSAZA.Device.DC9306.Parameter;
 using GALSAZA.Persistence.File.Crc;
 using System;
 using System.Collections.Generic;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9306.Meas
 {

@@ -3,16 +3,10 @@ namespace GALSAZA.Device.DC9306.Meas
     using System;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
-    using MeldaTra.Base.Constants;
-    using MeldaTra.Base.Enums;
-    using MeldaTra.Base.Interfaces;
-    using MeldaTra.BehaviorEngine.Constants;
-    using MeldaTra.Parameters.Exceptions;
     using GALSAZA.Device.DC9306.Meas.Parameter;
     using MeldaTra.Reflection;
     using MeldaTra.Parameters.Contracts;
     using MeldaTra.Parameters.Enums;
-    using MeldaTra.Utilities.Helpers;
 
     [Serializable]
     public partial class DC9306MeasParameter : MeldaTra.Parameters.Contracts.CBCPMeasParameterBase

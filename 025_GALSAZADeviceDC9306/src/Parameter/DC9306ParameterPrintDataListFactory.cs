@@ -34,7 +34,7 @@ namespace GALSAZA.Device.DC9306.Parameter
     public class DC9306ParameterPrintDataListFactory
     {
         /// <summary>
-        /// The X/Y unit markers are handed back through the ref parameter of
+        /// The X/Y unit markers are handed back through the out parameter of
         /// GetNumericSettingDescription so callers can show the axis unit.
         /// </summary>
         public const string UNIT_X = "X";
@@ -164,7 +164,7 @@ namespace GALSAZA.Device.DC9306.Parameter
         /// The unit is cleared first, so index 0 and every unknown index return an empty unit
         /// instead of the caller's previous value.
         /// </summary>
-        public static string GetNumericSettingDescription(int index, ref string unit)
+        public static string GetNumericSettingDescription(int index, out string unit)
         {
             unit = "";
 

@@ -191,6 +191,16 @@ namespace GALSAZA.Device.DC9306.Properties {
             }
         }
         
+        /// <summary>
+        ///   Looks up a localized string similar to This function is not available in the program version used.
+        ///Please contact your GARVIZA sales team..
+        /// </summary>
+        internal static string MessageProgramFunctionalityNotAvailable {
+            get {
+                return ResourceManager.GetString("MessageProgramFunctionalityNotAvailable", resourceCulture);
+            }
+        }
+        
         internal static string NotDefined {
             get {
                 return ResourceManager.GetString("NotDefined", resourceCulture);
@@ -830,6 +840,15 @@ namespace GALSAZA.Device.DC9306.Properties {
         internal static string Time {
             get {
                 return ResourceManager.GetString("Time", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Functionality not available.
+        /// </summary>
+        internal static string TitleFunctionalityNotAvailable {
+            get {
+                return ResourceManager.GetString("TitleFunctionalityNotAvailable", resourceCulture);
             }
         }
         

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using MeldaTra.Extension;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using GALSAZA.Device.DC9307.Parameter.Program;

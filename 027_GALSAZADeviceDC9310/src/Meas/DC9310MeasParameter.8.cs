@@ -1,5 +1,4 @@
 using GALSAZA.Device.DC9310.Parameter.Program;
-using MeldaTra.Utilities.Extension;
 using MeldaTra.Configuration;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9310.Parameter.DataTyps;

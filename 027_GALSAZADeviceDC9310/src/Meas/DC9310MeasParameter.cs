@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Utilities.Extension;
 using GALSAZA.Device.DC9310.Meas.Parameter;
 using GALSAZA.Device.DC9310.Parameter.DataTyps;
 using GALSAZA.Device.DC9310.Parameter.Program;

@@ -2,7 +2,6 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Utilities.Extension;
 using GALSAZA.Device.DC9310.Protocol;
 using System;
 using System.Collections.Generic;

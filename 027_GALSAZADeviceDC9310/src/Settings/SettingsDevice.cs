@@ -8,6 +8,7 @@ using MeldaTra.Reflection.Attribute.Methods;
 using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
+using ABCRPropertyAttributeSerializeAttribute = MeldaTra.Reflection.Attribute.Propertys.ABCRPropertyAttributeSerialize;
 using MeldaTra.Utilities;
 
 

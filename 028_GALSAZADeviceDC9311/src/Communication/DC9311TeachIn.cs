@@ -1,7 +1,7 @@
 namespace GALSAZA.Device.DC9311.Communication
 {
     using MeldaTra.Communication.Enums;
-    using MeldaTra.Extensions;
+    using MeldaTra.Utilities.Extemsions;
     using MeldaTra.Factory.Services;
     using MeldaTra.UI.Controls.ComboBoxes;
     using GALSAZA.Device.DC9311.Device;

@@ -4,7 +4,6 @@ namespace GALSAZA.DigiControl.DeviceManager.Configuration
 	using System.Xml;
 
 	using MeldaTra.DeviceManager.Contracts;
-	using MeldaTra.Utilities.Diagnostic;
 	using MeldaTra.Utilities.XML;
 
 	public class CDeviceFactorySettings

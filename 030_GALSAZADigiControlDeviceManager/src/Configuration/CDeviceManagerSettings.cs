@@ -8,7 +8,6 @@ namespace GALSAZA.DigiControl.DeviceManager.Configuration
 
 	using MeldaTra.DeviceManager.Contracts;
 	using MeldaTra.Factory.Contracts;
-	using MeldaTra.Utilities.Diagnostic;
 	using MeldaTra.Utilities.XML;
 
 	public class CDeviceManagerSettings : IConfigurationSectionHandler

@@ -7,6 +7,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms
     using System.Windows.Forms;
     using MeldaTra.Parameters;
     using MeldaTra.Parameters.Contracts;
+    using EBCPMeasGroupeTermination = MeldaTra.Parameters.Contracts.EBCPMeasGroupeTerminationdMode;
     using MeldaTra.UI;
     using MeldaTra.UI.Controls.ButtonBoxes;
     using MeldaTra.UI.Controls.ComboBoxes;

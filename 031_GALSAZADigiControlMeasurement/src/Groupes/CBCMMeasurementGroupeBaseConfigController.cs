@@ -16,6 +16,7 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace GALSAZA.DigiControl.Measurement.Groupes
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public abstract class CBCMMeasurementGroupeBaseConfigController : CBCPDataObject, ICBCMeasGroupeConfigController
     {
         protected CBCMMeasurementGroupeBaseConfigController()

@@ -12,6 +12,7 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Logging.Enums;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
+using EBCPMeasGroupeTerminationType = MeldaTra.Parameters.Contracts.EBCPMeasGroupeTerminationdMode;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reporting.Contracts;
 using MeldaTra.Reporting.Contracts.Options;
@@ -24,6 +25,7 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace GALSAZA.DigiControl.Measurement.Groupes
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public class CBCMMeasurementGroupeSpecialTask : CBCMMeasurementGroupeBaseTask
     {
         #region Fields & Properties

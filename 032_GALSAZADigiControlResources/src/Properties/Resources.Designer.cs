@@ -1,6 +1,1069 @@
 namespace GALSAZA.DigiControl.Resources.Properties {
     public partial class Resources {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        internal Resources() {
+        }
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("GALSAZA.DigiControl.Resources.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übernehmen ähnelt.
+        /// </summary>
+        public static string Accept {
+            get {
+                return ResourceManager.GetString("Accept", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zugriffsfehler ähnelt.
+        /// </summary>
+        public static string AccessError {
+            get {
+                return ResourceManager.GetString("AccessError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zugriffsfehler ähnelt.
+        /// </summary>
+        public static string AccessErrorTitle {
+            get {
+                return ResourceManager.GetString("AccessErrorTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktion ähnelt.
+        /// </summary>
+        public static string Action {
+            get {
+                return ResourceManager.GetString("Action", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Hinzufügen ähnelt.
+        /// </summary>
+        public static string Add {
+            get {
+                return ResourceManager.GetString("Add", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Adresse ähnelt.
+        /// </summary>
+        public static string Address {
+            get {
+                return ResourceManager.GetString("Address", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Station hinzufügen ähnelt.
+        /// </summary>
+        public static string AddStation {
+            get {
+                return ResourceManager.GetString("AddStation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Stationen verwalten ähnelt.
+        /// </summary>
+        public static string AdministrateStation {
+            get {
+                return ResourceManager.GetString("AdministrateStation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Erweiterte Gerätesuche ähnelt.
+        /// </summary>
+        public static string AdvancedDeviceSearch {
+            get {
+                return ResourceManager.GetString("AdvancedDeviceSearch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Alle Gruppen ähnelt.
+        /// </summary>
+        public static string AllGroups {
+            get {
+                return ResourceManager.GetString("AllGroups", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anderer Pfad ähnelt.
+        /// </summary>
+        public static string AnotherPath {
+            get {
+                return ResourceManager.GetString("AnotherPath", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beliebiges Datum ähnelt.
+        /// </summary>
+        public static string AnyDate {
+            get {
+                return ResourceManager.GetString("AnyDate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum: ähnelt.
+        /// </summary>
+        public static string AppDatum {
+            get {
+                return ResourceManager.GetString("AppDatum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Copyright © {0} seldetec, E-Mail:  ähnelt.
+        /// </summary>
+        public static string AppInfoCopyright {
+            get {
+                return ResourceManager.GetString("AppInfoCopyright", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die info@seldetec.example ähnelt.
+        /// </summary>
+        public static string AppInfoCopyrightEmail {
+            get {
+                return ResourceManager.GetString("AppInfoCopyrightEmail", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Copyright © {0} seldetec ähnelt.
+        /// </summary>
+        public static string AppInfoCopyrightShort {
+            get {
+                return ResourceManager.GetString("AppInfoCopyrightShort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Entwicklung ähnelt.
+        /// </summary>
+        public static string AppInfoEntwicklung {
+            get {
+                return ResourceManager.GetString("AppInfoEntwicklung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Entwickelt von seldetec ähnelt.
+        /// </summary>
+        public static string AppInfoEntwicklungsinformation {
+            get {
+                return ResourceManager.GetString("AppInfoEntwicklungsinformation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Internet:  ähnelt.
+        /// </summary>
+        public static string AppInfoInternet {
+            get {
+                return ResourceManager.GetString("AppInfoInternet", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die www.seldetec.example ähnelt.
+        /// </summary>
+        public static string AppInfoInternetAdresse {
+            get {
+                return ResourceManager.GetString("AppInfoInternetAdresse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Produktbezeichnung: {0} ähnelt.
+        /// </summary>
+        public static string AppInfoProduktbezeichnung {
+            get {
+                return ResourceManager.GetString("AppInfoProduktbezeichnung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Programminfo ähnelt.
+        /// </summary>
+        public static string AppInfoProgrammInfo {
+            get {
+                return ResourceManager.GetString("AppInfoProgrammInfo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Version ähnelt.
+        /// </summary>
+        public static string AppInfoVersion {
+            get {
+                return ResourceManager.GetString("AppInfoVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Programm wird geladen ... ähnelt.
+        /// </summary>
+        public static string AppLaedt {
+            get {
+                return ResourceManager.GetString("AppLaedt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die {0} wurde bereits gestartet. ähnelt.
+        /// </summary>
+        public static string ApplicationAlreadyStartedMessage {
+            get {
+                return ResourceManager.GetString("ApplicationAlreadyStartedMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Übernehmen ähnelt.
+        /// </summary>
+        public static string Apply {
+            get {
+                return ResourceManager.GetString("Apply", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die DigiControl ähnelt.
+        /// </summary>
+        public static string AppName {
+            get {
+                return ResourceManager.GetString("AppName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Version: ähnelt.
+        /// </summary>
+        public static string AppVersion {
+            get {
+                return ResourceManager.GetString("AppVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Version (Beta): ähnelt.
+        /// </summary>
+        public static string AppVersionBeta {
+            get {
+                return ResourceManager.GetString("AppVersionBeta", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Verzögerung des Autostarts in Sekunden ähnelt.
+        /// </summary>
+        public static string AutostartDelayInSecondsText {
+            get {
+                return ResourceManager.GetString("AutostartDelayInSecondsText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Autostart Messbetrieb ähnelt.
+        /// </summary>
+        public static string AutostartMeasmodeTitle {
+            get {
+                return ResourceManager.GetString("AutostartMeasmodeTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Verfügbare Protokolle ähnelt.
+        /// </summary>
+        public static string AvailableProtocols {
+            get {
+                return ResourceManager.GetString("AvailableProtocols", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Backup-Editor ähnelt.
+        /// </summary>
+        public static string BackupEditor {
+            get {
+                return ResourceManager.GetString("BackupEditor", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aus vorhandener Backup-Datei ähnelt.
+        /// </summary>
+        public static string BackupeditorFromAvailableBackupFile {
+            get {
+                return ResourceManager.GetString("BackupeditorFromAvailableBackupFile", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aus leerer Backup-Vorlage ähnelt.
+        /// </summary>
+        public static string BackupeditorFromEmptyBackupTemplate {
+            get {
+                return ResourceManager.GetString("BackupeditorFromEmptyBackupTemplate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Anzahl der Programme stimmt nicht überein (Ziel: {0}, Quelle: {1}). ähnelt.
+        /// </summary>
+        public static string BackupeditorMessage1 {
+            get {
+                return ResourceManager.GetString("BackupeditorMessage1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Geräteoptionen stimmen nicht überein (Ziel: {0}, Quelle: {1}). ähnelt.
+        /// </summary>
+        public static string BackupeditorMessage2 {
+            get {
+                return ResourceManager.GetString("BackupeditorMessage2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Der Backup-Editor steht für 2511-Geräte nicht zur Verfügung. ähnelt.
+        /// </summary>
+        public static string BackupEditorNotAvailableFor2511Text {
+            get {
+                return ResourceManager.GetString("BackupEditorNotAvailableFor2511Text", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Backup-Editor ähnelt.
+        /// </summary>
+        public static string BackupEditorNotAvailableFor2511Title {
+            get {
+                return ResourceManager.GetString("BackupEditorNotAvailableFor2511Title", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gerätetyp {0}: {1} von {2} Programmen belegt ähnelt.
+        /// </summary>
+        public static string BackupeditorText1 {
+            get {
+                return ResourceManager.GetString("BackupeditorText1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Option ähnelt.
+        /// </summary>
+        public static string BackupeditorText2 {
+            get {
+                return ResourceManager.GetString("BackupeditorText2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Anzahl Programme ähnelt.
+        /// </summary>
+        public static string BackupeditorText3 {
+            get {
+                return ResourceManager.GetString("BackupeditorText3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kanalgleichheit ähnelt.
+        /// </summary>
+        public static string BackupeditorText4 {
+            get {
+                return ResourceManager.GetString("BackupeditorText4", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Grundeinstellungen ähnelt.
+        /// </summary>
+        public static string BasicSettings {
+            get {
+                return ResourceManager.GetString("BasicSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Grunddaten ähnelt.
+        /// </summary>
+        public static string BasicSetup {
+            get {
+                return ResourceManager.GetString("BasicSetup", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Charge ähnelt.
+        /// </summary>
+        public static string Batch {
+            get {
+                return ResourceManager.GetString("Batch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Charge (manuell) ähnelt.
+        /// </summary>
+        public static string BatchManualCaption {
+            get {
+                return ResourceManager.GetString("BatchManualCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Chargenbezug ähnelt.
+        /// </summary>
+        public static string BatchReference {
+            get {
+                return ResourceManager.GetString("BatchReference", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Batterietest ähnelt.
+        /// </summary>
+        public static string BatteryTest {
+            get {
+                return ResourceManager.GetString("BatteryTest", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Baudrate ähnelt.
+        /// </summary>
+        public static string Baudrate {
+            get {
+                return ResourceManager.GetString("Baudrate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beta ähnelt.
+        /// </summary>
+        public static string Beta {
+            get {
+                return ResourceManager.GetString("Beta", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Blockprüfung ähnelt.
+        /// </summary>
+        public static string Blockcheck {
+            get {
+                return ResourceManager.GetString("Blockcheck", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Nacheinander ähnelt.
+        /// </summary>
+        public static string BySequence {
+            get {
+                return ResourceManager.GetString("BySequence", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kalenderwoche ähnelt.
+        /// </summary>
+        public static string CalendarWeek {
+            get {
+                return ResourceManager.GetString("CalendarWeek", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Abbrechen ähnelt.
+        /// </summary>
+        public static string Cancel {
+            get {
+                return ResourceManager.GetString("Cancel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Suche abbrechen ähnelt.
+        /// </summary>
+        public static string CancelSearch {
+            get {
+                return ResourceManager.GetString("CancelSearch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bezeichnung ähnelt.
+        /// </summary>
+        public static string Caption {
+            get {
+                return ResourceManager.GetString("Caption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die geänderten Kommunikationseinstellungen wurden übernommen. ähnelt.
+        /// </summary>
+        public static string ChangedCommuniationSettingsUpdated {
+            get {
+                return ResourceManager.GetString("ChangedCommuniationSettingsUpdated", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kanalbegrenzung ähnelt.
+        /// </summary>
+        public static string ChannelLimitation {
+            get {
+                return ResourceManager.GetString("ChannelLimitation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Erneut prüfen ähnelt.
+        /// </summary>
+        public static string CheckAgain {
+            get {
+                return ResourceManager.GetString("CheckAgain", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Prüfung läuft ähnelt.
+        /// </summary>
+        public static string CheckIsRunning {
+            get {
+                return ResourceManager.GetString("CheckIsRunning", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schließen ähnelt.
+        /// </summary>
+        public static string Close {
+            get {
+                return ResourceManager.GetString("Close", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Codiert ähnelt.
+        /// </summary>
+        public static string Coded {
+            get {
+                return ResourceManager.GetString("Coded", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kommunikation ähnelt.
+        /// </summary>
+        public static string Communication {
+            get {
+                return ResourceManager.GetString("Communication", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kommunikationsprüfung der aktiven Stationen im Messbetrieb ähnelt.
+        /// </summary>
+        public static string CommunicationCheckOfActiveStationsInMeasuringMode {
+            get {
+                return ResourceManager.GetString("CommunicationCheckOfActiveStationsInMeasuringMode", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kommunikationsfehler ähnelt.
+        /// </summary>
+        public static string CommunicationError {
+            get {
+                return ResourceManager.GetString("CommunicationError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kommunikation protokollieren ähnelt.
+        /// </summary>
+        public static string CommunicationLogg {
+            get {
+                return ResourceManager.GetString("CommunicationLogg", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bauteil ähnelt.
+        /// </summary>
+        public static string Component {
+            get {
+                return ResourceManager.GetString("Component", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Bauteil (manuell) ähnelt.
+        /// </summary>
+        public static string ComponentManualCaption {
+            get {
+                return ResourceManager.GetString("ComponentManualCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schnittstelle ähnelt.
+        /// </summary>
+        public static string ConfigurationInterface {
+            get {
+                return ResourceManager.GetString("ConfigurationInterface", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Enthaltene Protokolle ähnelt.
+        /// </summary>
+        public static string ContainedProtocols {
+            get {
+                return ResourceManager.GetString("ContainedProtocols", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Messprogramme kopieren ähnelt.
+        /// </summary>
+        public static string CopyMeasurementPrograms {
+            get {
+                return ResourceManager.GetString("CopyMeasurementPrograms", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Nur Sensordaten kopieren ähnelt.
+        /// </summary>
+        public static string CopyOnlySensordata {
+            get {
+                return ResourceManager.GetString("CopyOnlySensordata", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Protokolle kopieren ähnelt.
+        /// </summary>
+        public static string CopyProtocols {
+            get {
+                return ResourceManager.GetString("CopyProtocols", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zähler ähnelt.
+        /// </summary>
+        public static string Counter {
+            get {
+                return ResourceManager.GetString("Counter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Autostart für alle Benutzer anlegen ähnelt.
+        /// </summary>
+        public static string CreateAutostartAU {
+            get {
+                return ResourceManager.GetString("CreateAutostartAU", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Autostart für aktuellen Benutzer anlegen ähnelt.
+        /// </summary>
+        public static string CreateAutostartCU {
+            get {
+                return ResourceManager.GetString("CreateAutostartCU", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Verzeichnis anlegen ähnelt.
+        /// </summary>
+        public static string CreateDirectory {
+            get {
+                return ResourceManager.GetString("CreateDirectory", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Passwort anlegen ähnelt.
+        /// </summary>
+        public static string CreatePassword {
+            get {
+                return ResourceManager.GetString("CreatePassword", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Sollen weitere Dateien hinzugefügt werden? ähnelt.
+        /// </summary>
+        public static string CreateServiceFileAddExtendedFiles {
+            get {
+                return ResourceManager.GetString("CreateServiceFileAddExtendedFiles", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Systeminformationen werden gesammelt.{0}Das kann einige Minuten dauern.{1}Fortfahren?{2} ähnelt.
+        /// </summary>
+        public static string CreateServiceFileCreatingMsInfo {
+            get {
+                return ResourceManager.GetString("CreateServiceFileCreatingMsInfo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Servicedatei konnte nicht erstellt werden. Erneut versuchen? ähnelt.
+        /// </summary>
+        public static string CreateServiceFileError {
+            get {
+                return ResourceManager.GetString("CreateServiceFileError", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Es wurde keine Datei ausgewählt.{0}Fortfahren? ähnelt.
+        /// </summary>
+        public static string CreateServiceFileNoFileSelected {
+            get {
+                return ResourceManager.GetString("CreateServiceFileNoFileSelected", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Servicedatei speichern unter ähnelt.
+        /// </summary>
+        public static string CreateServiceFileSaveAs {
+            get {
+                return ResourceManager.GetString("CreateServiceFileSaveAs", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Backup-Datei auswählen ähnelt.
+        /// </summary>
+        public static string CreateServiceFileSelectBackupFile {
+            get {
+                return ResourceManager.GetString("CreateServiceFileSelectBackupFile", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Weitere Dateien auswählen ähnelt.
+        /// </summary>
+        public static string CreateServiceFileSelectExtendedFiles {
+            get {
+                return ResourceManager.GetString("CreateServiceFileSelectExtendedFiles", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Messprotokolle auswählen ähnelt.
+        /// </summary>
+        public static string CreateServiceFileSelectMeasprotocols {
+            get {
+                return ResourceManager.GetString("CreateServiceFileSelectMeasprotocols", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Es wird eine Servicedatei erstellt.{0}Sie enthält Einstellungen, Gerätelisten und Protokolle.{1}Fortfahren? ähnelt.
+        /// </summary>
+        public static string CreateServiceFileStartQuestion {
+            get {
+                return ResourceManager.GetString("CreateServiceFileStartQuestion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Servicedatei wurde erfolgreich erstellt. ähnelt.
+        /// </summary>
+        public static string CreateServiceFileSuccessfully {
+            get {
+                return ResourceManager.GetString("CreateServiceFileSuccessfully", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Servicedatei erstellen ähnelt.
+        /// </summary>
+        public static string CreateServiceFileTitle {
+            get {
+                return ResourceManager.GetString("CreateServiceFileTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Komma ähnelt.
+        /// </summary>
+        public static string CsvSeparatorComma {
+            get {
+                return ResourceManager.GetString("CsvSeparatorComma", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Punkt ähnelt.
+        /// </summary>
+        public static string CsvSeparatorDot {
+            get {
+                return ResourceManager.GetString("CsvSeparatorDot", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Semikolon ähnelt.
+        /// </summary>
+        public static string CsvSeparatorSemicolon {
+            get {
+                return ResourceManager.GetString("CsvSeparatorSemicolon", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tabulator ähnelt.
+        /// </summary>
+        public static string CsvSeparatorTab {
+            get {
+                return ResourceManager.GetString("CsvSeparatorTab", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktuelles Messprogramm ähnelt.
+        /// </summary>
+        public static string CurrentMeasProgram {
+            get {
+                return ResourceManager.GetString("CurrentMeasProgram", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktuelle Seriennummer ähnelt.
+        /// </summary>
+        public static string CurrentSerialNumber {
+            get {
+                return ResourceManager.GetString("CurrentSerialNumber", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Daten ähnelt.
+        /// </summary>
+        public static string Data {
+            get {
+                return ResourceManager.GetString("Data", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datenformat ähnelt.
+        /// </summary>
+        public static string Dataformat {
+            get {
+                return ResourceManager.GetString("Dataformat", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datum ähnelt.
+        /// </summary>
+        public static string Date {
+            get {
+                return ResourceManager.GetString("Date", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tag ähnelt.
+        /// </summary>
+        public static string Day {
+            get {
+                return ResourceManager.GetString("Day", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Debugging ähnelt.
+        /// </summary>
+        public static string Debugging {
+            get {
+                return ResourceManager.GetString("Debugging", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Löschen ähnelt.
+        /// </summary>
+        public static string Delete {
+            get {
+                return ResourceManager.GetString("Delete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Alle Protokolle aus der Liste löschen ähnelt.
+        /// </summary>
+        public static string DeleteAllProtocolsFromList {
+            get {
+                return ResourceManager.GetString("DeleteAllProtocolsFromList", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Datenlogger löschen ähnelt.
+        /// </summary>
+        public static string DeleteDatalogger {
+            get {
+                return ResourceManager.GetString("DeleteDatalogger", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Geräteliste vor der Suche löschen ähnelt.
+        /// </summary>
+        public static string DeleteDeviceListBevoreSearch {
+            get {
+                return ResourceManager.GetString("DeleteDeviceListBevoreSearch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Liste löschen ähnelt.
+        /// </summary>
+        public static string DeleteList {
+            get {
+                return ResourceManager.GetString("DeleteList", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Markierte Protokolle aus der Liste löschen ähnelt.
+        /// </summary>
+        public static string DeleteMarkedProtocolsFromList {
+            get {
+                return ResourceManager.GetString("DeleteMarkedProtocolsFromList", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Soll der Benutzer gelöscht werden? ähnelt.
+        /// </summary>
+        public static string DeleteUser {
+            get {
+                return ResourceManager.GetString("DeleteUser", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beschreibung ähnelt.
+        /// </summary>
+        public static string Description {
+            get {
+                return ResourceManager.GetString("Description", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zielparameter ähnelt.
+        /// </summary>
+        public static string DestinationParameter {
+            get {
+                return ResourceManager.GetString("DestinationParameter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Sollen die Zielprogramme zurückgesetzt werden? ähnelt.
+        /// </summary>
+        public static string TargetProgramResetQuestion {
+            get {
+                return ResourceManager.GetString("TargetProgramResetQuestion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Zielprogramme zurücksetzen ähnelt.
+        /// </summary>
+        public static string TargetProgramResetTitle {
+            get {
+                return ResourceManager.GetString("TargetProgramResetTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Icon, ähnlich wie (Symbol).
+        /// </summary>
+        public static System.Drawing.Icon AppIcon {
+            get {
+                object obj = ResourceManager.GetObject("AppIcon", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Ressource vom Typ System.Drawing.Icon, ähnlich wie (Symbol).
+        /// </summary>
+        public static System.Drawing.Icon app {
+            get {
+                object obj = ResourceManager.GetObject("app", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
+        
         /// <summary>
         ///   Sucht eine lokalisierte Zeichenfolge, die An-/Aus ähnelt.
         /// </summary>

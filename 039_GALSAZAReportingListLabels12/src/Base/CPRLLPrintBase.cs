@@ -453,8 +453,8 @@ namespace GALSAZA.Reporting.ListLabels12.Base
                 CleanUp();
 
                 LogInformation($"6. CleanUp OK:                                        {stpDuration.ElapsedMilliseconds} ms");
-                LogInformation($"7. Gesamtdruckdauer:                                  {druckdauer.Elapsed.ToReadableString()}");
-                LogInformationTable(druckdauer.Elapsed.ToReadableString());
+                LogInformation($"7. Gesamtdruckdauer:                                  {CBRLL12ReportMeasProtocol.ToReadableString(druckdauer.Elapsed)}");
+                LogInformationTable(CBRLL12ReportMeasProtocol.ToReadableString(druckdauer.Elapsed));
                 LogInformationTable("\n");
                 LogInformation($" ");
                 // Released last, after CleanUp, so a waiting constructor only proceeds once the

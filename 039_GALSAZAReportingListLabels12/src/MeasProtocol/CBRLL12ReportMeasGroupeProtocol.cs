@@ -9,7 +9,6 @@ using MeldaTra.Reporting.Objects;
 using GALSAZA.Reporting.ListLabels12.Base;
 using GALSAZA.Reporting.ListLabels12.DeviceParameter;
 using combit.ListLabel12;
-using MeldaTra.Helper;
 
 namespace GALSAZA.Reporting.ListLabels12.MeasProtocol {
     /// <summary>

@@ -10,7 +10,6 @@ using GALSAZA.Reporting.ListLabels12.DeviceParameter;
 using combit.ListLabel12;
 using System.Drawing;
 using System.Diagnostics;
-using MeldaTra.Helper;
 
 namespace GALSAZA.Reporting.ListLabels12.MeasProtocol {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using MeldaTra.Configuration.Contracts;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Graph;
 using MeldaTra.Reporting.Contracts;

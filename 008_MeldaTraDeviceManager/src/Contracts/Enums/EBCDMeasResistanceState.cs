@@ -9,10 +9,12 @@ namespace MeldaTra.DeviceManager.Contracts.Enums
         NoMeasurement = -3,
         Error = -2,
         Cancelled = -1,
+        Canceled = Cancelled,
         /// <summary>
         /// Messung gültig
         /// </summary>
         AvailableMeasurement = 0,
+        Ok = AvailableMeasurement,
         ErrorMeasurementRangeExceeded = 1,
         ErrorCurrentOverflow = 2,
         ErrorVoltageOverflow = 3,

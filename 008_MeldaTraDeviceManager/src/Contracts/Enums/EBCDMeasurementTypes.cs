@@ -7,8 +7,17 @@ namespace MeldaTra.DeviceManager.Contracts.Enums
     public enum EBCDMeasurementTypes
     {
         Error = -1,
+        unknown = Error,
         Single = 0,
+        noMeasurement = Single,
+        None = Single,
+        ne = Single,
         Continuous = 1,
-        NMeasurements = 2
+        continuousMeasurement = Continuous,
+        TriggerMessen = Continuous,
+        Stop = Continuous,
+        NMeasurements = 2,
+        TrackingMeasurement = NMeasurements,
+        LiveMessen = NMeasurements
     }
 }

@@ -11,6 +11,7 @@ using MeldaTra.Graph.UI.Envelope;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.Utilities;
+using ExceptionHandler = MeldaTra.Utilities.ExceptionHandler;
 using ZedGraph;
 // ReSharper disable All
 

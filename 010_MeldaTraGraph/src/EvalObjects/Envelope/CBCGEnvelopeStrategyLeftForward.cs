@@ -1,5 +1,4 @@
 using System.Drawing.Drawing2D;
-using MeldaTra.Graph.EvalObjects.Interfaces;
 using MeldaTra.Graph.Settings;
 using ZedGraph;
 namespace MeldaTra.Graph.EvalObjects.Envelope

@@ -20,6 +20,23 @@ namespace MeldaTra.Graph.EvalObjects.Envelope
     /// <summary>
     /// von Oben
     /// </summary>
-    Oben
+    Oben,
+
+    // Namen der Geräteteile für dieselben Richtungen
+    LeftToRight = Links,
+    RighToLeft = Rechts,
+    RightToLeft = Rechts,
+    BottomToTop = Unten,
+    LowerToTop = Unten,
+    TopToBottom = Oben,
+    TopToLower = Oben,
+    Forward = Links,
+    Backward = Rechts,
+    ForwardDown = Unten,
+    ForwardUp = Oben,
+    ForwardX = Links,
+    BackwardX = Rechts,
+    ForwardY = Unten,
+    BackwardY = Oben
   }
 }

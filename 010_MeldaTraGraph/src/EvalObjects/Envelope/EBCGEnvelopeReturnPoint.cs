@@ -20,6 +20,22 @@ namespace MeldaTra.Graph.EvalObjects.Envelope
     /// <summary>
     /// Maximum y
     /// </summary>
-    YMAX
+    YMAX,
+
+    // Namen der Geräteteile für dieselben Umkehrpunkte
+    XMin = XMIN,
+    XLeft = XMIN,
+    Lb0 = XMIN,
+    XMax = XMAX,
+    XRight = XMAX,
+    Rb0 = XMAX,
+    YMin = YMIN,
+    YDown = YMIN,
+    Lt90 = YMIN,
+    NegOffShifted = YMIN,
+    YMax = YMAX,
+    YTop = YMAX,
+    Rt90 = YMAX,
+    PosOffShifted = YMAX
   }
 }

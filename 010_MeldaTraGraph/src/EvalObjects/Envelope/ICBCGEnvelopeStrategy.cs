@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 
 using MeldaTra.Parameters.Contracts;
@@ -13,7 +15,7 @@ namespace MeldaTra.Graph.EvalObjects.Envelope
   /// <summary>
   /// Interface zum Verwalten von Hüllkurvenpunkten und Manipulationspunkten.
   /// </summary>
-	public interface ICBCGEnvelopeStrategy : IBCPSupportNotifyPropertyChanged
+	public interface ICBCGEnvelopeStrategy : IBCPSupportNotifyPropertyChanged, INotifyPropertyChanged, IDisposable, ISupportInitialize
   {
     /// <summary>
     /// Fehlermeldung dieser Hüllkurve

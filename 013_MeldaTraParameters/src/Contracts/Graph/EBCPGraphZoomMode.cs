@@ -20,7 +20,28 @@ namespace MeldaTra.Parameters.Contracts.Graph
     /// <summary>
     /// The manual.
     /// </summary>
-    Manuel
+    Manuel,
+
+    // Other names the parts give these values.
+    OriginalScaleGrafic = Device,
+    Dynamic = Device,
+    GraphParameters = Device,
+    NaturalScale = Device,
+    Auto = Automatic,
+    auto = Automatic,
+    Autoscale = Automatic,
+    AutoZoom = Automatic,
+    MinMax = Automatic,
+    FitToGraphContent = Automatic,
+    Manual = Manuel,
+    manual = Manuel,
+    InitByDataSource = Manuel,
+    UserSetZoom = Manuel,
+    UserSettings = Manuel,
+    CustomZoom = Manuel,
+    Range = Manuel,
+    GivenValues = Manuel,
+    Fixed = Manuel
     #endregion
   }
 }

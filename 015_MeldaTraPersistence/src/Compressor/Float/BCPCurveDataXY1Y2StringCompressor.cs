@@ -197,9 +197,10 @@ namespace MeldaTra.Persistence.Compressor.Float
           if (compressedString.Value.Length == 0) continue;
 
           var deltaList = this.GetDeltaListsFromCompressedString(compressedString.Value, deDuplicatedStorageS);
-          // Deltas are used directly as values here, unlike the float path, which sums them back
-          // into running values.
-          var shortList = deltaList.ConvertAll<short>(x => (short)x);
+          // The status values were stored as differences to their predecessor, so they are summed
+          // back into running values like the float path does.
+          int runningValue = 0;
+          var shortList = deltaList.ConvertAll<short>(x => (short)(runningValue += x));
           this.DeCompressedValuesS.Add(compressedString.Key, shortList);
         }
       }

@@ -23,11 +23,11 @@ namespace MeldaTra.Reflection.Attribute.Propertys
 		///  Konstuktor [BCRPropertyAttributeCommunication]-Attribut.
 		/// </summary>
 		/// <example>[BCRPropertyAttributeCommunication(EC.AI, EC.AI.Op0001Write, 0023, 21, 67, eCount.One, ByteSequence.eCount.One)]</example>
-		/// <param name="strCommand">CMD 0023_67_AI__Op_00021_1_1_TxRx</param>
-		public ABCRPropertyAttributeCommunication(string strCommand)
+		/// <param name="commandStr">CMD 0023_67_AI__Op_00021_1_1_TxRx</param>
+		public ABCRPropertyAttributeCommunication(string commandStr)
 		{
 			// The command string is stored as given, with no check or parsing.
-			Command = strCommand;
+			Command = commandStr;
 		}
 
 

@@ -8,13 +8,37 @@ namespace MeldaTra.Reflection.Attribute.Propertys
 
 	public class ABCRPropertyAttributeMeasDataYChannelRelation : ABCRPropertyAttributeBase
 	{
-		public ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation ChannelRelation,
-															 string strY1Rule, string strY2Rule)
+		public ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation ChannelRelation = BCRMeasDataYChannelRelation.BothY,
+															 string strY1Rule = "", string strY2Rule = "")
 		{
 			// Y1Rule and Y2Rule are stored unchanged, with no check against the channel relation.
 			MeasDataYChannelRelation = ChannelRelation;
 			Y1Rule = strY1Rule;
 			Y2Rule = strY2Rule;
+		}
+
+		/// <summary>Rules given as one array: [0] = Y1Rule, [1] = Y2Rule.
+		/// </summary>
+		public ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation ChannelRelation, string[] yRules)
+			: this(ChannelRelation,
+				   yRules != null && yRules.Length > 0 ? yRules[0] : "",
+				   yRules != null && yRules.Length > 1 ? yRules[1] : "")
+		{
+		}
+
+		/// <summary>Form with the names esX/esY (Y1Rule/Y2Rule) and an optional order.
+		/// </summary>
+		public ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation ChannelRelation, string esX, string esY, int order = int.MaxValue)
+			: this(ChannelRelation, esX, esY)
+		{
+			Order = order;
+		}
+
+		/// <summary>Form with the names meassungMeasRel/lowerBoundary/upperBoundary (Y1Rule/Y2Rule).
+		/// </summary>
+		public ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation meassungMeasRel, string lowerBoundary, string upperBoundary, params string[] furtherRules)
+			: this(meassungMeasRel, lowerBoundary, upperBoundary)
+		{
 		}
 
 		public BCRMeasDataYChannelRelation MeasDataYChannelRelation { get; set; }

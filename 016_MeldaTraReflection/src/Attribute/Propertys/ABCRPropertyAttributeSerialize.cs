@@ -21,16 +21,32 @@ namespace MeldaTra.Reflection.Attribute.Propertys
 	{
 		///<param name="strSection">DosKey.vclKey.Pruefstation = Case-sensitive property name for Settings.Section</param>
 		///<param name="strKey">DosKey.vclKey.Pruefstation.Box= Case-sensitive property name for Settings.Key</param>
-		///<param name="strDefValue">DosKey.vclKey.Pruefstation.Box = Default value for Settings.Section.Key</param>
+		///<param name="defaultValue">DosKey.vclKey.Pruefstation.Box = Default value for Settings.Section.Key</param>
 		/// <example>
 		///[BCRPropertyAttributeSerialize("Box","Compile","")]
 		///</example>
-		public ABCRPropertyAttributeSerialize(string strSection, string strKey, string strDefValue)
+		public ABCRPropertyAttributeSerialize(string strSection, string strKey, string defaultValue = "")
 		{
 			Section = strSection;
 			Key = strKey;
 			// All three are stored unchanged; null is allowed.
-			DefValue = strDefValue;
+			DefValue = defaultValue;
+		}
+
+		/// <summary>Form with the names propCategory/codeString/serializedStringDefaultValue and an optional crypt flag.
+		/// </summary>
+		public ABCRPropertyAttributeSerialize(string propCategory, string codeString, string serializedStringDefaultValue, bool bCrypt = false)
+			: this(propCategory, codeString, serializedStringDefaultValue)
+		{
+			IsCrypt = bCrypt;
+		}
+
+		/// <summary>Form with the names ns/loadNode/loadDef and an optional default for values the device does not send.
+		/// </summary>
+		public ABCRPropertyAttributeSerialize(string ns, string loadNode, string loadDef, string defValueNotReadFromDevice = null)
+			: this(ns, loadNode, loadDef)
+		{
+			DefValueNotReadFromDevice = defValueNotReadFromDevice;
 		}
 
 		public string Section { get; set; }
@@ -66,7 +82,7 @@ namespace MeldaTra.Reflection.Attribute.Propertys
 		///<summary>Das Attribut, welches für den Elementtyp Double,Double in CMeasData.
 		/// die Serialisierung beschreibt
 		/// </summary>		
-		public ABCRPropertyAttributeMeasSerialize(string strSection, string strKey)
+		public ABCRPropertyAttributeMeasSerialize(string strSection, string strKey = "")
 			: base(strSection, strKey, "")
 		{
 		}
@@ -79,5 +95,32 @@ namespace MeldaTra.Reflection.Attribute.Propertys
 		public string OptionalKey2 { get; set; }
 
 
+	}
+
+	/// <summary>Das Attribut zur Serialisierung eines Arrays: der Default wird mit ',' getrennt geschrieben,
+	/// '_' steht für einen leeren Eintrag ("A,Nm,_,_,_" wird "A|Nm|||").
+	/// </summary>
+	public class ABCRPropertyAttributeSerializeArray : ABCRPropertyAttributeSerialize
+	{
+		public ABCRPropertyAttributeSerializeArray(bool saveAnyway, bool nullAllowed, bool isKAGL, string strSection, string strKey, string defaultValues)
+			: base(strSection, strKey, ToArrayDefValue(defaultValues))
+		{
+			SaveAnyway = saveAnyway;
+			NullAllowed = nullAllowed;
+			IsKAGL = isKAGL;
+		}
+
+		private static string ToArrayDefValue(string defaultValues)
+		{
+			if (string.IsNullOrEmpty(defaultValues))
+				return "";
+			string[] items = defaultValues.Split(',');
+			for (int i = 0; i < items.Length; i++)
+			{
+				if (items[i] == "_")
+					items[i] = "";
+			}
+			return string.Join("|", items);
+		}
 	}
 }

@@ -21,7 +21,7 @@ namespace MeldaTra.UI.Communication.Settings
         private Controls.NumericUpDownEx nudPort;
         private Label labInterfaceUdpAddress;
         private CheckBox chkBCC;
-        private Controls.IPAddressControl ipAddress;
+        private Controls.IpAddressBox ipAddress;
         private Label labSerial;
         private TextBox txtSerial;
         private System.ComponentModel.IContainer components = null;
@@ -165,7 +165,7 @@ namespace MeldaTra.UI.Communication.Settings
             this.gbSettingsHost = new System.Windows.Forms.GroupBox();
             this.labSerial = new System.Windows.Forms.Label();
             this.txtSerial = new System.Windows.Forms.TextBox();
-            this.ipAddress = new MeldaTra.UI.Controls.IPAddressControl();
+            this.ipAddress = new MeldaTra.UI.Controls.IpAddressBox();
             this.chkBCC = new System.Windows.Forms.CheckBox();
             this.labInterfaceUdpPort = new System.Windows.Forms.Label();
             this.nudPort = new MeldaTra.UI.Controls.NumericUpDownEx();

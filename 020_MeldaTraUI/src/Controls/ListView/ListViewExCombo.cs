@@ -10,6 +10,9 @@ using MeldaTra.Utilities.Events;
 
 namespace MeldaTra.UI.Controls.ListView
 {
+	// Inside MeldaTra the plain name Trace means the namespace MeldaTra.Trace.
+	using Trace = System.Diagnostics.Trace;
+
 	/// <summary>
 	/// Summary description for ListViewExCombo.
 	/// </summary>

@@ -18,6 +18,9 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace MeldaTra.UI.Forms.Search
 {
+    // Inside MeldaTra the plain name Resources means the namespace MeldaTra.Resources.
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
+
     /// <summary>
     /// Holds the saved device-search options and the choices offered for them (the Presetting
     /// lists), which are gathered from the installed device plug-ins and the detected ports and
@@ -147,7 +150,7 @@ namespace MeldaTra.UI.Forms.Search
             // The four lookups run in parallel and write separate properties. Task.WaitAll
             // rethrows any failure as an AggregateException, so none of the steps below run with
             // half-loaded presets.
-            var presetData = new[]
+            var presetData = new Task[]
             {
                 Task.Factory.StartNew(() => this.PresettingSerialPorts = CBCAvailableSerialPorts.GetAvailableSerialPorts()),
                 Task.Factory.StartNew(() => this.PresettingUsbPorts = CBCAvailableSerialPorts.GetAvailableSerialPorts()),

@@ -15,7 +15,6 @@ using MeldaTra.DeviceManager.Contracts.Enums;
 using GALSAZA.Device.DC2311.UI.Forms.Controls;
 using GALSAZA.Device.DC2311.DataModel;
 using System.Globalization;
-using MeldaTra.Extensions;
 using MeldaTra.UI.Contracts;
 using MeldaTra.Base.Meta;
 

@@ -689,6 +689,19 @@ namespace GALSAZA.Device.DC9306.Meas.Reporting
     }
 
     /// <summary>
+    /// Window types as stored in WindowResultNN_Type (see DC9306ParameterPrintDataListFactory.GetWindowTypeDescription)
+    /// </summary>
+    private enum eDC9306WindowType
+    {
+      Window_XMinMax = 1,
+      Window_YMin = 2,
+      Window_Slope = 3,
+      Window_XMaxYMin = 4,
+      Window_Entry = 5,
+      Window_Y = 7
+    }
+
+    /// <summary>
     /// Alle Linienmode Druck Varianten
     /// </summary>
     private enum eLineMode

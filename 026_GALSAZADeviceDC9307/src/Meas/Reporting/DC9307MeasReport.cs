@@ -79,7 +79,7 @@ namespace GALSAZA.Device.DC9307.Meas.Reporting
         // list.
         cbcrReportObject.Dispose();
       }
-      service.InitializeReport((object)caller, cbcrReportObjectList, (object)cbcpReportOptions);
+      service.InitializeReport(caller, cbcrReportObjectList, cbcpReportOptions);
       service.Print();
       service.Dispose();
       cbcpReportOptions = (CBCPReportOptions)null;

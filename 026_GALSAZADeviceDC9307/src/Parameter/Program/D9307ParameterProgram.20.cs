@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Aop;
+using Aspects = MeldaTra.Aop.Aspects;
 using MeldaTra.Logging;
-using MeldaTra.Utilities.Extension;
 using MeldaTra.Reflection.Attribute.Propertys;
 
 namespace GALSAZA.Device.DC9307.Parameter.Program

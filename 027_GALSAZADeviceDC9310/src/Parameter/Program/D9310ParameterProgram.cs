@@ -92,7 +92,6 @@ using MeldaTra.UI.CustomControl.ButtonCustomControl;
 
 using MeldaTra.Utilities.Exceptions;
 
-using MeldaTra.Utilities.Extensions;
 
 using MeldaTra.Utilities.Helpers;
 

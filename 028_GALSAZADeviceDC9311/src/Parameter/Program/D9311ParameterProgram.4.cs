@@ -9,7 +9,6 @@ using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Services;
 using MeldaTra.Resources;
-using MeldaTra.Utilities.Extensions;
 
 namespace GALSAZA.Device.DC9311.Parameter.Program
 {

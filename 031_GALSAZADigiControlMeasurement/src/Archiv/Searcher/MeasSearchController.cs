@@ -15,6 +15,7 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
    /// <summary>
    /// Runs one archive search at a time on a background task and relays progress from the active
    /// search strategy to its own ActionEventChanel subscribers.

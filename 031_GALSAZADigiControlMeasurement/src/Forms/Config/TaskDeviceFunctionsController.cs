@@ -15,6 +15,7 @@ using MeldaTra.Communication.Enums;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Config
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     /// <summary>
     /// Runs device actions for one measurement task, pausing the task first and offering to restart
     /// it afterwards when the pause was done here.

@@ -22,6 +22,7 @@ using ZedGraph;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public class MeasLaborBatteryForm : DialogBaseForm
     {
         private MeasLaborBatteryController _controller;

@@ -32,6 +32,7 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public partial class MeasLaborResistomatController : CBCFServiceBase, INotifyPropertyChanged, IBCPSupportNotifyPropertyChanged
     {
         private IBCDDeviceManager _devMan;

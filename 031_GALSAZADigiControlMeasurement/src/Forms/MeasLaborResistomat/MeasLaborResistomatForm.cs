@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public partial class MeasLaborResistomatForm : MeldaTra.UI.Template.DialogBaseForm
     {
         private MeasLaborResistomatController _controller;

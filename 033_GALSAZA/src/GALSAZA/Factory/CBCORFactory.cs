@@ -6,7 +6,6 @@ using GALSAZA.Factory.Configuration;
 namespace GALSAZA.Factory
 {
   using MeldaTra.Factory.Enums;
-  using MeldaTra.Utilities.Singleton;
 
   /// <summary>
   /// Loads the service mappings from the "bu/factory/services" section and hands requests to them.

@@ -10,6 +10,17 @@ namespace MeldaTra.Communication.Contracts.DeviceSearch.CheckTask
         DeviceOk,
         NoDeviceFound,
         DeviceNotEquals,
-        DeviceFoundWithNewSettings
+        DeviceFoundWithNewSettings,
+
+        /// <summary>
+        /// Other names for the states above, as the device checker writes them.
+        /// </summary>
+        Default = Unknow,
+        SN_MATCH = DeviceOk,
+        NotFound = NoDeviceFound,
+        DTP_NOT_FOUND = NoDeviceFound,
+        DeviceNoEqual = DeviceNotEquals,
+        SN_NOT_MATCH = DeviceNotEquals,
+        NewComSettings = DeviceFoundWithNewSettings
     }
 }

@@ -8,6 +8,16 @@ namespace MeldaTra.Communication.Contracts.DeviceSearch.CheckTask
         NoAction,
         RemoveDeviceFromList,
         UpdateComSettings,
-        ReplaceDevice
+        ReplaceDevice,
+
+        /// <summary>
+        /// Other names for the actions above, as the check dialog and the device list write them.
+        /// </summary>
+        None = NoAction,
+        Delete = RemoveDeviceFromList,
+        Update = UpdateComSettings,
+        SetOtherCOMSettings = UpdateComSettings,
+        OtherDevice = ReplaceDevice,
+        ReplaceByOtherDevice = ReplaceDevice
     }
 }

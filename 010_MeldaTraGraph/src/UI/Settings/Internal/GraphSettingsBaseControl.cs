@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MeldaTra.Aop.Attributes;
 using MeldaTra.Aop.Exceptions;
 using MeldaTra.Graph.Settings;
 using MeldaTra.UI.Template;

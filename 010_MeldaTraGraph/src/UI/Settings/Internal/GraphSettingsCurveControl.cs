@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MeldaTra.Graph.Settings;
 using MeldaTra.Persistence;
 using MeldaTra.UI;
-using MeldaTra.UI.EventArgs;
 
 namespace MeldaTra.Graph.UI.Settings.Internal
 {

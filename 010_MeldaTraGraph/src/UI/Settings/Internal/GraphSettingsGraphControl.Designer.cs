@@ -1,3 +1,5 @@
+using Core = MeldaTra;
+
 namespace MeldaTra.Graph.UI.Settings.Internal
 {
     partial class GraphSettingsGraphControl
@@ -158,7 +160,7 @@ namespace MeldaTra.Graph.UI.Settings.Internal
         private System.Windows.Forms.Label labForegroundColor;
         private System.Windows.Forms.GroupBox gpGrid;
         private Controls.GridSettingsControl uctGridMinor;
-        private Graph.UI.Settings.Internal.Controls.GridSettingsControl uctGridMajor;
+        private Controls.GridSettingsControl uctGridMajor;
         private Core.UI.Controls.HeaderLabelLine hllMinor;
         private Core.UI.Controls.HeaderLabelLine hllMajor;
     }

@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using MeldaTra.Aop;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Parameters.Core;
-using MeldaTra.Parameters.Helpers.RibbonHelper;
 using MeldaTra.Utilities.Extemsions;
 using PostSharp.Patterns.Contracts;
-using MeldaTra.Graph.GraphObjects.Series;
 
 namespace MeldaTra.Graph.UI.Settings.Selections
 {

@@ -2,12 +2,10 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using MeldaTra.Graph.Util.DefaultValues;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Utilities.Extemsions;
 using ZedGraph;
 using MeldaTra.Aop.Exceptions;
-using MeldaTra.Aop.Attributes;
 
 namespace MeldaTra.Graph.UI.Settings.Selections {
   /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using MeldaTra.Communication.Contracts;
+using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Graph.Events;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Measurement.Contracts.Enums;
@@ -137,7 +138,7 @@ namespace MeldaTra.Measurement.BaseTasks
 						}
 					}
 				}
-				result = DevicePlugin.SetRedy(MeasDevice, usbErrorOccured);
+				result = DevicePlugin.SetRedy((CBCDDeviceBase)MeasDevice, usbErrorOccured);
 			}
 			catch (Exception ex)
 			{
@@ -179,7 +180,7 @@ namespace MeldaTra.Measurement.BaseTasks
 
 
 				{
-					using (var commProtocol = DevicePlugin.GetCommunicationProtocol(MeasDevice.CommunicationSettings, MeasDevice))
+					using (var commProtocol = DevicePlugin.GetCommunicationProtocol(MeasDevice.CommunicationSettings, (CBCDDeviceBase)MeasDevice))
 					{
 						try
 						{
@@ -517,7 +518,7 @@ namespace MeldaTra.Measurement.BaseTasks
 		/// </summary>
 		private bool BeginOrEndMeasurementLocal(bool isBeginn)
 		{
-			using (var commProtocol = DevicePlugin.GetCommunicationProtocol(MeasDevice.CommunicationSettings, MeasDevice))
+			using (var commProtocol = DevicePlugin.GetCommunicationProtocol(MeasDevice.CommunicationSettings, (CBCDDeviceBase)MeasDevice))
 			{
 				try
 				{

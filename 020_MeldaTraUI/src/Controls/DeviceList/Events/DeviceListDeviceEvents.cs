@@ -39,10 +39,10 @@ namespace MeldaTra.UI.Controls.DeviceList.Events
     /// </summary>
     public class DeviceListGroupeShowContextMenuEventArgs : DeviceListBaseEventArgs
     {
-        public Parameters.Contracts.IBCPDeviceListGroupe Groupe { get; protected set; }
+        public MeldaTra.Parameters.Contracts.IBCPDeviceListGroupe Groupe { get; protected set; }
         public Point Location { get; protected set; }
 
-        public DeviceListGroupeShowContextMenuEventArgs(Parameters.Contracts.IBCPDeviceListGroupe groupe, Point location)
+        public DeviceListGroupeShowContextMenuEventArgs(MeldaTra.Parameters.Contracts.IBCPDeviceListGroupe groupe, Point location)
         {
             Groupe = groupe;
             Location = location;

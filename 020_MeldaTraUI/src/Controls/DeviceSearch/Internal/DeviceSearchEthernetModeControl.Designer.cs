@@ -28,7 +28,7 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
         /// </summary>
         private void InitializeComponent()
         {
-            this.uctrlIpSpecial = new MeldaTra.UI.Controls.IPAddressControl();
+            this.uctrlIpSpecial = new MeldaTra.UI.Controls.IpAddressBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.radEthernetSearchBroadcast = new System.Windows.Forms.RadioButton();
@@ -118,7 +118,7 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
         private System.Windows.Forms.RadioButton radEthernetSearchBroadcast;
         private System.Windows.Forms.RadioButton radEthernetSearchSpecial;
         private System.Windows.Forms.RadioButton active;
-        private Controls.IPAddressControl uctrlIpSpecial;
+        private Controls.IpAddressBox uctrlIpSpecial;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
 

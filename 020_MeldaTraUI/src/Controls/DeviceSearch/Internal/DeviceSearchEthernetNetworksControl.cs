@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using MeldaTra.Communication.AvaibleNicInterfaces;
 using MeldaTra.Communication.Contracts.DeviceSearch.SearchSettings;
-using Lorvofen.Core.Resources;
+using MeldaTra.Resources;
 using TestApp1.Search.NewDeviceSearch.Internal;
 
 namespace MeldaTra.UI.Controls.DeviceSearch.Internal

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MeldaTra.Communication.Contracts.DeviceSearch.SearchSettings;
-using Lorvofen.Core.Resources;
+using MeldaTra.Resources;
 using TestApp1.Search.NewDeviceSearch.Internal;
 
 namespace MeldaTra.UI.Controls.DeviceSearch.Internal

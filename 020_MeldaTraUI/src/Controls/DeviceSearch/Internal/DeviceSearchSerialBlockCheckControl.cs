@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using MeldaTra.Communication.Contracts.DeviceSearch.SearchSettings;
-using Lorvofen.Core.Resources;
+using MeldaTra.Resources;
 
 namespace MeldaTra.UI.Controls.DeviceSearch.Internal
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using MeldaTra.PDB._2311;
+using _2311Program = MeldaTra.PDB.Inspection.InspectionProgram;
 using PostSharp.Patterns.Threading;
 
 namespace GALSAZA.Device.DC2311.UI.Forms.PDB {

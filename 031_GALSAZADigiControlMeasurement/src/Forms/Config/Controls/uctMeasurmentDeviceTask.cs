@@ -12,6 +12,7 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Config.Controls
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public partial class uctMeasurmentDeviceTask : DeviceListBaseControl
     {
         /// <summary>

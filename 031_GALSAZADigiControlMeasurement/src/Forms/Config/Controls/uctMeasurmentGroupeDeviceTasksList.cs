@@ -15,6 +15,7 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Config.Controls
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public partial class uctMeasurmentGroupeDeviceTasksList : UserControl
     {
         /// <summary>

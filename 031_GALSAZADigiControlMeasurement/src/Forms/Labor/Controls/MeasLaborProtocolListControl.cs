@@ -10,11 +10,11 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.Controls.DataGridView;
 using GALSAZA.DigiControl.Resources.Properties;
-using MeldaTra.Utilities.Extensions;
 using PostSharp.Aspects.Advices;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public partial class MeasLaborProtocolListControl : MeasLaborBaseControl
     {
         BCUIBindingDictonary _bindings;

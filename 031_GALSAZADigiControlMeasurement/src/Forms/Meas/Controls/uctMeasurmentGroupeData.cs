@@ -7,6 +7,7 @@ using GALSAZA.DigiControl.Resources.Properties;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public partial class uctMeasurmentGroupeData : UserControl
     {
         private MeasFormController _measFormControler;

@@ -13,7 +13,6 @@ using MeldaTra.Reporting.Drawing;
 using MeldaTra.UI;
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.ExceptionHandling;
-using MeldaTra.Utilities.Extentions;
 using GALSAZA.DigiControl.Measurement.Archiv;
 using GALSAZA.DigiControl.Measurement.Controller;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;

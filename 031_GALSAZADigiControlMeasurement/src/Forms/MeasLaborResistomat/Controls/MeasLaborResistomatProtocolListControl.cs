@@ -1,6 +1,7 @@
 using MeldaTra.Helpers;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
+using CBCPMeasParameters = MeldaTra.Parameters.Contracts.CBCPMeasParameterBase;
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.Controls.DataGridView;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
@@ -14,6 +15,7 @@ using static MeldaTra.Globals;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     /// <summary>
     /// Liste aller bisher geprüften Protokolle
     /// </summary>

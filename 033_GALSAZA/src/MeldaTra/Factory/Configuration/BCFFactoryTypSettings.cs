@@ -15,11 +15,11 @@ namespace MeldaTra.Factory.Configuration
     internal readonly bool IsValid;
     public BCFFactoryTypSettings(XmlNode node)
     {
-      this.Name = node.GetString("Name");
-      this.Interface = node.GetType("Interface");
-      this.Implementation = node.GetType("Implementation");
-      this.Mode = (EBCFFactoryServiceMode)node.GetEnum("Mode", typeof(EBCFFactoryServiceMode), default(EBCFFactoryServiceMode));
-      this.Injection = node.GetType("InjectionOnInterface");
+      this.Name = BCUXMLAttributeHelper.GetString(node, "Name");
+      this.Interface = BCUXMLAttributeHelper.GetType(node, "Interface");
+      this.Implementation = BCUXMLAttributeHelper.GetType(node, "Implementation");
+      this.Mode = (EBCFFactoryServiceMode)BCUXMLAttributeHelper.GetEnum(node, "Mode", typeof(EBCFFactoryServiceMode), default(EBCFFactoryServiceMode));
+      this.Injection = BCUXMLAttributeHelper.GetType(node, "InjectionOnInterface");
       // Only Interface and Implementation are required; a missing Name or Injection still yields a
       // valid entry. Failing either required type throws, so IsValid is never false on a
       // constructed instance.

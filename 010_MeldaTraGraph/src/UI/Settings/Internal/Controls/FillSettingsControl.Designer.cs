@@ -1,3 +1,5 @@
+using Core = MeldaTra;
+
 namespace MeldaTra.Graph.UI.Settings.Internal.Controls
 {
     /// <summary>

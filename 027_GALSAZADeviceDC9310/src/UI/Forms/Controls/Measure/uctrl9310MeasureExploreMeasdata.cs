@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Reflection;
-using MeldaTra.Utilities.Extensions;
+using MeldaTra.Utilities.Extemsions;
 
 using GALSAZA.Device.DC9310.Meas;
 using GALSAZA.Device.DC9310.Meas.Parameter;

@@ -13,6 +13,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
     using ZedGraph;
     using MeldaTra.Parameters.Contracts;
     using MeldaTra.Utilities;
+    using ExceptionHandler = MeldaTra.Utilities.ExceptionHandler;
 
     public class ViewGroupeStatistic : ViewBaseUserControl
     {

@@ -16,6 +16,7 @@ using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 {
+    using Resources = GALSAZA.DigiControl.Resources.Properties.Resources;
     public partial class ViewMeasurementLogger : ViewBaseUserControl
     {
         #region Private fields

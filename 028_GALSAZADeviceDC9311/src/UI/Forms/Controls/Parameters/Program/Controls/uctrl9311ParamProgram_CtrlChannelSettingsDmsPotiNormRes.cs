@@ -6,7 +6,6 @@ using GALSAZA.Device.DC9311.Parameter;
 using GALSAZA.Device.DC9311.Parameter.TEDS;
 using GALSAZA.Device.DC9311.Parameter.Program;
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.Utilities.Extensions;
 using MeldaTra.Utilities.Windows.Forms;
 using MeldaTra.UI.Parameters;
 
