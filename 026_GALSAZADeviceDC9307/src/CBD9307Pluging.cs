@@ -26,7 +26,6 @@ using MeldaTra.Parameters.Enums;
 
 using MeldaTra.Utilities.Format;
 using MeldaTra.Utilities.File;
-using MeldaTra.Utilities.Io;
 
 using MeldaTra.Logging.Log;
 using MeldaTra.Logging.Monitoring;
@@ -68,7 +67,6 @@ using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Parameter;
 using GALSAZA.Device.DC9307.Parameter.Program;
 
-using MeldaTra.Utilities.Convert;
 using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.Device.DC9307.Meas.Excel;
 using GALSAZA.Device.DC9307.Meas.Helper;

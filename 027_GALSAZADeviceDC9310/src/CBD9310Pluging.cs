@@ -8,7 +8,6 @@ using GALSAZA.Communication.Search;
 using GALSAZA.Communication.Search.SearchPortTasks;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
-using MeldaTra.Communication.Protocols;
 using MeldaTra.Communication.Settings;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.DeviceManager.Contracts.Enums;

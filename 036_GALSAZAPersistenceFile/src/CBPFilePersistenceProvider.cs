@@ -45,6 +45,8 @@ namespace GALSAZA.Persistence.File
         private const string CurveKeyY1 = "Y1";
         private const string CurveKeyY2 = "Y2";
         private const string PretriggerPrefix = "PRETRIGGER_";
+        private const string ProgramsSection = "PROGRAMS";
+        private const string MaxCountKey = "MAXCOUNT";
 
         private IBCRReflectionProvider _reflection;
 
@@ -105,7 +107,7 @@ namespace GALSAZA.Persistence.File
             try
             {
                 var ini = new IniDictonary();
-                WriteObject(ini, objectToSave, new int[0]);
+                WriteObject(ini, objectToSave, TopSection);
 
                 PropertyInfo crcProperty = GetProperty(objectToSave, "Info_CRC", typeof(EBCPCRCState));
                 bool addCrc = crcProperty != null;
@@ -130,7 +132,7 @@ namespace GALSAZA.Persistence.File
         {
             if (objectToInitialize == null)
                 return false;
-            ReadObject(new IniDictonary(), objectToInitialize, new int[0]);
+            ReadObject(new IniDictonary(), objectToInitialize, TopSection);
             return true;
         }
 
@@ -267,7 +269,16 @@ namespace GALSAZA.Persistence.File
             var list = (IList)Activator.CreateInstance(listType);
             foreach (string file in files.OrderBy(f => f))
             {
-                object item = LoadObject(itemType, file);
+                object item;
+                try
+                {
+                    item = LoadObject(itemType, file);
+                }
+                catch (Exception)
+                {
+                    // A file that cannot be read as this type is not part of the list.
+                    item = null;
+                }
                 if (item != null)
                     list.Add(item);
             }
@@ -291,7 +302,19 @@ namespace GALSAZA.Persistence.File
                 return null;
 
             string ident = ReadRaw(ini, InfoSection, IdentKey);
-            object obj = CreateInstance(type, ident);
+
+            // Device parameter sets are created by the plug-in of their device ("para9307" →
+            // 9307), with as many programs as PROGRAMS/MAXCOUNT says.
+            IBCDDevicePlugIn plugIn = typeof(IBCPDeviceParameters).IsAssignableFrom(type) || type.IsAssignableFrom(typeof(IBCPDeviceParameters))
+                                          ? GetParameterPlugIn(ident) : null;
+            object obj = plugIn != null ? plugIn.InitializeDeviceParameterObjectFromPersistence(fileNameWithPath) : null;
+            if (obj != null && !type.IsInstanceOfType(obj))
+                obj = null;
+            if (obj == null)
+            {
+                plugIn = null;
+                obj = CreateInstance(type, ident);
+            }
             if (obj == null)
                 return null;
 
@@ -301,7 +324,10 @@ namespace GALSAZA.Persistence.File
             if (!string.IsNullOrEmpty(ident) && !string.IsNullOrEmpty(ownIdent) && !string.Equals(ident, ownIdent, StringComparison.OrdinalIgnoreCase))
                 return null;
 
-            ReadObject(ini, obj, new int[0]);
+            ReadObject(ini, obj, TopSection);
+
+            if (plugIn != null)
+                plugIn.FinalizeDeviceParameterObjectFromPersistence((IBCPDeviceParameters)obj);
 
             PropertyInfo crcProperty = GetProperty(obj, "Info_CRC", typeof(EBCPCRCState));
             if (crcProperty != null)
@@ -309,6 +335,18 @@ namespace GALSAZA.Persistence.File
 
             SetFilename(obj, fileNameWithPath);
             return obj;
+        }
+
+        private IBCDDevicePlugIn GetParameterPlugIn(string ident)
+        {
+            if (string.IsNullOrEmpty(ident) || AppContext == null)
+                return null;
+            IBCDDeviceManager deviceManager = AppContext.GetService<IBCDDeviceManager>();
+            List<IBCDDevicePlugIn> plugIns = deviceManager != null ? deviceManager.GetSupportetDevice() : null;
+            if (plugIns == null)
+                return null;
+            return plugIns.FirstOrDefault(p => !string.IsNullOrEmpty(p.DeviceName)
+                                               && string.Equals(ident, "para" + p.DeviceName, StringComparison.OrdinalIgnoreCase));
         }
 
         private EBCPCRCState CheckCrc(IniDictonary ini, string fileNameWithPath)
@@ -367,7 +405,7 @@ namespace GALSAZA.Persistence.File
         /// Fills the serialized properties of obj from the dictionary; a missing or empty value
         /// takes the default of the attribute.
         /// </summary>
-        private void ReadObject(IniDictonary ini, object obj, int[] indices)
+        private void ReadObject(IniDictonary ini, object obj, Func<string, string> sectionName)
         {
             var deviceList = obj as IBCPDeviceList;
 
@@ -378,14 +416,14 @@ namespace GALSAZA.Persistence.File
 
                 if (propertyEx.AttributMeasSerialize != null)
                 {
-                    ReadMeasSerialized(ini, obj, property, propertyEx.AttributMeasSerialize, indices);
+                    ReadMeasSerialized(ini, obj, property, propertyEx.AttributMeasSerialize, sectionName);
                     continue;
                 }
 
                 if (property.GetSetMethod(true) == null || property.GetIndexParameters().Length > 0)
                     continue;
 
-                string section = GetSectionName(attribute.Section, indices);
+                string section = sectionName(attribute.Section);
                 string raw = ReadRaw(ini, section, attribute.Key);
                 if (!string.IsNullOrEmpty(raw) && attribute.IsCrypt)
                     raw = GetCryptographyProvider(attribute.Key).Decrypt(raw);
@@ -420,6 +458,23 @@ namespace GALSAZA.Persistence.File
 
             if (deviceList != null)
                 ReadDeviceList(ini, deviceList);
+
+            var withPrograms = obj as IBCPDeviceParameterWithPrograms;
+            if (withPrograms != null && withPrograms.Programs != null)
+            {
+                IBCPDeviceParameterPrograms[] programs = withPrograms.Programs;
+                for (int p = 0; p < programs.Length; p++)
+                {
+                    if (programs[p] == null)
+                    {
+                        programs[p] = withPrograms.ProgramFactory();
+                        var service = programs[p] as IBCFService;
+                        if (service != null && service.AppContext == null && AppContext != null)
+                            service.Initialize(AppContext);
+                    }
+                    ReadObject(ini, programs[p], ProgramSection(p));
+                }
+            }
         }
 
         /// <summary>
@@ -435,7 +490,7 @@ namespace GALSAZA.Persistence.File
             {
                 string groupeSection = GetSectionName("GROUPE_{0}", new[] { g });
                 IBCPDeviceListGroupe groupe = deviceList.Add(ReadRaw(ini, groupeSection, "KEY"), ReadRaw(ini, groupeSection, "NAME"));
-                ReadObject(ini, groupe, new[] { g });
+                ReadObject(ini, groupe, IndexedSection(g));
 
                 int deviceCount = ReadInt(ini, groupeSection, CountKey);
                 for (int d = 0; d < deviceCount && deviceManager != null; d++)
@@ -449,15 +504,15 @@ namespace GALSAZA.Persistence.File
                     IBCDDevice device = plugIn.GetDeviceObject();
                     if (device == null)
                         continue;
-                    ReadObject(ini, device, new[] { g, d });
+                    ReadObject(ini, device, IndexedSection(g, d));
                     deviceList.AddDevice(groupe.GroupeKey, device);
                 }
             }
         }
 
-        private void ReadMeasSerialized(IniDictonary ini, object obj, PropertyInfo property, ABCRPropertyAttributeMeasSerialize attribute, int[] indices)
+        private void ReadMeasSerialized(IniDictonary ini, object obj, PropertyInfo property, ABCRPropertyAttributeMeasSerialize attribute, Func<string, string> sectionName)
         {
-            string section = GetSectionName(attribute.Section, indices);
+            string section = sectionName(attribute.Section);
             object value = property.GetValue(obj, null);
 
             // A dictionary property holds the keys of its section.
@@ -496,7 +551,7 @@ namespace GALSAZA.Persistence.File
             for (int i = 0; i < count; i++)
             {
                 var curve = (CBCPCurveBaseDataXY1Y2)Activator.CreateInstance(itemType);
-                ReadObject(ini, curve, new[] { i });
+                ReadObject(ini, curve, IndexedSection(i));
                 string curveSection = GetSectionName(GetCurveSection(itemType), new[] { i });
                 foreach (string key in new[] { CurveKeyX, CurveKeyY1, CurveKeyY2, PretriggerPrefix + CurveKeyX, PretriggerPrefix + CurveKeyY1, PretriggerPrefix + CurveKeyY2 })
                 {
@@ -568,7 +623,7 @@ namespace GALSAZA.Persistence.File
 
         #region save
 
-        private void WriteObject(IniDictonary ini, object obj, int[] indices)
+        private void WriteObject(IniDictonary ini, object obj, Func<string, string> sectionName)
         {
             foreach (IBCRPropertyInfoEx propertyEx in Reflection.GetSerializePropertys(obj))
             {
@@ -580,7 +635,7 @@ namespace GALSAZA.Persistence.File
 
                 if (propertyEx.AttributMeasSerialize != null)
                 {
-                    WriteMeasSerialized(ini, obj, property, propertyEx.AttributMeasSerialize, indices);
+                    WriteMeasSerialized(ini, obj, property, propertyEx.AttributMeasSerialize, sectionName);
                     continue;
                 }
 
@@ -594,7 +649,7 @@ namespace GALSAZA.Persistence.File
                     {
                         text = BCORParser.PersistencValueToString(property.PropertyType, value) ?? "";
                     }
-                    catch (NotImplementedException)
+                    catch (Exception)
                     {
                         // Types the parser does not know are not part of the file.
                         continue;
@@ -604,12 +659,24 @@ namespace GALSAZA.Persistence.File
                 if (attribute.IsCrypt && text.Length > 0)
                     text = GetCryptographyProvider(attribute.Key).Encrypt(text);
 
-                ini.Write(GetSectionName(attribute.Section, indices), attribute.Key, text);
+                ini.Write(sectionName(attribute.Section), attribute.Key, text);
             }
 
             var deviceList = obj as IBCPDeviceList;
             if (deviceList != null)
                 WriteDeviceList(ini, deviceList);
+
+            var withPrograms = obj as IBCPDeviceParameterWithPrograms;
+            if (withPrograms != null && withPrograms.Programs != null)
+            {
+                IBCPDeviceParameterPrograms[] programs = withPrograms.Programs;
+                ini.Write(ProgramsSection, MaxCountKey, programs.Length.ToString());
+                for (int p = 0; p < programs.Length; p++)
+                {
+                    if (programs[p] != null)
+                        WriteObject(ini, programs[p], ProgramSection(p));
+                }
+            }
         }
 
         private void WriteDeviceList(IniDictonary ini, IBCPDeviceList deviceList)
@@ -617,21 +684,21 @@ namespace GALSAZA.Persistence.File
             int g = 0;
             foreach (IBCPDeviceListGroupe groupe in deviceList)
             {
-                WriteObject(ini, groupe, new[] { g });
+                WriteObject(ini, groupe, IndexedSection(g));
                 int d = 0;
                 foreach (IBCPDeviceListDevice listDevice in groupe)
                 {
                     if (listDevice.Device != null)
-                        WriteObject(ini, listDevice.Device, new[] { g, d });
+                        WriteObject(ini, listDevice.Device, IndexedSection(g, d));
                     d++;
                 }
                 g++;
             }
         }
 
-        private void WriteMeasSerialized(IniDictonary ini, object obj, PropertyInfo property, ABCRPropertyAttributeMeasSerialize attribute, int[] indices)
+        private void WriteMeasSerialized(IniDictonary ini, object obj, PropertyInfo property, ABCRPropertyAttributeMeasSerialize attribute, Func<string, string> sectionName)
         {
-            string section = GetSectionName(attribute.Section, indices);
+            string section = sectionName(attribute.Section);
             object value = property.GetValue(obj, null);
             if (value == null)
                 return;
@@ -656,7 +723,7 @@ namespace GALSAZA.Persistence.File
                 var curve = curves[i] as CBCPCurveBaseDataXY1Y2;
                 if (curve == null)
                     continue;
-                WriteObject(ini, curve, new[] { i });
+                WriteObject(ini, curve, IndexedSection(i));
                 string curveSection = GetSectionName(GetCurveSection(itemType), new[] { i });
                 AddCurveValues(compressor, curveSection, "", curve);
                 var curveXY1Y2 = curve as CBCPCurveDataXY1Y2;
@@ -713,6 +780,24 @@ namespace GALSAZA.Persistence.File
                                      .SelectMany(p => p.GetCustomAttributes(typeof(ABCRPropertyAttributeSerialize), true).Cast<ABCRPropertyAttributeSerialize>())
                                      .FirstOrDefault();
             return attribute != null ? attribute.Section : "CURVE_{0}";
+        }
+
+        private static string TopSection(string section)
+        {
+            return section;
+        }
+
+        private static Func<string, string> IndexedSection(params int[] indices)
+        {
+            return section => GetSectionName(section, indices);
+        }
+
+        /// <summary>
+        /// Sections of program p of a device parameter set: PROG_p, PROG_p_COMMON, ...
+        /// </summary>
+        private static Func<string, string> ProgramSection(int p)
+        {
+            return section => string.IsNullOrEmpty(section) ? string.Format("PROG_{0}", p) : string.Format("PROG_{0}_{1}", p, section);
         }
 
         /// <summary>

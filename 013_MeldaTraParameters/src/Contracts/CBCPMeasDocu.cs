@@ -122,15 +122,15 @@ namespace MeldaTra.Parameters.Contracts
     public string SerialLastNumber { get; protected set; }
 
     /// <summary>
-    /// Parameter 1, the counter with SerialValueFormat digits and parameter 2; empty when the
-    /// serial number is off.
+    /// Parameter 1, the counter with SerialValueFormat digits and parameter 2; without the
+    /// counter when the serial number is off.
     /// </summary>
     public string SerialCurrentNumber
     {
       get
       {
         if (SerialMode == EBCPMeasDokuSerialMode.Off)
-          return "";
+          return string.Format("{0}{1}", SerialP1Value, SerialP2Value);
         string counter = SerialValueFormat > 0
           ? SerialValue.ToString(new string('0', (int)Math.Min(SerialValueFormat, 10u)), CultureInfo.InvariantCulture)
           : SerialValue.ToString(CultureInfo.InvariantCulture);

@@ -10,7 +10,7 @@ namespace MeldaTra.Utilities.File
         /// Files with a registered open command start with their associated program; others open in
         /// the editor registered for .txt unless NoNotepad is set.
         /// </summary>
-        public static bool FileExecute(string FileToExecute, bool NoNotepad)
+        public static bool FileExecute(string FileToExecute, bool NoNotepad = false)
         {
             System.IO.FileInfo fi = new System.IO.FileInfo(FileToExecute);
             if (FileCheckApplicationExtension(fi.Extension))

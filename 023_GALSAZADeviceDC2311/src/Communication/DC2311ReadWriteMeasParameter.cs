@@ -12,7 +12,6 @@ using MeldaTra.Reflection;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Resources;
-using MeldaTra.Resources.Enums;
 using MeldaTra.Utilities.ExceptionHandler;
 using MeldaTra.Utilities.Format;
 using MeldaTra.Utilities.Tasks;

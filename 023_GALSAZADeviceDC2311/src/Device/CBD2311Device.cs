@@ -6,6 +6,7 @@ using MeldaTra.Utilities.Format;
 using MeldaTra.Utilities.Extemsions;
 using System.Drawing;
 using System.Net;
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC2311.Device {
     public class CBD2311Device : CBCDDeviceBase {
         protected override void InitializeInternal()

@@ -5,13 +5,10 @@ using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Resources.Translation;
 using MeldaTra.Utilities;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using ABCRPropertyAttributeSerializeAttribute = MeldaTra.Reflection.Attribute.Propertys.ABCRPropertyAttributeSerialize;
-using MeldaTra.Resources.Globals;
-using MeldaTra.Utilities.Converter;
 
 namespace GALSAZA.Device.DC2311.Settings
 {

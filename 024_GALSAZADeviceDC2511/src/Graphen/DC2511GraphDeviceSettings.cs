@@ -1,6 +1,5 @@
 using MeldaTra.Graph.Settings;
 using MeldaTra.Parameters.Contracts.Graph;
-using MeldaTra.HelperExt;
 using GALSAZA.Device.DC2511.Meas;
 using GALSAZA.Device.DC2511.Meas.Parameter.MeasMode;
 using System.ComponentModel;

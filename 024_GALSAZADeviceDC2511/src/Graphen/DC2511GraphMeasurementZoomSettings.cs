@@ -1,6 +1,5 @@
 using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.HelperExt;
 using MeldaTra.Parameters.Data;
 using GALSAZA.Device.DC2511.Meas;
 using GALSAZA.Device.DC2511.Meas.Parameter.MeasMode;

@@ -9,6 +9,7 @@ using GALSAZA.Device.DC2511.Communication;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC2511.Meas
 {

@@ -15,7 +15,6 @@ using MeldaTra.Persistence.Contracts;
 using MeldaTra.Utilities.Validating;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Utilities.Type.Contracts;
 using MeldaTra.RulesEngine.Contracts;
 using MeldaTra.Reporting;
 using GALSAZA.Device.DC2511.Device;

@@ -1,5 +1,6 @@
 using MeldaTra.UI.Controls.ComboBoxes;
 using MeldaTra.Utilities.Format;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC2511.Parameter
 {

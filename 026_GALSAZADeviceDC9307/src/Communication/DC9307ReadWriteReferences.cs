@@ -7,6 +7,7 @@ using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory.Services;
 using MeldaTra.Reflection.Attributes;
 using GALSAZA.Device.DC9307.Converter;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.Communication {
     [CBMService(typeof(IDC9307ReadWriteReferences))]

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Globalization;
 using GALSAZA.Device.DC9307.Parameter.TEDS;
 using MeldaTra.Factory.Services;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.Communication {
     [CBMService(typeof(IDC9307TeachIn))]

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using Reflection = MeldaTra.Reflection;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.Device
 {

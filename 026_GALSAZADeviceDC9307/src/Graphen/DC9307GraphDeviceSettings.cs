@@ -1,5 +1,4 @@
 using MeldaTra.Graph.Settings;
-using MeldaTra.Parameters.Contracts.Application;
 using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.Parameters.Data;
 using System.ComponentModel;

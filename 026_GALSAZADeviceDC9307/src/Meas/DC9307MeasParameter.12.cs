@@ -1,8 +1,5 @@
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Reflection.Attribute.Classs;
-using MeldaTra.Reflection.Attribute.Serializations;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Persistence.Abstract;
 
 using GALSAZA.Device.DC9307.Parameter.Program;
 

@@ -1,15 +1,11 @@
 using System;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Helper;
 using System.ComponentModel;
-using GALSAZA.Device.DC9307.Parameter.Contracts;
 using GALSAZA.Device.DC9307.Parameter;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
 using GALSAZA.Device.DC9307.Parameter.Program;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Parameters.Program;
-using GALSAZA.Device.DC9307.Parameter.Deserialize;
 namespace GALSAZA.Device.DC9307.Meas
 {
     public partial class DC9307MeasParameter : MeldaTra.Parameters.Contracts.CBCPMeasParameterBase, IDC9307UnitModel
@@ -72,7 +68,7 @@ namespace GALSAZA.Device.DC9307.Meas
 		[ABCRPropertyAttributeMeasDataYChannelRelation(meassungMeasRel: BCRMeasDataYChannelRelation.None, lowerBoundary: "", upperBoundary: "")]
 		[Category(category: "PRETRIGGER")]
 		[Description(description: "43.4 \tPRAW  Ergänzende Werte zur aktuellen Pretriggerkurve abfragen")]
-		public virtual Parameter.DataTyps.DC9307Praw PRAW { get; set; }
+		public virtual DC9307.Parameter.DataTyps.DC9307Praw PRAW { get; set; }
 
 		//===========================ROTARY_SWITCH=================================
 

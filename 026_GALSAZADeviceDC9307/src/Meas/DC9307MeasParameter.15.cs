@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using MeldaTra.Reflection.Aop;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Parameters.Contracts;
@@ -10,7 +9,7 @@ namespace GALSAZA.Device.DC9307.Meas
     /// <summary>
     /// DC9307 Parameters
     /// </summary>
-    public partial class DC9307MeasParameter : CBCPMeasParameterBase, Parameter.Program.IDC9307UnitModel
+    public partial class DC9307MeasParameter : CBCPMeasParameterBase, DC9307.Parameter.Program.IDC9307UnitModel
     {
         /// <summary>
         /// Drehschalter 2 Durchlaufrichtung

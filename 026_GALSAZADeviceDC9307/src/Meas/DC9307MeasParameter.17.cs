@@ -3,10 +3,8 @@ using System.Windows.Forms;
 
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9307.Parameter.Program;
-using MeldaTra.Reflection.Attribute.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Resources.Localization;
 
 namespace GALSAZA.Device.DC9307.Meas
 {

@@ -5,8 +5,6 @@ using GALSAZA.Device.DC9307.Parameter.Program;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Utilities.Serialize;
-using GALSAZA.Device.DC9307.Parameter.Data.Zeta;
 namespace GALSAZA.Device.DC9307.Meas
 {
     public partial class DC9307MeasParameter

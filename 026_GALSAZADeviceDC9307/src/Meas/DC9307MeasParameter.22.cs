@@ -4,7 +4,6 @@ using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using GALSAZA.Device.DC9307.Parameter.Program;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reflection.Extension;
 
 namespace GALSAZA.Device.DC9307.Meas
 {

@@ -1,15 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using MeldaTra.Communication.Attributes;
-using MeldaTra.Factory.Attributes;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Resources;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
-using GALSAZA.Device.DC9307.Parameter.Persistence;
 using GALSAZA.Device.DC9307.Parameter.Program;
 using MeldaTra.Graph;
 

@@ -1,24 +1,11 @@
 namespace GALSAZA.Device.DC9307.Meas
 {
   using System.ComponentModel;
-  using MeldaTra.Communication.Interface.Adapter;
-  using MeldaTra.Communication.Parameter;
-  using MeldaTra.DeviceManager.Management;
-  using MeldaTra.Exceptions;
-  using MeldaTra.Factory.Attribute.Interfaces;
-  using MeldaTra.Factory.Class;
-  using MeldaTra.Factory.Enum;
-  using MeldaTra.Logging.Enum;
   using MeldaTra.Measurement;
   using MeldaTra.Parameters.Contracts;
-  using MeldaTra.Parameters.Contracts.Base_Parameters;
-  using MeldaTra.Persistence.File.Contract;
-  using MeldaTra.Persistence.File.Contracts;
   using MeldaTra.Reflection.Attribute.Propertys;
   using MeldaTra.Reflection.Contracts;
   using MeldaTra.RulesEngine;
-  using MeldaTra.RulesEngine.Legacy;
-  using MeldaTra.Utilities.Class;
   using GALSAZA.Device.DC9307.Parameter.Program;
 
   /// <summary>
@@ -215,8 +202,8 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 3 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_03_Ymax
     {
-      get { return this.bus; }
-      set { this.bus = value; }
+      get { return this.FloatReading185; }
+      set { this.FloatReading185 = value; }
     }
 
     /// <summary>
@@ -321,8 +308,8 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 5 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_05_Xmax
     {
-      get { return this.buy; }
-      set { this.buy = value; }
+      get { return this.FloatReading191; }
+      set { this.FloatReading191 = value; }
     }
 
     [Category("WINDOW")]

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using MeldaTra.Persistence.Converter;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Reflection.Extentions;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.Device.DC9307.Parameter.Program;

@@ -1,11 +1,9 @@
 using System.ComponentModel;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reflection.Attribute.Enum;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using GALSAZA.Device.DC9307.Parameter;
 using GALSAZA.Device.DC9307.Parameter.Program;
-using GALSAZA.Device.DC9307.Ressources;
 
 namespace GALSAZA.Device.DC9307.Meas
 {

@@ -1,5 +1,4 @@
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reflection.Attribute.Classes;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using GALSAZA.Device.DC9307.Parameter.Program;

@@ -1,13 +1,9 @@
 using MeldaTra.DeviceManager;
 using System.ComponentModel;
-using MeldaTra.Reflection.Attribute.IndependentParameters;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9307.Parameter.Program;
 using MeldaTra.Reflection.Attribute.Propertys;
-using GALSAZA.Device.DC9307.Reflection;
-using MeldaTra.Reflection.Extension;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Aop.Aspect;
 
 namespace GALSAZA.Device.DC9307.Meas
 {

@@ -4,12 +4,9 @@ using MeldaTra.Reflection.Attribute.Propertys;
 
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Factory;
-using MeldaTra.Behavior;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Utilities;
-using MeldaTra.Device.Contract;
-using MeldaTra.Device;
 using GALSAZA.Device.DC9307.Parameter.Program;
 
 

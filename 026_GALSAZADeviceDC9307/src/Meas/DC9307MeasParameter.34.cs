@@ -6,7 +6,7 @@ using MeldaTra.Parameters.Contracts;
 
 namespace GALSAZA.Device.DC9307.Meas
 {
-    public partial class DC9307MeasParameter : CBCPMeasParameterBase, Parameter. Program. IDC9307UnitModel
+    public partial class DC9307MeasParameter : CBCPMeasParameterBase, DC9307.Parameter. Program. IDC9307UnitModel
     {
         /// <summary>
         /// Switch for window 6. The read rule makes the value meaningful only while FEST_06 is

@@ -4,7 +4,6 @@ using GALSAZA.Device.DC9307.Parameter.Program;
 
 namespace GALSAZA.Device.DC9307.Meas
 {
-    using MeldaTra.Aop.APostSharp;
     using MeldaTra.Parameters.Contracts;
 
     using PostSharp.Aspects;

@@ -1,6 +1,5 @@
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Parameters.Contracts;
-using GALSAZA.Device.DC9307.Parameter.Channel;
 using GALSAZA.Device.DC9307.Parameter.Program;
 
 

@@ -10,7 +10,6 @@ using MeldaTra.Graph.Marker;
 using MeldaTra.Graph;
 using MeldaTra;
 using GALSAZA.Device.DC9307.Converter;
-using GALSAZA.Device.DC9307.ChildControls;
 using GALSAZA.Device.DC9307.Meas.Parameter;
 using GALSAZA.Device.DC9307.Parameter;
 using GALSAZA.Device.DC9307.Parameter.Program;
@@ -21,8 +20,7 @@ using GALSAZA.Persistence.File.Crc;
 
 namespace GALSAZA.Device.DC9307.Meas
 {
-    [Serializable]
-    public class DC9307MeasParameter : CBCPMeasParameterBase, IDC9307UnitModel
+    public partial class DC9307MeasParameter : CBCPMeasParameterBase, IDC9307UnitModel
     {
         public List<DC9307MeasValuesObject> GetMeasValuesObjects()
         {

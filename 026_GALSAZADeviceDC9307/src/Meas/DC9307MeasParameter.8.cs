@@ -2,21 +2,15 @@ using System;
 using System.ComponentModel;
 
 using MeldaTra.Communication;
-using MeldaTra.Device;
 using MeldaTra.Helpers;
-using MeldaTra.Modul;
-using MeldaTra.Parameters.Interfaces;
-using MeldaTra.Parameters.PropertyTypes;
 using MeldaTra.Resources;
 using MeldaTra.Reflection;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Collections;
 using MeldaTra.Parameters;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
 using GALSAZA.Device.DC9307.Parameter.Program;
-using MeldaTra.Reflection.Contracts.CBCRProperty;
 
 namespace GALSAZA.Device.DC9307.Meas
 {

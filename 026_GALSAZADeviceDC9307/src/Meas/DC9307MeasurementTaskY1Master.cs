@@ -1,12 +1,10 @@
 using System;
 using MeldaTra.Aop;
-using MeldaTra.BehaviorEngine.Classes;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
-using GALSAZA.Device.DC9307.Det;
 
 // ReSharper disable SwitchStatementMissingSomeCases
 namespace GALSAZA.Device.DC9307.Meas

@@ -10,7 +10,6 @@ using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.RulesEngine.Contracts;
 using MeldaTra.Utilities.ExceptionHandler;
-using MeldaTra.Utilities.Reflection;
 using MeldaTra.Utilities.Tasks;
 using GALSAZA.Device.DC9310.Converter;
 using GALSAZA.Device.DC9310.Converter.Parser;

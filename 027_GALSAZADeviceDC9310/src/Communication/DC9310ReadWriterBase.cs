@@ -14,7 +14,6 @@ using MeldaTra.UI.Forms;
 using MeldaTra.Utilities.Events;
 using MeldaTra.Utilities.Extemsions;
 using GALSAZA.Device.DC9310.Communication.Protocol;
-using GALSAZA.Device.DC9310.Contracts;
 using GALSAZA.Device.DC9310.Device;
 using GALSAZA.Device.DC9310.Properties;
 

@@ -7,7 +7,6 @@ namespace GALSAZA.Device.DC9310.Communication
 
     using MeldaTra.Communication.Contracts;
     using MeldaTra.Communication.Enums;
-    using MeldaTra.DeviceManager.UI.DevicesData;
     using MeldaTra.Factory.Services;
     using GALSAZA.Device.DC9310.Device;                       
     using GALSAZA.Device.DC9310.Parameter;

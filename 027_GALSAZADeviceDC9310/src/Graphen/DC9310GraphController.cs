@@ -13,17 +13,14 @@ using MeldaTra.Graph.Curve;
 using MeldaTra.Graph.EvalObjects;
 using MeldaTra.Graph.Events;
 using MeldaTra.Graph.Marker;
-using MeldaTra.Graph.Marker.Base;
 using MeldaTra.Graph.Settings;
 using MeldaTra.Parameters;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Parameters.Contracts.Factory;
 using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.UI;
 using MeldaTra.UI.Binding;
-using MeldaTra.UI.UserControls;
 using MeldaTra.Utilities.Extemsions;
 using MeldaTra.Factory.Services;
 	public class DC9310GraphController : CBCFServiceBase, IBCGGraphController

@@ -1,15 +1,12 @@
 namespace GALSAZA.Device.DC9310.Meas
 {
     #region using
-    using MeldaTra.Enums;
     using MeldaTra.Factory;
     using MeldaTra.Factory.Contracts;
     using MeldaTra.Graph;
     using MeldaTra.Graph.Marker;
-    using MeldaTra.Helper;
     using MeldaTra.Parameters.Contracts;
     using MeldaTra.Parameters.Enums;
-    using MeldaTra.Parameters.Interfaces;
     using MeldaTra.Persistence.Contracts;
     using MeldaTra.RulesEngine.Enums;
     using MeldaTra.UI.Controls.ComboBoxes;

@@ -1,16 +1,12 @@
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Persistence.Contract;
 using System.ComponentModel;
 using System.Data.Common;
 using PostSharp.Aspects;
 using PostSharp.Extensibility;
 using PostSharp.Reflection;
 using PostSharp.Serialization;
-using MeldaTra.Aop.Contracts;
-using MeldaTra.Aop.Collections;
 using MeldaTra.Measurement;
 using MeldaTra.Measurement.Contracts;
-using MeldaTra.Measurement.Data;
 using GALSAZA.Device.DC9310.Parameter.Program;
 using GALSAZA.Device.DC9310.Parameter.DataTyps;
 using System.ComponentModel.Design;

@@ -1,5 +1,4 @@
 using GALSAZA.Device.DC9310.Parameter.Program;
-using MeldaTra.Configuration;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9310.Parameter.DataTyps;
 using MeldaTra.Reporting.Contracts;

@@ -14,7 +14,7 @@ namespace GALSAZA.Device.DC9310.Meas
     /// part of the serialized state; renaming or retyping a field changes that format.
     /// </summary>
     [Serializable()]
-    public class DC9310MeasParameter : CBCPMeasParameterBase, IDC9310UnitModel
+    public partial class DC9310MeasParameter : CBCPMeasParameterBase, IDC9310UnitModel
     {
 
 

@@ -13,6 +13,7 @@ using GALSAZA.Device.DC9310.Communication;
 using MeldaTra.Reporting.Contracts;
 using MeldaTra.Utilities.Format;
 using MeldaTra.Factory.Contracts;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9310.Meas
 {

@@ -2,7 +2,6 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Contracts;
-using GALSAZA.Device.DC9310.Protocol;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,19 +9,11 @@ using System.Threading.Tasks;
 using MVP = MeldaTra.Measurement.Contracts;
 using MeldaTra.Utilities.Format;
 using MeldaTra.Factory.Contracts;
-using MeldaTra.Utilities.Import;
-using GALSAZA.Device.DC9310.Commands.Dir;
-using GALSAZA.Device.DC9310.Commands;
-using GALSAZA.Device.DC9310.Commands.Meas;
-using MeldaTra.Exceptions;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Parameters.Enums;
-using MeldaTra.Configuration;
-using GALSAZA.Device.DC9310.Factory.Contracts;
 using GALSAZA.Device.DC9310.Properties;
-using MeldaTra.Protocol.Contracts;
 using MeldaTra.Measurement;
-using GALSAZA.Device.DC9310.Commands.Para;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9310.Meas
 {
@@ -228,7 +219,7 @@ namespace GALSAZA.Device.DC9310.Meas
         {
             var done = Init(measAcquisitionDepth, deleteAvailableMeasdata);
             if (done)
-                TriggerTask = Task.Factory.StartNew(() => TriggerPolling(deleteAvailableMeasdata ? ForceReadout.NoForceReadout : ForceReadout.ForceReadout));
+                TriggerTask = Task.Factory.StartNew(() => TriggerPolling(deleteAvailableMeasdata ? ForceReadout.IfNew : ForceReadout.IfAvailable));
             // Set on failure too, so the flag is false whenever Init fails.
             IsMeasTriggerModeRunning = done;
 

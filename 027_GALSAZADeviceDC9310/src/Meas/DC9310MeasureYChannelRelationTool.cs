@@ -7,6 +7,7 @@ using MeldaTra.Factory.Services;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.RulesEngine.Contracts;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9310.Meas
 {

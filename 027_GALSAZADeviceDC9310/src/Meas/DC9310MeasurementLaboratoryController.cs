@@ -7,6 +7,7 @@ using MeldaTra.DeviceManager.Contracts.Enums;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Reflection.Contracts;
+using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9310.Communication;
 using GALSAZA.Device.DC9310.Parameter.Program;
 

@@ -8,12 +8,10 @@ using MeldaTra.Parameters;
 using GALSAZA.Device.DC9310.Communication;
 using System.Threading;
 using MeldaTra.Communication.Extensions;
-using MeldaTra.Communication.Services;
 using MeldaTra.Utilities.Validating;
 using MeldaTra.Communication.Enums;
 using GALSAZA.Device.DC9310.Device;
 using MeldaTra.Logging.Enums;
-using GALSAZA.Communication.Search.Standard;
 
 namespace GALSAZA.Device.DC9310.Meas
 {

@@ -12,11 +12,8 @@ using GALSAZA.Device.DC9310.Parameter.Program;
 using MeldaTra.Measurement.BaseTasks;
 
 using MeldaTra.Reflection;
-using MeldaTra.Reflection.Services;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Reflection.Contracts.CriteriumFunc;
 
-using MeldaTra.Parameters.Data.Domain;
 
 namespace GALSAZA.Device.DC9310.Meas
 {

@@ -8,11 +8,8 @@ using System.Data;
 using System.Globalization;
 
 using MeldaTra.Communication.Contracts;
-using MeldaTra.Communication.DataTyps;
-using MeldaTra.Communication.Serial;
 
 using MeldaTra.Logging.Contracts;
-using MeldaTra.Logging.Extensions;
 
 
 
@@ -23,7 +20,6 @@ using MeldaTra.Parameters.Enums;
 
 
 
-using GALSAZA.Device.DC9310.Extensions;
 
 using GALSAZA.Device.DC9310.Parameter.DataTyps;
 

@@ -4,7 +4,6 @@ using MeldaTra.Persistence.Contracts;
 using System.IO;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Reflection.Attribute.Methods;
 using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;

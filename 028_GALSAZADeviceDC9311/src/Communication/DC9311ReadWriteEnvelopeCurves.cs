@@ -4,7 +4,6 @@ using System.Drawing;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Factory.Services;
-using MeldaTra.Helper;
 using GALSAZA.Device.DC9311.Communication.Enums;
 using GALSAZA.Device.DC9311.Converter;
 

@@ -20,6 +20,7 @@ using MeldaTra.UI.Binding;
 using MeldaTra.Utilities.Extemsions;
 
 using GALSAZA.Device.DC9311.Parameter;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.Graphen
 {

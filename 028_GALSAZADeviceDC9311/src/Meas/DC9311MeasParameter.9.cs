@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC9311.Meas
 {
     using MeldaTra.Parameters.Contracts;

@@ -7,6 +7,7 @@ using MeldaTra.Graph.EvalObjects;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9311.Properties;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.Parameter
 {

@@ -18,6 +18,7 @@ using GALSAZA.Device.DC9311.Converter;
 using MeldaTra.Utilities.File;
 using System.Reflection;
 using PostSharp.Patterns.Diagnostics;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.Report
 {

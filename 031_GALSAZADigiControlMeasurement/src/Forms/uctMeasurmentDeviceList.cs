@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using MeldaTra.UI;
 using GALSAZA.DigiControl.Measurement.Forms.Config;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using GALSAZA.DigiControl.Measurement.Forms.Config.Controls.Events;
 using GALSAZA.DigiControl.Measurement.Forms.Config;
 using GALSAZA.DigiControl.Measurement.Groupes;
+using Core = MeldaTra;
 
 
 namespace GALSAZA.DigiControl.Measurement.Forms

@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.DigiControl.Measurement.Forms
 {
     partial class uctMeasurmentGroupeProtocol

@@ -22,7 +22,6 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
     using MeldaTra.Reflection.ContextConfig;
     using MeldaTra.Utilities.Collections;
     using MeldaTra.Utilities.Tasks;
-    using MeldaTra.Utilities.ValueTypes;
     using GALSAZA.DigiControl.Resources;
 
     using PostSharp.Aspects;

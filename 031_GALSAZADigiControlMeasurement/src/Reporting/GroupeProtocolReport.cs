@@ -2,7 +2,6 @@ using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory.Services;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reporting.Contracts;
-using MeldaTra.Reporting.Contracts.Objects;
 using MeldaTra.Reporting.Contracts.Options;
 using MeldaTra.Reporting.Objects;
 using MeldaTra.Utilities.File;

@@ -18,6 +18,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.UsbStickdata
 {

@@ -1000,7 +1000,7 @@ namespace GALSAZA.DigiControl.Resources.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Soll der Benutzer gelöscht werden? ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Benutzer löschen ähnelt.
         /// </summary>
         public static string DeleteUser {
             get {

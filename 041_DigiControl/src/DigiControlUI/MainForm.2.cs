@@ -31,17 +31,13 @@ using DigiControl.Settings.UserMng;
 using DigiControl.Visualization;
 using DigiControlUI.Controls;
 using MeldaTra.Factory;
-using MeldaTra.Aop.PerfTrace;
 
 using MeldaTra.Measurement;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reporting.UI.Contracts.Settings;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.Utilities;
 using GALSAZA.DigiControl.Measurement;
 using GALSAZA.DigiControl.Resources.Properties;
-using GALSAZA.Reporting.ListBuilder;
-using GALSAZA.Reporting.Sql.Contracts;
 
 namespace DigiControlUI
 {

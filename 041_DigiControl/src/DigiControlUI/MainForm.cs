@@ -34,7 +34,6 @@ namespace DigiControlUI {
   using MeldaTra.UserManagement.Utilities;
   using MeldaTra.Utilities.Collections;
   using MeldaTra.Utilities.Format;
-  using MeldaTra.Utilities.License;
   using MeldaTra.WatchDogManager.Pooling;
   using MeldaTra.WatchDogManager.Registering;
   using GALSAZA.DigiControl.Measurement;

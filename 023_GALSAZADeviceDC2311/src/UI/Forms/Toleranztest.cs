@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC2311.UI.Forms
 {
     using MeldaTra.Communication;

@@ -15,7 +15,6 @@ using MeldaTra.Persistence.Contracts;
 using MeldaTra.UI.Controls.ComboBoxes;
 using MeldaTra.Graph;
 using MeldaTra.Utilities.File;
-using MeldaTra.Utilities.File.Contracts;
 using GALSAZA.Device.DC2511.Parameter;
 using GALSAZA.Device.DC2511.Parameter.DataTyps;
 using GALSAZA.Device.DC2511.Properties;

@@ -10,6 +10,7 @@ using GALSAZA.Device.DC2511.Settings;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC2511.UI.Forms
 {

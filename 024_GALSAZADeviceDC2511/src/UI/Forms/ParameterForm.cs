@@ -7,7 +7,6 @@ using MeldaTra.UI.Template;
 using MeldaTra.UI.Extensions;
 
 using System.Resources;
-using MeldaTra.Utils;
 
 namespace GALSAZA.Device.DC2511.UI.Forms
 {

@@ -8,6 +8,7 @@ using MeldaTra.DeviceManager.Contracts;
 
 using GALSAZA.Device.DC2511.Parameter;
 using MeldaTra.UI.Extensions;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC2511.UI.Forms
 {

@@ -4,8 +4,6 @@ using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Parameters;
 using MeldaTra.Resources;
 using System.ComponentModel;
-using MeldaTra.Resources.Storage;
-using MeldaTra.Resources.Storage.Contracts;
 using MeldaTra.ManagerArea;
 using MeldaTra.CommunicationArea;
 using MeldaTra.Parameters.Contracts;

@@ -1,4 +1,3 @@
-using MeldaTra.Aop.Aspects.DesignByContractAspects;
 using MeldaTra.Parameters;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Contracts;

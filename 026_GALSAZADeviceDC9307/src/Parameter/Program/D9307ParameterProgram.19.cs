@@ -21,7 +21,6 @@ using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Utilities;
-using MeldaTra.Utilities.Annotations;
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Device.Model.Contracts;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;

@@ -16,10 +16,10 @@ using System.Runtime.CompilerServices;
 using PostSharp.Patterns.Diagnostics;
 using PostSharp.Aspects;
 using PostSharp.Aspects.Advices;
-using MeldaTra.Utilities.Asynchronous;
 using MeldaTra.Reflection;
 using MeldaTra.Factory;
 using GALSAZA.Device.DC9307.Device;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.Parameter.Program
 {

@@ -8,7 +8,6 @@ using MeldaTra.Parameters.Converter;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Utilities.UtilityClasses.UtilityClass;
 
 using PostSharp.Patterns.Diagnostics;
 

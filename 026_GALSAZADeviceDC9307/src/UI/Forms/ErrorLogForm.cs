@@ -17,6 +17,7 @@ using GALSAZA.Device.DC9307.Log;
 using GALSAZA.Device.DC9307.Parameter;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
 using GALSAZA.Device.DC9307.Properties;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.UI.Forms
 {

@@ -1,7 +1,5 @@
 using System;
-using MeldaTra.Configuration;
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.UserManager;
 using MeldaTra.Graph;
 using MeldaTra.UI.Template;
 using GALSAZA.Device.DC9307.Graphen;

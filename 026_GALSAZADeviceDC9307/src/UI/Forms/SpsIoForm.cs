@@ -10,6 +10,7 @@ using GALSAZA.Device.DC9307.Properties;
 using MeldaTra.UI.Controls.ComboBoxes;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Communication.Contracts;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.UI.Forms
 {

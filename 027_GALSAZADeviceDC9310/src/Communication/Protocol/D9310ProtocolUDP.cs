@@ -1,5 +1,4 @@
 using System;
-using Helper = MeldaTra.Utilities.Helpers.Helper;
 
 using System.Collections.Generic;
 

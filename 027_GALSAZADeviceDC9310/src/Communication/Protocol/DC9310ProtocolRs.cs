@@ -5,8 +5,8 @@ using System.Threading;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Protocol;
 using MeldaTra.Communication.Settings;
-using MeldaTra.Utilities.Helpers;
 using GALSAZA.Device.DC9310.Communication.Telegrams;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9310.Communication.Protocol
 {

@@ -4,7 +4,6 @@ using System.IO;
 
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Implementations.IniApi;
-using MeldaTra.Reflection.Constants;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Utilities.Format;
 using GALSAZA.Device.DC9310.Meas.Parameter;

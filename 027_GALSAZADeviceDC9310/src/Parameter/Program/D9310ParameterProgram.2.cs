@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC9310.Parameter.Program
 {
     #region using
@@ -14,7 +15,6 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
     using GALSAZA.Device.DC9310.Communication;
     using GALSAZA.Device.DC9310.Converter;
     using GALSAZA.Device.DC9310.Device;
-    using GALSAZA.Device.DC9310.Helpers;
     using GALSAZA.Device.DC9310.Properties;
     using System;
     using System.Collections.Generic;
@@ -816,7 +816,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
                 if (!string.IsNullOrEmpty(KXWE_1_))
                 {
                     KxweIntValues = DC9310EnvelopeConverter.ComprHexBufIntoIntArray(KXWE_1_);
-                    KxweFloatValues = DC9310EnvelopeConverter.ComprHexBufIntoKmSngArray(KXWE_1_, 0, KRVA_Kx);
+                    KxweFloatValues = DC9310EnvelopeConverter.ComprHexBufIntoKmSngArray(KXWE_1_, 0, KRVA_Kx, false);
                 }
 
                 return KxweFloatValues;
@@ -833,7 +833,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
                     KXWE_1_ = DC9310EnvelopeConverter.KmSngArrayIntoComprHexBuf(KxweFloatValues, 0, KRVA_Kx);
 
                     KxweIntValues = DC9310EnvelopeConverter.ComprHexBufIntoIntArray(KXWE_1_);
-                    KxweFloatValues = DC9310EnvelopeConverter.ComprHexBufIntoKmSngArray(KXWE_1_, 0, KRVA_Kx);
+                    KxweFloatValues = DC9310EnvelopeConverter.ComprHexBufIntoKmSngArray(KXWE_1_, 0, KRVA_Kx, false);
                 }
             }
         }

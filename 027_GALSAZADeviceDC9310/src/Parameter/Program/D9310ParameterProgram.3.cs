@@ -9,7 +9,6 @@ using GALSAZA.Device.DC9310.Parameter.DataTyps;
 using PostSharp.Patterns.Threading;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Contracts = GALSAZA.Device.DC9310.Parameter.Contracts;
 
 namespace GALSAZA.Device.DC9310.Parameter.Program
 {

@@ -1,15 +1,12 @@
 namespace GALSAZA.Device.DC9310.Parameter.Program
 {
-    using MeldaTra.Exceptions;
     using MeldaTra.Helpers;
     using MeldaTra.Parameters.Contracts;
     using MeldaTra.Parameters.Data;
     using MeldaTra.Persistence.Contracts;
     using MeldaTra.Reflection;
-    using MeldaTra.Reflection.Attribute.Operations;
     using MeldaTra.Reflection.Attribute.Propertys;
     using MeldaTra.Reflection.Contracts;
-    using MeldaTra.RulesEngine.Attribute;
     using GALSAZA.Device.DC9310.Device;
     using GALSAZA.Device.DC9310.Parameter.DataTyps;
     using System.ComponentModel;

@@ -1,9 +1,7 @@
 using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
 using GALSAZA.Device.DC9310.Device;
-using GALSAZA.Device.DC9310.Factory;
 using GALSAZA.Device.DC9310.Parameter.DataTyps;
-using GALSAZA.Device.DC9310.Parameter.Enumerate;
 using System.ComponentModel;
 using System.Globalization;
 

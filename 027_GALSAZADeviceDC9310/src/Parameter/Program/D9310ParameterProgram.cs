@@ -10,51 +10,32 @@ using System.Windows.Forms;
 
 
 
-using MeldaTra.Aop.AopBase;
 
-using MeldaTra.BaseClasses;
 
-using MeldaTra.Behavior;
 
-using MeldaTra.BusinessEntity;
 
-using MeldaTra.BULogger;
 
 using MeldaTra.Communication;
 
-using MeldaTra.ConfigurationManagement;
 
-using MeldaTra.Configurations;
 
-using MeldaTra.Device;
 
-using MeldaTra.DeviceFunction;
 
 using MeldaTra.DeviceManager;
 
-using MeldaTra.Devices.BaseClasses;
 
-using MeldaTra.Devices.Enums;
 
-using MeldaTra.Devices.Variables;
 
-using MeldaTra.Executes;
 
-using MeldaTra.Extensions.CBaseChannelExtension;
 
-using MeldaTra.Extensions.CBUEntityExtension;
 
-using MeldaTra.Extensions.CStringExtension;
 
 using MeldaTra.Helpers;
 
-using MeldaTra.Helpers.TestEquipmentSupport;
 
 using MeldaTra.Measurement;
 
-using MeldaTra.Measurement.Enums;
 
-using MeldaTra.Measurement.Rule.Variables;
 
 using MeldaTra.Parameters;
 
@@ -66,60 +47,40 @@ using MeldaTra.Persistence;
 
 using MeldaTra.Persistence.Contracts;
 
-using MeldaTra.Processes;
 
-using MeldaTra.Processes.Steps;
 
-using MeldaTra.Processes.Steps.Showing;
 
-using MeldaTra.Product;
 
-using MeldaTra.Reflection.Attributes;
 
 using MeldaTra.Reflection.Contracts;
 
 using MeldaTra.Reporting;
 
-using MeldaTra.ServiceManager;
 
-using MeldaTra.Test.BaseClasses;
 
 using MeldaTra.UI;
 
-using MeldaTra.UI.Button;
-
-using MeldaTra.UI.CustomControl.ButtonCustomControl;
-
-using MeldaTra.Utilities.Exceptions;
 
 
-using MeldaTra.Utilities.Helpers;
+
+
 
 using MeldaTra.Utilities.Validating;
 
-using GALSAZA.Device.DC9310.AttributeLogs;
 
-using GALSAZA.Device.DC9310.Com;
 
-using GALSAZA.Device.DC9310.Command;
 
 using GALSAZA.Device.DC9310.Device;
 
-using GALSAZA.Device.DC9310.Execute.Base;
 
-using GALSAZA.Device.DC9310.Execute.SubExecute;
 
-using GALSAZA.Device.DC9310.FunctionMap;
 
-using GALSAZA.Device.DC9310.Measurement;
 
 using GALSAZA.Device.DC9310.Parameter;
 
 using GALSAZA.Device.DC9310.Parameter.Program;
 
-using GALSAZA.Device.DC9310.Parameter.Setup;
 
-using GALSAZA.Device.DC9310.Test.ShareElectricPowerCommon;
 
 
 
@@ -127,15 +88,11 @@ using GALSAZA.Device.DC9310.Test.ShareElectricPowerCommon;
 namespace GALSAZA.Device.DC9310.Parameter.Program
 
 {
-    using MeldaTra.Extensions.CBaseChannelExtension;
 
-    using MeldaTra.Helpers.TestEquipmentSupport;
 
     using MeldaTra.Parameters.Data;
 
-    using MeldaTra.UI.Button;
 
-    using MeldaTra.UI.CustomControl.ButtonCustomControl;
 
 
     

@@ -9,6 +9,7 @@ using MeldaTra.UI.Controls.DateTime;
 using MeldaTra.UI.Template;
 using GALSAZA.Device.DC9310.Settings;
 using GALSAZA.Device.DC9310.Properties;
+using Core = MeldaTra;
 
 
 namespace GALSAZA.Device.DC9310.UI.Forms

@@ -9,6 +9,7 @@ using MeldaTra.Utilities.Extemsions;
 using GALSAZA.Device.DC9310.Device;
 using GALSAZA.Device.DC9310.Properties;
 using Resources = GALSAZA.Device.DC9310.Properties.Resources;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9310.UI.Forms
 {

@@ -10,12 +10,9 @@ using MeldaTra.Communication.Enums;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Reporting.Contracts;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Graph.Contracts;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Persistence.Contracts;
-using GALSAZA.Device.DC9310.Measurement;
 using GALSAZA.Device.DC9310.Parameter;
-using GALSAZA.Device.DC9310.Diagram.Contracts;
 
 
 namespace GALSAZA.Device.DC9310.UI.Forms

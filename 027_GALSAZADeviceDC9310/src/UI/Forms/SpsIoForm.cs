@@ -6,6 +6,7 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.UI;
 using GALSAZA.Device.DC9310.Device;
 using GALSAZA.Device.DC9310.Properties;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9310.UI.Forms
 {

@@ -3,8 +3,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
     using System;
     using System.ComponentModel;
 
-    using MeldaTra.Utilities.Math;
-    using MeldaTra.Utilities.Enumeration;
     using MeldaTra.Reflection.Attribute.Propertys;
     using MeldaTra.Reflection.Attribute.Devices;
     using MeldaTra.Parameters.Contracts;

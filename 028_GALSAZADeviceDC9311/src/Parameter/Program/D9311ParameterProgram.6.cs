@@ -8,7 +8,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 	using MeldaTra.Parameters.Data;
 	using MeldaTra.Reflection.Attribute.Propertys;
 	using MeldaTra.Reflection.Contracts;
-	using MeldaTra.Resources.Node;
 	using System.Collections.Concurrent;
 	using GALSAZA.Device.DC9311.Device;
 	using GALSAZA.Device.DC9311.Parameter.DataTyps;

@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC9311.UI.Forms
 {
   partial class SpsIoForm

@@ -9,6 +9,7 @@ using MeldaTra.UI.Controls.ComboBoxes;
 using GALSAZA.Device.DC9311.Parameter;
 
 using GALSAZA.Device.DC9311.Converter;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.UI.Forms
 {

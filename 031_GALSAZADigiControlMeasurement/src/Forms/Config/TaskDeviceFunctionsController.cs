@@ -5,7 +5,6 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory.Services;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Enums;
-using MeldaTra.Utilities.Types;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
 using GALSAZA.DigiControl.Resources.Properties;
 using MeldaTra.Persistence.Contracts;

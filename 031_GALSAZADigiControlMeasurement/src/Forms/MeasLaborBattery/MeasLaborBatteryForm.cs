@@ -14,7 +14,6 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.UI;
 using MeldaTra.UI.Contracts;
 using MeldaTra.UI.Template;
-using MeldaTra.Utilities.Contracts;
 using GALSAZA.DigiControl.Measurement.Archiv;
 using GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls;
 using GALSAZA.DigiControl.Resources.Properties;

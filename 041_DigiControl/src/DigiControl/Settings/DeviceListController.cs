@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using MeldaTra.Utilities.Types;
 using DigiControl.Settings.DeviceList;
 
 namespace DigiControl.Settings

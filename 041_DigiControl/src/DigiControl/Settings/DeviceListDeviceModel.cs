@@ -7,7 +7,6 @@ using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Persistence.File.PropertySerialiser;
 using MeldaTra.Reflection.Extensions;
-using MeldaTra.Utilities.Types;
 using System.ComponentModel;
 
 namespace DigiControl.Settings

@@ -18,7 +18,6 @@ using GALSAZA.Device.DC9307.Parameter.Program;
 using GALSAZA.Device.DC9307.Properties;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls;
-using GALSAZA.Device.DC9307.Validating;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

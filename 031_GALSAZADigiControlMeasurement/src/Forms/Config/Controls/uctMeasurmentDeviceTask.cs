@@ -9,6 +9,7 @@ using MeldaTra.UI.Controls.ComboBoxes;
 using GALSAZA.DigiControl.Measurement.Forms.Config.Controls.Events;
 using GALSAZA.DigiControl.Measurement.Groupes;
 using GALSAZA.DigiControl.Resources.Properties;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Config.Controls
 {

@@ -12,6 +12,7 @@ using MeldaTra.Utilities.Collections;
 using GALSAZA.DigiControl.Measurement.Forms.Config.Controls.Events;
 using GALSAZA.DigiControl.Measurement.Groupes;
 using GALSAZA.DigiControl.Resources.Properties;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Config.Controls
 {

@@ -1,5 +1,4 @@
 using MeldaTra.Communication.Contracts;
-using MeldaTra.Utils.Factory;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Reflection;
 using MeldaTra.UI;

@@ -7,12 +7,12 @@ using MeldaTra.Communication;
 using MeldaTra.DeviceManager.BaseClasses;
 using MeldaTra.Devices.Controller.Handling;
 using MeldaTra.Factory.Contracts;
-using MeldaTra.Resources.VariableData;
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.Controls.ListView;
 using MeldaTra.UI.Template;
 using MeldaTra.UI;
 using MeldaTra.Utilities.Events;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
 {

@@ -9,13 +9,13 @@ using MeldaTra.Graph.UI.ToolBar;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Reflection;
 using MeldaTra.Reporting;
-using MeldaTra.Reporting.Drawing;
 using MeldaTra.UI;
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.ExceptionHandling;
 using GALSAZA.DigiControl.Measurement.Archiv;
 using GALSAZA.DigiControl.Measurement.Controller;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
 {

@@ -9,7 +9,6 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
-    using static MeldaTra.Helpers.MessageDialogHelper;
 
     /// <summary>
     /// Steuerelement zur Anzeige der geladenen Protokollendatein im <see cref="MeasLaborContentControl"/>

@@ -8,6 +8,7 @@ using MeldaTra.Graph.UI.ToolBar;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
 {

@@ -11,6 +11,7 @@ using MeldaTra.UI.Controls.TabControl;
 using MeldaTra.Factory;
 using MeldaTra.Graph.Events;
 using GALSAZA.Device.DC2511.Properties;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure
 {

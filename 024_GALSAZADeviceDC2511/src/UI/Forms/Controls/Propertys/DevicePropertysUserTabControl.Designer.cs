@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Propertys
 {
 

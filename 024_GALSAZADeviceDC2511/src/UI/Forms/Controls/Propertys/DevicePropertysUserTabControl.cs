@@ -14,7 +14,6 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Propertys
   using MeldaTra.UI.Enums;
   using MeldaTra.UI.Parameters;
   using MeldaTra.UI.Wizzard.Enums;
-  using MeldaTra.Utilities.Converter;
   using GALSAZA.Device.DC2511.Communication;
   using GALSAZA.Device.DC2511.Data;
   using GALSAZA.Device.DC2511.Parameter;

@@ -10,7 +10,6 @@ using MeldaTra.Aop;
 using MeldaTra.Utilities.Events;
 using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Base;
-using GALSAZA.Device.DC9307.UI.Forms.Controls.BaseSetup;
 using GALSAZA.Device.DC9307.Meas.Reporting;
 using GALSAZA.Device.DC9307.Meas.Excel;
 using GALSAZA.Device.DC9307.Parameter;
@@ -20,6 +19,7 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.Communication.Event;
 using MeldaTra.Utilities.Format;
 using MeldaTra.DeviceManager.Contracts.Enums;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 	public partial class uctrl9307LaboratoryFileList : BaseFileList {

@@ -8,14 +8,13 @@ using MeldaTra.Communication.AvaibleNicInterfaces;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.UI.Binding;
-using MeldaTra.UI.Controls.AlarmInfo;
 using MeldaTra.UI.Controls.ParameterDataEditControl;
-using MeldaTra.UI.Controls.ParameterList;
 using MeldaTra.UI.Factorys.Controls;
 using MeldaTra.UI.Parameters;
 
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Parameter;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Propertys {
     public partial class DevicePropertysUserTabControl : CBCUParameterBindingUserControl {

@@ -8,8 +8,6 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Base
     using BUBCUCtrl = MeldaTra.UI.Controls;
     using BUBCDManager = MeldaTra.DeviceManager;
     using CBCUParameterBindingUserControl = MeldaTra.UI.Parameters.CBCUParameterBindingUserControl;
-    using IBCUIValidatable = MeldaTra.UI.Binding.IBCUIValidatable;
-    using BCUCDeviceManageable = MeldaTra.UI.Base.BCUCDeviceManageable;
 
     /// <summary>
     /// Base File List ListView

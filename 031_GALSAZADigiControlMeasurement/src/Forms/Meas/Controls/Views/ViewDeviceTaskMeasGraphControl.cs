@@ -10,7 +10,6 @@ using MeldaTra.Helpers;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.UI.Forms.Controls;
-using MeldaTra.Utilities.Contracts;
 using GALSAZA.DigiControl.Measurement.Factories;
 using PostSharp.Patterns.Diagnostics;
 using GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Events;
@@ -23,6 +22,7 @@ using MeldaTra.Parameters.Data;
 using MeldaTra.Utilities;
 using GALSAZA.DigiControl.Resources.Properties;
 using PostSharp.Serialization;
+using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 {

@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.BasicSettings
 {
     partial class uctrl2311ParamBasicSettingsSpsOutputs

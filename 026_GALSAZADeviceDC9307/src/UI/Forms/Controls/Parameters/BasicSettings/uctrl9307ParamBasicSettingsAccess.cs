@@ -2,8 +2,7 @@ using System;
 using System.Windows.Forms;
 using MeldaTra.UI;
 using MeldaTra.UI.Binding;
-using MeldaTra.UI.Controls.CheckBoxes;
-using MeldaTra.UI.Controls.TextBoxes;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.BasicSettings
 {

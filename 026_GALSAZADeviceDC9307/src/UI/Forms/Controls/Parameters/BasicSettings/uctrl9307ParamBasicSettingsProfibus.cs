@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MeldaTra.UI;
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.Controls.ComboBoxes;
+using Core = MeldaTra;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.Utilities.Helper;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory;

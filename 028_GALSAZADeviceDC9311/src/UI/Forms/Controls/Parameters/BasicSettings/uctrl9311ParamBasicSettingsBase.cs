@@ -1,6 +1,7 @@
 using MeldaTra.UI.Binding;
 using System;
 using System.Windows.Forms;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.BasicSettings
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using GALSAZA.Device.DC9311.Parameter;
 using Binding = MeldaTra.UI.Binding;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.BasicSettings
 {

@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program {
     partial class uctrl9311ParamProgramChannelSettings {
         /// <summary> 

@@ -2,23 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Reflection;
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.Plugins.PluginContracts;
-using MeldaTra.Helpers.Common;
-using MeldaTra.Misc;
-using MeldaTra.Enums;
 using System.Drawing;
 
-using MeldaTra.BehaviorEngine.Contracts;
-using GALSAZA.Device.DC9307.Measurement.Program;
 using GALSAZA.Device.DC9307.Parameter.Program;
 using GALSAZA.Device.DC9307.Properties;
 
-using MeldaTra.Behavior;
 
-using MeldaTra.Communication.Serial.PortEngine.XevaEngine;
 using MeldaTra.Helpers;
-using MeldaTra.Communication.Serial;
-using MeldaTra.Configurator;
 
 using GALSAZA.Device.DC9307.Parameter.TEDS;
 using GALSAZA.Device.DC9307.Communication;

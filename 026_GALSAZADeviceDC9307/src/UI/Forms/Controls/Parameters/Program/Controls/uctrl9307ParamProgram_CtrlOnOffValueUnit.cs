@@ -2,12 +2,8 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 
-using MeldaTra.Base.Enumerations;
-using MeldaTra.Globals;
 using MeldaTra.Helpers;
-using MeldaTra.UI.Enumerations;
 using MeldaTra.UI.Parameters;
-using MeldaTra.UI.Translation;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
 {

@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
                                                                           partial class uctrl9307ParamProgram_CtrlSwitchpoints {
                                                                               /// <summary> 

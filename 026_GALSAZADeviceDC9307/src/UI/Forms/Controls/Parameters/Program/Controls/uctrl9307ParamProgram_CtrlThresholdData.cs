@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MeldaTra.UI.Controls;
 using MeldaTra.UI.Controls.ComboBoxes;
 using GALSAZA.Device.DC9307.Properties;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
     public class uctrl9307ParamProgram_CtrlThresholdData : Core.UI.Parameters.CBCUParameterBindingUserControl {

@@ -2,9 +2,7 @@ using System.Reflection;
 using System;
 using System.Windows.Forms;
 using MeldaTra.UI.Controls.TabControl;
-using MeldaTra.UI.Extensions;
 using MeldaTra.UI.Parameters;
-using GALSAZA.Device.DC9307.UI.Forms.Main.Controls.Parameter.Factory;
 
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls

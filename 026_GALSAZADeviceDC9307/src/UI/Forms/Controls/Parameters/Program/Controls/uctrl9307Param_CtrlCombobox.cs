@@ -1,6 +1,7 @@
 #region using
 
 using System.Collections.Generic;
+using Core = MeldaTra;
 
 #endregion
 

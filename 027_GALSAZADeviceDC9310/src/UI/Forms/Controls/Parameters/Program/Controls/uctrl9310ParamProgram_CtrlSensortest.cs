@@ -17,11 +17,8 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
 
     using MeldaTra.UI.Binding;
     using MeldaTra.UI.Parameters;
-    using MeldaTra.UI.Array;
     using MeldaTra.UI.Controls;
-    using MeldaTra.UI.Factories;
     using MeldaTra.UI.Forms;
-    using MeldaTra.UI.Base;
 
     #endregion
 

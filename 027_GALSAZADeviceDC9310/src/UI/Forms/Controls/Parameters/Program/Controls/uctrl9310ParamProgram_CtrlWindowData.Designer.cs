@@ -1,3 +1,4 @@
+using Core = MeldaTra;
 namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
 {
     partial class uctrl9310ParamProgram_CtrlWindowData

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
-using MeldaTra.Utilities.MathData;
 
 using GALSAZA.Device.DC9311.Parameter;
 using GALSAZA.Device.DC9311.Parameter.TEDS;
 using GALSAZA.Device.DC9311.Parameter.Program;
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.Utilities.Windows.Forms;
 using MeldaTra.UI.Parameters;
 
 namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using MeldaTra.UI;
 using MeldaTra.UI.Controls;
 using MeldaTra.UI.Parameters;
+using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 {
