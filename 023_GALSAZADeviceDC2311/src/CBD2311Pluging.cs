@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
-using MeldaTra.Configuration.SettingsBase.Contracts;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.DeviceManager.Contracts.ComOptions;
 using MeldaTra.DeviceManager.Contracts.Enums;
@@ -38,11 +37,14 @@ using GALSAZA.Device.DC2311.Meas.Reporting;
 using GALSAZA.Device.DC2311.Meas.Sql;
 using GALSAZA.Device.DC2311.Parameter;
 using GALSAZA.Device.DC2311.Parameter.Program;
-using GALSAZA.Device.DC2311.Parameter.TEDS;
+using Para_2311_TEDS_Parameter = GALSAZA.Device.DC9307.Parameter.TEDS.Para_9307_TEDS_Parameter;
 using GALSAZA.Device.DC2311.Properties;
 using GALSAZA.Device.DC2311.Report;
 using GALSAZA.Device.DC2311.UI.Forms;
 using GALSAZA.Device.DC2311.UI.Forms.Controls.Measure;
+using ClockSyncForm = GALSAZA.Device.DC9307.UI.Forms.ClockSyncForm;
+using ErrorLogForm = GALSAZA.Device.DC9307.UI.Forms.ErrorLogForm;
+using FlashFirmwareForm = GALSAZA.Device.DC2511.UI.Forms.FlashFirmwareForm;
 
 namespace GALSAZA.Device.DC2311
 {

@@ -13,9 +13,8 @@ using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Settings;
 using MeldaTra.Communication.Enums;
 using MeldaTra.DeviceManager.Contracts.Enums;
+using MeldaTra.DeviceManager.Implementations.ComOptions;
 
-using MeldaTra.UI.Forms.Dialog;
-using MeldaTra.UI.CBCUTree.Elements;
 
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory.Services;
@@ -27,13 +26,9 @@ using MeldaTra.Parameters.Enums;
 using MeldaTra.Utilities.Format;
 using MeldaTra.Utilities.File;
 
-using MeldaTra.Logging.Log;
-using MeldaTra.Logging.Monitoring;
 
 using MeldaTra.Persistence.Contracts;
-using MeldaTra.Persistence.Implementations.SqlServer;
-using MeldaTra.Persistence.Implementations.Plain;
-using MeldaTra.Persistence.Implementations.Hdf5;
+using MeldaTra.Persistence.Implementations;
 using MeldaTra.Persistence.Implementations.IniApi;
 using ZedGraph;
 
@@ -42,7 +37,6 @@ using MeldaTra.Resources.Contracts;
 using MeldaTra.Reporting.Objects;
 
 using MeldaTra.Measurement.Contracts;
-using MeldaTra.Measurement.Implementations.Contracts;
 
 using System.Runtime.InteropServices;
 
@@ -55,12 +49,9 @@ using GALSAZA.Device.DC9307.Report;
 
 using MeldaTra.Aop;
 using PostSharp.Aspects;
-using PostSharp.Aspects.Dependencies;
 using System.Reflection;
 
-using GALSAZA.Device.DC9307.Utils;
 
-using GALSAZA.Device.DC9307.Communication.Exceptions;
 using GALSAZA.Device.DC9307.Communication;
 using GALSAZA.Device.DC9307.Device;
 
@@ -69,7 +60,6 @@ using GALSAZA.Device.DC9307.Parameter.Program;
 
 using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.Device.DC9307.Meas.Excel;
-using GALSAZA.Device.DC9307.Meas.Helper;
 using GALSAZA.Device.DC9307.Meas.Parameter;
 using GALSAZA.Device.DC9307.Meas.Reporting;
 using GALSAZA.Device.DC9307.Meas.Sql;
@@ -85,6 +75,38 @@ namespace GALSAZA.Device.DC9307
     public class CBD9307Pluging : CBCDDevicePlugInBase
     {
         #region INITIALISIERUNG
+        /// <summary>
+        /// Sets type name, parameter identification, file types and communication options. The
+        /// file dialogs (parameters, error log, NetX and firmware flash) and IdentDevice read
+        /// them, so they must exist before any other member is used.
+        /// </summary>
+        protected override void InitializeInternal()
+        {
+            base.InitializeInternal();
+
+            TypName = "9307";
+            ParameterIdentification = "para9307";
+
+            FileExtensionDictionary = new CBCUFileExtensionDictonary();
+            FileExtensionDictionary.Add(EBCUFileTyps.Parameter, new CBCUFileFilterAndExtensions() { ProgName = GALSAZA.Device.DC9307.Properties.Resources.Digiforce, FileTypeName = GALSAZA.Device.DC9307.Properties.Resources.FileTypeNameParameter, ExtensionAddon = "para", DeviceName = "9307", DeviceTypeExtension = "9307" });
+            FileExtensionDictionary.Add(EBCUFileTyps.Meas, new CBCUFileFilterAndExtensions() { ProgName = GALSAZA.Device.DC9307.Properties.Resources.Digiforce, FileTypeName = GALSAZA.Device.DC9307.Properties.Resources.FileTypeNameMeas, ExtensionAddon = "meas", DeviceName = "9307", DeviceTypeExtension = "9307" });
+            FileExtensionDictionary.Add(EBCUFileTyps.MeasLog, new CBCUFileFilterAndExtensions() { ProgName = GALSAZA.Device.DC9307.Properties.Resources.Digiforce, FileTypeName = GALSAZA.Device.DC9307.Properties.Resources.FileTypeNameMeaslog, ExtensionAddon = "mlog", DeviceName = "9307", DeviceTypeExtension = "9307" });
+            FileExtensionDictionary.Add(EBCUFileTyps.ErroLog, new CBCUFileFilterAndExtensions() { ProgName = GALSAZA.Device.DC9307.Properties.Resources.Digiforce, FileTypeName = GALSAZA.Device.DC9307.Properties.Resources.FileTypeNameErrorlog, ExtensionAddon = "erlg", DeviceName = "9307", DeviceTypeExtension = "9307" });
+            FileExtensionDictionary.Add(EBCUFileTyps.FlashNetX, new CBCUFileFilterAndExtensions() { ProgName = GALSAZA.Device.DC9307.Properties.Resources.Digiforce, FileTypeName = GALSAZA.Device.DC9307.Properties.Resources.FileTypeNameNetX, ExtensionAddon = "nex", DeviceName = "9307", DeviceTypeExtension = "9307" });
+            FileExtensionDictionary.Add(EBCUFileTyps.FlashFirmware, new CBCUFileFilterAndExtensions() { ProgName = GALSAZA.Device.DC9307.Properties.Resources.Digiforce, FileTypeName = GALSAZA.Device.DC9307.Properties.Resources.FileTypeNameDeviceFirmware, ExtensionAddon = "bin", DeviceName = "9307", DeviceTypeExtension = "9307" });
+
+            FirmeWareSupportMin = 0;
+            FirmeWareSupportMax = 99999999;
+
+            CommunicationOptions = new CBCDDeviceComOptionsBase();
+            // USB: address 0 at 921600 baud, BCC optional.
+            CommunicationOptions.Usb = new CBCDDeviceComOptionsSerialBase() { BccDefault = false, BccEditable = true, BccSupport = true, AddressSupport = true, AddressDefault = 0, AddressMin = 0, AddressMax = 0, BaudRateDefault = 921600 };
+            CommunicationOptions.Usb.BaudRates.AddRange(new[] { 921600 });
+            CommunicationOptions.Usb.SerialDataFormats.AddRange(new[] { EBCCSerialDataFormats.EVEN_8_8_1 });
+            // UDP: BCC always on, encryption optional, port 7292.
+            CommunicationOptions.Udp = new CBCDDeviceComOptionsEthernetBase() { IpAddressEditable = true, BccDefault = true, BccEditable = false, BccSupport = true, CryptSupport = true, CryptDefault = false, CryptEditable = true, DefaultPort = 7292, PortMin = 0, PortMax = 65535 };
+        }
+
         /// <summary>
         /// Event ausgelöst vom Lokalisierungsdienst.
         /// </summary>

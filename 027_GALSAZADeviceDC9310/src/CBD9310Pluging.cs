@@ -11,12 +11,14 @@ using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.DeviceManager.Contracts.Enums;
+using MeldaTra.DeviceManager.Implementations.ComOptions;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Graph;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Enums;
 using MeldaTra.Persistence.Contracts;
+using MeldaTra.Persistence.Implementations;
 using MeldaTra.Reporting.Objects;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.UI;
@@ -50,6 +52,38 @@ namespace GALSAZA.Device.DC9310
     /// </summary>
     public class CBD9310Pluging : CBCDDevicePlugInBase
     {
+
+        /// <summary>
+        /// Sets the device type, the parameter file identifier, the file filters (parameter,
+        /// measurement, measurement log, error log, NetX and firmware files) and the
+        /// communication options (RS232/RS485 with address, Ethernet UDP on port 7292).
+        /// </summary>
+        protected override void InitializeInternal()
+        {
+            base.InitializeInternal();
+
+            TypName = D9310Const.DEVICETYP;
+            ParameterIdentification = D9310Const.PARAMETERIDENT;
+
+            FileExtensionDictionary = new CBCUFileExtensionDictonary();
+            FileExtensionDictionary.Add(EBCUFileTyps.Parameter, new CBCUFileFilterAndExtensions { ProgName = Resources.Digiforce, FileTypeName = Resources.FileTypeNameParameter, ExtensionAddon = "para", DeviceName = D9310Const.DEVICETYP, DeviceTypeExtension = D9310Const.DEVICETYP });
+            FileExtensionDictionary.Add(EBCUFileTyps.Meas, new CBCUFileFilterAndExtensions { ProgName = Resources.Digiforce, FileTypeName = Resources.FileTypeNameMeas, ExtensionAddon = "meas", DeviceName = D9310Const.DEVICETYP, DeviceTypeExtension = D9310Const.DEVICETYP });
+            FileExtensionDictionary.Add(EBCUFileTyps.MeasLog, new CBCUFileFilterAndExtensions { ProgName = Resources.Digiforce, FileTypeName = Resources.FileTypeNameMeaslog, ExtensionAddon = "mlog", DeviceName = D9310Const.DEVICETYP, DeviceTypeExtension = D9310Const.DEVICETYP });
+            FileExtensionDictionary.Add(EBCUFileTyps.ErroLog, new CBCUFileFilterAndExtensions { ProgName = Resources.Digiforce, FileTypeName = Resources.FileTypeNameErrorlog, ExtensionAddon = "erlg", DeviceName = D9310Const.DEVICETYP, DeviceTypeExtension = D9310Const.DEVICETYP });
+            FileExtensionDictionary.Add(EBCUFileTyps.FlashNetX, new CBCUFileFilterAndExtensions { ProgName = Resources.Digiforce, FileTypeName = Resources.FileTypeNameNetX, ExtensionAddon = "nex", DeviceName = D9310Const.DEVICETYP, DeviceTypeExtension = D9310Const.DEVICETYP });
+            FileExtensionDictionary.Add(EBCUFileTyps.FlashFirmware, new CBCUFileFilterAndExtensions { ProgName = Resources.Digiforce, FileTypeName = Resources.FileTypeNameDeviceFirmware, ExtensionAddon = "bin", DeviceName = D9310Const.DEVICETYP, DeviceTypeExtension = D9310Const.DEVICETYP });
+
+            FirmeWareSupportMin = 0;
+            FirmeWareSupportMax = 99999999;
+
+            CommunicationOptions = new CBCDDeviceComOptionsBase();
+            // RS232/RS485: the telegram carries the address as two digits (00 to 99).
+            CommunicationOptions.Rs232 = new CBCDDeviceComOptionsSerialBase { BccDefault = true, BccEditable = true, BccSupport = true, AddressSupport = true, AddressDefault = 0, AddressMin = 0, AddressMax = 99, BaudRateDefault = 115200, SerialDataFormatDefault = EBCCSerialDataFormats.n_8_1 };
+            CommunicationOptions.Rs232.BaudRates.AddRange(new[] { 9600, 19200, 38400, 57600, 115200 });
+            CommunicationOptions.Rs232.SerialDataFormats.AddRange(new[] { EBCCSerialDataFormats.n_8_1 });
+            // Ethernet: BCC always on, encryption optional, port 7292 (CBD9310Device.UdpPort).
+            CommunicationOptions.Udp = new CBCDDeviceComOptionsEthernetBase { IpAddressEditable = true, BccDefault = true, BccEditable = false, BccSupport = true, CryptSupport = true, CryptDefault = false, CryptEditable = true, DefaultPort = 7292, PortMin = 0, PortMax = 65535 };
+        }
 
         /// <summary>
         /// capsulation in overwriten

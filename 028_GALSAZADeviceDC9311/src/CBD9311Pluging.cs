@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
-using MeldaTra.Communication.Ports.Contracts;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.DeviceManager.Contracts.ComOptions;
 using MeldaTra.DeviceManager.Contracts.Enums;
@@ -46,6 +45,11 @@ using GALSAZA.Device.DC9311.Properties;
 using GALSAZA.Device.DC9311.Report;
 using GALSAZA.Device.DC9311.UI.Forms;
 using GALSAZA.Device.DC9311.UI.Forms.Controls.Measure;
+using ClockSyncForm = GALSAZA.Device.DC9307.UI.Forms.ClockSyncForm;
+using ErrorLogForm = GALSAZA.Device.DC9307.UI.Forms.ErrorLogForm;
+using FlashFirmwareForm = GALSAZA.Device.DC9307.UI.Forms.FlashFirmwareForm;
+using EditProgramdataForm = GALSAZA.Device.DC2311.UI.Forms.EditProgramdataForm;
+using ProgramEditFormMode = GALSAZA.Device.DC2311.UI.Forms.ProgramEditFormMode;
 #endregion
 
 
@@ -163,7 +167,7 @@ namespace GALSAZA.Device.DC9311
 
 		public override bool CheckDeviceErrorStateOk(IBCDDevice device, bool showMessage)
 		{
-			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, device))
+			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
 			{
 				try
 				{
@@ -271,7 +275,7 @@ namespace GALSAZA.Device.DC9311
 			// DigiControl can be freely read for Advanced devices.
 			if (((CBD9311Device) device).IsBlackbox) return true;
 
-			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, device))
+			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
 			{
 				var errorOccured = protocol.StartCommunication();
 				if (errorOccured != EBCCCommunicationErrors.None)
@@ -820,7 +824,7 @@ namespace GALSAZA.Device.DC9311
 				if (!ZugriffDigiControlErlaubt(device)) return false;
 			}
 
-			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, device))
+			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
 			{
 				EBCCCommunicationErrors errorOccured = protocol.StartCommunication();
 				if (errorOccured != EBCCCommunicationErrors.None)
@@ -885,7 +889,7 @@ namespace GALSAZA.Device.DC9311
 		{
 			if (device == null || device.CommunicationSettings == null) throw new NullReferenceException("device");
 			device.CommunicationSettings.Timeout = 4000;
-			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, device))
+			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
 			{
 				EBCCCommunicationErrors errorOccured = protocol.StartCommunication();
 				if (errorOccured != EBCCCommunicationErrors.None) return false;
@@ -898,7 +902,7 @@ namespace GALSAZA.Device.DC9311
 		public bool ReadTedsParameterFromDevice(IBCDDevice device, int kanal, ref Para_9311_TEDS_Parameter parameter)
 		{
 			if (device == null || device.CommunicationSettings == null) throw new NullReferenceException("device");
-			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, device))
+			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
 			{
 				EBCCCommunicationErrors errorOccured = protocol.StartCommunication();
 				if (errorOccured != EBCCCommunicationErrors.None) return false;
@@ -964,7 +968,7 @@ namespace GALSAZA.Device.DC9311
 
 		public override bool ShowDevicePropertyForm(IBCDDevice device)
 		{
-			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, device))
+			using (var protocol = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
 			{
 				var errorOccured = protocol.StartCommunication();
 				if (errorOccured == EBCCCommunicationErrors.None)

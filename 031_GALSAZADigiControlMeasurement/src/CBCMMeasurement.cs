@@ -12,6 +12,7 @@ using MeldaTra.Communication.Contracts.DeviceSearch.CheckTask.EventArg;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory.Services;
 using MeldaTra.Measurement.Contracts;
+using MeldaTra.Measurement.Contracts.Enums;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Utilities.Collections;
 using GALSAZA.DigiControl.Measurement.Model;
@@ -224,15 +225,16 @@ namespace GALSAZA.DigiControl.Measurement
         private IBCMMeasurementGroupesList CreateMeasurementGroupsList(IBCPDeviceList deviceList)
         {
             CBCMMeasurementGroupeList groups = new CBCMMeasurementGroupeList();
-            Array values = Enum.GetValues(typeof(EBCPMeasGroupeType));
-            // One group is created per enum value except None; a new enum value must get a case
-            // here or creation throws.
+            var values = Enum.GetValues(typeof(EBCPMeasGroupeType)).Cast<EBCPMeasGroupeType>().Distinct();
+            // One group is created per distinct enum value except None and All (the logger filter);
+            // a new enum value must get a case here or creation throws.
             foreach (EBCPMeasGroupeType groupeType in values)
             {
                 CBCMMeasurementGroupeBaseTask grpTask;
                 switch (groupeType)
                 {
                     case EBCPMeasGroupeType.None:
+                    case EBCPMeasGroupeType.All:
                         continue;
                     case EBCPMeasGroupeType.Autonom:
                         grpTask = AppContext.GetService<CBCMMeasurementGroupeAutonomeTask>();
@@ -366,7 +368,7 @@ namespace GALSAZA.DigiControl.Measurement
         {
             // Any task whose configuration state is not Ok fails the check; an empty task list
             // passes.
-            int errCounter = listTasksToCheck.Count(t => t.ConfigurationState != EBCMMeasurementTaskState.Ok);
+            int errCounter = listTasksToCheck.Count(t => t.ConfigurationState != EBCMMeasurementTaskConfigurationState.Ok);
             return errCounter == 0;
         }
 

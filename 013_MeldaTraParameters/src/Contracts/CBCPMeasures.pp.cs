@@ -47,6 +47,8 @@ namespace MeldaTra.Parameters.Contracts
     FromDevice = 4,
 
     // Other names the parts give these values.
+    DayShift = Day,
+    WeekOfYear = CalendarWeek,
     DaySystemTime = Day,
     Calendarweek = CalendarWeek,
     MonthSystemTime = Month,
@@ -70,6 +72,8 @@ namespace MeldaTra.Parameters.Contracts
     OrderNoFromDevice = 3,
 
     // Other names the parts give these values.
+    ComponentCaption = ComponentFromDevice,
+    OrderCaption = OrderNoFromDevice,
     Manual = ManualCaption,
     ManuelWorkorderNumber = ManualCaption,
     None = ManualCaption,
@@ -107,6 +111,13 @@ namespace MeldaTra.Parameters.Contracts
     Off = 8,
 
     // Other names the parts give these values.
+    Running = RunningCounter,
+    RunningDbOk = RunningCounterAtOk,
+    RunningBatch = RunningCounterPerBatch,
+    RunningBatchDBOk = RunningCounterPerBatchAtOk,
+    RunningComponent = RunningCounterPerComponent,
+    RunningComponentDbOk = RunningCounterPerComponentAtOk,
+    Piece = DevicePieceCounter,
     SerialOnlyForDone = RunningCounter,
     RunningCounterAtOK = RunningCounterAtOk,
     RunningCounter_at_OK = RunningCounterAtOk,
@@ -221,6 +232,10 @@ namespace MeldaTra.Parameters.Contracts
     All,
 
     // Other names the parts give these values.
+    Meassite = None,
+    Root = GroupeAutonom,
+    Folder = GroupeA,
+    Extern = GroupeB,
     NO = None,
     NoMeasurement = None,
     OFF = None,

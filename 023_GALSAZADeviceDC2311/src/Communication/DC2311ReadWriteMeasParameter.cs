@@ -17,6 +17,7 @@ using MeldaTra.Utilities.Format;
 using MeldaTra.Utilities.Tasks;
 using GALSAZA.Device.DC2311.Converter;
 using GALSAZA.Device.DC2311.Converter.Parser;
+using GALSAZA.Device.DC2511.Converter.Parser;
 using GALSAZA.Device.DC2311.Meas;
 using GALSAZA.Device.DC2311.Properties;
 using System;

@@ -1,6 +1,4 @@
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.DeviceManager.Devices;
-using MeldaTra.DeviceManager.Events;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Utilities.Format;
 using MeldaTra.Utilities.Extemsions;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Parameters.Enumerations;
 using MeldaTra.Factory.Services;
 using MeldaTra.UI.Binding;
 using MeldaTra.Graph;

@@ -341,7 +341,7 @@ namespace GALSAZA.Device.DC2311.Meas
 			}
 
 			return MeldaTra.Measurement.Contracts.CBCMMeasuremenProtocol.CreateResult(
-				EBCMMeasurementProtocolReadingState.Waiting,
+				EBCMMeasurementProtocolReadingState.IO,
 				measParameter);
 		}
 

@@ -190,56 +190,56 @@ namespace GALSAZA.Device.DC2311.Settings
         /// it, which labels the physical resistor.
         /// </summary>
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes20m", "10.0203")]
-        public Single JustageRes20m { get; set; }
+        public Single JustageRes20m_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption20m", "712-16100-19")]
-        public string JustageResCaption20m { get; set; }
+        public string JustageResCaption20m_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes200m", "100.0296")]
-        public Single JustageRes200m { get; set; }
+        public Single JustageRes200m_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption200m", "712-17100-23")]
-        public string JustageResCaption200m { get; set; }
+        public string JustageResCaption200m_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes2", "1.000035")]
-        public Single JustageRes2 { get; set; }
+        public Single JustageRes2_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption2", "712-18100-28")]
-        public string JustageResCaption2 { get; set; }
+        public string JustageResCaption2_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes20", "10.00074")]
-        public Single JustageRes20 { get; set; }
+        public Single JustageRes20_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption20", "712-19100-23")]
-        public string JustageResCaption20 { get; set; }
+        public string JustageResCaption20_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes200", "99.9994")]
-        public Single JustageRes200 { get; set; }
+        public Single JustageRes200_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption200", "712-20100-35")]
-        public string JustageResCaption200 { get; set; }
+        public string JustageResCaption200_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes2k", "1.000086")]
-        public Single JustageRes2k { get; set; }
+        public Single JustageRes2k_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption2k", "712-21100-22")]
-        public string JustageResCaption2k { get; set; }
+        public string JustageResCaption2k_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes20k", "9.99968")]
-        public Single JustageRes20k { get; set; }
+        public Single JustageRes20k_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption20k", "712-22100-22")]
-        public string JustageResCaption20k { get; set; }
+        public string JustageResCaption20k_1 { get; set; }
 
         /// <summary>
         /// The INI key here does not simply follow the property name, so existing files are read
         /// under this key.
         /// </summary>
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes200kA", "99.9984")]
-        public Single JustageRes200k { get; set; }
+        public Single JustageRes200k_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageResCaption200k", "712-23100-36")]
-        public string JustageResCaption200k { get; set; }
+        public string JustageResCaption200k_1 { get; set; }
 
         [ABCRPropertyAttributeSerializeAttribute("JUSTAGE", "JustageRes50Pt100", "49.99888")]
         public Single JustageRes50Pt100 { get; set; }

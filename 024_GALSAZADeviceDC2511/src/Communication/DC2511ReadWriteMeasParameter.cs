@@ -17,7 +17,6 @@ using GALSAZA.Device.DC2511.Converter;
 using GALSAZA.Device.DC2511.Converter.Parser;
 using GALSAZA.Device.DC2511.Meas;
 using GALSAZA.Device.DC2511.Properties;
-using GALSAZA.Device.DC2511.ReadWrite.Display;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

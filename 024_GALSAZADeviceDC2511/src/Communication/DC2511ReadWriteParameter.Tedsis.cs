@@ -7,7 +7,6 @@ using MeldaTra.Communication.Enums;
 using MeldaTra.Helpers;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.UI.Forms.Contracts;
 using GALSAZA.Device.DC2511.Device;
 using GALSAZA.Device.DC2511.Parameter;
 using GALSAZA.Device.DC2511.Parameter.Program;

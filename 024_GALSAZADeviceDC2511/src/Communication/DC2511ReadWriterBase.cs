@@ -137,7 +137,7 @@ namespace GALSAZA.Device.DC2511.Communication
         }
 
         /// <summary>
-        /// Liest die Gerätedaten (INFO?, STAN?, GBEM?, COMM?, FREI?, UMES?, DISP?, BTYP?, BNFO?) in das Gerät.
+        /// Liest die Gerätedaten (INFO?, STAN?, FREI?, UMES?, DISP?, BTYP?, BNFO?) in das Gerät.
         /// </summary>
         public bool UpdateDeviceData(IBCDDevice device, IBCCCommunicationProtocol protocol)
         {
@@ -160,30 +160,17 @@ namespace GALSAZA.Device.DC2511.Communication
             device2511.CalibrationDate = info[2];
             device2511.VersionSoftware = info[4];
 
+            // Coded UDP telegrams take their key from the serial number read above.
+            if (protocol.CommunicationSettings.Crypt && protocol is D2511ProtocolUDP)
+            {
+                ((D2511ProtocolUDP)protocol).Telegram.DeviceSerial = device2511.Serial;
+            }
+
             if ((protocol.SendCommand("STAN?") == false) || (protocol.ErrorCode != EBCCCommunicationErrors.None))
             {
                 return false;
             }
             device2511.StationName = protocol.Payload;
-
-            if ((protocol.SendCommand("GBEM?") == false) || (protocol.ErrorCode != EBCCCommunicationErrors.None))
-            {
-                return false;
-            }
-            device2511.StationRemark = protocol.Payload;
-
-            if ((protocol.SendCommand("COMM?") == false) || (protocol.ErrorCode != EBCCCommunicationErrors.None))
-            {
-                return false;
-            }
-            device2511.AllowUncoded = (protocol.Payload == "0" ? 0 : 1);
-            // A reply of "0" to COMM? switches the protocol to encrypted communication.
-            protocol.CommunicationSettings.Crypt = protocol.Payload == "0";
-            if (protocol.CommunicationSettings.Crypt && protocol is D2511ProtocolUDP)
-            {
-                ((D2511ProtocolUDP)protocol).Telegram.DeviceSerial = device2511.Serial;
-                ((D2511ProtocolUDP)protocol).Telegram.UseCrypt = true;
-            }
 
             int value;
             if (ReadIntValue(protocol, "FREI?", out value) == false)
@@ -229,7 +216,7 @@ namespace GALSAZA.Device.DC2511.Communication
         }
 
         /// <summary>
-        /// Schreibt die im Eigenschaften-Dialog änderbaren Daten (Stationsname, Bemerkung) ins Gerät
+        /// Schreibt den im Eigenschaften-Dialog änderbaren Stationsnamen ins Gerät
         /// </summary>
         internal bool WriteDataToDevice(CBD2511Device device, IBCCCommunicationProtocol protocol)
         {
@@ -238,7 +225,6 @@ namespace GALSAZA.Device.DC2511.Communication
             var commands = new List<string>
             {
                 string.Format("STAN! {0}", device.StationName),
-                string.Format("GBEM! {0}", device.StationRemark),
             };
 
             // Every command is sent even after a failure; the result is false if any single

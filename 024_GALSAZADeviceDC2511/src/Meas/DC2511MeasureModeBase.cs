@@ -45,7 +45,9 @@ namespace GALSAZA.Device.DC2511.Meas
         {
             IfNew,
             IfAvailable,
-            WhileMeasdatalogger
+            WhileMeasdatalogger,
+            None = IfNew,
+            LastCurve = IfAvailable
         }
 
         /// <summary>

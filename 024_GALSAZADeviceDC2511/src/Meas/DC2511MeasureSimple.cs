@@ -1,4 +1,3 @@
-using MeldaTra.DeviceManager.Attributes;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Contracts;
@@ -6,11 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using MeldaTra.Parameters.Contracts;
-using PostSharp.Patterns.Contracts;
-using GALSAZA.Device.DC2511.Proxy.ViewModels;
-using MeldaTra.DeviceManager.Extentions;
 using System.Drawing;
-using MeldaTra.DeviceManager.Attributes.Device;
 
 namespace GALSAZA.Device.DC2511.Meas
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using MeldaTra.Factory.ExtensionMethods;
 using MeldaTra.Factory.Services;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
@@ -11,7 +10,6 @@ using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.RulesEngine.Contracts;
 using GALSAZA.Device.DC2511.Parameter;
-using GALSAZA.Device.DCDevX;
 
 namespace GALSAZA.Device.DC2511.Meas
 {

@@ -364,13 +364,13 @@ namespace GALSAZA.Device.DC2511.Meas
             // disabled.
             kanal = 0;
             int.TryParse(communicationProtocol.Payload, out kanal);
-            // Each flag tests kanal against a constant mask. Example: kanal = 3 sets flags 0, 1
-            // and 2, and clears flags 3 and 4.
+            // Each flag tests one bit of kanal (bit 0 = channel 1 ... bit 4 = channel 5). Example: kanal = 3
+            // sets flags 0 and 1, and clears flags 2, 3 and 4.
             _KANL_State[0] = ((kanal & 1) == 1);
             _KANL_State[1] = ((kanal & 2) == 2);
-            _KANL_State[2] = ((kanal & 3) == 3);
-            _KANL_State[3] = ((kanal & 4) == 4);
-            _KANL_State[4] = ((kanal & 5) == 5);
+            _KANL_State[2] = ((kanal & 4) == 4);
+            _KANL_State[3] = ((kanal & 8) == 8);
+            _KANL_State[4] = ((kanal & 16) == 16);
 
             bool success = communicationProtocol.SendCommand("REDY!");
             if (!success)

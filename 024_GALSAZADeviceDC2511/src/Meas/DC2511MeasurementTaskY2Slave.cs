@@ -80,6 +80,45 @@ namespace GALSAZA.Device.DC2511.Meas
             return String.Format("{0} ({1})", TaskName, Chanel);
         }
 
+        /// <summary>
+        /// The slave never talks to the instrument itself, so every measurement step throws
+        /// NotSupportedException; those steps belong to the master.
+        /// </summary>
+        protected override bool BeginMeasurementTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override bool EndMeasurementTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override bool ChangeProgramTask(IBCCCommunicationProtocol communicationProtocol, int programNoToSet)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override EBCMMeasurementPollingState PollingTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override bool ReadProtocolPostTask(IBCCCommunicationProtocol communicationProtocol, CBCMMeasurementResult result)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override CBCMMeasuremenProtocol ReadProtocolTask(IBCCCommunicationProtocol communicationProtocol, CBCMMeasurementResult result)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override CBCMMeasurementResult ResultReadTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
+        }
+
         #endregion Methods
     }
 }

@@ -1,12 +1,10 @@
 using System.Linq;
-using MeldaTra.Configuration;
 using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Parameters.Enums;
 using MeldaTra.Persistence.Contracts;
-using MeldaTra.UI.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 
 namespace GALSAZA.Device.DC2511.Settings

@@ -6,7 +6,6 @@ using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Protocol;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.DeviceManager.Contracts.Attributes;
-using MeldaTra.DeviceManager.Extensions;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory.Services;
 using MeldaTra.UI.Forms;

@@ -5,13 +5,12 @@ using MeldaTra.Communication.Contracts;
 using MeldaTra.DeviceManager.Contracts.Attributes;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory.Services;
-using MeldaTra.Reflection.Attributes;
 using GALSAZA.Device.DC9307.Converter;
 using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.Communication {
     [CBMService(typeof(IDC9307ReadWriteReferences))]
-    public class DC9307ReadWriteReferences : CBCFServiceBase {
+    public class DC9307ReadWriteReferences : CBCFServiceBase, IDC9307ReadWriteReferences {
         #region IDC9307ReadWriteReferences Member
 
         /// <summary>

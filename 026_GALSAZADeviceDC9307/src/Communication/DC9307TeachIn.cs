@@ -1,5 +1,4 @@
 using System;
-using MeldaTra.Reflection.Attributes;
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Parameter.Program;
 using MeldaTra.Factory.Contracts;
@@ -14,7 +13,7 @@ using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9307.Communication {
     [CBMService(typeof(IDC9307TeachIn))]
-    internal class DC9307TeachIn : CBCFServiceBase {
+    internal class DC9307TeachIn : CBCFServiceBase, IDC9307TeachIn {
 
     #region helper
 

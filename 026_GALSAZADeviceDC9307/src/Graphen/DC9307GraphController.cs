@@ -17,7 +17,6 @@ using GALSAZA.Device.DC9307.Parameter;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Resources;
 using MeldaTra.Graph.Curve;
-using PostSharp.Constraints;
 using PostSharp.Extensibility;
 
 namespace GALSAZA.Device.DC9307.Graphen
@@ -256,10 +255,9 @@ namespace GALSAZA.Device.DC9307.Graphen
         
         private void UpdateZoomSettings(Object devData)
         {
-            // Checks the settings object itself for a zoom-settings type while the branch below
-            // checks for the measurement settings type. The ZoomMain and ZoomSecundary values are
-            // then cast with as and used without a null check.
-            if (_contextModeSettings is DC9307GraphDeviceZoomSettings)
+            // The ZoomMain and ZoomSecundary values are cast with as and used without a null
+            // check.
+            if (_contextModeSettings is DC9307GraphDeviceSettings)
             {
                 var zoomMain = _contextModeSettings.ZoomMain as DC9307GraphDeviceZoomSettings;
                 var zoomSec = _contextModeSettings.ZoomSecundary as DC9307GraphDeviceZoomSettings;

@@ -9,7 +9,6 @@ namespace GALSAZA.Device.DC9307.Meas
     using PostSharp.Aspects;
     using PostSharp.Extensibility;
     using PostSharp.ImplementationDetails_c7d704ea;
-    using PostSharp.Reflection;
 
     using ComponentModelCategoryAttribute = System.ComponentModel.CategoryAttribute;
     using ComponentModelDescriptionAttribute = System.ComponentModel.DescriptionAttribute;

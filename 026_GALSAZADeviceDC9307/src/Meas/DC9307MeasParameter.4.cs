@@ -757,7 +757,7 @@ namespace GALSAZA.Device.DC9307.Meas
                         // result with its memory number, and the value shows the whole expression.
                         float[] datenMAZW_ = GetValue<float[]>("MAZW_{0}", i.ToString("00"));
                         caption_ = string.Format("{0} ({1}{2}) =",
-                            datenMAZW_[2].FormatValue(),
+                            DC9307FloatFormatter.FormatValue(datenMAZW_[2]),
                             Resources.REP_Memory,
                             i.ToString());
 
@@ -769,10 +769,10 @@ namespace GALSAZA.Device.DC9307.Meas
                         int dONS_Operand2_ = datenMAFO_[2];
                         string operand2_ = DC9307ParameterUIPrintDataListFactory.GetOperandText(dONS_Operand2_, false, DC9307ParameterUIPrintDataListFactory.dOperandSelectionType.normal, this);
                         operations_ = string.Format("{0} ({1}) {2} {3} ({4})",
-                            datenMAZW_[0].FormatValue(),
+                            DC9307FloatFormatter.FormatValue(datenMAZW_[0]),
                             operand_,
                             dONS_Operation_,
-                            datenMAZW_[1].FormatValue(),
+                            DC9307FloatFormatter.FormatValue(datenMAZW_[1]),
                             operand2_);
 
                         result_.Add(new DC9307MeasValuesObjectString()

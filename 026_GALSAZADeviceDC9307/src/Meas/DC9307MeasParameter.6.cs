@@ -6,7 +6,6 @@ using GALSAZA.Device.DC9307.Parameter.DataTyps;
 using GALSAZA.Device.DC9307.Parameter.Program;
 using System.ComponentModel;
 using MeldaTra.Factory.Contracts;
-using PostSharp.Patterns.Contracts;
 
 namespace GALSAZA.Device.DC9307.Meas
 {

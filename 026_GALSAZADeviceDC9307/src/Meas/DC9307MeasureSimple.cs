@@ -217,7 +217,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
             // Polling starts only after a successful init; if old data was kept, the first readout
             // is forced so curves already stored get fetched.
-            if (initErfolgreich) this.TriggerTask = Task.Factory.StartNew(() => this.TriggerPolling(deleteAvailableMeasdata ? ForceReadout.No : ForceReadout.Yes));
+            if (initErfolgreich) this.TriggerTask = Task.Factory.StartNew(() => this.TriggerPolling(deleteAvailableMeasdata ? ForceReadout.IfNew : ForceReadout.IfAvailable));
 
             // A failed init also resets the running flag, so it never stays true from an earlier
             // run.

@@ -27,7 +27,7 @@ namespace GALSAZA.Device.DC9307.Meas
     /// 5.	MEVE! 1 (setzt den Messblock wieder frei)
     /// 6.	Auswerten der Parameter und zerlegen der Signatur
     /// </summary>
-    [MeasTask(typeof(IBCDC9307))]
+    [MeasTask(typeof(GALSAZA.Device.DC9307.Device.CBD9307Device))]
     public class DC9307MeasurementTask : CBCMMeasurementDeviceTaskMeasBase
     {
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Measurement.BaseTasks;
@@ -116,6 +117,45 @@ namespace GALSAZA.Device.DC9307.Meas
         public override string ToString()
         {
             return string.Format("{0} ({1})", this.TaskName, this.Chanel);
+        }
+
+        /// <summary>
+        /// The slave never talks to the instrument itself, so every measurement step throws
+        /// NotSupportedException; those steps belong to the master.
+        /// </summary>
+        protected override bool BeginMeasurementTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override bool EndMeasurementTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override bool ChangeProgramTask(IBCCCommunicationProtocol communicationProtocol, int programNoToSet)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override EBCMMeasurementPollingState PollingTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override bool ReadProtocolPostTask(IBCCCommunicationProtocol communicationProtocol, CBCMMeasurementResult result)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override CBCMMeasuremenProtocol ReadProtocolTask(IBCCCommunicationProtocol communicationProtocol, CBCMMeasurementResult result)
+        {
+            throw new NotSupportedException();
+        }
+
+        protected override CBCMMeasurementResult ResultReadTask(IBCCCommunicationProtocol communicationProtocol)
+        {
+            throw new NotSupportedException();
         }
 
         #endregion

@@ -1,15 +1,11 @@
 using GALSAZA.Device.DC9307.Properties;
-using MeldaTra.UI.Controls.Components;
 using MeldaTra.UI.Controls.ComboBoxes;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.UI.Controls.Bases;
-using MeldaTra.Reflection.Interfaces;
-using MeldaTra.Constants;
 
 namespace GALSAZA.Device.DC9307.Parameter
 {
-    public class DC9307ParameterUIPrintDataListFactory
+    public partial class DC9307ParameterUIPrintDataListFactory
     {
         /// <summary>
         /// The ordinal of each member is fixed by its position, 0 to 3, so inserting or reordering

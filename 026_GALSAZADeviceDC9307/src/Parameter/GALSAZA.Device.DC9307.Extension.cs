@@ -3,7 +3,7 @@ namespace GALSAZA.Device.DC9307.Parameter
     /// <summary>
     /// 資料顯示輔助類別。
     /// </summary>
-    public class DC9307ParameterUIPrintDataListFactory
+    public partial class DC9307ParameterUIPrintDataListFactory
     {
         /// <summary>
         /// 取得 Fkey 資料清單。

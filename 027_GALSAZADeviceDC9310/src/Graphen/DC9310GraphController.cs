@@ -296,7 +296,7 @@ using MeldaTra.Factory.Services;
 		private void UpdateZoomSettings(object devData)
 		{
 
-			if (_contextModeSettings is DC9310GraphDeviceZoomSettings)
+			if (_contextModeSettings is DC9310GraphDeviceSettings)
 			{
 				var zMain = _contextModeSettings.ZoomMain as DC9310GraphDeviceZoomSettings;
 				var zSec = _contextModeSettings.ZoomSecundary as DC9310GraphDeviceZoomSettings;

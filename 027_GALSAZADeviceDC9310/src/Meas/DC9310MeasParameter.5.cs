@@ -10,7 +10,6 @@ using MeldaTra.Reflection.Contracts;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using GALSAZA.Device.DC9310.Parameter.Program;
 
-using PostSharp.Serialization;
 
 namespace GALSAZA.Device.DC9310.Meas
 {

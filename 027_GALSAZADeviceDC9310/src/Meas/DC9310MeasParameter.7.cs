@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Data.Common;
 using PostSharp.Aspects;
 using PostSharp.Extensibility;
-using PostSharp.Reflection;
-using PostSharp.Serialization;
 using MeldaTra.Measurement;
 using MeldaTra.Measurement.Contracts;
 using GALSAZA.Device.DC9310.Parameter.Program;

@@ -15,7 +15,7 @@ using System.Linq;
 
 namespace GALSAZA.Device.DC9310.Parameter
 {
-  public class D9310Parameter : CBCPDeviceParameterBase, IBCPDeviceParameterWithPrograms, IBCRReflectionSupported
+  public partial class D9310Parameter : CBCPDeviceParameterBase, IBCPDeviceParameterWithPrograms, IBCRReflectionSupported
   {
     /// <summary>
     /// One entry per program slot. Its length defines MaxPrograms.

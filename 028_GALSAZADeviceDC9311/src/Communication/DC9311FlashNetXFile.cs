@@ -7,7 +7,6 @@ using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory.Services;
-using GALSAZA.Device.DC9311.Communication.Enums;
 using GALSAZA.Device.DC9311.Converter;
 using GALSAZA.Device.DC9311.Device;
 using GALSAZA.Device.DC9311.Properties;

@@ -4,7 +4,6 @@ using System.Drawing;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Factory.Services;
-using GALSAZA.Device.DC9311.Communication.Enums;
 using GALSAZA.Device.DC9311.Converter;
 
 namespace GALSAZA.Device.DC9311.Communication

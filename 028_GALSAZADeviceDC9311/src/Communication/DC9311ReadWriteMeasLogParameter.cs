@@ -1,5 +1,3 @@
-using GALSAZA.Device.DC9311.Communication.Enums;
-using GALSAZA.Device.DC9311.Entities;
 
 namespace GALSAZA.Device.DC9311.Communication
 {

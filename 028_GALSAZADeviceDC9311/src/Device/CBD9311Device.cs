@@ -1,27 +1,14 @@
 #region Imports
 
-using MeldaTra.BehaviorEngine.Interfaces;
-using MeldaTra.BehaviorEngine.Memory.Values;
-using MeldaTra.Constants;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reflection.Argument.Values.Contracts;
-using MeldaTra.Reflection.Attribute.Methods;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.RulesEngine.Interfaces;
 using MeldaTra.Utilities.Extemsions;
 using MeldaTra.Utilities.Format;
 using GALSAZA.Device.DC9310.Device;
-using GALSAZA.Device.DC9310.Enums;
-using GALSAZA.Device.DC9310.Features;
-using GALSAZA.Device.DC9310.Models;
 using GALSAZA.Device.DC9311.Converter;
-using GALSAZA.Device.DC9311.Ethernet.Device;
-using GALSAZA.Device.DC9311.Features;
-using GALSAZA.Device.DC9311.Interfaces;
-using GALSAZA.Device.DC9311.Models;
 
 using System;
 using System.Drawing;

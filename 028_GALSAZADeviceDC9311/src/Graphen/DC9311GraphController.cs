@@ -15,12 +15,13 @@ using MeldaTra.Parameters.Contracts.Graph;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Resources.Contracts;
-using MeldaTra.Services;
 using MeldaTra.UI.Binding;
 using MeldaTra.Utilities.Extemsions;
 
 using GALSAZA.Device.DC9311.Parameter;
 using Core = MeldaTra;
+using DC9311GraphMeasurementSettings = GALSAZA.Device.DC9310.Graphen.DC9310GraphMeasurementSettings;
+using DC9311GraphMeasurementZoomSettings = GALSAZA.Device.DC9310.Graphen.DC9310GraphMeasurementZoomSettings;
 
 namespace GALSAZA.Device.DC9311.Graphen
 {

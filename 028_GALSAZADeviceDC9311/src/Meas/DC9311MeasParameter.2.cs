@@ -3,9 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.RulesEngine;
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Parameters.Attributes.CustomDataValidators;
 using System.ComponentModel;
-using GALSAZA.Device.DC9311.Tester;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Measurement;
 using MeldaTra.Persistence;
@@ -18,9 +16,6 @@ using MeldaTra.Aop;
 using MeldaTra.Utilities.Format;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using GALSAZA.Device.DC9311.Meas.Parameter;
-using GALSAZA.Device.DC9311.Tester.Enums;
-using GALSAZA.Device.DC9311.Tester.Stuff;
-using GALSAZA.Device.DC9311.Tester.VDCagent;
 
 namespace GALSAZA.Device.DC9311.Meas {
     /// <summary>
@@ -677,10 +672,10 @@ namespace GALSAZA.Device.DC9311.Meas {
             }
             // These lists are cleared but keep their references, so they are empty, not null,
             // after disposal.
-            if (_HKRX_1 != null) _HKRX_1.Clear();
-            if (_HKRY_1 != null) _HKRY_1.Clear();
-            if (_HDMI_1 != null) _HDMI_1.Clear();
-            if (_HDMA_1 != null) _HDMA_1.Clear();
+            if (hkrx1Values != null) hkrx1Values.Clear();
+            if (hkry1Values != null) hkry1Values.Clear();
+            if (hdmi1Values != null) hdmi1Values.Clear();
+            if (hdma1Values != null) hdma1Values.Clear();
             // Each curve is disposed, but the Curves collection itself is not cleared. Callers
             // should not use the curves after disposal.
             if (this.Curves != null)

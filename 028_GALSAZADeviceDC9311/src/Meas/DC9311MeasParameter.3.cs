@@ -1,23 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GALSAZA.Device.DC9310.Data;
 using GALSAZA.Device.DC9310.Meas.Parameter;
-using MeldaTra.Device.Contract;
 using MeldaTra.Measurement.Contracts;
-using MeldaTra.Logging.Contract;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Enums;
-using MeldaTra.ParameterView;
 using MeldaTra.Communication;
-using GALSAZA.Device.DC9311.Comm;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Measurement;
-using MeldaTra.Behavior.Contracts;
-using GALSAZA.Device.DC9311.ParameterUI;
-using MeldaTra.Device;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Graph.Marker;
 using GALSAZA.Device.DC9311.Meas.Parameter;
@@ -250,7 +242,7 @@ namespace GALSAZA.Device.DC9311.Meas
 						float value = _Value.Value;
 						string unit = _Value.Unit;
 						s = DC9311ParameterUIPrintDataListFactory.GetOperandText(_Value.Caption, this);
-						if (_Value.Caption != EBCPDataVines.None)
+						if ((EBCPDataVines)_Value.Caption != EBCPDataVines.None)
 						{
 							// The title keeps the 1-based slot number in front, for example "3)
 							// caption", so gaps show which slots are unused.

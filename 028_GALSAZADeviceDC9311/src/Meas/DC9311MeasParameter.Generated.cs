@@ -127,15 +127,13 @@ namespace GALSAZA.Device.DC9311.Meas
         {
             get
             {
-                // The backing field for this flag is named abs, unlike its siblings. Any code that
-                // reaches the field directly must use that name.
-                return this.abs;
+                return this.trea1Alu;
             }
             set
             {
                 MethodExecutionArgs eventArgs = new MethodExecutionArgs(this, null);
-                // Stored in the field abs, which the combined getter reads back at index 2.
-                this.abs = value;
+                // The combined getter reads it back at index 2.
+                this.trea1Alu = value;
 
                 {
                     GALSAZA.Device.DC9311.Parameter.Program.DC9311UnitModelParameterInterception.Instance.OnSuccess(eventArgs);

@@ -1,9 +1,7 @@
 using MeldaTra.Parameters.Enums;
-using GALSAZA.Device.DC9311.Database;
 using GALSAZA.Device.DC9311.Parameter.Program;
 using MeldaTra.Reflection.Attribute.Propertys;
 using GALSAZA.Device.DC9311.Properties;
-using MeldaTra.Parameters.Services;
 using MeldaTra.Parameters.Contracts;
 using GALSAZA.Device.DC9311.Converter;
 using MeldaTra.Utilities.Validating;

@@ -9,18 +9,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms
     using MeldaTra.Parameters.Contracts;
     using EBCPMeasGroupeTermination = MeldaTra.Parameters.Contracts.EBCPMeasGroupeTerminationdMode;
     using MeldaTra.UI;
-    using MeldaTra.UI.Controls.ButtonBoxes;
     using MeldaTra.UI.Controls.ComboBoxes;
     using MeldaTra.UI.Controls.ParameterDataEditControl;
     using MeldaTra.UI.Forms;
-    using MeldaTra.UI.Helper;
     using MeldaTra.UI.Template;
     using MeldaTra.Resources;
-    using MeldaTra.UI.Controls.TextboxBoxes;
-    using MeldaTra.UI.Controls.Datebox;
     using System.Drawing.Printing;
-    using MeldaTra.UI.Controls.DataGrids;
-    using MeldaTra.UI.GridView;
     #endregion
 
 

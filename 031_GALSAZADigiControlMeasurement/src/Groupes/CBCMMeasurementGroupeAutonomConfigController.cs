@@ -17,6 +17,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
         protected override void UpdateEnabledStates()
         {
             RemoveTaskEnable = CurrentTaskCount > 0;
+            NotifyPropertyChanged("RemoveTaskEnable");
         }
 
         public override bool InitPersistence(IBCPDeviceList deviceList)

@@ -51,7 +51,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                     case EBCMMeasurementDeviceState.BeforeProgParameter:
                     case EBCMMeasurementDeviceState.ProgParameterError:
                     case EBCMMeasurementDeviceState.BeforeDevice:
-                    case EBCMMeasurementDeviceState.DeviceError:
+                    case EBCMMeasurementDeviceState.DetectedNewMeasurement:
                     case EBCMMeasurementDeviceState.BeforeProg:
                     case EBCMMeasurementDeviceState.ProgError:
                     case EBCMMeasurementDeviceState.Stopping:

@@ -17,9 +17,6 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
     using MeldaTra.Measurement.Contracts.Logging;
     using MeldaTra.Parameters.Contracts;
     using MeldaTra.Parameters.Data;
-    using MeldaTra.Parameters.Interfaces;
-    using MeldaTra.Persistence.DataObjects;
-    using MeldaTra.Reflection.ContextConfig;
     using MeldaTra.Utilities.Collections;
     using MeldaTra.Utilities.Tasks;
     using GALSAZA.DigiControl.Resources;

@@ -33,7 +33,14 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             if (!GroupeReadOutModeChangedEnable )
             {
                 ConfigGroupeMode = EBCPMeasGroupeMode.Sequential;
+                NotifyPropertyChanged("ConfigGroupeMode");
             }
+
+            // The group dialog binds the Enabled state of its options to these flags.
+            NotifyPropertyChanged("RemoveTaskEnable");
+            NotifyPropertyChanged("GroupeTerminationeModeOnNioChangedEnable");
+            NotifyPropertyChanged("GroupeTerminationeModeOnFirstDevTaskNewResultChangedEnable");
+            NotifyPropertyChanged("GroupeReadOutModeChangedEnable");
         }
 
         //Aktiviert den Modus nur wenn mindestens 2 Tasks parametriert sind

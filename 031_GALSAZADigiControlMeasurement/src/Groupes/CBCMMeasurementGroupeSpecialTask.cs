@@ -171,7 +171,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                         {
                             IBCDDevicePlugIn plugin =
                                 GetPlugIn(task.Device);
-                            bool isusberr = plugin.IsUsbError(task.Device);
+                            bool isusberr = plugin.IsUsbError((CBCDDeviceBase)task.Device);
                             if (isusberr)
                             {
                                 FireDeviceLoggingEvent(EBCLLogLevel.Error, task, Resources.ErrorUsb);

@@ -2983,5 +2983,41 @@ namespace GALSAZA.DigiControl.Resources.Properties {
                 return ResourceManager.GetString("FAVORITES_RemoveAllFav", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Aktive Geräte ähnelt.
+        /// </summary>
+        public static string ActiveDevices {
+            get {
+                return ResourceManager.GetString("ActiveDevices", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Kommunikationsart ähnelt.
+        /// </summary>
+        public static string CommunicationType {
+            get {
+                return ResourceManager.GetString("CommunicationType", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Konfigurationskonflikt ähnelt.
+        /// </summary>
+        public static string ConfigurationConflict {
+            get {
+                return ResourceManager.GetString("ConfigurationConflict", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Eintrag löschen ähnelt.
+        /// </summary>
+        public static string DeleteEntry {
+            get {
+                return ResourceManager.GetString("DeleteEntry", resourceCulture);
+            }
+        }
     }
 }

@@ -90,7 +90,7 @@ namespace DigiControl
 
                 //Settings aus einem anderen Verzeichnis (Service) laden:
                 if (!String.IsNullOrEmpty(Settings.AppSettingsLocal.DirectorySettings))
-                    Settings.AppSettingsGlobal = ApplicationSettings.LoadSettings(Settings.AppSettingsLocal.DirectorySettings);
+                    Settings.AppSettingsGlobal = ApplicationSettings.LoadSettings(string.Format(@"{0}\{1}", Settings.AppSettingsLocal.DirectorySettings, ApplicationSettings.FILE_NAME));
                 else Settings.AppSettingsGlobal = Settings.AppSettingsLocal;
 
                 Settings.UserSettings = UserSettings.LoadSettings();

@@ -4,32 +4,15 @@ using System.Windows.Forms;
 
 using MeldaTra.Helpers;
 using MeldaTra.UI;
-using MeldaTra.UI.Controls.DeviceInfo;
 using MeldaTra.UI.Controls.DeviceList;
 using MeldaTra.UI.Controls.DeviceList.Events;
-using MeldaTra.UI.Controls.DeviceList.EventsHandling;
-using MeldaTra.UI.Controls.MeasdataChartsDetails;
-using MeldaTra.UI.Controls.Menu;
-using MeldaTra.UI.Controls.Menu.Controller;
-using MeldaTra.UI.Controls.OutlookStyleTaskbar;
-using MeldaTra.UI.Contracts;
 using MeldaTra.UI.Forms;
-using MeldaTra.UI.Forms.Functions.CommonDevices;
 using MeldaTra.UI.Forms.Search;
 using MeldaTra.Communication.Contracts.DeviceSearch;
 using MeldaTra.Communication.Contracts.DeviceSearch.SearchSettings;
 using MeldaTra.Reflection;
-using DigiControl.Controller.Factory;
-using DigiControl.Controller.ModbusWifi;
-using DigiControl.DigiDB;
-using DigiControl.DigiDB.DataAccess;
-using DigiControl.Measurement;
-using DigiControl.MeasurementStationType;
-using DigiControl.Parameters.Port;
 using DigiControl.Settings;
 using DigiControl.Settings.UserMng;
-using DigiControl.Visualization;
-using DigiControlUI.Controls;
 using MeldaTra.Factory;
 
 using MeldaTra.Measurement;
@@ -194,6 +177,38 @@ namespace DigiControlUI
         #region DeviceList event handling
 
         /// <summary>
+        /// Verteilt die Events des DeviceList-Control (Station, Gruppe, Liste) nach ihrem Typ
+        /// an die Handler der Context-Menues.
+        /// </summary>
+        /// <param name="sender">das auslösende Control</param>
+        /// <param name="e"></param>
+        private void DeviceListMainUiDeviceListEvents(object sender, DeviceListBaseEventArgs e)
+        {
+            if (e is DeviceListDeviceShowContextMenuEventArgs)
+            {
+                DeviceListShowDeviceContextMenu(sender, (DeviceListDeviceShowContextMenuEventArgs)e);
+            }
+            else if (e is DeviceListGroupeShowContextMenuEventArgs)
+            {
+                DeviceListShowGroupeContextMenu(sender, (DeviceListGroupeShowContextMenuEventArgs)e);
+            }
+            else if (e is DeviceListListShowContextMenuEventArgs)
+            {
+                DeviceListShowListContextMenu(sender, (DeviceListListShowContextMenuEventArgs)e);
+            }
+            else if (e is DeviceListDeviceShowDevicePropertiesEventArgs)
+            {
+                _deviceListDeviceContextMenuController.ContextDevice = ((DeviceListDeviceShowDevicePropertiesEventArgs)e).Device;
+                _deviceListDeviceContextMenuController.MenItemPropertyClick(sender, e);
+            }
+            else if (e is DeviceListDeviceDeleteEventArgs)
+            {
+                _deviceListDeviceContextMenuController.ContextDevice = ((DeviceListDeviceDeleteEventArgs)e).Device;
+                _deviceListDeviceContextMenuController.MenItemDeviceDeleteClick(sender, e);
+            }
+        }
+
+        /// <summary>
         /// Es soll ein ContextMenue für ein Station angezeigt werden.
         /// Diese Event wird innerhalb des DeviceList-Control ausgelöst.
         /// Der Benutzer (z.B. man form) kann anhand den Argumenten
@@ -268,23 +283,6 @@ namespace DigiControlUI
         #region Search starten / beenden
 
         /// <summary>
-        /// Geräteliste löschen
-        /// </summary>
-        void DeleteDeviceList()
-        {
-            // Resetting the list is irreversible from here, so it only happens after an explicit
-            // OK.
-            var result = MessageBox.Show(Resources.TargetProgramResetQuestion, Resources.TargetProgramResetTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-            if (result == DialogResult.OK)
-            {
-                DigiControl.Program.Settings.DeviceListController.ResetList();
-                // A freshly reset list counts as unchanged, so no save prompt is raised for the
-                // empty list.
-                DigiControl.Program.Settings.DeviceListController.DeviceList.IsChanged = false;
-            }
-        }
-
-        /// <summary>
         /// Search devices via LAN
         /// </summary>
         void DeviceSearchStart()
@@ -325,8 +323,8 @@ namespace DigiControlUI
                     // and the controls untouched.
                     if (form.ShowDialog(this) == DialogResult.OK)
                     {
-                        // Clearing the list before searching asks the user for confirmation first.
-                        // If the user declines, the search still runs against the existing list.
+                        // With this setting DeleteDeviceList clears the list without a question
+                        // before the search starts.
                         if (DigiControl.Program.Settings.AppSettingsGlobal.DeleteDeviceListBevoreSearch)
                             DeleteDeviceList();
 
@@ -353,23 +351,6 @@ namespace DigiControlUI
                     }
                 }
             }
-        }
-
-        /// <summary>
-        /// Die Suche von Geräten ist vorbei.
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void DeviceSearcherStopEvent(object sender, EventArgs e)
-        {
-            // Reverses the UI changes made when the search started: re-enables controls and
-            // restores the search button text, icon and tooltip.
-            SetControllsEnabledState(true);
-            cmdDeviceListSearchDevices.Text = Resources.SearchDevices;
-
-            tsMainDeviceSearch.Image = Resources.Icon_Search.ToBitmap();
-            tsMainDeviceSearch.ToolTipText = _resourcesProvider.GetStringResource("DEVICESEARCH_DeviceSearch_ToolTip");
-            tsMainIconToolStrip.Refresh();
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using MeldaTra.Utilities.Format;
 using GALSAZA.Device.DC2511.UI.Forms;
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Parameter;
+using GALSAZA.Device.DC9310.UI.Forms;
 using GALSAZA.Device.DC9311.UI.Forms;
 using GALSAZA.DigiControl.Measurement.Reporting;
 using GALSAZA.DigiControl.Resources.Properties;
@@ -183,6 +184,17 @@ namespace DigiControlUI
 			// of supported devices is fetched but not used.
 			_deviceManager = Program.AppContext.GetService<IBCDDeviceManager>();
 			List<IBCDDevicePlugIn> supportetDevices = _deviceManager.GetSupportetDevice();
+
+			// The PLC's SM command calls this from the server thread and waits there until the
+			// measurement form has set AppContext.MeasurementMode on the UI thread, so the form is
+			// started through the message loop and this call returns at once.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new Action<bool, bool>(RunMeasurement), isfromSps, startGroups);
+				return;
+			}
+
+			RunMeasurement(isfromSps, startGroups);
 		}
 
 		/// <summary>

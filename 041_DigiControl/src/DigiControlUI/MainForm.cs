@@ -5,51 +5,27 @@ namespace DigiControlUI {
   using System.Windows.Forms;
 
   using MeldaTra.Aop;
-  using MeldaTra.Caller;
   using MeldaTra.Communication;
   using MeldaTra.Communication.Contracts.DeviceSearch;
   using MeldaTra.Communication.Enums;
-  using MeldaTra.Communication.EventsArgs;
   using MeldaTra.Communication.InterProcessCommunication;
-  using MeldaTra.Communication.SerialPorts;
-  using MeldaTra.Communication.TcpIp.Server;
   using MeldaTra.DeviceManager.Contracts;
-  using MeldaTra.DeviceManager.Utilities;
-  using MeldaTra.Device.Contracts;
-  using MeldaTra.Device.Events;
-  using MeldaTra.Exceptions;
   using MeldaTra.Graph;
   using MeldaTra.Logging;
   using MeldaTra.Parameters.Contracts;
   using MeldaTra.Resources.Contracts;
-  using MeldaTra.UI.Component;
-  using MeldaTra.UI.Controls.ComboBoxItems;
-  using MeldaTra.UI.Controls.DeviceList.Contracts;
   using MeldaTra.UI.Controls.DeviceList.Events;
-  using MeldaTra.UI.Controls.DeviceTreeAccessControl;
   using MeldaTra.UI.Controls.OutlookToolbar;
-  using MeldaTra.UI.DataGridReceiver;
-  using MeldaTra.UI.Enums;
   using MeldaTra.UI.Utilities;
-  using MeldaTra.UserManagement.Utilities;
   using MeldaTra.Utilities.Collections;
   using MeldaTra.Utilities.Format;
-  using MeldaTra.WatchDogManager.Pooling;
-  using MeldaTra.WatchDogManager.Registering;
   using GALSAZA.DigiControl.Measurement;
   using GALSAZA.DigiControl.Resources;
 
   using DigiControl;
-  using DigiControl.Controls.Plot;
   using DigiControl.Forms;
-  using DigiControl.Measurement;
   using DigiControl.Settings;
   using DigiControl.Settings.DeviceList;
-  using DigiControl.Utilities;
-  using DigiControl.Utilities.DeviceAccess;
-  using DigiControlUI.MessageCore;
-  using DigiControlUI.Utilities;
-  using DigiControlUI.ViewCore;
 
 
   public partial class MainForm : Form {
@@ -379,7 +355,12 @@ namespace DigiControlUI {
 
       // The current settings file is copied before anything is saved over it. File.Copy without
       // overwrite needs appFilename to exist and backFilename not to exist, otherwise it throws
-      // and closing stops here.
+      // and closing stops here. At a first start the file does not exist yet, so it is written
+      // first and the backup below has something to copy.
+      if ( !File.Exists(appFilename) ) {
+        Program.Settings.AppSettingsLocal.SaveSettings(appFilename);
+      }
+
       File.Copy(appFilename, backFilename);
 
       // UserSettings.SaveSettings has no result checked; only these three results decide whether

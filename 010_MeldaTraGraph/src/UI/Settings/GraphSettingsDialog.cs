@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MeldaTra.Graph.Settings;
 using MeldaTra.UI;
 using MeldaTra.UI.Template;
-using PostSharp.Patterns.Contracts;
 
 namespace MeldaTra.Graph.UI.Settings
 {

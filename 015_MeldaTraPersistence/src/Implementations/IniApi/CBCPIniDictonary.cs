@@ -102,6 +102,14 @@ namespace MeldaTra.Persistence.Implementations.IniApi
         }
 
         /// <summary>
+        /// Reads the value as text.
+        /// </summary>
+        public string Read(string section, string key, string defaultValue)
+        {
+            return Read<string>(section, key, defaultValue);
+        }
+
+        /// <summary>
         /// Entfernt einen Eintrag im INI-File anhand des definierten Keys
         /// </summary>
         public void Remove(string section, string key)

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using GALSAZA.Device.DC2311.Contracts;
 using GALSAZA.Device.DC2311.Settings;
 using MeldaTra.UI.Template;
-using MeldaTra.UI.Contracts;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Resources.Contracts;
 

@@ -1,4 +1,3 @@
-using MeldaTra.DataModel;
 using MeldaTra.DeviceManager;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory;
@@ -10,13 +9,9 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using MeldaTra.DeviceManager.Contracts.Events;
 using MeldaTra.DeviceManager.Contracts.Enums;
 using GALSAZA.Device.DC2311.UI.Forms.Controls;
-using GALSAZA.Device.DC2311.DataModel;
 using System.Globalization;
-using MeldaTra.UI.Contracts;
-using MeldaTra.Base.Meta;
 
 namespace GALSAZA.Device.DC2311.UI.Forms
 {
@@ -163,7 +158,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                     //measurement start command, only for first measurement and non-trigger operation needed 
                     if ((i == 0) || (mestype == EBCDMeasurementTypes.LiveMessen)) 
                     {
-                        resb = this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "STAR!", ref resstr);
+                        resb = this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "STAR!", out resstr);
                         if (!resb)
                             return false;
                     }
@@ -209,7 +204,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                         }
 
                         //get resilt value
-                        resb = this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "RESI?", ref resstr);
+                        resb = this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "RESI?", out resstr);
                         if (!resb)
                             break;
 
@@ -323,7 +318,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                 //Stop measurement, trigger operation only 
                 if (mestype == EBCDMeasurementTypes.TriggerMessen)
                 {
-                    if (!this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "STOP!", ref resstr))
+                    if (!this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "STOP!", out resstr))
                         return false;
                 }
                 return true;
@@ -347,7 +342,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
         {
             bool resb = false;
             string resstr = "";
-            resb = this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "MLAU?", ref resstr);
+            resb = this._devPlugIn.WriteReadCommand((CBCDDeviceBase)this._device, "MLAU?", out resstr);
             if (resb)
                 resb = (resstr == "1") ? true : false;
             return resb;

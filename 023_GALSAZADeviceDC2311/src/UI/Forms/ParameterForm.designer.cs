@@ -216,7 +216,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
             // 
             this.numInterval.DisableMousewheelScrolling = true;
             this.numInterval.FloatValue = 1F;
-            this.numInterval.IntValue = ((long)(1));
+            this.numInterval.IntValue = ((int)(1));
             this.numInterval.Location = new System.Drawing.Point(93, 7);
             this.numInterval.Name = "numInterval";
             this.numInterval.Size = new System.Drawing.Size(67, 20);

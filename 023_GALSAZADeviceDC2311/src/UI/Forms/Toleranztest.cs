@@ -5,7 +5,6 @@ namespace GALSAZA.Device.DC2311.UI.Forms
     using MeldaTra.Communication.AvaibleComInterfaces;
     using MeldaTra.Communication.Contracts;
     using MeldaTra.Communication.Enums;
-    using MeldaTra.Communication.Modbus;
     using MeldaTra.DeviceManager.Contracts;
     using MeldaTra.Factory;
     using MeldaTra.Factory.Contracts;

@@ -1,7 +1,6 @@
 using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory.Services;
-using MeldaTra.Graph.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Implementation;
 using MeldaTra.Reporting.Contracts;

@@ -28,7 +28,7 @@ namespace GALSAZA.Device.DC2511.Parameter.DataTyps
         /// <summary>
         /// 0 = no error, else the device error code of the measurement.
         /// </summary>
-        public int ErrorCode { get; set; }
+        public uint ErrorCode { get; set; }
 
         public float ValueRac { get; set; }
         public float ValueRdc { get; set; }
@@ -47,10 +47,11 @@ namespace GALSAZA.Device.DC2511.Parameter.DataTyps
             {
                 return false;
             }
-            int counter, errorCode;
+            int counter;
+            uint errorCode;
             float rac, rdc, ucell;
             if (!int.TryParse(values[start].Trim(), NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out counter) ||
-                !int.TryParse(values[start + 1].Trim(), NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out errorCode) ||
+                !uint.TryParse(values[start + 1].Trim(), NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out errorCode) ||
                 !float.TryParse(values[start + 2].Trim(), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out rac) ||
                 !float.TryParse(values[start + 3].Trim(), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out rdc) ||
                 !float.TryParse(values[start + 4].Trim(), NumberStyles.Float, NumberFormatInfo.InvariantInfo, out ucell))

@@ -208,7 +208,7 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
         {
             ExcelFileName = excelFileName;
             //Arbeitsmappe öffnen
-            workbook = Factory.GetWorkbook(ExcelFileName);
+            workbook = SpreadsheetGear.Factory.GetWorkbook(ExcelFileName);
 
 
             #region Erforderliche Tabellenblätter prüfen

@@ -18,5 +18,10 @@ namespace GALSAZA.Device.DC2511.Parameter.Program
         public bool IsActive { get; set; } = false;
 
         public CBD2511Device Device { get; set; } = null;
+
+        /// <summary>
+        /// Program name, as listed in the print preselection.
+        /// </summary>
+        public string PNAM { get; set; } = "";
     }
 }

@@ -9,7 +9,6 @@ using GALSAZA.Device.DC2511.Settings;
 using MeldaTra.UI;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.UI.Template.DataSource;
 using MeldaTra.UI.Template;
 using GALSAZA.Device.DC2511;
 

@@ -5,7 +5,6 @@ using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.UI.Forms;
 using MeldaTra.Utilities.File;
-using GALSAZA.Device.DC2511.Resources;
 using GALSAZA.Device.DC2511.Settings;
 using System;
 using System.Diagnostics;

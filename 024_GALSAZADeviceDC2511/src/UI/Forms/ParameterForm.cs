@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.UI.Template;
-using MeldaTra.UI.Extensions;
 
 using System.Resources;
 
@@ -118,7 +117,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
         private System.Windows.Forms.PropertyGrid pgProgModel;
         private System.Windows.Forms.CheckBox cbAboProgModelNotifyChanged;
         private System.Windows.Forms.CheckBox chkModel;
-        public Device.DC2511.UI.Forms.Controls.uctrl2311Param uctrl2311Param1;
+        public GALSAZA.Device.DC2511.UI.Forms.Controls.uctrl2311Param uctrl2311Param1;
 
         private void InitializeComponent()
         {

@@ -29,7 +29,9 @@ namespace GALSAZA.Device.DC2511.UI.Forms
 
         ShiftCounterReset = 4,
 
-        Toolcount = 5
+        Toolcount = 5,
+
+        ResetStatistic = StatisticReset
 
     }
 }

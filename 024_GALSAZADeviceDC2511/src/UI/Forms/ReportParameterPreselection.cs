@@ -7,7 +7,6 @@ using MeldaTra.UI.Template;
 using MeldaTra.DeviceManager.Contracts;
 
 using GALSAZA.Device.DC2511.Parameter;
-using MeldaTra.UI.Extensions;
 using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC2511.UI.Forms
@@ -70,7 +69,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
         private System.Windows.Forms.CheckBox chkMarkNone;
         private System.Windows.Forms.CheckBox chkMarkOnlyRenamed;
         private System.Windows.Forms.Panel panel1;
-        private Device.DC2511.UI.Forms.Controls.Measure.uctReportSelectionList uctReportSelectionList1;
+        private GALSAZA.Device.DC2511.UI.Forms.Controls.Measure.uctReportSelectionList uctReportSelectionList1;
 
         private void InitializeComponent()
         {

@@ -8,7 +8,6 @@ using System.Reflection.Emit;
 using System.Text;
 using System.Windows.Forms;
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Reflection.Emit;
 using GALSAZA.Device.DC2511.Parameter.TEDS;
 using MeldaTra.UI.Controls.ComboBoxes;
 using MeldaTra.UI.Controls.ParameterDataEditControl;

@@ -4,7 +4,6 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection;
 using MeldaTra.Reflection.Attribute.Propertys;
-using GALSAZA.Device.DC9307.Help;
 using System.ComponentModel;
 
 namespace GALSAZA.Device.DC9307.Parameter.Program

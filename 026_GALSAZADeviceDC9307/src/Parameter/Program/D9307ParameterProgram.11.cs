@@ -1,12 +1,9 @@
-using GALSAZA.Device.DC9307.Converter.Parser.ParserContracts;
 using GALSAZA.Device.DC9307.Converter.Parser.ParserModules;
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
-using GALSAZA.Device.DC9307.Parameter.Program.DataGroup;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Reflection.Attribute.Types;
 using MeldaTra.Reflection.Contracts;
 using System;
 using System.ComponentModel;

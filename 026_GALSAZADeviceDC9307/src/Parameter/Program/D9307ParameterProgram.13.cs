@@ -1,11 +1,7 @@
-using MeldaTra.Parameters.Bdo;
-using MeldaTra.Parameters.Base;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Parameters;
 using MeldaTra.Resources;
 using System.ComponentModel;
-using MeldaTra.ManagerArea;
-using MeldaTra.CommunicationArea;
 using MeldaTra.Parameters.Contracts;
 
 namespace GALSAZA.Device.DC9307.Parameter.Program

@@ -1,7 +1,5 @@
 using MeldaTra.Parameters;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Reflection.Attribute.Contracts;
-using MeldaTra.Reflection.Attribute.Enums;
 using MeldaTra.Reflection.Attribute.Propertys;
 using System.ComponentModel;
 namespace GALSAZA.Device.DC9307.Parameter.Program

@@ -8,6 +8,44 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
 {
     public partial class D9307ParameterProgram : CBCPDataObject, IDC9307UnitModel, IBCPDeviceParameterPrograms, IBCRReflectionSupported
     {
+        #region Fields
+        private float yt;
+        private float yu;
+        private float yv;
+        private float yw;
+        private float yx;
+        private float yy;
+        private float yz;
+        private float za;
+        private float zb;
+        private float zc;
+        private float zd;
+        private float ze;
+        private float zf;
+        private float zg;
+        private float zh;
+        private float zi;
+        private bool zj;
+        private bool zk;
+        private float zl;
+        private float zm;
+        private float zn;
+        private float zo;
+        private bool zp;
+        private bool zq;
+        private bool zr;
+        private bool zs;
+        private float zt;
+        private float zu;
+        private float zv;
+        private float zw;
+        private int zx;
+        private float zy;
+        private float zz;
+        private float aaa;
+        private float aab;
+        #endregion
+
         #region Messdaten
         #region Messunterprogramm
         [CategoryAttribute("MATHEMATICAL")]

@@ -2,7 +2,6 @@ using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Contracts;
-using MeldaTra.Reflection.Interfaces;
 using PostSharp.Aspects;
 using PostSharp.Aspects.Internals;
 using System.ComponentModel;

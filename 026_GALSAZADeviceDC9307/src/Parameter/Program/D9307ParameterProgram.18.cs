@@ -1,11 +1,8 @@
 using MeldaTra.Parameters.Data;
-using MeldaTra.Measurement.State;
 using System.Windows;
 using System.ComponentModel;
 
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Misc;
-using MeldaTra.Types;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using PostSharp.Aspects;
@@ -282,11 +279,11 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                return this.abs;
+                return this.dydi1Value;
             }
             set
             {
-                abs = value;
+                dydi1Value = value;
             }
         }
         [ABCRPropertyAttributeCommunication("DYDI{0} {1},2", Order = 250)]

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
-using MeldaTra.Measurement.DataObjects;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Reflection.Attribute.Class;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Contracts;
@@ -9,8 +7,6 @@ using MeldaTra.Reflection.Contracts;
 using MeldaTra.Graph.EvalObjects;
 using MeldaTra.Graph.EvalObjects.Envelope;
 
-using MeldaTra.Logging.Loggers;
-using MeldaTra.Logging.Loggers.Contracts;
 using MeldaTra.Logging;
 using System.Runtime.CompilerServices;
 using PostSharp.Patterns.Diagnostics;

@@ -32,6 +32,22 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         }
 
         /// <summary>
+        /// SKAN 1 to 4 under their command names, as the threshold controls bind them; the values
+        /// are held by YChannel1 to YChannel4.
+        /// </summary>
+        [Browsable(false)]
+        public virtual int SKAN_1 { get { return YChannel1; } set { YChannel1 = value; } }
+
+        [Browsable(false)]
+        public virtual int SKAN_2 { get { return YChannel2; } set { YChannel2 = value; } }
+
+        [Browsable(false)]
+        public virtual int SKAN_3 { get { return YChannel3; } set { YChannel3 = value; } }
+
+        [Browsable(false)]
+        public virtual int SKAN_4 { get { return YChannel4; } set { YChannel4 = value; } }
+
+        /// <summary>
         /// The SAAF, SIAF, SALF and SILF switches are defined per threshold, and their suffix 1 to
         /// 4 appears three times: in the property name, the serialize key and the ",n" at the end
         /// of the command format. A copied block must have all three edited together.

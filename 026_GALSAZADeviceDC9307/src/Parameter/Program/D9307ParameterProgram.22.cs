@@ -1,13 +1,7 @@
 using MeldaTra.Parameters.Data;
-using MeldaTra.Commands;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reflection.Extension;
-using MeldaTra.Parameters.Interface;
 
-using GALSAZA.Device.DC9307.Parameter.Contract;
-using MeldaTra.Reflection.Enumeration;
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Reflection.Attribute.Method;
 
 namespace GALSAZA.Device.DC9307.Parameter.Program
 {

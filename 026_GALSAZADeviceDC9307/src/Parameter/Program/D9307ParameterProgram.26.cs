@@ -1,13 +1,9 @@
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Parameters.Enum;
 using MeldaTra.Parameters.Data;
 
 using System.ComponentModel;
 using MeldaTra.Reflection;
-using GALSAZA.Device.DC9307.Interface;
-using PostSharp.Patterns.Model;
 using PostSharp.Patterns.Diagnostics;
-using PostSharp.Patterns.Collections;
 
 namespace GALSAZA.Device.DC9307.Parameter.Program
 {

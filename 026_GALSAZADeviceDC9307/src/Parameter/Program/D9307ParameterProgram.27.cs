@@ -243,12 +243,12 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                return this.api;
+                return this.fosn04Value;
             }
             set
             {
                 MethodExecutionArgs argument = new MethodExecutionArgs(this, null);
-                this.api = value;
+                this.fosn04Value = value;
                 AspectBehaviorCache.NotifyBehavior1135.OnSuccess(argument);
             }
         }
@@ -362,12 +362,12 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                return this.app;
+                return this.folv01Value;
             }
             set
             {
                 MethodExecutionArgs argument = new MethodExecutionArgs(this, null);
-                this.app = value;
+                this.folv01Value = value;
                 AspectBehaviorCache.NotifyBehavior1142.OnSuccess(argument);
             }
         }

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Reflection.Attribute.Classs;
 using MeldaTra.Reflection.Contracts;
 
 namespace GALSAZA.Device.DC9307.Parameter.Program

@@ -1,21 +1,14 @@
 using MeldaTra.Communication.Contracts;
-using MeldaTra.Communication.Data;
-using MeldaTra.Device.Data;
 using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
-using MeldaTra.Memento;
-using MeldaTra.Memento.Data;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Persistence.Contracts;
-using MeldaTra.Persistence.Providers;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.RulesEngine.Contracts;
 using MeldaTra.Utilities.Validating;
 using GALSAZA.Device.DC9307.Device;
-using GALSAZA.Device.DC9307.Module;
-using GALSAZA.Device.DC9307.Resources;
 using System;
 using System.Linq;
 
@@ -23,19 +16,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
 {
     public partial class D9307ParameterProgram : CBCPDataObject, IDC9307UnitModel, IBCPDeviceParameterPrograms, IBCRReflectionSupported
     {
-        public CBD9307Device Device { get; set; }
         #region implement interface <IDC9307UnitModel>
-        public virtual int KANA_X { get; set; }
-        public virtual int KANA_Y1 { get; set; }
-        public virtual int KANA_Y2 { get; set; }
-        public virtual bool LIVE_Y2 { get; set; }
-        public virtual bool LIVE_Y1 { get; set; }
-        public virtual int FRDW_27_Operand { get; set; }
-        public virtual int FRDW_25_Operand { get; set; }
-        public virtual bool LIVE_X { get; set; }
-        public virtual int FRDW_26_Operand { get; set; }
-        public virtual int STAM { get; set; }
-        public virtual int STOM { get; set; }
         public string Window05_FDSKYUnit { get; set; }
         public string Window06_FDSKYUnit { get; set; }
         public string Window07_FDSKYUnit { get; set; }

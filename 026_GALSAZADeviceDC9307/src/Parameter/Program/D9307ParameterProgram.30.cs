@@ -1,6 +1,4 @@
 using MeldaTra.Parameters.Data;
-using GALSAZA.Device.BCHK000_BA.Parameter.Program;
-using GALSAZA.Device.BCHK000_BA.Parameter.Program.EX;
 
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Measurement.Contracts;

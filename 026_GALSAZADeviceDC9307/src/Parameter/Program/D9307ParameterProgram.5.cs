@@ -7,7 +7,6 @@ using MeldaTra.Graph.EvalObjects;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Parameters.Parameters;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using GALSAZA.Device.DC9307.Device;

@@ -1,10 +1,7 @@
 using System.ComponentModel;
 
 using MeldaTra.Communication.Contracts;
-using MeldaTra.Measurement.Contracts.MeasurementInformations;
-using MeldaTra.Parameters.Attributes;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Parameters.Converter;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;

@@ -6,13 +6,8 @@ using MeldaTra.BehaviorEngine.Implementation.ReflectionBehavior;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters;
 using MeldaTra.Helpers;
-using MeldaTra.Messaging;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
-using GALSAZA.Device.DC9307.Parameter.FaultHandling.Contracts;
-using MeldaTra.BaseControllerNamespace;
-using MeldaTra.BaseControllerNamespace.ControllerAssemblyClasses;
 using MeldaTra.UI.Forms;
-using GALSAZA.Device.DC9307.Parameter.FaultHandling.Implementation;
 
 #endregion Using Directives
 

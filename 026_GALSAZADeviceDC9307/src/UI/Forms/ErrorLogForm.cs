@@ -175,10 +175,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                     this._logDataModel.Info_Date = DateTime.Now;
                     this._logDataModel.Info_Ident = "erlg9307";
                     this._logDataModel.Info_Version_SW = AppContext.Version;
-                    // Both source fields are set to ExternalFileLoad even for a live device read,
+                    // Both source fields are set to File even for a live device read,
                     // so a saved file carries the same source markers as one loaded from disk.
-                    this._logDataModel.Info_Source = Core.Parameters.Enums.EBCPParameterSource.ExternalFileLoad;
-                    this._logDataModel.Info_Source_Current = Core.Parameters.Enums.EBCPParameterSource.ExternalFileLoad;
+                    this._logDataModel.Info_Source = Core.Parameters.Enums.EBCPParameterSource.File;
+                    this._logDataModel.Info_Source_Current = Core.Parameters.Enums.EBCPParameterSource.File;
                     this._logDataModel.Info_SerialDevice = this._device.Serial;
 
                     // The device reports the count as the highest index, so indexes 0 through

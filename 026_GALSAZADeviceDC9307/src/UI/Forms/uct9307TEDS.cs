@@ -54,7 +54,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         /// <summary>
         /// Anzeige der TEDS-Daten
         /// </summary>
-        public void ShowTedsData(Para_9307_TEDS_Parameter para, int selIndex)
+        public void ShowTedsData(Para_9307_TEDS_Parameter para, int selIndex = -1)
         {
              _para = para;
 

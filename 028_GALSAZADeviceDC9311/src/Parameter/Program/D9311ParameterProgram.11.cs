@@ -4,12 +4,9 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
     using System.ComponentModel;
 
     using MeldaTra.Reflection.Attribute.Propertys;
-    using MeldaTra.Reflection.Attribute.Devices;
     using MeldaTra.Parameters.Contracts;
     using MeldaTra.Parameters;
     using MeldaTra.Parameters.Data;
-    using MeldaTra.Device.Contracts.Process;
-    using MeldaTra.Device.Contracts;
 
     public partial class D9311ParameterProgram : CBCPDataObject, IDC9311UnitModel, IBCPDeviceParameterPrograms
     {

@@ -3,7 +3,6 @@ using System.Linq;
 using MeldaTra.Factory;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.RulesEngine.Contracts;
-using PostSharp.Patterns.Contracts;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;

@@ -1,16 +1,11 @@
 using System.Collections.Generic;
-using MeldaTra.Parameters.Base;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Parameters.Device;
-using MeldaTra.Reflection.Attribute.Devices;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Utilities.Validating;
 using GALSAZA.Device.DC9311.Device;
 using GALSAZA.Device.DC9311.Parameter.DataTyps;
-using GALSAZA.Device.DC9311.UI.Action;
-using GALSAZA.Device.DC9311.UI.Controls.ComboBoxes;
 using MeldaTra.Graph.EvalObjects.Envelope;
 
 namespace GALSAZA.Device.DC9311.Parameter.Program
@@ -452,7 +447,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         /// This is excluded from user editing and from cloning, so a copy does not share the
         /// editing state.
         /// </summary>
-        private CBCGGraphEnvelopeEditChanel _hk1EditChanel;
         [ABCRPropertyAttributeNoUserEditable()]
         [ABCRPropertyAttributeNoCloning()]
         public virtual CBCGGraphEnvelopeEditChanel HK_1_EditChanel
@@ -467,7 +461,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             }
         }
 
-        private List<float> hkrxValuesX;
         /// <summary>
         /// The envelope lists are read from the device only when HRAW_1 is not 0. They are sent as
         /// byte lists, and the Order values 510..513 fix their transfer sequence.
@@ -492,7 +485,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             }
         }
 
-        private List<float> hkrxValuesY;
         [ABCRPropertyAttributeCommunication("HRYM{0} {1}", Order = 511, IsSendAsByteList = true, RuleRead = "PI:HRAW_1 NOT IS (0)")]
         [ABCRPropertyAttributeSerialize("ENVELOPE", "HRYM_1", "")]
         [System.ComponentModel.Category("ENVELOPE")]
@@ -512,7 +504,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             }
         }
 
-        private List<float> hdmiValues;
         [ABCRPropertyAttributeCommunication("HDMI{0} {1}", Order = 512, IsSendAsByteList = true, RuleRead = "PI:HRAW_1 NOT IS (0)")]
         [ABCRPropertyAttributeSerialize("ENVELOPE", "HDMI_1", "")]
         [System.ComponentModel.Category("ENVELOPE")]
@@ -532,7 +523,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             }
         }
 
-        private List<float> hdmaValues;
         [ABCRPropertyAttributeCommunication("HDMA{0} {1}", Order = 513, IsSendAsByteList = true, RuleRead = "PI:HRAW_1 NOT IS (0)")]
         [ABCRPropertyAttributeSerialize("ENVELOPE", "HDMA_1", "")]
         [System.ComponentModel.Category("ENVELOPE")]
@@ -587,7 +577,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             }
         }
 
-        private int startIndex;
         [System.ComponentModel.Category("CHANEL")]
         [System.ComponentModel.Description("KANA Test ohne Arraybezug")]
         public virtual int KANA_UNIT
@@ -598,7 +587,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         }
 
 
-        private int stopIndex;
         [System.ComponentModel.Category("CHANEL")]
         [System.ComponentModel.Description("KANA P2 Anschluss und Sensor von Kanal X")]
         public virtual int KANA_X
@@ -612,7 +600,6 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             }
         }
 
-        private int channelIndex;
         [System.ComponentModel.Category("CHANEL")]
         [System.ComponentModel.Description("KANA P3 Anschluss und Sensor von Kanal Y")]
         public virtual int KANA_Y

@@ -1,13 +1,8 @@
-using GALSAZA.Device.DC9311.BUDC_API;
-using GALSAZA.Device.DC9311.Parameter.Base;
-using GALSAZA.Device.DC9311.Parameter.Teach;
-using GALSAZA.Device.DC9310.Parameter.Teach;
 using MeldaTra.DeviceManager;
 using MeldaTra.Logging.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Reflection.Services;
 using MeldaTra.Resources;
 
 namespace GALSAZA.Device.DC9311.Parameter.Program

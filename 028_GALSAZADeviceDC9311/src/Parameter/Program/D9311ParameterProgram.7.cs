@@ -1,6 +1,5 @@
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Reflection.Attribute.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using System.ComponentModel;

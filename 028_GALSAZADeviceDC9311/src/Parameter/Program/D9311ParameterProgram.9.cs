@@ -3,15 +3,8 @@
 using System.ComponentModel;
 
 using MeldaTra.Reflection.Attribute.Propertys;
-using MeldaTra.Parameters.Attributes;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Parameters.Attributes.Metadata;
-using MeldaTra.BehaviorEngine.Attributes;
-using MeldaTra.BehaviorEngine.Bases;
-using MeldaTra.BehaviorEngine.Models;
-using MeldaTra.Constants;
-using MeldaTra.RulesEngine.Models;
 
 
 #endregion

@@ -6,7 +6,6 @@ using MeldaTra.Reflection.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Utilities.Validating;
-using GALSAZA.Device.DC9000;
 using GALSAZA.Device.DC9311.Device;
 
 namespace GALSAZA.Device.DC9311.Parameter.Program

@@ -1,17 +1,13 @@
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Parameters.Data;
 using GALSAZA.Device.DC9311.Device;
-using MeldaTra.Parameters.Value;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Reflection.Contracts;
-using GALSAZA.Device.DC9311.Parameter.Converter;
 using GALSAZA.Device.DC9311.Parameter.DataTyps;
 using System.Windows.Forms;
-using MeldaTra.Communication.Manager;
 using System.ComponentModel;
 using PostSharp.Patterns.Diagnostics;
 using MeldaTra.Aop.Logging.Contracts;
-using MeldaTra.Parameters.Contracts.Archieve;
 
 namespace GALSAZA.Device.DC9311.Parameter.Program
 {

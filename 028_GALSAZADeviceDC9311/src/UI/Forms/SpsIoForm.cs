@@ -13,6 +13,8 @@ using Core = MeldaTra;
 
 namespace GALSAZA.Device.DC9311.UI.Forms
 {
+  using Device = GALSAZA.Device;
+
   public partial class SpsIoForm : Core.UI.Template.DialogBaseForm, IBCDDeviceSpsIoForm
   {
     #region private fields

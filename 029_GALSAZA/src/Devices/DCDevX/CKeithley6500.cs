@@ -103,7 +103,10 @@ namespace GALSAZA.Devices.DCDevX
             Range100mV,
             Range1V,
             Range10V,
-            Range100V
+            Range100V,
+            Volt10 = Range10V,
+            Volt100 = Range100V,
+            e10_V = Range10V
         }
 
         public bool SendReceiveCommand(string command, ref string answer)

@@ -8,12 +8,10 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
     using System.Threading;
     using System.Windows.Forms;
 
-    using MeldaTra.Archiv;
     using MeldaTra.Factory.Services;
 
     using GALSAZA.DigiControl.Resources.Properties;
 
-    using MeldaTra.Archiv.Contracts;
 
     [CLSCompliant(false)]
     public abstract class MeasSearchStrategyBase : CBCFServiceBase

@@ -6,7 +6,6 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
     using System.Linq;
     using System.Windows.Forms;
 
-    using MeldaTra.Archiv;
 
     using GALSAZA.DigiControl.Measurement.Forms.Archiv;
     using GALSAZA.DigiControl.Resources.Properties;

@@ -2,14 +2,12 @@ using GALSAZA.DigiControl.Measurement.Archiv.Searcher;
 using GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls;
 using MeldaTra.UI.Template;
 using GALSAZA.DigiControl.Resources.Properties;
-using MeldaTra.UI.CustomControls;
 using System;
 using System.Windows.Forms;
 using MeldaTra.Utilities.File;
 using MeldaTra.UI;
 using PostSharp.Extensibility;
 using PostSharp.Aspects;
-using MeldaTra.Logging.Logging;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Archiv
 {

@@ -6,7 +6,6 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory.Services;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reflection.Services;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.UI.Template;
 using GALSAZA.DigiControl.Resources.Properties;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory.Services;
+using MeldaTra.Factory.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Enums;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
@@ -188,6 +189,56 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Config
 
         }
 
+        public void ShowPropertyFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowDevicePropertyForm, ContextTask.Device);
+        }
+
+        public void ShowSpsIoFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowDeviceSpsIoForm, ContextTask.Device);
+        }
+
+        public void ShowSpecailSyncTimeFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowClockSyncForm, ContextTask.Device);
+        }
+
+        public void ShowErrorLogFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowDeviceErrorLogForm, ContextTask.Device);
+        }
+
+        public void ShowEditCopySensordataFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowCopySensordataForm, ContextTask.Device);
+        }
+
+        public void ShowEditDefaultInitializingFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowDefaultInitializingForm, ContextTask.Device);
+        }
+
+        public void ShowEditCopyProgramsFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowProgramCopyForm, ContextTask.Device);
+        }
+
+        public void ShowEditStatisticResetFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowStatisticResetForm, ContextTask.Device);
+        }
+
+        public void ShowEditShiftCounterResetFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowShiftCounterResetForm, ContextTask.Device);
+        }
+
+        public void ShowEditToolCounterFormContextDevice()
+        {
+            ProcessExceDeviceFunktion(ContextDevicePlugin.ShowToolCounterForm, ContextTask.Device);
+        }
+
         public void ShowLaboratoryModeContextDevice()
         {
             bool isStateChanged = false;
@@ -313,7 +364,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Config
 
             // Unless only named programs are backed up, the prompt also mentions unnamed programs;
             // this text is shown even when no pause is needed.
-            if (AppContext.ApplicationSettings.DeviceParamBackupProgsHandling != CBAStoreProgramsToBackupHandling.OnlyNamedPrograms)
+            if (AppContext.ApplicationSettings.DeviceParamBackupProgsHandling != EBCDDeviceParameterProgramsHandling.MainAndAllProgramsWithChanged)
                 extText = extText + "\n\n" + Resources.DeviceParameterDownloadUnnamedProgramsMessage;
 
             bool exce = CheckAndSetForCorrectStateToExecute(ContextTask, extText, out isStateChanged);

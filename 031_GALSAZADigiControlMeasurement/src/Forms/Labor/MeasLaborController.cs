@@ -537,11 +537,11 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor
             if (!plugIn.CheckDeviceErrorStateOk(_onlineDevice, true)) return; // Gerätezustand prüfen – Betriebsart
             devCtr = plugIn.GetLaboratoryController(_onlineDevice);
 
-            uint durationMeasurement = 0;
+            long durationMeasurement = 0;
             // A return value of 1 means continuous measurement is active. Any other value takes
             // exactly one reading and then leaves the loop.
-            int activeMeasurement = plugIn.CheckDauermessungAktiv(_onlineDevice, out durationMeasurement);
-            IBCCCommunicationProtocol comProt = plugIn.GetCommunicationProtocol(_onlineDevice.CommunicationSettings, _onlineDevice);
+            int activeMeasurement = (int)plugIn.CheckDauermessungAktiv(_onlineDevice, ref durationMeasurement);
+            IBCCCommunicationProtocol comProt = plugIn.GetCommunicationProtocol(_onlineDevice.CommunicationSettings, (CBCDDeviceBase)_onlineDevice);
 
             Stopwatch stopwatch = new Stopwatch();
             stopwatch.Start();
@@ -554,7 +554,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor
             {
                 // Only the first request is flagged as first, so the device controller can tell
                 // the opening request apart from later polls.
-                var laborResult = devCtr.GetResistanceValue(first, _onlineDevice, plugIn, comProt, out durationMeasurement);
+                var laborResult = devCtr.GetResistanceValue(first, _onlineDevice, plugIn, comProt, ref durationMeasurement);
                 first = false;
 
                 System.Windows.Forms.Application.DoEvents();
@@ -628,6 +628,39 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor
                 }
                 FireActionEvent(new EALaboratoryModeChangedEventArgs(EALaboratoryModeChangedEventArgs.StateChangedArg.ProtocolLoadQuit));
             }
+        }
+
+        /// <summary>
+        /// Gives the curves of the Resistomat protocols the time unit chosen in the graph; with
+        /// updateView the views are built again for the selection.
+        /// </summary>
+        internal void SetUnitX(EBCPMeasResistomatUnitX unit, bool updateView = true)
+        {
+            foreach (IBCPMeasParameters measProtocol in MeasProtocolsList)
+            {
+                if (measProtocol == null || !measProtocol.IsResistomatMeasurement || measProtocol.Curves == null) continue;
+                foreach (CBCPCurveDataXY1Y2 curve in measProtocol.Curves)
+                {
+                    if (curve != null) curve.UnitX = unit;
+                }
+            }
+            if (updateView) FireActionEvent(new EALaboratorySelectionMeasProtEventArgs());
+        }
+
+        /// <summary>
+        /// Gives the curves of the Resistomat protocols the resistance unit chosen in the graph.
+        /// </summary>
+        internal void SetUnitY(EBCPMeasResistomatUnitY unit, bool updateView = true)
+        {
+            foreach (IBCPMeasParameters measProtocol in MeasProtocolsList)
+            {
+                if (measProtocol == null || !measProtocol.IsResistomatMeasurement || measProtocol.Curves == null) continue;
+                foreach (CBCPCurveDataXY1Y2 curve in measProtocol.Curves)
+                {
+                    if (curve != null) curve.UnitY = unit;
+                }
+            }
+            if (updateView) FireActionEvent(new EALaboratorySelectionMeasProtEventArgs());
         }
 
         /// <summary>

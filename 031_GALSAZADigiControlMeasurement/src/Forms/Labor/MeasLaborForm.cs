@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
-using GALSAZA.DigiControl.Measurement.Archiv.DataRecorder;
 using MeldaTra.UI;
 using MeldaTra.UI.Template;
 using MeldaTra.DeviceManager.Contracts;

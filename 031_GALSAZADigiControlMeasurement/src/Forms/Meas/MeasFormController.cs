@@ -1,12 +1,8 @@
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Measurement.Contracts;
-using MeldaTra.Measurement.DefaultObject;
 using MeldaTra.Parameters;
-using MeldaTra.Parameters.Contracts.Group;
-using MeldaTra.Parameters.Contracts.Management;
 using MeldaTra.Parameters.Contracts.Meas;
 using MeldaTra.Parameters.Data;
-using MeldaTra.Parameters.DBean;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -65,14 +61,14 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas
         public Contracts.EBCPMeasGroupeType CurrentUIGroupe
         {
             get { return _currentUIGroupe; }
-            set { _currentUIGroupe = value; }
+            set { _currentUIGroupe = value; NotifyPropertyChanged("CurrentUIGroupe"); }
         }
 
 
         public IBCMMeasurementDeviceTask CurrentUIDeviceTask
         {
             get { return _currentUIDeviceTask; }
-            set { _currentUIDeviceTask = value; }
+            set { _currentUIDeviceTask = value; NotifyPropertyChanged("CurrentUIDeviceTask"); }
         }
 
 

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 using MeldaTra.Aop;
 using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.DeviceManager.Contracts.Enums;
 using MeldaTra.Factory.Services;
 using MeldaTra.Graph;
 using MeldaTra.Graph.Events;
@@ -467,6 +468,56 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery
 			return measParam;
 		}
 
+		/// <summary>
+		/// Liest die vorhandene Messung vom Gerät; true, wenn ein Protokoll übernommen wurde
+		/// </summary>
+		private bool ReadExistingMeasurement()
+		{
+			if (_onlineDevice == null || _onlineDevice.CommunicationSettings == null) return false;
+
+			plugIn = _devMan.GetDevice(_onlineDevice.DeviceTypeName);
+			if (!plugIn.CheckDeviceErrorStateOk(_onlineDevice, true)) return false;
+			devCtr = plugIn.GetLaboratoryController(_onlineDevice);
+
+			CBCMMMeasurementLaborResult laborResult = devCtr.GetCurrentMeasurement(_onlineDevice);
+			if (laborResult == null) return false;
+
+			switch (laborResult.State)
+			{
+				case EBCDMeasState.Ok:
+					if (laborResult.Params == null) return false;
+					MeasProtocolsList.Add(laborResult.Params);
+					return true;
+				case EBCDMeasState.NoMeasurement:
+					MessageBox.Show(_resMan.GetStringResource("LAB_NoMeasurementAvailableText"), _resMan.GetStringResource("LAB_NoMeasurementAvailable"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+					return false;
+				default:
+					return false;
+			}
+		}
+
+		/// <summary>
+		/// Lädt eine Messlisten aus dem aktuellen Ordner
+		/// </summary>
+		internal void LoadProtocol()
+		{
+			string dataDirectory = _DataDirectory;
+			CBCUFilePaths.CheckCreateDirectory(dataDirectory);
+			if (!Directory.Exists(dataDirectory)) dataDirectory = null;
+
+			plugIn = _devMan.GetDevice(_onlineDevice.DeviceTypeName);
+			List<IBCPMeasParameters> alParameters = plugIn.LoadMeasFiles(dataDirectory);
+
+			if (alParameters != null)
+			{
+				foreach (IBCPMeasParameters measParameters in alParameters)
+				{
+					if (!string.IsNullOrEmpty(measParameters.Info_Ident)) MeasProtocolsList.Add(measParameters);
+				}
+				FireActionEvent(new EALaboratoryModeChangedEventArgs(EALaboratoryModeChangedEventArgs.StateChangedArg.ProtocolLoadQuit));
+			}
+		}
+
 		internal void CallExplorer()
 		{
 			// Verzeichnis:
@@ -715,8 +766,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery
 						if (string.IsNullOrEmpty(measParam.Filename))
 						{
 							fileName = CreateFilename(measParam, extension.FileDefaultExt);
-							var ret = persistenceProvider.Save(fileName, measParam);
-							if (ret)
+							var saved = persistenceProvider.Save(fileName, measParam);
+							if (saved)
 								measParam.Filename = fileName;
 						}
 					}

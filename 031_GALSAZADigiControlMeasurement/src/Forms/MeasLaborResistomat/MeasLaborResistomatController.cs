@@ -630,6 +630,61 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
             return success;
         }
 
+        /// <summary>
+        /// Lädt eine Messlisten aus dem aktuellen Ordner
+        /// </summary>
+        internal void LoadProtocol()
+        {
+            string dataDirectory = _DataDirectory;
+            CBCUFilePaths.CheckCreateDirectory(dataDirectory);
+            if (!Directory.Exists(dataDirectory)) dataDirectory = null;
+
+            plugIn = _devMan.GetDevice(_onlineDevice.DeviceTypeName);
+            List<IBCPMeasParameters> alParameters = plugIn.LoadMeasFiles(dataDirectory);
+
+            if (alParameters != null)
+            {
+                foreach (IBCPMeasParameters measParameters in alParameters)
+                {
+                    if (!string.IsNullOrEmpty(measParameters.Info_Ident)) MeasProtocolsList.Add(measParameters);
+                }
+                FireActionEvent(new EALaboratoryModeChangedEventArgs(EALaboratoryModeChangedEventArgs.StateChangedArg.ProtocolLoadQuit));
+            }
+        }
+
+        /// <summary>
+        /// Gives the curves of the Resistomat protocols the time unit chosen in the graph; with
+        /// updateView the views are built again for the selection.
+        /// </summary>
+        internal void SetUnitX(EBCPMeasResistomatUnitX unit, bool updateView = true)
+        {
+            foreach (IBCPMeasParameters measProtocol in MeasProtocolsList)
+            {
+                if (measProtocol == null || !measProtocol.IsResistomatMeasurement || measProtocol.Curves == null) continue;
+                foreach (CBCPCurveDataXY1Y2 curve in measProtocol.Curves)
+                {
+                    if (curve != null) curve.UnitX = unit;
+                }
+            }
+            if (updateView) FireActionEvent(new EALaboratorySelectionMeasProtEventArgs());
+        }
+
+        /// <summary>
+        /// Gives the curves of the Resistomat protocols the resistance unit chosen in the graph.
+        /// </summary>
+        internal void SetUnitY(EBCPMeasResistomatUnitY unit, bool updateView = true)
+        {
+            foreach (IBCPMeasParameters measProtocol in MeasProtocolsList)
+            {
+                if (measProtocol == null || !measProtocol.IsResistomatMeasurement || measProtocol.Curves == null) continue;
+                foreach (CBCPCurveDataXY1Y2 curve in measProtocol.Curves)
+                {
+                    if (curve != null) curve.UnitY = unit;
+                }
+            }
+            if (updateView) FireActionEvent(new EALaboratorySelectionMeasProtEventArgs());
+        }
+
         internal void CallExplorer()
         {
             var directory = String.Empty;

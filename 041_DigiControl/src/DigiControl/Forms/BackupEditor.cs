@@ -5,7 +5,6 @@ using System.Drawing;
 
 using MeldaTra.UI;
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.DeviceManager.Exceptions;
 using MeldaTra.UI.Template;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Resources.Contracts;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MeldaTra.UI;
 using MeldaTra.UI.Template;
 using MeldaTra.Utilities.Format;
-using MeldaTra.Exceptions;
 using MeldaTra.Logging;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters;

@@ -159,7 +159,7 @@ namespace DigiControl.Forms
 
                     // The resource key is built from the data format value, for example
                     // "ComInterface_Para_long_" followed by that value's text.
-                    var sDataFormat = _resMan.GetStringResource(string.Format("ComInterface_Para_long_{0}", ((CBCCSettingsRs232)_currentProtokoll.CommunicationSettings).DataFormat));
+                    var sDataFormat = _resMan.GetStringResource(string.Format("ComInterface_Para_long_{0}", ((CBCCSettingsRs232)_currentProtokoll.CommunicationSettings).DataFormat.DeclaredName()));
                     InterfaceInfo += string.Format(" | {0}: {1}", GALSAZA.DigiControl.Resources.Properties.Resources.Dataformat, sDataFormat);
 
                     InterfaceInfo += string.Format(" | {0}: {1}", GALSAZA.DigiControl.Resources.Properties.Resources.Blockcheck, ((CBCCSettingsRs232)_currentProtokoll.CommunicationSettings).BCC);
@@ -175,11 +175,11 @@ namespace DigiControl.Forms
                 // own ErrorCode.
                 if (_InterfaceError != EBCCCommunicationErrors.None)
                 {
-                    ttsStatus1.Text = string.Format("{0}: {1}.", GALSAZA.DigiControl.Resources.Properties.Resources.InterfaceError, _currentProtokoll.GetInterfaceErrorText(_InterfaceError.ToString()));
+                    ttsStatus1.Text = string.Format("{0}: {1}.", GALSAZA.DigiControl.Resources.Properties.Resources.InterfaceError, _currentProtokoll.GetInterfaceErrorText(_InterfaceError.DeclaredName()));
                 }
                 else
                 {
-                    ttsStatus1.Text = string.Format("{0}: {1}.", GALSAZA.DigiControl.Resources.Properties.Resources.InterfaceError, _currentProtokoll.GetInterfaceErrorText(_currentProtokoll.ErrorCode.ToString()));
+                    ttsStatus1.Text = string.Format("{0}: {1}.", GALSAZA.DigiControl.Resources.Properties.Resources.InterfaceError, _currentProtokoll.GetInterfaceErrorText(_currentProtokoll.ErrorCode.DeclaredName()));
                 }
             }
 

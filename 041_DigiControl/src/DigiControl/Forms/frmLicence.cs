@@ -173,7 +173,7 @@ namespace DigiControl.Forms
 
                     // Invalid keys are drawn red and all others green, so the colour follows each
                     // key's current state.
-                    if (lic.licence.LicenceStateCurrently == LicenceState.Invalid)
+                    if (lic.licence.LicenceStateCurrently == DigiControl.Settings.Licence.eLicenceState.No)
                     {
                         item.ForeColor = Color.Red;
                     }
@@ -470,7 +470,7 @@ namespace DigiControl.Forms
             // block disposes it.
             using ( BCURWaitCursor wc = new BCURWaitCursor(this))
             {
-                this.ShowHelpRes("HELP_Dialog_Lizenz");
+                this.AppContext.ApplicationSettings.ShowHelpRes(this, "HELP_Dialog_Lizenz");
             }
         }
 

@@ -8,9 +8,6 @@ using System.IO;
 using System.Globalization;
 using System.Diagnostics;
 using Microsoft.Win32;
-using MeldaTra.Drawings;
-using MeldaTra.Evaluation;
-using MeldaTra.GlobalTypes;
 using MeldaTra.Graph.Settings;
 using MeldaTra.UI.Controls.ComboBoxes;
 using MeldaTra.Parameters.Contracts;
@@ -22,7 +19,6 @@ using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Factory;
-using MeldaTra.Graph.Contracts;
 
 using MeldaTra.Utilities;
 using GALSAZA.DigiControl.Resources;

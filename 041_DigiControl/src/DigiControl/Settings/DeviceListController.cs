@@ -5,8 +5,6 @@ using MeldaTra.Factory.Services;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.UI.Forms;
-using MeldaTra.UI.Forms.DeviceSettings;
-using MeldaTra.UI.UserControls;
 using MeldaTra.Utilities.File;
 using GALSAZA.DigiControl.Resources.Properties;
 using System;

@@ -1,12 +1,8 @@
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Persistence.Contracts.Serialisation;
-using MeldaTra.Persistence.GeneralNotation;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Persistence.Contracts;
-using MeldaTra.Persistence.File.PropertySerialiser;
-using MeldaTra.Reflection.Extensions;
 using System.ComponentModel;
 
 namespace DigiControl.Settings

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using MeldaTra.Communication.Contracts.DeviceSearch.SearchTask;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Parameters.Contracts;
-using MeldaTra.Reflection.Attribute.Drawing;
 using MeldaTra.Reflection.Attribute.Propertys;
 using GALSAZA.DigiControl.Resources.Properties;
 

@@ -8,14 +8,12 @@ namespace DigiControl.Settings {
     using System.Windows;
     using System.Windows.Forms;
     using MeldaTra.Communication.Contracts.DeviceSearch.SearchTask;
-    using MeldaTra.Communication.Contracts.RS232;
+    using MeldaTra.Communication.Contracts;
     using MeldaTra.DeviceManager.Contracts;
     using MeldaTra.Parameters.Contracts;
     using MeldaTra.Parameters.Contracts.Meas;
     using MeldaTra.Reflection.Attribute.Propertys;
     using GALSAZA.DigiControl.Resources.Properties;
-    using Globals;
-    using DeviceInfo;
     using GALSAZA.Device.DC9310.Device;
 
     public class DeviceListModel : ObservableCollection<IBCPDeviceListGroupe>, IBCPDeviceList {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DigiControl.Settings.UserMng;
 using MeldaTra.Parameters.Data;
-using DigiControl.Settings.Caching;
 
 namespace DigiControl.Settings
 {

@@ -8,7 +8,6 @@ using MeldaTra.Resources.Contracts;
 using MeldaTra.UI;
 using DigiControl.Settings;
 using MeldaTra.Factory;
-using DigiControl.Report;
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.DigiControl.Resources;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DigiControl.Settings.Device;
 using DigiControl.Settings.UserMng;
 using DigiControl.Settings.UI;
 using GALSAZA.DigiControl.Resources.Properties;

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using MeldaTra.Aop;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Utilities.Extemsions;
-using PostSharp.Patterns.Contracts;
 
 namespace MeldaTra.Graph.UI.Settings.Selections
 {

@@ -1,8 +1,6 @@
 using MeldaTra.Communication.AvaibleComInterfaces;
 using MeldaTra.Communication.Contracts;
-using MeldaTra.Communication.DataProviders;
 using MeldaTra.Communication.Enums;
-using MeldaTra.Communication.SendReceiveProtocolls;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.Measurement;

@@ -279,13 +279,13 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
                     this.QuitMeasurementMode(false);
 
                     // Programm prüfen
-                    bool bValid = this.CheckProgramSettings((ViewModelParameters as D9307Parameter).Programs[_ActiveProgram], this._device.VersionAsInt);
+                    bool bValid = this.CheckProgramSettings((_viewModelParameters as D9307Parameter).Programs[_ActiveProgram], this._device.VersionAsInt);
 
                     // Programm übertragen
                     D9307Parameter paramNew = new D9307Parameter();
                     // Only a deep copy is sent, so the flags changed below never touch the edited
                     // model. If CopyModel fails, paramNew stays the empty new object.
-                    this.CopyModel((ViewModelParameters as D9307Parameter), ref paramNew);
+                    this.CopyModel((_viewModelParameters as D9307Parameter), ref paramNew);
 
                     // Only the open program is marked active and relevant, so just that program
                     // goes to the instrument. PRNR points it at that program.

@@ -153,7 +153,7 @@ public class MeasArchivProtocolFilesGridControl : BaseUserControl
 	private void ControllerActionEventChanel(object sender, EASearchBaseEventArgs e)
 	{
 		// Group search shares the controller, so events in other filter modes are ignored.
-		if (_controller.CurrentFilterMode != EMeasArchivFilterMode.Protocols) return;
+		if (_controller.CurrentFilterMode != EMeasArchivFilterMode.Protocol) return;
 
 		if (e is EASearchStateChangedEventArgs)
 		{

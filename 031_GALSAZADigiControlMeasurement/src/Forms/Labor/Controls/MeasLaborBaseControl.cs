@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using MeldaTra.UI.Template;
-using MeldaTra.UI.Interfaces.ToolBar;
 using MeldaTra.Graph.Events;
 using MeldaTra.Measurement.Contracts;
 

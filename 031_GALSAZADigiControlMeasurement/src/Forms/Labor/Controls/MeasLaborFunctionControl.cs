@@ -3,8 +3,6 @@ using MeldaTra.Measurement.Contracts;
 using MeldaTra.Reflection;
 using MeldaTra.UI;
 using MeldaTra.UI.Binding;
-using MeldaTra.UI.Binding.Contracts;
-using MeldaTra.UI.Utils;
 using System;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using MeldaTra.Persistence;
 using MeldaTra.Graph.Settings;
 using MeldaTra.Graph;
 using MeldaTra.Parameters.Contracts;
-using GALSAZA.DigiControl.Measurement.Types;
 using MeldaTra.Graph.UI.ToolBar;
 using GALSAZA.DigiControl.Measurement.Archiv;
 

@@ -1,5 +1,3 @@
-using MeldaTra.UI.Extensions;
-using GALSAZA.DigiControl.Measurement.Tools;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using MeldaTra.Globals;
 using MeldaTra.Helpers;
 
 
@@ -20,6 +19,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         /// <summary>
         /// Marks a check still running, so its outcome is not yet known.
         /// </summary>
-        CheckInProcess
+        CheckInProcess,
+        NotImplemented
     }
 }

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using MeldaTra.Communication;
-using MeldaTra.DeviceManager.BaseClasses;
-using MeldaTra.Devices.Controller.Handling;
 using MeldaTra.Factory.Contracts;
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.Controls.ListView;

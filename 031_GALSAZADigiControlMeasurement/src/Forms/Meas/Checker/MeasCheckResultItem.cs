@@ -122,6 +122,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
                     value != MeasCheckActionEnum.NotImplemented)
                     ExecuteSelectedAction = true;
                 NotifyAspectGroup2.NotifyAspect81.OnSuccess(e);
+                NotifyPropertyChanged("SelectedAction");
             }
         }
 
@@ -136,6 +137,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
             this.nb = value;
             NotifyAspectGroup2.NotifyAspect82.OnSuccess(c);
+            NotifyPropertyChanged("ExecuteSelectedAction");
           }
         }
 
@@ -150,6 +152,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
             this.nc = value;
             NotifyAspectGroup2.NotifyAspect83.OnSuccess(c);
+            NotifyPropertyChanged("InfoText");
           }
         }
 

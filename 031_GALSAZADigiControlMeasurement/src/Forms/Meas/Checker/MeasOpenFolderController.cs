@@ -14,7 +14,6 @@ using MeldaTra.Parameters.Data;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.Utilities.Collections;
-using GALSAZA.DigiControl.Measurement.Contracts.View.Meas;
 using GALSAZA.DigiControl.Resources;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
@@ -40,6 +39,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         set
         {
             _checkProggressMax = value;
+            NotifyPropertyChanged("CheckProggressMax");
         }
     }
                 public int CheckProggressCurrent
@@ -51,6 +51,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         set
         {
             _checkProggressCurrent = value;
+            NotifyPropertyChanged("CheckProggressCurrent");
         }
     }
                 public bool CheckIsRunning
@@ -62,6 +63,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         set
         {
             _checkIsRunning = value;
+            NotifyPropertyChanged("CheckIsRunning");
         }
     }
                 public bool CheckIsNotRunning
@@ -73,6 +75,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         set
         {
             _checkIsNotRunning = value;
+            NotifyPropertyChanged("CheckIsNotRunning");
         }
     }
                 public bool IsAllValid
@@ -84,6 +87,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         set
         {
             _isAllValid = value;
+            NotifyPropertyChanged("IsAllValid");
         }
     }
                 [ABCRPropertyAttributeNoUserEditable]
@@ -178,6 +182,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
             MeasCheckResultItem myResItemToChange = ResultItems.First(c => c.DeviceSystemId == dirtyTask.MeasDeviceKey);
             switch (dirtyTask.ConfigurationState)
             {
+                case EBCMMeasurementTaskConfigurationState.Ok:
                 case EBCMMeasurementTaskConfigurationState.None:
                     break;
                 case EBCMMeasurementTaskConfigurationState.CfgBCSDL:
@@ -239,6 +244,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         /// </summary>
         private void DeviceCheckerStopEvent(object sender, System.EventArgs e)
         {
+            // The checker reports from its own thread; the results go to the UI thread of the form.
+            if (SynchronizationContext != null && SynchronizationContext.InvokeRequired)
+            {
+                SynchronizationContext.BeginInvoke(new System.EventHandler(DeviceCheckerStopEvent), new object[] { sender, e });
+                return;
+            }
             CheckIsRunning = false;
             CheckIsNotRunning = true;
             EndResultBuidler();
@@ -246,6 +257,11 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
 
         private void DeviceCheckerCheckStateEvent(object sender, MeldaTra.Communication.Contracts.DeviceSearch.CheckTask.EventArg.DevCheckBaseEventArgs e)
         {
+            if (SynchronizationContext != null && SynchronizationContext.InvokeRequired)
+            {
+                SynchronizationContext.BeginInvoke(new System.EventHandler<MeldaTra.Communication.Contracts.DeviceSearch.CheckTask.EventArg.DevCheckBaseEventArgs>(DeviceCheckerCheckStateEvent), new object[] { sender, e });
+                return;
+            }
             // The init event only resets the progress range and carries no device result.
             if (e is MeldaTra.Communication.Contracts.DeviceSearch.CheckTask.EventArg.DevCheckProgressInitEventArgs)
             {

@@ -23,7 +23,13 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
 
 		protected override void ControllerActionEventChanel(object sender, EALaboratoryBaseEventArgs e)
 		{
-			UpdateView(e.DynPmCMeasParameters);
+			if (e is EALaboratorySelectionMeasProtEventArgs)
+			{
+				if (Controller.SelectedMeasProtocolsList != null && Controller.SelectedMeasProtocolsList.Count > 0)
+					UpdateView(Controller.SelectedMeasProtocolsList[0]);
+				else
+					ResetView();
+			}
 		}
 		
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MeldaTra.UI;                                    // Extention Methods
 using MeldaTra.UI.Binding;
-using MeldaTra.UI.ExceptionHandling;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.Measurement.Contracts;

@@ -11,9 +11,7 @@ using MeldaTra.Reflection;
 using MeldaTra.Reporting;
 using MeldaTra.UI;
 using MeldaTra.UI.Binding;
-using MeldaTra.UI.ExceptionHandling;
 using GALSAZA.DigiControl.Measurement.Archiv;
-using GALSAZA.DigiControl.Measurement.Controller;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
 using Core = MeldaTra;
 

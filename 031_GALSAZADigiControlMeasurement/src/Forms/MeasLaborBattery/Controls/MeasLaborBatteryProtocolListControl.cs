@@ -3,7 +3,6 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
     using MeldaTra.Helpers;
     using MeldaTra.Parameters.Contracts;
     using GALSAZA.DigiControl.Measurement.Properties;
-    using GALSAZA.DigiControl.Measurement.Tools;
     using GALSAZA.DigiControl.Resources.Properties;
     using System;
     using System.Collections.Generic;

@@ -23,6 +23,35 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
         protected override void ControllerActionEventChanel(object sender,
             EALaboratoryBaseEventArgs e)
         {
+            if (e is EALaboratorySelectionMeasProtEventArgs)
+            {
+                if (Controller.SelectedMeasProtocolsList != null && Controller.SelectedMeasProtocolsList.Count > 0)
+                    UpdateView(Controller.SelectedMeasProtocolsList[0]);
+                else
+                    ResetView();
+            }
+        }
+
+        /// <summary>
+        /// Builds the hosted view again only for another kind of protocol, then hands it the
+        /// protocol, which stays current for the new resistance values.
+        /// </summary>
+        protected bool UpdateView(
+            MeldaTra.Parameters.Contracts.IBCPMeasParameters measProtocol)
+        {
+            if (_currentMeasObject == null || _currentMeasObject.GetType() != measProtocol.GetType())
+            {
+                InitUserControl(measProtocol);
+            }
+            _currentMeasObject = measProtocol;
+
+            if (_measurementExploreDataControl != null)
+            {
+                _measurementExploreDataControl.UpdateModel(measProtocol);
+                return true;
+            }
+            else
+                return false;
         }
 
         /// <summary>

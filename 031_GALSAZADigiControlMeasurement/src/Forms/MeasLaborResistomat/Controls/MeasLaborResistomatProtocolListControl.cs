@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using static MeldaTra.Globals;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
 {
@@ -216,18 +215,18 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
             // The dictionary is created once and reused after Clear.
             if (_bindings == null) _bindings = new BCUIBindingDictonary();
             // tsmReadMeasurement is bound twice: once for Visible and once for Enabled.
-            _bindings.Add(this, nameof(VisbleReadFromDevice), nameof(Visible), tsmReadMeasurement);
-            _bindings.Add(this, nameof(VisbleLoadProtocol), nameof(Visible), tsmLoadProtocols);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.VisbleReadFromDevice), nameof(Visible), tsmReadMeasurement);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.VisbleLoadProtocol), nameof(Visible), tsmLoadProtocols);
 
-            _bindings.Add(this, nameof(PossibleRemoveAllProtocol), nameof(Enabled), tsmDeleteList);
-            _bindings.Add(this, nameof(PossibleRemoveSelectionProtocol), nameof(Enabled), tsmRemoveMeasurement);
-            _bindings.Add(this, nameof(PossibleReadFromDevice), nameof(Enabled), tsmReadMeasurement);
-            _bindings.Add(this, nameof(PossibleExportProtocol), nameof(Enabled), tsmExportProtocols);
-            _bindings.Add(this, nameof(PossibleSaveProtocol), nameof(Enabled), tsmSaveProtocols);
-            _bindings.Add(this, nameof(PossibleCallExplorer), nameof(Enabled), tsmExplore);
-            _bindings.Add(this, nameof(PossiblePrintProtocol), nameof(Enabled), tsmPrintProtocols);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossibleRemoveAllProtocol), nameof(Enabled), tsmDeleteList);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossibleRemoveSelectionProtocol), nameof(Enabled), tsmRemoveMeasurement);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossibleReadFromDevice), nameof(Enabled), tsmReadMeasurement);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossibleExportProtocol), nameof(Enabled), tsmExportProtocols);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossibleSaveProtocol), nameof(Enabled), tsmSaveProtocols);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossibleCallExplorer), nameof(Enabled), tsmExplore);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossiblePrintProtocol), nameof(Enabled), tsmPrintProtocols);
             // Binding Enabled on the grid lets the controller block row selection.
-            _bindings.Add(this, nameof(PossibleSelectInTable), nameof(Enabled), dgvProtocolFiles);
+            _bindings.Add(this, nameof(MeasLaborResistomatController.PossibleSelectInTable), nameof(Enabled), dgvProtocolFiles);
         }
 
         private void RemoveBinding()

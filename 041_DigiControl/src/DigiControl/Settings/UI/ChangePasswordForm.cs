@@ -1,4 +1,3 @@
-using MeldaTra.Globals;
 using MeldaTra.UI;
 using MeldaTra.UI.Template;
 using System;

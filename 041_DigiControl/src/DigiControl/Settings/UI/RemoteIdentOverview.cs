@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
+using MeldaTra.Communication.Extensions;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Contracts.SystemDeviceId;
 using MeldaTra.Utilities.Clone;
@@ -81,7 +82,7 @@ namespace DigiControl.Settings.UI
                     var lvItem = new ListViewItem(mdl.Device.DeviceTypeNameLong);
                     lvItem.SubItems.Add(mdl.Device.Serial);
                     lvItem.SubItems.Add(mdl.Device.StationName);
-                    lvItem.SubItems.Add(mdl.Device.CommunicationSettings.ComTyp.ToString());
+                    lvItem.SubItems.Add(mdl.Device.CommunicationSettings.ComTyp.DeclaredName());
                     if (mdl.Device.CommunicationSettings.ComTyp == EBCCCommunicationInterfaceTypes.Udp)
                         lvItem.SubItems.Add(
                             $@"{Network} - {IpAddress}: {((IBCCSettingsUDP) mdl.Device.CommunicationSettings).RemoteEndPoint.Address}, {Port}: {((IBCCSettingsUDP) mdl.Device.CommunicationSettings).RemoteEndPoint.Port}");

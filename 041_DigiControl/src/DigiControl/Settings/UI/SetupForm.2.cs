@@ -467,23 +467,6 @@ namespace DigiControl.Settings.UI
 
 
 
-        #region Vom Windows Form-Designer generierter Code
-
-        /// <summary>
-        /// Bereinigt alle verwendeten Ressourcen.
-        /// </summary>
-        /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        #endregion Vom Windows Form-Designer generierter Code
-
         #endregion UI
     }
 }

@@ -2,7 +2,6 @@ using MeldaTra.Parameters.Contracts; using MeldaTra.Persistence.Contracts;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using DigiControl.Contracts;
 
 namespace DigiControl.Settings.UserMng
 {

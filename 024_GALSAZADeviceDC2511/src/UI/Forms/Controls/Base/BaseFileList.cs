@@ -1,14 +1,9 @@
-using MeldaTra.Localize;
 using MeldaTra.Persistence;
 using MeldaTra.Reflection;
-using MeldaTra.UI.Extensions;
 using MeldaTra.UI.Parameters;
 using MeldaTra.Utilities;
 using GALSAZA.Device.DC2511.Graphen;
 using GALSAZA.Device.DC2511.Parameter;
-using GALSAZA.Device.DC2511.Utilities;
-using GALSAZA.Device.DCDevX;
-using GALSAZA.Device.DCDevX.Parameter.Setting;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MeldaTra.Parameters.Contracts;

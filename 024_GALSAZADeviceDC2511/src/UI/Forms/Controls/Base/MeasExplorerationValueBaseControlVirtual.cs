@@ -3,8 +3,6 @@ using MeldaTra.Graph.Marker;
 using MeldaTra.UI.Controls.ListView.OwnerDraw;
 using GALSAZA.Device.DC2511.Converter;
 using GALSAZA.Device.DC2511.Meas.Parameter;
-using GALSAZA.Device.DC2511.Object;
-using GALSAZA.Device.DC2511.UI.Forms.Controls.Graph.Base;
 using PostSharp.Patterns.Diagnostics;
 using System;
 using System.Collections.Generic;

@@ -2,20 +2,13 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Propertys
 {
   using MeldaTra.Communication.Contracts;
   using MeldaTra.Communication.Enums;
-  using MeldaTra.Data;
-  using MeldaTra.Device.Enums;
   using MeldaTra.DeviceManager.Contracts;
   using MeldaTra.Factory.Contracts;
-  using MeldaTra.TypeConverter;
   using MeldaTra.UI;
   using MeldaTra.UI.Binding;
   using MeldaTra.UI.Controls.ParameterDataEditControl;
-  using MeldaTra.UI.Devices;
-  using MeldaTra.UI.Enums;
   using MeldaTra.UI.Parameters;
-  using MeldaTra.UI.Wizzard.Enums;
   using GALSAZA.Device.DC2511.Communication;
-  using GALSAZA.Device.DC2511.Data;
   using GALSAZA.Device.DC2511.Parameter;
   using GALSAZA.Device.DC2511.Properties;
   using System;

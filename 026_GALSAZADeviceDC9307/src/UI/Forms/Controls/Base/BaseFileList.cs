@@ -23,7 +23,18 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base {
             Station,
             Values,
             Result,
-            Filename
+            Filename,
+
+            // Other names the file lists give these columns.
+            NR = No,
+            Nr = No,
+            DATE = Date,
+            PROGRAM = Program,
+            STATION = Station,
+            COUNTER = Values,
+            RESULT = Result,
+            FILE_NAME = Filename,
+            File = Filename
         }
 
 

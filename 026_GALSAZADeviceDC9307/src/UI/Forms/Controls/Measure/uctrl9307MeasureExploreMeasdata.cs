@@ -9,7 +9,7 @@ using GALSAZA.Device.DC9307.Meas.Parameter;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
-    public partial class uctrl9307MeasureExploreMeasdata : Base.MeasureExploreMeasDataBaseUserControl, MeldaTra.Measurement.Contracts.IBCMMeasurementExploreDataControl {
+    public partial class uctrl9307MeasureExploreMeasdata : GALSAZA.Device.DC9306.UI.Forms.Controls.Base.MeasureExploreMeasDataBaseUserControl, MeldaTra.Measurement.Contracts.IBCMMeasurementExploreDataControl {
 
         /// <summary>
         /// Liefert den Messdatencontainer
@@ -472,9 +472,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
                 // channel limitation selects which curve result applies.
                 if (MeasDataParameter.MeasloggerData) tabCommon.ImageIndex = MeasDataParameter.DADA.Result ? 1 : 0;
                 else {
-                    if (MeasDataParameter.ChanelLimitation == MeldaTra.Parameters.Contracts.EBCPMeasChanelLimitation.Y1Y2)
+                    if (MeasDataParameter.ChanelLimitation == MeldaTra.Parameters.Contracts.EBCPMeasChanelLimitation.None)
                         tabCommon.ImageIndex = MeasDataParameter.KRVA_Result ? 1 : 0;
-                    else if (MeasDataParameter.ChanelLimitation == MeldaTra.Parameters.Contracts.EBCPMeasChanelLimitation.Y1Y2Y1)
+                    else if (MeasDataParameter.ChanelLimitation == MeldaTra.Parameters.Contracts.EBCPMeasChanelLimitation.OnlyY1)
                         tabCommon.ImageIndex = MeasDataParameter.KRVA_ResultY1 ? 1 : 0;
                     else tabCommon.ImageIndex = MeasDataParameter.KRVA_ResultY2 ? 1 : 0;
                 }

@@ -638,13 +638,13 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Propertys {
             // counter part is dropped and the result is "ABX".
             string cntVal = this.dataListMeasurementDocu.GetControl(Properties.Resources.CounterState).NumericValue.ToString(SerialNumberFormatString((int)this.dataListMeasurementDocu.GetControl(Properties.Resources.DigitFormat).NumericValue));
             int serType = this.dataListMeasurementDocu.GetControl(Properties.Resources.TypeOfCounter).comboBox.SelectedIndex;
-            if (serType == (int)EBC9307DebitMeasChargeSnType.Off)
+            if (serType == (int)EBCPMeasDokuSerialMode.Off)
                 cntVal = "";
             this.dataListMeasurementDocu.GetControl(Properties.Resources.CurrentSerialNumber).ReadOnlyText = $"{this.dataListMeasurementDocu.GetControl(string.Format(Properties.Resources.ParameterX, 1)).ReadWriteText}{cntVal}{this.dataListMeasurementDocu.GetControl(string.Format(Properties.Resources.ParameterX, 2)).ReadWriteText}";
 
             cntVal = this.dataListMeasurementDocuSeparate.GetControl($"{"Y2"} {Properties.Resources.CounterState}").NumericValue.ToString(SerialNumberFormatString((int)this.dataListMeasurementDocuSeparate.GetControl($"{"Y2"} {Properties.Resources.DigitFormat}").NumericValue));
             serType = this.dataListMeasurementDocuSeparate.GetControl($"{"Y2"} {Properties.Resources.TypeOfCounter}").comboBox.SelectedIndex;
-            if (serType == (int)EBC9307DebitMeasChargeSnType.Off)
+            if (serType == (int)EBCPMeasDokuSerialMode.Off)
                 cntVal = "";
             this.dataListMeasurementDocuSeparate.GetControl($"{"Y2"} {Properties.Resources.CurrentSerialNumber}").ReadOnlyText = $"{this.dataListMeasurementDocuSeparate.GetControl($"{"Y2"} {string.Format(Properties.Resources.ParameterX, 1)}").ReadWriteText}{cntVal}{this.dataListMeasurementDocuSeparate.GetControl($"{"Y2"} {string.Format(Properties.Resources.ParameterX, 2)}").ReadWriteText}";
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MeldaTra.UI.Controls.Base.Exploration;
 using MeldaTra.Graph.Events;
 
 namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base

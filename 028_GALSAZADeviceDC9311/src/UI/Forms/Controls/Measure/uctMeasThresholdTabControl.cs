@@ -2,12 +2,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using MeldaTra.Parameters.Data;
-using MeldaTra.UI.Controls.Base;
-using MeldaTra.UI.Controls.Datagrid;
-using MeldaTra.UI.Controls.Base.Exploration;
 
 
-using GALSAZA.Device.DC9311.UI.Extenders;
 using GALSAZA.Device.DC9311.Parameter;
 using GALSAZA.Device.DC9311.UI.Forms.Controls.Base;
 

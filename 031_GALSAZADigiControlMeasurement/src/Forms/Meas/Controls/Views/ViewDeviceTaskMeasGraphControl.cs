@@ -3,17 +3,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MeldaTra.Communication.Contracts;
-using MeldaTra.Factories;
 using MeldaTra.Graph;
 using MeldaTra.Graph.Settings;
 using MeldaTra.Helpers;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts.Graph;
-using MeldaTra.UI.Forms.Controls;
-using GALSAZA.DigiControl.Measurement.Factories;
 using PostSharp.Patterns.Diagnostics;
-using GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Events;
-using GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Events.EventArgs;
 using System.Diagnostics;
 using System.Reflection;
 using MeldaTra.DeviceManager;
@@ -21,11 +16,11 @@ using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Data;
 using MeldaTra.Utilities;
 using GALSAZA.DigiControl.Resources.Properties;
-using PostSharp.Serialization;
 using Core = MeldaTra;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 {
+    using Properties = GALSAZA.DigiControl.Resources.Properties;
     /// <summary>
     /// Messgerätspezifische Messwertanzeige als Graph.
     /// </summary>

@@ -12,6 +12,7 @@ using System.Drawing;
 
 namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 {
+    using Properties = GALSAZA.DigiControl.Resources.Properties;
     /// <summary>
     /// Class - ViewDeviceTaskStatisticRollingControl die Statisticdaten.
     /// </summary>

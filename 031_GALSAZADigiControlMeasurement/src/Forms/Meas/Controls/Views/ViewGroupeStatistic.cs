@@ -107,6 +107,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
         static long lUpdateCount = 0;
         private void GroupeTaskEventChanel(object sender, EBCMMeasurmentGroupeBaseEventArgs e)
         {
+            // Group events come from the group threads; the chart is updated on the UI thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new EventHandler<EBCMMeasurmentGroupeBaseEventArgs>(this.GroupeTaskEventChanel), sender, e);
+                return;
+            }
             switch (e)
             {
                 // Only state events are handled. The labels stay the same, so only the counts are

@@ -111,6 +111,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 
         private void MeasurementLogEntrysCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            // Log entries are added by the task threads; the list view is updated on the UI thread.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new NotifyCollectionChangedEventHandler(MeasurementLogEntrysCollectionChanged), sender, e);
+                return;
+            }
             // Additions and removals are applied one at a time, never alongside a full rebuild.
             lock (lockUpdate)
             {

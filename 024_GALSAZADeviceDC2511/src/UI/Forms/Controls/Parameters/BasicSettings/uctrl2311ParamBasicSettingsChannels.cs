@@ -1,6 +1,5 @@
 using MeldaTra.UI.Binding;
 using MeldaTra.UI.Parameters;
-using MeldaTra.UI.UProcessingControls;
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 using MeldaTra.Helpers;
-using MeldaTra.UI.Helpers;
 using MeldaTra.UI.Parameters;
 using System;
 using System.Windows.Forms;

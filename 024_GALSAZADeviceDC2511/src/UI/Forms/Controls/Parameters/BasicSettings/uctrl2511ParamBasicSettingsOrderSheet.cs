@@ -5,13 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using MeldaTra.Reflection;
 using MeldaTra.UI.Controls;
-using MeldaTra.UI.Controls.DataGridViewX;
-using MeldaTra.UI.Controls.DataGridViewX.DataBinding;
 using MeldaTra.Parameters;
-using MeldaTra.Parameters.Attributes;
-using MeldaTra.Parameters.Link;
 using MeldaTra.UI.Binding;
-using BDG = MeldaTra.UI.Controls.DataGridViewX;
 
 namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Parameters.BasicSettings {
     /// <summary>

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.Communication.Plugins.Contracts;
 using MeldaTra.Communication.Contracts;
-using MeldaTra.Communication.Protocols.Contracts;
 using MeldaTra.Communication.Enums;
-using MeldaTra.Common.ExtensionsBCC;
 using MeldaTra.Factory.Contracts;
 using GALSAZA.Device.DC2511.Properties;
 

@@ -80,7 +80,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.BasicSettings
             // chosen.
             bindingDictonary.Add(
                 parent,
-                nameof(DC9310.Parameter.DC9310ParameterBasicSettings.SPRA),
+                nameof(DC9310.Parameter.D9310Parameter.SPRA),
                 nameof(this.cboSPRA.SelectedValue),
                 DataSourceUpdateMode.OnPropertyChanged,
                 this.cboSPRA);

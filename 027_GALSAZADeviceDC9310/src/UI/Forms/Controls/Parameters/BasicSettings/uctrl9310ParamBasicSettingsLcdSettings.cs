@@ -86,7 +86,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.BasicSettings
             // the label each time.
             bindingDictonary.Add(
                 parent,
-                nameof(DC9310.Parameter.DC9310ParameterBasicSettings.LCDK),
+                nameof(DC9310.Parameter.D9310Parameter.LCDK),
                 nameof(this.trbLCDK.Value),
                 DataSourceUpdateMode.OnPropertyChanged,
                 this.trbLCDK);

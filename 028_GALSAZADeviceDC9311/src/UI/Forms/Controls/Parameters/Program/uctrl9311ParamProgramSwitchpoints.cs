@@ -1,6 +1,6 @@
 using MeldaTra.UI.Binding;
 using GALSAZA.Device.DC9311.Parameter;
-using GALSAZA.Device.DC9311.Parameter.Data;
+using DC9311ParameterSource = GALSAZA.Device.DC9311.Parameter.Program.D9311ParameterProgram;
 using GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls;
 using System;
 using System.Linq;

@@ -14,6 +14,8 @@ using MeldaTra.UI.Parameters;
 
 namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.Program.Controls
 {
+	using Device = GALSAZA.Device;
+
 	/// <summary>
 	/// Settings panel for the measurement mode of a program. Its labels follow the selected
 	/// language, and its fields are bound to named device parameters by AddViewBindings.

@@ -48,6 +48,16 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
         /// </summary>
         private IContainer components = null;
 
+        /// <summary>
+        /// INRF reference mark modes, in the order of the cboINRF entries.
+        /// </summary>
+        private enum enINRF
+        {
+            Aus = 0,
+            FreieReferenzpunkte = 1,
+            Abstandskodierte = 2
+        }
+
         public uctrl9307ParamProgram_CtrlChannelSettingsIncremental()
         {
             InitializeComponent();

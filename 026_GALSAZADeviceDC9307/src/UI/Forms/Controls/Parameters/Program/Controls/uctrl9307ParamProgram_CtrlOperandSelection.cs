@@ -288,7 +288,11 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             String[] splt = ((Menu) sender).Tag.ToString().Split('|');
             cmdShowMenueButton.Tag = splt[1];
             cmdShowMenueButton.Text = splt[0];
+            // Lets a binding on Value write the choice back at once.
+            ValueChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        public event EventHandler ValueChanged;
 
         private void ContextMenueCollapse(object sender, EventArgs e)
         {

@@ -347,7 +347,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // 
             this.numSTRW_X.DecimalPlaces = 5;
             this.numSTRW_X.FloatValue = 0F;
-            this.numSTRW_X.IntValue = ((long)(0));
+            this.numSTRW_X.IntValue = ((int)(0));
             this.numSTRW_X.Location = new System.Drawing.Point(220, 49);
             this.numSTRW_X.Maximum = new decimal(new int[] {
             9999999,
@@ -390,7 +390,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // 
             this.numSTAB_X.DecimalPlaces = 5;
             this.numSTAB_X.FloatValue = 1F;
-            this.numSTAB_X.IntValue = ((long)(1));
+            this.numSTAB_X.IntValue = ((int)(1));
             this.numSTAB_X.Location = new System.Drawing.Point(220, 78);
             this.numSTAB_X.Maximum = new decimal(new int[] {
             9999999,
@@ -468,7 +468,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // 
             this.numSTAB_Y1.DecimalPlaces = 5;
             this.numSTAB_Y1.FloatValue = 1F;
-            this.numSTAB_Y1.IntValue = ((long)(1));
+            this.numSTAB_Y1.IntValue = ((int)(1));
             this.numSTAB_Y1.Location = new System.Drawing.Point(220, 78);
             this.numSTAB_Y1.Maximum = new decimal(new int[] {
             9999999,
@@ -506,7 +506,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // 
             this.numSTRW_Y1.DecimalPlaces = 5;
             this.numSTRW_Y1.FloatValue = 0F;
-            this.numSTRW_Y1.IntValue = ((long)(0));
+            this.numSTRW_Y1.IntValue = ((int)(0));
             this.numSTRW_Y1.Location = new System.Drawing.Point(220, 49);
             this.numSTRW_Y1.Maximum = new decimal(new int[] {
             9999999,
@@ -588,7 +588,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // 
             this.numSTAB_Y2.DecimalPlaces = 5;
             this.numSTAB_Y2.FloatValue = 1F;
-            this.numSTAB_Y2.IntValue = ((long)(1));
+            this.numSTAB_Y2.IntValue = ((int)(1));
             this.numSTAB_Y2.Location = new System.Drawing.Point(220, 78);
             this.numSTAB_Y2.Maximum = new decimal(new int[] {
             9999999,
@@ -626,7 +626,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // 
             this.numSTRW_Y2.DecimalPlaces = 5;
             this.numSTRW_Y2.FloatValue = 0F;
-            this.numSTRW_Y2.IntValue = ((long)(0));
+            this.numSTRW_Y2.IntValue = ((int)(0));
             this.numSTRW_Y2.Location = new System.Drawing.Point(220, 49);
             this.numSTRW_Y2.Maximum = new decimal(new int[] {
             9999999,

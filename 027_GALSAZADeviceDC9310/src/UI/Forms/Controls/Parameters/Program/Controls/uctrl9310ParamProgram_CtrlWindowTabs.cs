@@ -70,10 +70,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
 
                 // Min and max of one axis share the same increment key, so both spin boxes always
                 // step alike.
-                bindingDictonary.Add(ctrl, $"Window{i:00}XIncrementValue", nameof(ctrl.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Xmin);
-                bindingDictonary.Add(ctrl, $"Window{i:00}XIncrementValue", nameof(ctrl.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Xmax);
-                bindingDictonary.Add(ctrl, $"Window{i:00}YIncrementValue", nameof(ctrl.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Ymin);
-                bindingDictonary.Add(ctrl, $"Window{i:00}YIncrementValue", nameof(ctrl.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Ymax);
+                bindingDictonary.Add(ctrl, $"Window{i:00}XIncrementValue", nameof(ctrl.numFGRZ_Xmin.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Xmin);
+                bindingDictonary.Add(ctrl, $"Window{i:00}XIncrementValue", nameof(ctrl.numFGRZ_Xmin.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Xmax);
+                bindingDictonary.Add(ctrl, $"Window{i:00}YIncrementValue", nameof(ctrl.numFGRZ_Xmin.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Ymin);
+                bindingDictonary.Add(ctrl, $"Window{i:00}YIncrementValue", nameof(ctrl.numFGRZ_Xmin.Increment), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Ymax);
 
                 // Each combo box gets its own array, so the three windows never share one list
                 // instance.
@@ -88,13 +88,13 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
                 bindingDictonary.Add(ctrl, $"FGRZ_{i:00}_Xmin", nameof(ctrl.numFGRZ_Xmin.Value), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Xmin);
                 // nameof yields only "Text", so this binds the unit label's Text. It is
                 // display-only, and all three windows use the same EinheitX and EinheitY keys.
-                bindingDictonary.Add(ctrl, $"EinheitX", nameof(ctrl.groupBoxWindow.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_XminUnit);
+                bindingDictonary.Add(ctrl, $"EinheitX", nameof(ctrl.labFGRZ_XminUnit.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_XminUnit);
                 bindingDictonary.Add(ctrl, $"FGRZ_{i:00}_Xmax", nameof(ctrl.numFGRZ_Xmax.Value), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Xmax);
-                bindingDictonary.Add(ctrl, $"EinheitX", nameof(ctrl.groupBoxWindow.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_XmaxUnit);
+                bindingDictonary.Add(ctrl, $"EinheitX", nameof(ctrl.labFGRZ_XminUnit.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_XmaxUnit);
                 bindingDictonary.Add(ctrl, $"FGRZ_{i:00}_Ymin", nameof(ctrl.numFGRZ_Ymin.Value), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Ymin);
-                bindingDictonary.Add(ctrl, $"EinheitY", nameof(ctrl.groupBoxWindow.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_YminUnit);
+                bindingDictonary.Add(ctrl, $"EinheitY", nameof(ctrl.labFGRZ_XminUnit.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_YminUnit);
                 bindingDictonary.Add(ctrl, $"FGRZ_{i:00}_Ymax", nameof(ctrl.numFGRZ_Ymax.Value), DataSourceUpdateMode.OnPropertyChanged, ctrl.numFGRZ_Ymax);
-                bindingDictonary.Add(ctrl, $"EinheitY", nameof(ctrl.groupBoxWindow.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_YmaxUnit);
+                bindingDictonary.Add(ctrl, $"EinheitY", nameof(ctrl.labFGRZ_XminUnit.Text), DataSourceUpdateMode.Never, ctrl.labFGRZ_YmaxUnit);
             }
         }
 

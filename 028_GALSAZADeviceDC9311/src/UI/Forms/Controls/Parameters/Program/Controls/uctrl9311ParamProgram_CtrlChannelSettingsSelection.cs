@@ -16,7 +16,6 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
     using PostSharp.Aspects;
 
     using PostSharp.Aspects.Advices;
-    using PostSharp.Reflection;
 
 
 

@@ -1,13 +1,13 @@
 using System.Windows.Forms;
 using MeldaTra.UI.Parameters;
 
-using MeldaTra.Parameters.Main;
 using MeldaTra.UI.Binding;
 
 
 namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 {
     using GALSAZA.Device.DC9311.Properties;
+    using P_4311 = GALSAZA.Device.DC9311.Parameter.Program.D9311ParameterProgram;
 
     /// <summary>
     /// Control für die Anzeige der frei definierbaren Werte
