@@ -128,9 +128,15 @@ public class PackagingLogger : CBCLLoggerBase
 				}
 			}
 			// Sleeps until WriteLogEntry, WriteHeader or Dispose sets the event; after Dispose
-			// sets it, the loop ends and anything still queued after the last drain is not
-			// written.
+			// sets it, the loop ends.
 			_enQueueResetEvent.Wait();
+		}
+		// Entries queued between the last drain and the stop request are written here, so
+		// nothing accepted before Dispose is lost.
+		lock (_locLogQueue)
+		{
+			while (_logQueue.Count > 0)
+				_logStringWriter.WriteLine(_logQueue.Dequeue());
 		}
 		CloseLogFile();
 	}

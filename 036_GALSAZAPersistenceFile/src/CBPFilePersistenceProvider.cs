@@ -106,7 +106,10 @@ namespace GALSAZA.Persistence.File
 
             try
             {
-                var ini = new IniDictonary();
+                // Key by key into the existing file, as the profile API writes: keys that other objects
+                // saved into the same file stay; the old checksum goes (SaveDataToFile adds a new one).
+                var ini = LoadFileToDictonary(name);
+                ini.Remove(GetCrcProvider().SecuritySection);
                 WriteObject(ini, objectToSave, TopSection);
 
                 PropertyInfo crcProperty = GetProperty(objectToSave, "Info_CRC", typeof(EBCPCRCState));

@@ -386,7 +386,7 @@ namespace MeldaTra.Graph.EvalObjects
             // polygon closes without crossing itself. With 3 points per edge it has 6 vertices.
             GraphicsPath fillPath = new GraphicsPath();
             fillPath.AddLines(penPathMax.PathPoints);
-            fillPath.AddLines(penPathMin.PathPoints.Reverse().ToArray());
+            fillPath.AddLines(System.Linq.Enumerable.Reverse(penPathMin.PathPoints).ToArray());
             fillPath.CloseFigure();
 
             if (_envFillShow)
@@ -428,7 +428,7 @@ namespace MeldaTra.Graph.EvalObjects
 
             GraphicsPath fillPath = new GraphicsPath();
             fillPath.AddLines(penPathMax.PathPoints);
-            fillPath.AddLines(penPathMin.PathPoints.Reverse().ToArray());
+            fillPath.AddLines(System.Linq.Enumerable.Reverse(penPathMin.PathPoints).ToArray());
             fillPath.CloseFigure();
             if (_trendFillShow)
             {

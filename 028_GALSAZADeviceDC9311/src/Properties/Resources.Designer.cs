@@ -3848,7 +3848,7 @@ namespace GALSAZA.Device.DC9311.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die UI_UctrlChannelSettingsX ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die X ähnelt.
         /// </summary>
         public static string UI_UctrlChannelSettingsX {
             get {
@@ -3857,7 +3857,7 @@ namespace GALSAZA.Device.DC9311.Properties {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die UI_UctrlChannelSettingsY1 ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Y ähnelt.
         /// </summary>
         public static string UI_UctrlChannelSettingsY1 {
             get {
@@ -5330,6 +5330,1185 @@ namespace GALSAZA.Device.DC9311.Properties {
         public static string Y1Trigger {
             get {
                 return ResourceManager.GetString("Y1Trigger", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Accept ähnelt.
+        /// </summary>
+        public static string Accept {
+            get {
+                return ResourceManager.GetString("Accept", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Accept settings ähnelt.
+        /// </summary>
+        public static string AcceptSettings {
+            get {
+                return ResourceManager.GetString("AcceptSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Active measurement program ähnelt.
+        /// </summary>
+        public static string ActiveMeasprogram {
+            get {
+                return ResourceManager.GetString("ActiveMeasprogram", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Batch reference ähnelt.
+        /// </summary>
+        public static string BatchReference {
+            get {
+                return ResourceManager.GetString("BatchReference", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die CalibrationDateAnalogOptionCard ähnelt.
+        /// </summary>
+        public static string CalibrationDateAnalogOptionCard {
+            get {
+                return ResourceManager.GetString("CalibrationDateAnalogOptionCard", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Cancel ähnelt.
+        /// </summary>
+        public static string Cancel {
+            get {
+                return ResourceManager.GetString("Cancel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die changed ähnelt.
+        /// </summary>
+        public static string Changed_ {
+            get {
+                return ResourceManager.GetString("Changed_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die The changed settings were not accepted by the device! ähnelt.
+        /// </summary>
+        public static string ChangedSettingsNotAcceptedByDeviceMessage {
+            get {
+                return ResourceManager.GetString("ChangedSettingsNotAcceptedByDeviceMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Check all ähnelt.
+        /// </summary>
+        public static string CheckAllPrograms {
+            get {
+                return ResourceManager.GetString("CheckAllPrograms", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Check none ähnelt.
+        /// </summary>
+        public static string CheckNoPrograms {
+            get {
+                return ResourceManager.GetString("CheckNoPrograms", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Common ähnelt.
+        /// </summary>
+        public static string Common {
+            get {
+                return ResourceManager.GetString("Common", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Component reference ähnelt.
+        /// </summary>
+        public static string ComponentReference {
+            get {
+                return ResourceManager.GetString("ComponentReference", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Counter state ähnelt.
+        /// </summary>
+        public static string CounterState {
+            get {
+                return ResourceManager.GetString("CounterState", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die CSV export protocol ähnelt.
+        /// </summary>
+        public static string CsvExportProtocol {
+            get {
+                return ResourceManager.GetString("CsvExportProtocol", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die CSV export statistic ähnelt.
+        /// </summary>
+        public static string CsvExportStatistic {
+            get {
+                return ResourceManager.GetString("CsvExportStatistic", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Current serial number ähnelt.
+        /// </summary>
+        public static string CurrentSerialNumber {
+            get {
+                return ResourceManager.GetString("CurrentSerialNumber", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Data collection NOK ähnelt.
+        /// </summary>
+        public static string DataCollectionNok {
+            get {
+                return ResourceManager.GetString("DataCollectionNok", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Data collection OK ähnelt.
+        /// </summary>
+        public static string DataCollectionOk {
+            get {
+                return ResourceManager.GetString("DataCollectionOk", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Data logging ähnelt.
+        /// </summary>
+        public static string DataLogging {
+            get {
+                return ResourceManager.GetString("DataLogging", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Device name ähnelt.
+        /// </summary>
+        public static string DeviceCaption {
+            get {
+                return ResourceManager.GetString("DeviceCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die No device is selected in the device list! ähnelt.
+        /// </summary>
+        public static string DeviceListNoDeviceMessage {
+            get {
+                return ResourceManager.GetString("DeviceListNoDeviceMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die No device ähnelt.
+        /// </summary>
+        public static string DeviceListNoDeviceTitle {
+            get {
+                return ResourceManager.GetString("DeviceListNoDeviceTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die The parameters of the device will be overwritten. Do you want to continue? ähnelt.
+        /// </summary>
+        public static string DeviceParameterOverwriteMessage {
+            get {
+                return ResourceManager.GetString("DeviceParameterOverwriteMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Device Properties Edit Note ähnelt.
+        /// </summary>
+        public static string DevicePropertiesEditNote {
+            get {
+                return ResourceManager.GetString("DevicePropertiesEditNote", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die DHCP ähnelt.
+        /// </summary>
+        public static string Dhcp {
+            get {
+                return ResourceManager.GetString("Dhcp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Digits: ähnelt.
+        /// </summary>
+        public static string DigitFormat {
+            get {
+                return ResourceManager.GetString("DigitFormat", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Discard changes ähnelt.
+        /// </summary>
+        public static string DiscardChanges {
+            get {
+                return ResourceManager.GetString("DiscardChanges", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die DocumentationSeparateDataLogging ähnelt.
+        /// </summary>
+        public static string DocumentationSeparateDataLogging {
+            get {
+                return ResourceManager.GetString("DocumentationSeparateDataLogging", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Edit {0} for the measurement documentation ähnelt.
+        /// </summary>
+        public static string DokuMeasParameterTooltip {
+            get {
+                return ResourceManager.GetString("DokuMeasParameterTooltip", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Do you really want to discard the changes? ähnelt.
+        /// </summary>
+        public static string DoYouReallyWantToDiscardChanges {
+            get {
+                return ResourceManager.GetString("DoYouReallyWantToDiscardChanges", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Do you really want to set the PLC outputs? ähnelt.
+        /// </summary>
+        public static string DoYouReallyWantToSetSpsOutputsMessage {
+            get {
+                return ResourceManager.GetString("DoYouReallyWantToSetSpsOutputsMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Envelopes ähnelt.
+        /// </summary>
+        public static string Envelopes {
+            get {
+                return ResourceManager.GetString("Envelopes", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Whilst accessing interface ähnelt.
+        /// </summary>
+        public static string ErrorWhileAccessingInterface {
+            get {
+                return ResourceManager.GetString("ErrorWhileAccessingInterface", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Excel export protocol ähnelt.
+        /// </summary>
+        public static string ExcelExportProtocol {
+            get {
+                return ResourceManager.GetString("ExcelExportProtocol", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Excel export statistic ähnelt.
+        /// </summary>
+        public static string ExcelExportStatistic {
+            get {
+                return ResourceManager.GetString("ExcelExportStatistic", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fieldbus seetings -&gt; Control via fieldbus ähnelt.
+        /// </summary>
+        public static string FieldbusControlVia {
+            get {
+                return ResourceManager.GetString("FieldbusControlVia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Gateway ähnelt.
+        /// </summary>
+        public static string FieldbusGatewayIpAddress {
+            get {
+                return ResourceManager.GetString("FieldbusGatewayIpAddress", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die IP adress ähnelt.
+        /// </summary>
+        public static string FieldbusIpAddress {
+            get {
+                return ResourceManager.GetString("FieldbusIpAddress", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Name of station ähnelt.
+        /// </summary>
+        public static string FieldbusNameOfStation {
+            get {
+                return ResourceManager.GetString("FieldbusNameOfStation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Subnet mask ähnelt.
+        /// </summary>
+        public static string FieldbusSubnetMask {
+            get {
+                return ResourceManager.GetString("FieldbusSubnetMask", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Load device parameters (device DCX) ähnelt.
+        /// </summary>
+        public static string FileDeviceParameter {
+            get {
+                return ResourceManager.GetString("FileDeviceParameter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die FreeDefValue ähnelt.
+        /// </summary>
+        public static string FreeDefValues {
+            get {
+                return ResourceManager.GetString("FreeDefValues", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die IP adress ähnelt.
+        /// </summary>
+        public static string GatewayIpAddress {
+            get {
+                return ResourceManager.GetString("GatewayIpAddress", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die General ähnelt.
+        /// </summary>
+        public static string General {
+            get {
+                return ResourceManager.GetString("General", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die General curve data Y/X ähnelt.
+        /// </summary>
+        public static string GeneralCurveDataYX {
+            get {
+                return ResourceManager.GetString("GeneralCurveDataYX", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die High ähnelt.
+        /// </summary>
+        public static string High {
+            get {
+                return ResourceManager.GetString("High", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Manual batch measurement ähnelt.
+        /// </summary>
+        public static string ManualBatchCaption {
+            get {
+                return ResourceManager.GetString("ManualBatchCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Manual measurement ähnelt.
+        /// </summary>
+        public static string ManualCaption {
+            get {
+                return ResourceManager.GetString("ManualCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Use Component Name ähnelt.
+        /// </summary>
+        public static string ManualComponentCaption {
+            get {
+                return ResourceManager.GetString("ManualComponentCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Meas. Group ähnelt.
+        /// </summary>
+        public static string MeasGroup {
+            get {
+                return ResourceManager.GetString("MeasGroup", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Meas. Mode ähnelt.
+        /// </summary>
+        public static string Measmode {
+            get {
+                return ResourceManager.GetString("Measmode", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Measurement Programs ähnelt.
+        /// </summary>
+        public static string MeasurementPrograms {
+            get {
+                return ResourceManager.GetString("MeasurementPrograms", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Network ähnelt.
+        /// </summary>
+        public static string Network {
+            get {
+                return ResourceManager.GetString("Network", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die No ähnelt.
+        /// </summary>
+        public static string No {
+            get {
+                return ResourceManager.GetString("No", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die No changes ähnelt.
+        /// </summary>
+        public static string NoChanges {
+            get {
+                return ResourceManager.GetString("NoChanges", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die $LNo rights to execute the function. $P$$LYou do not have the necessary rights to execute the function. Please sign in with approriate rights. ähnelt.
+        /// </summary>
+        public static string NoRightsToExecuteFunctionMessage {
+            get {
+                return ResourceManager.GetString("NoRightsToExecuteFunctionMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die No rights to execute the function ähnelt.
+        /// </summary>
+        public static string NoRightsToExecuteFunctionTitle {
+            get {
+                return ResourceManager.GetString("NoRightsToExecuteFunctionTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Normal ähnelt.
+        /// </summary>
+        public static string Normal {
+            get {
+                return ResourceManager.GetString("Normal", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die The firmware of this device is likely newer than this DigiControl-version. ähnelt.
+        /// </summary>
+        public static string NoteNewerFirmwareConflictPossiblyNewDigiControlVersion {
+            get {
+                return ResourceManager.GetString("NoteNewerFirmwareConflictPossiblyNewDigiControlVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Nth.Data recording not ok ähnelt.
+        /// </summary>
+        public static string NthDataRecordingNok {
+            get {
+                return ResourceManager.GetString("NthDataRecordingNok", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Nth.Data recording ok ähnelt.
+        /// </summary>
+        public static string NthDataRecordingOk {
+            get {
+                return ResourceManager.GetString("NthDataRecordingOk", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Numeric Measurement ähnelt.
+        /// </summary>
+        public static string NumericMeas {
+            get {
+                return ResourceManager.GetString("NumericMeas", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Only Named Prog. ähnelt.
+        /// </summary>
+        public static string OnlyNamedPrograms {
+            get {
+                return ResourceManager.GetString("OnlyNamedPrograms", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Option ähnelt.
+        /// </summary>
+        public static string Option {
+            get {
+                return ResourceManager.GetString("Option", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Parameterize device ähnelt.
+        /// </summary>
+        public static string ParameterizeDevice {
+            get {
+                return ResourceManager.GetString("ParameterizeDevice", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Parameter {0} ähnelt.
+        /// </summary>
+        public static string ParameterX {
+            get {
+                return ResourceManager.GetString("ParameterX", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Parameter {0} Mode ähnelt.
+        /// </summary>
+        public static string ParameterXMode {
+            get {
+                return ResourceManager.GetString("ParameterXMode", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Pdf Export vom Protocol ähnelt.
+        /// </summary>
+        public static string PdfExportProtocol {
+            get {
+                return ResourceManager.GetString("PdfExportProtocol", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Please select the necessary parameter template ähnelt.
+        /// </summary>
+        public static string PleaseSelectTheNecessaryParameterTemplate {
+            get {
+                return ResourceManager.GetString("PleaseSelectTheNecessaryParameterTemplate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Print Device Parameters ähnelt.
+        /// </summary>
+        public static string PrintDeviceParameter {
+            get {
+                return ResourceManager.GetString("PrintDeviceParameter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Profinet Sw Version ähnelt.
+        /// </summary>
+        public static string ProfinetSwVersion {
+            get {
+                return ResourceManager.GetString("ProfinetSwVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Program Selection ähnelt.
+        /// </summary>
+        public static string ProgramSelection {
+            get {
+                return ResourceManager.GetString("ProgramSelection", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Properties For Station ähnelt.
+        /// </summary>
+        public static string PropertiesForStation {
+            get {
+                return ResourceManager.GetString("PropertiesForStation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Properties Individual Program Selection Error Text {0} ähnelt.
+        /// </summary>
+        public static string PropertiesIndividualProgramSelectionErrorText {
+            get {
+                return ResourceManager.GetString("PropertiesIndividualProgramSelectionErrorText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Properties Individual Program Selection Text {0} ähnelt.
+        /// </summary>
+        public static string PropertiesIndividualProgramSelectionText {
+            get {
+                return ResourceManager.GetString("PropertiesIndividualProgramSelectionText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Properties Individual Program Selection Title ähnelt.
+        /// </summary>
+        public static string PropertiesIndividualProgramSelectionTitle {
+            get {
+                return ResourceManager.GetString("PropertiesIndividualProgramSelectionTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Remote Ident ähnelt.
+        /// </summary>
+        public static string RemoteIdent {
+            get {
+                return ResourceManager.GetString("RemoteIdent", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Set back device verification selection to program-x ähnelt.
+        /// </summary>
+        public static string ResetToProgramX {
+            get {
+                return ResourceManager.GetString("ResetToProgramX", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Resolution ähnelt.
+        /// </summary>
+        public static string Resolution {
+            get {
+                return ResourceManager.GetString("Resolution", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Save protocol ähnelt.
+        /// </summary>
+        public static string SaveProtocol {
+            get {
+                return ResourceManager.GetString("SaveProtocol", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Select Device ähnelt.
+        /// </summary>
+        public static string SelectDeviceType {
+            get {
+                return ResourceManager.GetString("SelectDeviceType", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Selektion changed ähnelt.
+        /// </summary>
+        public static string SelectionChanged {
+            get {
+                return ResourceManager.GetString("SelectionChanged", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die SensorOption ähnelt.
+        /// </summary>
+        public static string SensorOption {
+            get {
+                return ResourceManager.GetString("SensorOption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Separate recording ähnelt.
+        /// </summary>
+        public static string SeparateRecording {
+            get {
+                return ResourceManager.GetString("SeparateRecording", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Set spsoutputs: ähnelt.
+        /// </summary>
+        public static string SetSpsOutputs {
+            get {
+                return ResourceManager.GetString("SetSpsOutputs", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Set value-x ähnelt.
+        /// </summary>
+        public static string SetvalueX {
+            get {
+                return ResourceManager.GetString("SetvalueX", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Set value-Y1 ähnelt.
+        /// </summary>
+        public static string SetvalueY1 {
+            get {
+                return ResourceManager.GetString("SetvalueY1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die SPS Inputs ähnelt.
+        /// </summary>
+        public static string SpsInputs {
+            get {
+                return ResourceManager.GetString("SpsInputs", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die SPS outputs set ähnelt.
+        /// </summary>
+        public static string SpsOutputsSet {
+            get {
+                return ResourceManager.GetString("SpsOutputsSet", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Exportieren der Messdaten in eine Server-Datenbank ähnelt.
+        /// </summary>
+        public static string SqlDatabaseExport {
+            get {
+                return ResourceManager.GetString("SqlDatabaseExport", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Connected with słcan-evaluation-device ähnelt.
+        /// </summary>
+        public static string StatusConnectedWith {
+            get {
+                return ResourceManager.GetString("StatusConnectedWith", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Offline ähnelt.
+        /// </summary>
+        public static string StatusOffline {
+            get {
+                return ResourceManager.GetString("StatusOffline", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Switch Signals On ähnelt.
+        /// </summary>
+        public static string SwitchSignalsOn {
+            get {
+                return ResourceManager.GetString("SwitchSignalsOn", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tara X ähnelt.
+        /// </summary>
+        public static string TaraX {
+            get {
+                return ResourceManager.GetString("TaraX", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tara Y1 ähnelt.
+        /// </summary>
+        public static string TaraY1 {
+            get {
+                return ResourceManager.GetString("TaraY1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tare ähnelt.
+        /// </summary>
+        public static string Tare {
+            get {
+                return ResourceManager.GetString("Tare", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Tare Off ähnelt.
+        /// </summary>
+        public static string TareOff {
+            get {
+                return ResourceManager.GetString("TareOff", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Thresholds ähnelt.
+        /// </summary>
+        public static string Thresholds {
+            get {
+                return ResourceManager.GetString("Thresholds", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Trapeze ähnelt.
+        /// </summary>
+        public static string Trapeze {
+            get {
+                return ResourceManager.GetString("Trapeze", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Type of counter ähnelt.
+        /// </summary>
+        public static string TypeOfCounter {
+            get {
+                return ResourceManager.GetString("TypeOfCounter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fkey Display Mode Value0 ähnelt.
+        /// </summary>
+        public static string UI_UctrlFkeyDisplayModeValue0 {
+            get {
+                return ResourceManager.GetString("UI_UctrlFkeyDisplayModeValue0", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fkey Display Mode Value1 ähnelt.
+        /// </summary>
+        public static string UI_UctrlFkeyDisplayModeValue1 {
+            get {
+                return ResourceManager.GetString("UI_UctrlFkeyDisplayModeValue1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fkey Label F1 ähnelt.
+        /// </summary>
+        public static string UI_UctrlFkeyLabelF1 {
+            get {
+                return ResourceManager.GetString("UI_UctrlFkeyLabelF1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fkey Label F2 ähnelt.
+        /// </summary>
+        public static string UI_UctrlFkeyLabelF2 {
+            get {
+                return ResourceManager.GetString("UI_UctrlFkeyLabelF2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Fkey Label F3 ähnelt.
+        /// </summary>
+        public static string UI_UctrlFkeyLabelF3 {
+            get {
+                return ResourceManager.GetString("UI_UctrlFkeyLabelF3", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die UI_UctrlKaglLabel ähnelt.
+        /// </summary>
+        public static string UI_UctrlKaglLabel {
+            get {
+                return ResourceManager.GetString("UI_UctrlKaglLabel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die UI_UctrlKaglValue0 ähnelt.
+        /// </summary>
+        public static string UI_UctrlKaglValue0 {
+            get {
+                return ResourceManager.GetString("UI_UctrlKaglValue0", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die UI_UctrlKaglValue1 ähnelt.
+        /// </summary>
+        public static string UI_UctrlKaglValue1 {
+            get {
+                return ResourceManager.GetString("UI_UctrlKaglValue1", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Grundeinstellungen ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamBasicSettings {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamBasicSettings", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Auswertung ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamEvaluation {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamEvaluation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Messprogramme ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamMeasurementPrograms {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamMeasurementPrograms", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Parametrierung geändert ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamParameterChanged {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamParameterChanged", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Verwerfen der Parameter-Änderungen? Änderungen bis zum letzten &apos;Speichern&apos; gehen verloren! ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamParameterChangedDiscardQuestion {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamParameterChangedDiscardQuestion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Parameter HINWEIS ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamParameterChangedDiscardTitle {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamParameterChangedDiscardTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Parametrierung unverändert ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamParameterUnchanged {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamParameterUnchanged", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Verwerfen der Parameter-Änderungen? Änderungen bis zum letzten &apos;Speichern&apos; gehen verloren! ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamProgramParameterChangedDiscardQuestion {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamProgramParameterChangedDiscardQuestion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Messprogrammparameter positionsgeführt HINWEIS ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamProgramParameterChangedDiscardTitle {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamProgramParameterChangedDiscardTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Beenden ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamQuit {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamQuit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Speichern ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamSave {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamSave", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Die Parameter wurden in den EEPROM gesichert ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamSavedParameter {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamSavedParameter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Schaltpunkten ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamSwitchPoints {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamSwitchPoints", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Daten gesendet ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamTransmit {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamTransmit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die UsedBANNER ähnelt.
+        /// </summary>
+        public static string UI_UctrlParamUsedProgram {
+            get {
+                return ResourceManager.GetString("UI_UctrlParamUsedProgram", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Unchanged ähnelt.
+        /// </summary>
+        public static string Unchanged {
+            get {
+                return ResourceManager.GetString("Unchanged", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Windows ähnelt.
+        /// </summary>
+        public static string Windows {
+            get {
+                return ResourceManager.GetString("Windows", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Preload ähnelt.
+        /// </summary>
+        public static string Load {
+            get {
+                return ResourceManager.GetString("Load", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Readout ähnelt.
+        /// </summary>
+        public static string Readout {
+            get {
+                return ResourceManager.GetString("Readout", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Please select channel : ähnelt.
+        /// </summary>
+        public static string TedsPleaseSelectChannel {
+            get {
+                return ResourceManager.GetString("TedsPleaseSelectChannel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Please select the sensor type !\nYou can find it on the mounted sensor connector. ähnelt.
+        /// </summary>
+        public static string TedsPleaseSelectSensorChannelConnectorMessage {
+            get {
+                return ResourceManager.GetString("TedsPleaseSelectSensorChannelConnectorMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Select sensor type ähnelt.
+        /// </summary>
+        public static string TedsPleaseSelectSensorChannelConnectorTitle {
+            get {
+                return ResourceManager.GetString("TedsPleaseSelectSensorChannelConnectorTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Sucht eine lokalisierte Zeichenfolge, die Transmit ähnelt.
+        /// </summary>
+        public static string Transmit {
+            get {
+                return ResourceManager.GetString("Transmit", resourceCulture);
             }
         }
     }

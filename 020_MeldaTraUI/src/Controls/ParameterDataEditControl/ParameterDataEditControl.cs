@@ -33,12 +33,12 @@ namespace MeldaTra.UI.Controls.ParameterDataEditControl
         {
             InitializeComponent();
 
-            txTextValue.TextChanged += (s, e) => NotifyPropertyChanged("ReadWriteText");
-            numUpDown.ValueChanged += (s, e) => NotifyPropertyChanged("NumericValue");
-            comboBox.SelectedIndexChanged += (s, e) => NotifyPropertyChanged("ComboBoxValue");
-            checkBox.CheckedChanged += (s, e) => NotifyPropertyChanged("BooleanValue");
-            cbDokuEdit.CheckedChanged += (s, e) => NotifyPropertyChanged("EditMeasDoku");
-            ipAddressBox.PropertyChanged += (s, e) => NotifyPropertyChanged("IpAddress");
+            txTextValue.TextChanged += (s, e) => { NotifyPropertyChanged("ReadWriteText"); ReadWriteTextChanged?.Invoke(this, EventArgs.Empty); };
+            numUpDown.ValueChanged += (s, e) => { NotifyPropertyChanged("NumericValue"); NumericValueChanged?.Invoke(this, EventArgs.Empty); };
+            comboBox.SelectedIndexChanged += (s, e) => { NotifyPropertyChanged("ComboBoxValue"); ComboBoxValueChanged?.Invoke(this, EventArgs.Empty); };
+            checkBox.CheckedChanged += (s, e) => { NotifyPropertyChanged("BooleanValue"); BooleanValueChanged?.Invoke(this, EventArgs.Empty); };
+            cbDokuEdit.CheckedChanged += (s, e) => { NotifyPropertyChanged("EditMeasDoku"); EditMeasDokuChanged?.Invoke(this, EventArgs.Empty); };
+            ipAddressBox.PropertyChanged += (s, e) => { NotifyPropertyChanged("IpAddress"); IpAddressChanged?.Invoke(this, EventArgs.Empty); };
         }
 
         #region Properties
@@ -207,7 +207,7 @@ namespace MeldaTra.UI.Controls.ParameterDataEditControl
                 if (_comboBoxProgramSelect == null)
                 {
                     _comboBoxProgramSelect = new BCUIComboBoxProgramSelect { Dock = DockStyle.Fill, Visible = false };
-                    _comboBoxProgramSelect.PropertyChanged += (s, e) => NotifyPropertyChanged("ProgramSelectionText");
+                    _comboBoxProgramSelect.PropertyChanged += (s, e) => { NotifyPropertyChanged("ProgramSelectionText"); ProgramSelectionTextChanged?.Invoke(this, EventArgs.Empty); };
                     panEditor.Controls.Add(_comboBoxProgramSelect);
                 }
                 return _comboBoxProgramSelect;
@@ -245,6 +245,12 @@ namespace MeldaTra.UI.Controls.ParameterDataEditControl
         #region INotifyPropertyChanged
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Windows Forms binding under Mono writes a row back to its model only on a
+        /// &lt;Property&gt;Changed event, not on PropertyChanged of the control.
+        /// </summary>
+        public event EventHandler ReadWriteTextChanged, NumericValueChanged, ComboBoxValueChanged, BooleanValueChanged, EditMeasDokuChanged, IpAddressChanged, ProgramSelectionTextChanged;
 
         public void NotifyPropertyChanged(string info)
         {
