@@ -21,6 +21,11 @@ namespace MeldaTra.Utilities
                     return queryObj["Domain"].ToString();
                 }
             }
+            catch (NotImplementedException)
+            {
+                // No WMI on this platform (Mono): the computer counts as standalone.
+                return null;
+            }
             catch (Exception e)
             {
                 // Any query failure is rethrown as ManagementException with the cause kept as

@@ -304,7 +304,10 @@ namespace GALSAZA.Persistence.File
             if (ini.Count == 0)
                 return null;
 
+            // the ident is written as a string value (in quotes): read it as the parser reads a string
             string ident = ReadRaw(ini, InfoSection, IdentKey);
+            if (ident != null)
+                ident = BCORParser.InitializeValueFromString<string>(ident);
 
             // Device parameter sets are created by the plug-in of their device ("para9307" →
             // 9307), with as many programs as PROGRAMS/MAXCOUNT says.

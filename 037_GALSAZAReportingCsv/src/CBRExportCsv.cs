@@ -124,10 +124,10 @@ namespace GALSAZA.Reporting.Csv
                                         sbPosition.Append(reportText.Text.ToString());
                                         break;
                                     case "Single":
-                                        // Only floats have their comma swapped for the configured
-                                        // decimal separator. DateTime and UInt32 values are
-                                        // written with their default ToString.
-                                        sbPosition.Append(reportText.Text.ToString().Replace(',', (char)AppContext.ApplicationSettings.CSVCommaSeparator));
+                                        // Only floats get the configured decimal separator, in
+                                        // place of the invariant point. DateTime and UInt32 values
+                                        // are written with their default ToString.
+                                        sbPosition.Append(((float)reportText.Text).ToString(System.Globalization.CultureInfo.InvariantCulture).Replace('.', (char)AppContext.ApplicationSettings.CSVCommaSeparator));
                                         break;
                                     case "UInt32":
                                         sbPosition.Append(reportText.Text.ToString());
@@ -154,6 +154,9 @@ namespace GALSAZA.Reporting.Csv
                 }
             }
 
+            // Export writes a new file; only the statistic log is appended to.
+            if (!appendData)
+                File.Delete(fileNameExport);
             // The header block goes first, so in a new file it comes before the data rows.
             if (firstExport)
                 File.AppendAllText(fileNameExport, sbHead.ToString(), Encoding.GetEncoding("ISO-8859-1"));

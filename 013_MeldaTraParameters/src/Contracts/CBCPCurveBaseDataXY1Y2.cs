@@ -260,14 +260,16 @@ namespace MeldaTra.Parameters.Contracts
             {
                 _y1Points = new List<PointF>();
 
-                for (int i = 0; i < _count; ++i)
+                // The curves of a measurement are built without the count the base
+                // constructors set, so the points run over the shorter of the two series.
+                for (int i = 0; i < Math.Min(X.Count, Y1.Count); ++i)
                     _y1Points.Add(new PointF(X[i], Y1[i]));
             }
             else if (y2 == true && _y2Points == null && X != null && Y2 != null)
             {
                 _y2Points = new List<PointF>();
 
-                for (int i = 0; i < _count; ++i)
+                for (int i = 0; i < Math.Min(X.Count, Y2.Count); ++i)
                     _y2Points.Add(new PointF(X[i], Y2[i]));
             }
             // The result is null when the requested series or X was never set.

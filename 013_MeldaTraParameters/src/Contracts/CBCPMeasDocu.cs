@@ -287,11 +287,6 @@ namespace MeldaTra.Parameters.Contracts
         {
           IsActiv.PersistencValueToString<bool>(),
           Remarks.PersistencValueToString<string>(),
-          RemarksEditMeasDocu.PersistencValueToString<bool>(),
-          BatchValueEditMeasDocu.PersistencValueToString<bool>(),
-          ComponentValueEditMeasDocu.PersistencValueToString<bool>(),
-          SerialP1ValueEditMeasDocu.PersistencValueToString<bool>(),
-          SerialP2ValueEditMeasDocu.PersistencValueToString<bool>(),
           ComponentMode.PersistencValueToString<EBCPMeasDokuComponentMode>(),
           ComponentValue.PersistencValueToString<string>(),
           BatchMode.PersistencValueToString<EBCPMeasDokuBatchMode>(),
@@ -300,10 +295,9 @@ namespace MeldaTra.Parameters.Contracts
           SerialParameterModeP1.PersistencValueToString<EBCPMeasDokuSerialParameterMode>(),
           SerialP1Value.PersistencValueToString<string>(),
           SerialValue.PersistencValueToString<uint>(),
-          SerialValueFormat.PersistencValueToString<uint>(),
           SerialParameterModeP2.PersistencValueToString<EBCPMeasDokuSerialParameterMode>(),
           SerialP2Value.PersistencValueToString<string>(),
-          SerialOldComparisonValue.PersistencValueToString<string>(),
+          SerialValueFormat.PersistencValueToString<uint>(),
           MeasDataLoggingOkSet.PersistencValueToString<uint>(),
           MeasDataLoggingOkCount.PersistencValueToString<uint>(),
           MeasDataLoggingNokSet.PersistencValueToString<uint>(),
@@ -314,7 +308,13 @@ namespace MeldaTra.Parameters.Contracts
           MeasDataExportExcelStatistic.PersistencValueToString<bool>(),
           MeasDataExportCsvStatistic.PersistencValueToString<bool>(),
           MeasDataExportCsvCurve.PersistencValueToString<bool>(),
-          MeasDataExportSqlDatabase.PersistencValueToString<bool>()
+          MeasDataExportSqlDatabase.PersistencValueToString<bool>(),
+          RemarksEditMeasDocu.PersistencValueToString<bool>(),
+          BatchValueEditMeasDocu.PersistencValueToString<bool>(),
+          ComponentValueEditMeasDocu.PersistencValueToString<bool>(),
+          SerialP1ValueEditMeasDocu.PersistencValueToString<bool>(),
+          SerialP2ValueEditMeasDocu.PersistencValueToString<bool>(),
+          SerialOldComparisonValue.PersistencValueToString<string>()
         };
         return string.Join(",", values);
       }
@@ -327,11 +327,6 @@ namespace MeldaTra.Parameters.Contracts
         // A shorter line (older file) keeps the defaults of the values it lacks.
         if (i < v.Length) IsActiv = v[i++].InitializeValueFromString<bool>();
         if (i < v.Length) Remarks = v[i++].InitializeValueFromString<string>();
-        if (i < v.Length) RemarksEditMeasDocu = v[i++].InitializeValueFromString<bool>();
-        if (i < v.Length) BatchValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
-        if (i < v.Length) ComponentValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
-        if (i < v.Length) SerialP1ValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
-        if (i < v.Length) SerialP2ValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
         if (i < v.Length) ComponentMode = v[i++].InitializeValueFromString<EBCPMeasDokuComponentMode>();
         if (i < v.Length) ComponentValue = v[i++].InitializeValueFromString<string>();
         if (i < v.Length) BatchMode = v[i++].InitializeValueFromString<EBCPMeasDokuBatchMode>();
@@ -340,10 +335,9 @@ namespace MeldaTra.Parameters.Contracts
         if (i < v.Length) SerialParameterModeP1 = v[i++].InitializeValueFromString<EBCPMeasDokuSerialParameterMode>();
         if (i < v.Length) SerialP1Value = v[i++].InitializeValueFromString<string>();
         if (i < v.Length) SerialValue = v[i++].InitializeValueFromString<uint>();
-        if (i < v.Length) SerialValueFormat = v[i++].InitializeValueFromString<uint>();
         if (i < v.Length) SerialParameterModeP2 = v[i++].InitializeValueFromString<EBCPMeasDokuSerialParameterMode>();
         if (i < v.Length) SerialP2Value = v[i++].InitializeValueFromString<string>();
-        if (i < v.Length) SerialOldComparisonValue = v[i++].InitializeValueFromString<string>();
+        if (i < v.Length) SerialValueFormat = v[i++].InitializeValueFromString<uint>();
         if (i < v.Length) MeasDataLoggingOkSet = v[i++].InitializeValueFromString<uint>();
         if (i < v.Length) MeasDataLoggingOkCount = v[i++].InitializeValueFromString<uint>();
         if (i < v.Length) MeasDataLoggingNokSet = v[i++].InitializeValueFromString<uint>();
@@ -355,6 +349,12 @@ namespace MeldaTra.Parameters.Contracts
         if (i < v.Length) MeasDataExportCsvStatistic = v[i++].InitializeValueFromString<bool>();
         if (i < v.Length) MeasDataExportCsvCurve = v[i++].InitializeValueFromString<bool>();
         if (i < v.Length) MeasDataExportSqlDatabase = v[i++].InitializeValueFromString<bool>();
+        if (i < v.Length) RemarksEditMeasDocu = v[i++].InitializeValueFromString<bool>();
+        if (i < v.Length) BatchValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
+        if (i < v.Length) ComponentValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
+        if (i < v.Length) SerialP1ValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
+        if (i < v.Length) SerialP2ValueEditMeasDocu = v[i++].InitializeValueFromString<bool>();
+        if (i < v.Length) SerialOldComparisonValue = v[i++].InitializeValueFromString<string>();
       }
     }
 
