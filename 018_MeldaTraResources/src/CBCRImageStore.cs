@@ -29,7 +29,8 @@ namespace MeldaTra.Resources
 			// twice.
 			if (!_imageDict.ContainsKey(bitmapFile))
 			{
-				var theBitmap = new Bitmap(bitmapFile);
+				// the callers join the paths with a backslash; GDI+ opens the file itself (past MONO_IOMAP under Mono)
+				var theBitmap = new Bitmap(bitmapFile.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 				_imageDict.Add(bitmapFile, theBitmap);
 			}
 

@@ -655,7 +655,7 @@ namespace GALSAZA.Device.DC9310
                     // VersionAsInt is the numeric part of the version text, compared elsewhere
                     // against thresholds such as 200601.
                     device.VersionAsInt = (int)device.VersionSoftware.GetNumeric();
-                    device.Serial = infos[1].Trim();
+                    device.Serial = infos[1].Replace("SN", "").Trim();
                     device.CalibrationDate = infos[2].Trim();
 
                     b1 = protocol.SendCommand("STAN?");

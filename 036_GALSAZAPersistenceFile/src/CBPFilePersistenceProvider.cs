@@ -47,6 +47,8 @@ namespace GALSAZA.Persistence.File
         private const string PretriggerPrefix = "PRETRIGGER_";
         private const string ProgramsSection = "PROGRAMS";
         private const string MaxCountKey = "MAXCOUNT";
+        private const string UserSection = "USER";
+        private const string LicenceSection = "LICENCE";
 
         private IBCRReflectionProvider _reflection;
 
@@ -465,6 +467,24 @@ namespace GALSAZA.Persistence.File
             if (deviceList != null)
                 ReadDeviceList(ini, deviceList);
 
+            // Users and licence keys are created through the Add of their collection.
+            var users = obj as IBCPUserManagement;
+            if (users != null)
+            {
+                foreach (string[] user in ReadItems(ini, UserSection, "Name", "Pwd", "Rights"))
+                {
+                    int rights;
+                    int.TryParse(user[2], out rights);
+                    users.Add(user[0], user[1], rights);
+                }
+            }
+            var licences = obj as IBCPLicenceManagement;
+            if (licences != null)
+            {
+                foreach (string[] licence in ReadItems(ini, LicenceSection, "Key"))
+                    licences.Add(licence[0]);
+            }
+
             var withPrograms = obj as IBCPDeviceParameterWithPrograms;
             if (withPrograms != null && withPrograms.Programs != null)
             {
@@ -504,6 +524,8 @@ namespace GALSAZA.Persistence.File
                     string deviceType = ReadRaw(ini, GetSectionName("DEVICE", new[] { g, d }), "Type");
                     if (string.IsNullOrEmpty(deviceType))
                         continue;
+                    // the type is written as a string value (in quotes)
+                    deviceType = BCORParser.InitializeValueFromString<string>(deviceType);
                     IBCDDevicePlugIn plugIn = deviceManager.GetDevice(deviceType);
                     if (plugIn == null)
                         continue;
@@ -672,6 +694,13 @@ namespace GALSAZA.Persistence.File
             if (deviceList != null)
                 WriteDeviceList(ini, deviceList);
 
+            var users = obj as IBCPUserManagement;
+            if (users != null)
+                WriteItems(ini, UserSection, new[] { "Name", "Pwd", "Rights" }, users.Select(u => new[] { u.UserName, u.Pwd, u.RightsData.ToString() }));
+            var licences = obj as IBCPLicenceManagement;
+            if (licences != null)
+                WriteItems(ini, LicenceSection, new[] { "Key" }, licences.Select(l => new[] { l.Key }));
+
             var withPrograms = obj as IBCPDeviceParameterWithPrograms;
             if (withPrograms != null && withPrograms.Programs != null)
             {
@@ -682,6 +711,32 @@ namespace GALSAZA.Persistence.File
                     if (programs[p] != null)
                         WriteObject(ini, programs[p], ProgramSection(p));
                 }
+            }
+        }
+
+        /// <summary>
+        /// One section a user or licence (USER_0, USER_1, ...), its values encrypted as the IsCrypt
+        /// settings are; the number in &lt;section&gt;S/COUNT.
+        /// </summary>
+        private void WriteItems(IniDictonary ini, string section, string[] keys, IEnumerable<string[]> items)
+        {
+            int i = 0;
+            foreach (string[] values in items)
+            {
+                for (int k = 0; k < keys.Length; k++)
+                    ini.Write(GetSectionName(section, new[] { i }), keys[k], string.IsNullOrEmpty(values[k]) ? "" : GetCryptographyProvider(keys[k]).Encrypt(values[k]));
+                i++;
+            }
+            ini.Write(section + "S", CountKey, i.ToString());
+        }
+
+        private IEnumerable<string[]> ReadItems(IniDictonary ini, string section, params string[] keys)
+        {
+            int count = ReadInt(ini, section + "S", CountKey);
+            for (int i = 0; i < count; i++)
+            {
+                string itemSection = GetSectionName(section, new[] { i });
+                yield return keys.Select(k => ReadRaw(ini, itemSection, k)).Select((raw, k) => string.IsNullOrEmpty(raw) ? "" : GetCryptographyProvider(keys[k]).Decrypt(raw)).ToArray();
             }
         }
 

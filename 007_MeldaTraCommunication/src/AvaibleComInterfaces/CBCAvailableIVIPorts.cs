@@ -22,7 +22,8 @@ namespace MeldaTra.Communication.AvaibleComInterfaces
         /// </summary>
         public static List<CBCNamedSerialPort> GetAvailableIVIPorts(string vid, string[] pids)
         {
-            List<CBCNamedSerialPort> lb_returnList = GetWmiPortsW2K(vid, pids);
+            // a failed WMI query (null) finds no instrument, as the serial port list falls back
+            List<CBCNamedSerialPort> lb_returnList = GetWmiPortsW2K(vid, pids) ?? new List<CBCNamedSerialPort>();
             lb_returnList = lb_returnList.OrderBy(p => p.PortName).ToList();
             return lb_returnList;
         }

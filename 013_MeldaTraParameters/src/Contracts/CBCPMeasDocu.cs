@@ -390,12 +390,17 @@ namespace MeldaTra.Parameters.Contracts
     }
 
     /// <summary>
-    /// Summary protocol of a group run (.sum) in the _Group_ folder of the component.
+    /// Summary protocol of a group run in the _Group_ folder of the component:
+    /// Charge~Seriennummer#hhmmss.sum, the name the group search (GroupeFilenameExtractionTool) reads.
     /// </summary>
     public static string GetDokuSumProtocolFileName(IBCPMeasDoku groupeDocu, string groupeName, DateTime created)
     {
       string dir = GetDokuDirectory(groupeDocu, created, true);
-      return Path.Combine(dir, GetDokuFileName(groupeDocu, created, groupeName, "sum"));
+      return Path.Combine(dir, string.Format("{0}~{1}#{2}.{3}",
+                                             ToFileNamePart(groupeDocu != null ? groupeDocu.BatchValue : ""),
+                                             ToFileNamePart(groupeDocu != null ? groupeDocu.SerialCurrentNumber : ""),
+                                             created.ToString("HHmmss", CultureInfo.InvariantCulture),
+                                             groupeName));
     }
 
     /// <summary>

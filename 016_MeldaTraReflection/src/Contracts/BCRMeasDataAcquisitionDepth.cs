@@ -60,7 +60,6 @@ namespace MeldaTra.Reflection.Contracts
 		ParameterChanged = ResultsOnly,
 		Precomputed = ResultsOnly,
 		PureValue = ResultsOnly,
-		Raw = ResultsOnly,
 		Recipe = ResultsOnly,
 		Reduced = ResultsOnly,
 		Rehashed = ResultsOnly,
@@ -84,6 +83,8 @@ namespace MeldaTra.Reflection.Contracts
 		/// <summary>Curve data.</summary>
 		FullCurve = Curve,
 		Only_Kurv_Data = Curve,
+		// the laboratory reads the raw measurement: the results with the curve
+		Raw = Curve,
 		ReferenceCurve = Curve,
 		CurveValueAtom = Curve,
 		CurveResultAtom = Curve,

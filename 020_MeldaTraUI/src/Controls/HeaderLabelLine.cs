@@ -17,10 +17,13 @@ namespace MeldaTra.UI.Controls
             SetStyle(ControlStyles.DoubleBuffer, true);
         }
 
+        /// <summary>
+        /// Never null, as Control.Text: the window is created with it as caption (Mono refuses a null one).
+        /// </summary>
         [Browsable(true)]
         public override string Text
         {
-            get { return _text; }
+            get { return _text ?? string.Empty; }
             set
             {
                 _text = value;

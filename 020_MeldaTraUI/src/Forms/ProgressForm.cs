@@ -88,8 +88,9 @@ namespace MeldaTra.UI.Forms
         private void ProgressForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing by the title bar goes through the cancel button, so the token is cancelled
-            // and IsCancelled is set as with a click.
-            if (e.CloseReason == CloseReason.UserClosing)
+            // and IsCancelled is set as with a click. EndProgress closes with OK, which Mono also
+            // reports as UserClosing: that is no cancel.
+            if (e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK)
             {
                 cmdCancel.PerformClick();
             }
@@ -118,6 +119,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void QuitMarquee()
         {
+            if (OnFormThread(() => QuitMarquee())) return;
             prgProgessBar.Style = ProgressBarStyle.Blocks;
             // A full bar marks the end of work whose length was unknown.
             prgProgessBar.Value = prgProgessBar.Maximum;
@@ -126,6 +128,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void EndProgress()
         {
+            if (OnFormThread(() => EndProgress())) return;
             if (prgProgessBar.Style == ProgressBarStyle.Marquee)
             {
                 prgProgessBar.Style = ProgressBarStyle.Blocks;
@@ -141,6 +144,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void IncrementNext()
         {
+            if (OnFormThread(() => IncrementNext())) return;
             if (prgProgessBar.Value < prgProgessBar.Maximum)
             {
                 prgProgessBar.Value++;
@@ -151,6 +155,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void IncrementTo(int value)
         {
+            if (OnFormThread(() => IncrementTo(value))) return;
             // A value at or above Maximum raises Maximum to match, so the bar shows 100% instead
             // of the setter throwing. With Maximum 10, IncrementTo(15) sets both to 15.
             if (value >= prgProgessBar.Maximum)
@@ -168,6 +173,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void SetNewMax(int newMax)
         {
+            if (OnFormThread(() => SetNewMax(newMax))) return;
             if (newMax <= 0) prgProgessBar.Style = ProgressBarStyle.Marquee;
 
             // Maximum is only raised above the current Value, so a smaller newMax never pulls the
@@ -182,6 +188,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void SetProcessText(string strText)
         {
+            if (OnFormThread(() => SetProcessText(strText))) return;
             lstErrorText.BeginUpdate();
             lstErrorText.Visible = true;
             var index = lstErrorText.Items.Count;
@@ -197,6 +204,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void SetErrorText(string strErrorText)
         {
+            if (OnFormThread(() => SetErrorText(strErrorText))) return;
             // Nothing resets this flag, so IsError stays true for the form's lifetime.
             _isError = true;
             lstErrorText.BeginUpdate();
@@ -214,6 +222,7 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public void SetErrorTexts(string title, string description, string button)
         {
+            if (OnFormThread(() => SetErrorTexts(title, description, button))) return;
             Text = title;
             labProgress.Text = description;
             labProgress.ForeColor = Color.Red;
@@ -224,16 +233,50 @@ namespace MeldaTra.UI.Forms
         [MethodImpl_Progress]
         public DialogResult ShowMessageBox(string msgUserQuest, string msgTitel, MessageBoxButtons msgButtons, MessageBoxIcon msgIcon)
         {
+            var answer = DialogResult.None;
+            if (OnFormThread(() => answer = ShowMessageBox(msgUserQuest, msgTitel, msgButtons, msgIcon))) return answer;
             return MessageBox.Show(this, msgUserQuest, msgTitel, msgButtons, msgIcon);
         }
 
         [MethodImpl_Progress]
         public void SetCancelButtonText(string text)
         {
+            if (OnFormThread(() => SetCancelButtonText(text))) return;
             cmdCancel.Text = text;
         }
 
         #endregion
+
+        /// <summary>
+        /// [MethodImpl_Progress] runs a method on the form's thread (the workers report from their
+        /// own); nothing weaves the aspect in this build, so the marked methods call this first.
+        /// </summary>
+        private bool OnFormThread(Action method)
+        {
+            if (Thread.CurrentThread == _formThread || _closed) return false;
+            // the callers start the worker, then show the dialog: a worker that is done first waits
+            // for the window, else its end would come before ShowDialog and be lost
+            _shown.Wait(10000);
+            if (_closed || !IsHandleCreated) return false;
+            Invoke(method);
+            return true;
+        }
+
+        private readonly Thread _formThread = Thread.CurrentThread;
+        private readonly ManualResetEventSlim _shown = new ManualResetEventSlim();
+        private volatile bool _closed;
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            _shown.Set();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            _closed = true;
+            base.OnFormClosed(e);
+        }
 
         private delegate DialogResult ShowMessageBoxCallback(string text, string caption, MessageBoxButtons button, MessageBoxIcon msgIcon);
 

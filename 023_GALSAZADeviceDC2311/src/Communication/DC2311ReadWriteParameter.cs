@@ -226,7 +226,8 @@ namespace GALSAZA.Device.DC2311.Communication
             {
                 ((Form)ProgressForm).ShowDialog();
             }
-            else if (isDeviceOk)
+            // the dialog closes at the task's last step: the task's end is awaited after it too
+            if (isDeviceOk && !_readWriteTask.IsCompleted)
             {
                 _readWriteTask.Wait();
             }

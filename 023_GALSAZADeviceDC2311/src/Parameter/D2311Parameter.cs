@@ -656,7 +656,7 @@ namespace GALSAZA.Device.DC2311.Parameter
         /// Erst einlesen des Typs (505 = K-LDC-XX-U1) dann Anpassung der Tabellen.
         /// </summary>
         [ABCRPropertyAttributeCommunication("BUID{0}", IsReadOnly = true, IsMeasloggerChannel = true)]
-        [ABCRPropertyAttributeSerialize("COMMON", "BUID", ",,,,,,,,,,,,,,,,,,,,,,")]
+        [ABCRPropertyAttributeSerialize("COMMON", "BUID", "||||||||||||||||||||||")]
         [Category("COMMON")]
         [Description("Geräteinfo")]
         public virtual String[] BUID
@@ -670,7 +670,7 @@ namespace GALSAZA.Device.DC2311.Parameter
         /// Gateway Informationen
         /// </summary>
         [ABCRPropertyAttributeCommunication("HOST{0}", IsReadOnly = true)]
-        [ABCRPropertyAttributeSerialize("COMMON", "HOST", ",,,,,")]
+        [ABCRPropertyAttributeSerialize("COMMON", "HOST", "|||||")]
         [Category("COMMON")]
         [Description("Gateway Informationen")]
         public virtual String[] HOST

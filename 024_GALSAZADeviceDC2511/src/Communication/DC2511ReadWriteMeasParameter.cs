@@ -335,6 +335,8 @@ namespace GALSAZA.Device.DC2511.Communication
         // PRNR is set only after every property was read, so it is never changed by a partial
         // read.
         measParameter.PRNR = measParameter.ForcedMeasresultProgram;
+        // the record is dated as a production read dates it (InitializeAfterReadFromDevice)
+        measParameter.Info_Date = measParameter.WERT_10 != null ? measParameter.WERT_10.Datetime : DateTime.Now;
         return true;
       }
       catch (Exception)

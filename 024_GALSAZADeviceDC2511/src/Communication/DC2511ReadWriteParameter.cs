@@ -201,8 +201,8 @@ namespace GALSAZA.Device.DC2511.Communication
             InitCancelTocken();
             var maxProgress = CalculateMaxWriteProgress(_reflectionTool, device.VersionAsInt);
 
-            // Without the SPS path the transfer runs behind the modal progress dialog. With the
-            // SPS path no dialog is shown, and the call waits on the task directly.
+            // Without the SPS path the transfer runs behind the modal progress dialog, which closes at
+            // the task's last step. With the SPS path no dialog is shown. Both wait for the task's end.
             if (!isFromSps)
             {
                 ProgressInit(maxProgress, Resources.ParameterUpload, Resources.TransmittingParameterToDevice);
@@ -225,7 +225,7 @@ namespace GALSAZA.Device.DC2511.Communication
             {
                 ((Form)ProgressForm).ShowDialog();
             }
-            else if (isDeviceOk)
+            if (isDeviceOk && !_readWriteTask.IsCompleted)
             {
                 _readWriteTask.Wait();
             }

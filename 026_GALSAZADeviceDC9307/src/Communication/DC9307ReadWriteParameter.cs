@@ -255,11 +255,11 @@ namespace GALSAZA.Device.DC9307.Communication
             {
                 _readWriteTask.Start();
             }
-            // When called from the SPS there is no progress dialog. The caller blocks on the task
-            // directly, and only if it was actually started.
+            // When called from the SPS there is no progress dialog. The dialog closes at the task's
+            // last step; the caller blocks on the task's end, and only if it was actually started.
             if (!isFromSps)
                 this.ProgressForm.ShowDialog();
-            else if (isOk)
+            if (isOk && !_readWriteTask.IsCompleted)
                 _readWriteTask.Wait();
             if (isOk && this._readWriteTask.Status == TaskStatus.RanToCompletion)
                 this.UpdateDeviceData(device, this.Protocol);

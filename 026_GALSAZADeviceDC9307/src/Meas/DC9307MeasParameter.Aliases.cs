@@ -284,5 +284,25 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("SMIT 4 Schwelle Y-Mittelwert")]
         public virtual float SMIT_4 { get { return YMean4; } set { YMean4 = value; } }
 
+        [Browsable(false)]
+        [Description("FBEW 07 Fenster Bewertung")]
+        public virtual bool FBEW_07 { get { return RectangleEvaluation07; } set { RectangleEvaluation07 = value; } }
+
+        [Browsable(false)]
+        [Description("FBEW 08 Fenster Bewertung")]
+        public virtual bool FBEW_08 { get { return RectangleEvaluation08; } set { RectangleEvaluation08 = value; } }
+
+        [Browsable(false)]
+        [Description("FBEW 09 Fenster Bewertung")]
+        public virtual bool FBEW_09 { get { return RectangleEvaluation09; } set { RectangleEvaluation09 = value; } }
+
+        [Browsable(false)]
+        [Description("FBEW 10 Fenster Bewertung")]
+        public virtual bool FBEW_10 { get { return RectangleEvaluation10; } set { RectangleEvaluation10 = value; } }
+
+        [Browsable(false)]
+        [Description("SFLA 3 Schwelle Fläche")]
+        public virtual float SFLA_3 { get { return Area3; } set { Area3 = value; } }
+
     }
 }

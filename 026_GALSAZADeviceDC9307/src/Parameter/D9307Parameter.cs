@@ -545,21 +545,21 @@ namespace GALSAZA.Device.DC9307.Parameter
         public virtual int COMM { get; set; }
 
         /// <summary>
-        /// BUID is the unit's identification as an array; its default of 22 commas gives 23 empty
-        /// elements, enough for all indexes used by the Buid_ properties.
+        /// BUID is the unit's identification as an array; its default of 22 array separators gives 23
+        /// empty elements, enough for all indexes used by the Buid_ properties.
         /// </summary>
         [ABCRPropertyAttributeCommunication("BUID{0}", IsReadOnly = true)]
-        [ABCRPropertyAttributeSerialize("COMMON", "BUID", ",,,,,,,,,,,,,,,,,,,,,,")]
+        [ABCRPropertyAttributeSerialize("COMMON", "BUID", "||||||||||||||||||||||")]
         [CategoryAttribute("COMMON")]
         [Description("Geräteinfo")]
         public virtual string[] BUID { get; set; }
 
 
         /// <summary>
-        /// The default of five commas gives six empty elements.
+        /// The default of five array separators gives six empty elements.
         /// </summary>
         [ABCRPropertyAttributeCommunication("HOST{0}", IsReadOnly = true)]
-        [ABCRPropertyAttributeSerialize("COMMON", "HOST", ",,,,,")]
+        [ABCRPropertyAttributeSerialize("COMMON", "HOST", "|||||")]
         [CategoryAttribute("COMMON")]
         [Description("Gateway Informationen")]
         public virtual string[] HOST { get; set; }

@@ -284,9 +284,10 @@ namespace GALSAZA.Device.DC9310.Communication
                 _readWriteTask.Start();
             }
 
-            // From the SPS path no dialog is shown, so the caller blocks on the task instead.
-            if (!isFromSps) ProgressForm.ShowDialog(); else
-            if(xx) _readWriteTask.Wait(); else
+            // From the SPS path no dialog is shown, so the caller blocks on the task instead; the
+            // dialog closes at the task's last step, so its end is awaited after the dialog too.
+            if (!isFromSps) ProgressForm.ShowDialog();
+            if(xx && !_readWriteTask.IsCompleted) _readWriteTask.Wait(); else
             {/* nix machen, Protocol.ErrorCode == EBCCCommunicationErrors.ReadError*/}
 
             if (xx && _readWriteTask.Status == TaskStatus.RanToCompletion) UpdateDeviceData(device, Protocol);

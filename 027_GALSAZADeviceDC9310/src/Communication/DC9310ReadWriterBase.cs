@@ -96,9 +96,9 @@ namespace GALSAZA.Device.DC9310.Communication
             }
 
             // The INFO? reply must contain at least two fields, otherwise indexing splits[1]
-            // throws.
+            // throws. The serial follows an "SN" prefix there.
             string[] splits = protocol.Payload.Split(',');
-            string deviceSerial = splits[1].Trim();
+            string deviceSerial = splits[1].Replace("SN", "").Trim();
             bool isOk = device.Serial.Trim() == deviceSerial;
 
             // aktualisiere IDEN

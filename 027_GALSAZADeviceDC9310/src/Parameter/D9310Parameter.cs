@@ -117,7 +117,7 @@ namespace GALSAZA.Device.DC9310.Parameter
       get
       {
         if (IDEN == null) return "-";
-        // IDEN must carry at least 23 fields, the count its serialize default of 22 commas
+        // IDEN must carry at least 23 fields, the count its serialize default of 22 separators
         // produces. Any shorter array, including one read from a device that answered with fewer
         // fields, is treated as "no identity", and "-" is returned.
         if (IDEN.Length < 23) return "-";
@@ -422,7 +422,7 @@ namespace GALSAZA.Device.DC9310.Parameter
     /// 6.1.20.1.1	 DIGI DIGICONTROL-spezifische Geräteeigenschaften
     /// </remarks>
     [ABCRPropertyAttributeCommunication("DIGI{0}", IsReadOnly = true)]
-    [ABCRPropertyAttributeSerialize("COMMON", "DIGI", "")]
+    [ABCRPropertyAttributeSerialize("COMMON", "DIGI", "0,0")]
     [System.ComponentModel.Category("COMMON")]
     [System.ComponentModel.Description("6.1.20.1.1	 DIGI DIGICONTROL-spezifische Geräteeigenschaften")]
     public virtual string DIGI { get; set; }
@@ -544,7 +544,7 @@ namespace GALSAZA.Device.DC9310.Parameter
     /// 2.1.20.1		 IDEN Geräteinfo
     /// </remarks>
     [ABCRPropertyAttributeCommunication("IDEN{0}", IsReadOnly = true, Order = 1)]
-    [ABCRPropertyAttributeSerialize("COMMON", "IDEN", ",,,,,,,,,,,,,,,,,,,,,,")]
+    [ABCRPropertyAttributeSerialize("COMMON", "IDEN", "||||||||||||||||||||||")]
     [System.ComponentModel.Category("COMMON")]
     [System.ComponentModel.Description("Geräteinfo")]
     public virtual string[] IDEN { get; set; }
@@ -568,7 +568,7 @@ namespace GALSAZA.Device.DC9310.Parameter
     /// 5.8	HOST	Host IP Adressen mit Zugriffstatus
     /// </remarks>
     [ABCRPropertyAttributeCommunication("HOST{0}", IsReadOnly = true)]
-    [ABCRPropertyAttributeSerialize("COMMON", "HOST", ",,,,,")]
+    [ABCRPropertyAttributeSerialize("COMMON", "HOST", "|||||")]
     [System.ComponentModel.Category("COMMON")]
     [System.ComponentModel.Description("5.8	HOST   Host IP Adressen mit Zugriffstatus")]
     public virtual string[] HOST { get; set; }
@@ -592,7 +592,7 @@ namespace GALSAZA.Device.DC9310.Parameter
     /// 5.3	IPEX 	IP Adresse, Gateway Adresse und Subnetmaske und Port
     /// </remarks>
     [ABCRPropertyAttributeCommunication("IPEX{0}", IsReadOnly = true)]
-    [ABCRPropertyAttributeSerialize("COMMON", "IPEX", ",,,,,")]
+    [ABCRPropertyAttributeSerialize("COMMON", "IPEX", "|||||")]
     [System.ComponentModel.Category("COMMON")]
     [System.ComponentModel.Description("5.3	IPEX  IP Adresse, Gateway Adresse und Subnetmaske und Port")]
     public virtual string[] IPEX { get; set; }

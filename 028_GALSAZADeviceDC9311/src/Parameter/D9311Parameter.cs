@@ -862,7 +862,7 @@ namespace GALSAZA.Device.DC9311.Parameter
         [Description("Bediensprachen")]
         public virtual int SPRA { get; set; }
 
-        [ABCRPropertyAttributeCommunication("HOST{0}", IsReadOnly = true), ABCRPropertyAttributeSerialize("COMMON", "HOST", ",,,,,")]
+        [ABCRPropertyAttributeCommunication("HOST{0}", IsReadOnly = true), ABCRPropertyAttributeSerialize("COMMON", "HOST", "|||||")]
         [Category("COMMON")]
         [Description("Gateway Informationen")]
         public virtual string[] HOST { get; set; }
@@ -872,7 +872,7 @@ namespace GALSAZA.Device.DC9311.Parameter
         [Description("45.5 COMM  Ethernet Kommunikation nur kodiert oder auch unkodiert")]
         public virtual int COMM { get; set; }
 
-        [ABCRPropertyAttributeCommunication("BUID{0}", IsReadOnly = true), ABCRPropertyAttributeSerialize("COMMON", "BUID", ",,,,,,,,,,,,,,,,,,,,,,")]
+        [ABCRPropertyAttributeCommunication("BUID{0}", IsReadOnly = true), ABCRPropertyAttributeSerialize("COMMON", "BUID", "||||||||||||||||||||||")]
         [Category("COMMON")]
         [Description("Geräteinfo")]
         public virtual string[] BUID { get; set; }

@@ -68,6 +68,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             DevMan = AppContext.GetService<IBCDDeviceManager>();
             Controller = AppContext.GetService<CBCMMeasurementGroupeSpecialConfigController>();
             Controller.GroupeTask = this;
+            IsStop = true;
         }
 
         #endregion
@@ -1151,7 +1152,8 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             stbprot.AppendLine($"INDEX={GroupeDoku.SerialCurrentNumber}");
             stbprot.AppendLine($"COMPONENT={GroupeDoku.ComponentValue}");
             stbprot.AppendLine($"BATCH={GroupeDoku.BatchValue}");
-            stbprot.AppendLine($"RESULT={_groupeResult}");
+            // IO is written by its own name (the result has several names), as the group search reads it
+            stbprot.AppendLine($"RESULT={(_groupeResult == EBCPMeasResult.IO ? nameof(EBCPMeasResult.IO) : _groupeResult.ToString())}");
 
             stbprot.AppendLine($"[GROUPE]");
             // ReSharper disable StringLiteralTypo
@@ -1195,7 +1197,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                         string path = $"..\\{ext.Parent}\\{ext.Name}";
 
                         stbprot.AppendLine($"PATH={path}");
-                        stbprot.AppendLine($"RESULT={taks.LastResult.Total}");
+                        stbprot.AppendLine($"RESULT={(taks.LastResult.Total == EBCPMeasResult.IO ? nameof(EBCPMeasResult.IO) : taks.LastResult.Total.ToString())}");
                         stbprot.AppendLine($"PRNO={taks.CurrentResultProtocol.Protocol.MeasProgNo}");
                         // ReSharper disable StringLiteralTypo
                         stbprot.AppendLine($"PRNAME={taks.MeasDocu.LiveProgramName}");

@@ -271,7 +271,7 @@ namespace GALSAZA.Device.DC2311.Meas.Reporting
             reportObject.HeaderTypString = DC2311.Properties.Resources.REP_MeasurementProtocol;
             // An empty filename marks a protocol printed straight from the device rather than
             // loaded from a file.
-            if (sourceProtocol.Filename == "")
+            if (string.IsNullOrEmpty(sourceProtocol.Filename))
                 reportObject.HeaderSourceString = DC2311.Properties.Resources.OnlinePrint;
             else
                 reportObject.HeaderSourceString = string.Format("{0}: {1}", DC2311.Properties.Resources.File, CBCUFilePaths.GetLimitedPath(sourceProtocol.Filename, 40));
@@ -343,7 +343,7 @@ namespace GALSAZA.Device.DC2311.Meas.Reporting
             line.Add(DC2311.Properties.Resources.REP_CreationDate + ":", dC2311MeasData.Info_Date.ToString());
             // The CRC line is shown only when the filename is longer than two characters; a CRC of
             // "Valid" is printed as the OK text, any other state by its own name.
-            if (sourceProtocol.Filename.Length > 2)
+            if ((sourceProtocol.Filename ?? "").Length > 2)
             {
                 line.Add(string.Format("{0}:", DC2311.Properties.Resources.REP_FileCrc), dC2311MeasData.Info_CRC.ToString() == "Valid" ? DC2311.Properties.Resources.Ok : dC2311MeasData.Info_CRC.ToString());
             }
@@ -369,7 +369,7 @@ namespace GALSAZA.Device.DC2311.Meas.Reporting
             // Shows the stored value count followed by the count of positive values in the first
             // curve in brackets, e.g. "120 (118)"; without curve values the bracket shows 0.
             line.Add(DC2311.Properties.Resources.REP_MeasCount + ":", $"{dC2311MeasData.MeasValues} ({(isProtocolIncludesCurveValues ? dC2311MeasData.Curves[0].Y1Count_OnlyPositiveValues : 0)})");
-            if (dC2311MeasData.Info_Creator.Length > 0)
+            if (!string.IsNullOrEmpty(dC2311MeasData.Info_Creator))
             {
                 line = cbcrReportSubCategory.Content.Add();
                 line.Add(DC2311.Properties.Resources.REP_Creator + ":", dC2311MeasData.Info_Creator);

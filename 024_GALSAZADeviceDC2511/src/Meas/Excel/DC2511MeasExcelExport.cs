@@ -741,10 +741,8 @@ namespace GALSAZA.Device.DC2511.Meas.Excel
                         currentSubCategorie.Content.Add(new CBCRReportLine(Resources.MeasValueUcell, string.Format("{0} {1}", measWert.ValueVoltage, Resources.LimitUcellUnit)));
                     }
 
-                    // The SIST and ANIO parameters are read with index i+1, so channel 1 reads
-                    // SIST_2 / ANIO_2 and channel 5 reads SIST_6 / ANIO_6.
-                    currentSubCategorie.Content.Add(new CBCRReportLine(Resources.UI_UctrlSchichtSistTable, dC2511Protocol.GetValue<int>("SIST_{0}",(i+1))));
-                    currentSubCategorie.Content.Add(new CBCRReportLine(Resources.UI_UctrlSchichtAnioTable, dC2511Protocol.GetValue<int>("ANIO_{0}", (i + 1))));
+                    currentSubCategorie.Content.Add(new CBCRReportLine(Resources.UI_UctrlSchichtSistTable, dC2511Protocol.GetValue<int>("SIST_{0}",i)));
+                    currentSubCategorie.Content.Add(new CBCRReportLine(Resources.UI_UctrlSchichtAnioTable, dC2511Protocol.GetValue<int>("ANIO_{0}", i)));
 
                 }
             }

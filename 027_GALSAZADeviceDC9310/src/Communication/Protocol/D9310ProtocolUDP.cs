@@ -99,6 +99,9 @@ namespace GALSAZA.Device.DC9310.Communication.Protocol
                 // original settings are not restored after the command.
                 IBCCSettingsBase newSettings = this.CommunicationSettings.Clone();
                 newSettings.Timeout += 8000;
+                // The clone is made from the persisted text, which does not carry the segment
+                // handling: the 9310 reads its ENQ segments without acknowledging them.
+                ((IBCCSettingsUDP)newSettings).NeedENQSegmentAck = ((IBCCSettingsUDP)this.CommunicationSettings).NeedENQSegmentAck;
                 this.Port.Close();
                 this.Port.InitializeComSettings(newSettings);
                 this.Port.Open();

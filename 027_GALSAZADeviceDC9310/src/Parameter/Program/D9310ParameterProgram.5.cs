@@ -365,7 +365,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         /// 2.2.5.1.7 STSP Start/Stop intern Kanal X 
         /// </summary>
         [ABCRPropertyAttributeCommunication("STSP{0}", Order = 132)]
-        [ABCRPropertyAttributeSerialize("MEASUREMENT", "STSP", "0")]
+        [ABCRPropertyAttributeSerialize("MEASUREMENT", "STSP", "0|0")]
         [Category("MEASUREMENT")]
         [Description("2.2.5.1.7 STSP Start/Stop intern Kanal X")]
         public virtual float[] STSP
@@ -379,9 +379,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
                 };
             }
             // The setter reads index 0 as start and index 1 as stop. An array with fewer than two
-            // elements throws, and extra elements are ignored. The saved default "0" holds a
-            // single value, so whether it survives the setter depends on how it is parsed into the
-            // array.
+            // elements throws, and extra elements are ignored; the saved default holds both.
             set
             {
                 STSP_START = value[0];
@@ -406,7 +404,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         /// 2.2.5.1.7 STSY Start/Stop intern Kanal Y 
         /// </summary>
         [ABCRPropertyAttributeCommunication("STSY{0}", Order = 133)]
-        [ABCRPropertyAttributeSerialize("MEASUREMENT", "STSY", "0")]
+        [ABCRPropertyAttributeSerialize("MEASUREMENT", "STSY", "0|0")]
         [Category("MEASUREMENT")]
         [Description("2.2.5.1.7 STSY Start/Stop intern Kanal Y")]
         public virtual float[] STSY
@@ -420,7 +418,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
                 };
             }
             // Same layout as STSP: index 0 is start and index 1 is stop, at least two elements are
-            // required, and the single-value default "0" raises the same parsing question.
+            // required.
             set
             {
                 STSY_START = value[0];

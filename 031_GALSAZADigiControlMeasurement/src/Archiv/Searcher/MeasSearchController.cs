@@ -41,11 +41,15 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
 
       #region Eigenschaften
 
-      public bool IsSearchRunning { get; set; }
+      // The window's buttons follow these properties (PropertyChanged, written out: no aspect is woven).
+      private bool _isSearchRunning;
+      private long _currentFoundFiles;
+
+      public bool IsSearchRunning { get { return _isSearchRunning; } set { _isSearchRunning = value; NotifyPropertyChanged("IsSearchRunning"); } }
 
       public IWin32Window CallingForm { get; set; }
 
-      public long CurrentFoundFiles { get; set; }
+      public long CurrentFoundFiles { get { return _currentFoundFiles; } set { _currentFoundFiles = value; NotifyPropertyChanged("CurrentFoundFiles"); } }
 
       public string CurrentSearchPath
       {
@@ -72,6 +76,7 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
                   _currentSearchPath += _currentSearchPath.Length > 0 ? $";{path}" : path;
                }
             }
+            NotifyPropertyChanged("CurrentSearchPath");
          }
       }
 
@@ -182,8 +187,9 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
          {
             foreach (string protName in group.ProtocolFileNames)
             {
-               string[] split1 = group.FilePathWithName.Split('\\');
-               string[] split2 = protName.Split('\\');
+               // both separators: the search lists the files with the system's one (Mono: '/')
+               string[] split1 = group.FilePathWithName.Split('\\', '/');
+               string[] split2 = protName.Split('\\', '/');
 
                string path = "";
                // Drops the last two path segments of the group file, e.g. "D:\arch\sub\g.bpg"
@@ -216,6 +222,13 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
 
       private void FireActionEvent(EASearchBaseEventArgs args)
       {
+         // The handlers ([MeasSearchAction]) fill the window's grids: they run on the window's thread.
+         ISynchronizeInvoke window = CallingForm as ISynchronizeInvoke;
+         if (window != null && window.InvokeRequired)
+         {
+            window.Invoke(new Action<EASearchBaseEventArgs>(FireActionEvent), new object[] { args });
+            return;
+         }
          ActionEventChanel?.Invoke(this, args);
       }
 
@@ -303,6 +316,7 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
          {
             _selectedFiles = value;
             HasSelectedFiles = _selectedFiles != null && _selectedFiles.Count > 0;
+            NotifyPropertyChanged("HasSelectedFiles");
          }
       }
 
@@ -316,6 +330,7 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
          {
             _selectedGroupeFiles = value;
             HasSelectedGroupeFiles = _selectedGroupeFiles != null && _selectedGroupeFiles.Count > 0;
+            NotifyPropertyChanged("HasSelectedGroupeFiles");
          }
       }
    }

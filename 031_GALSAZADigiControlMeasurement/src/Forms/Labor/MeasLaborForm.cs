@@ -207,6 +207,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor
         /// </summary>
         public void ShowArchivFilesAsync(List<ArchivMeasProtocolFileSlim> lstArchivFiles, string dataDirectory)
         {
+            // The loader hands each protocol to this window's thread (Invoke), which needs the
+            // window handle: it is created before the loading starts, not only by ShowDialog.
+            CreateHandle();
             _controller.SetArchivFilesAsync(lstArchivFiles, dataDirectory);
             Text = GALSAZA.DigiControl.Resources.Properties.Resources.ProtocolViewer;
         }

@@ -1,0 +1,741 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.IO.Packaging;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DigiControl.Settings;
+using GALSAZA.Communication.Search.SearchPortTasks;
+using GALSAZA.Device.DC9310;
+using GALSAZA.Device.DC9310.Communication;
+using GALSAZA.Device.DC9310.Communication.Telegrams;
+using GALSAZA.Device.DC9310.Device;
+using GALSAZA.Device.DC9310.Meas;
+using GALSAZA.Device.DC9310.Parameter;
+using GALSAZA.Device.DC9310.Parameter.Program;
+using GALSAZA.Device.DC9310.UI.Forms;
+using MeldaTra.Communication.AvaibleNicInterfaces;
+using MeldaTra.Communication.Enums;
+using MeldaTra.Communication.Extensions;
+using MeldaTra.Communication.Settings;
+using MeldaTra.Communication.Telegrams;
+using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.DeviceManager.Contracts.Enums;
+using MeldaTra.Factory.Contracts;
+using MeldaTra.Graph;
+using MeldaTra.Measurement.Contracts;
+using MeldaTra.Parameters.Contracts;
+using MeldaTra.Parameters.Enums;
+using MeldaTra.Reflection.Contracts;
+using MeldaTra.Reporting.Objects;
+using MeldaTra.UI.Forms;
+using MeldaTra.UI.Forms.Search;
+using Xunit;
+using static DigiControl.Tests.TestSupport;
+using Timer = System.Windows.Forms.Timer;
+
+namespace DigiControl.Tests
+{
+    /// <summary>
+    /// The DIGIFORCE 9310 plug-in (027) as the program reaches it: through the device manager, with the
+    /// device identified on the stand-in as the device search does. The stand-in runs on 127.0.0.2 and
+    /// the program on 127.0.0.1: the same /24, so identification goes by unicast (INFO?, IDEN?).
+    /// </summary>
+    public class DC9310Tests : IClassFixture<DC9310Tests.StandIn9310>, IDisposable
+    {
+        public class StandIn9310 : IDisposable
+        {
+            public readonly DeviceStandInFixture Device = new DeviceStandInFixture("9310", "654321", "127.0.0.2");
+
+            public void Dispose()
+            {
+                Device.Dispose();
+            }
+        }
+
+        private readonly DeviceStandInFixture _standIn;
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "dc9310" + Guid.NewGuid().ToString("N"));
+
+        public DC9310Tests(StandIn9310 standIn)
+        {
+            _standIn = standIn.Device;
+            Directory.CreateDirectory(_dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        #region program start, device and helpers
+
+        /// <summary>
+        /// As Program.Main: the app context with its settings and start path, then the plug-in through
+        /// the device manager.
+        /// </summary>
+        private CBD9310Pluging PlugIn()
+        {
+            var context = SettingsStart.Context(_dir);
+            context.CurrentStartAppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            var settings = (ApplicationSettings)context.ApplicationSettings;
+            settings.DirectoryParam = settings.DirectoryData = settings.DirectoryService = _dir;
+            settings.DirectoryReports = Path.Combine(context.CurrentStartAppPath, "System", "Reports");
+            settings.DeviceParamProgsHandling = EBCDDeviceParameterProgramsHandling.AllProgramsFromDevice;
+            context.RightsDict["RightSendParameter"] = true;
+            return (CBD9310Pluging)context.GetService<IBCDDeviceManager>().GetDevice("9310");
+        }
+
+        /// <summary>
+        /// UDP settings as the device search hands them to IdentDevice: the local network, the replier.
+        /// </summary>
+        private static CBCCSettingsBase Udp(IPEndPoint remote)
+        {
+            return CBCCSettingsBase.FactoryUDP("", "", 2000, 2, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), remote);
+        }
+
+        private CBD9310Device Ident()
+        {
+            return (CBD9310Device)PlugIn().IdentDevice(Udp(_standIn.EndPoint));
+        }
+
+        /// <summary>
+        /// A class of the plug-in that only its own code names (internal), created as the factory does.
+        /// </summary>
+        private static object Service(CBD9310Pluging plugIn, string name)
+        {
+            var service = Activator.CreateInstance(typeof(CBD9310Pluging).Assembly.GetType("GALSAZA.Device.DC9310." + name), true);
+            Call(service, "Initialize", plugIn.AppContext);
+            return service;
+        }
+
+        /// <summary>
+        /// Runs a job whose path opens message boxes or dialogs: each modal window is answered as the
+        /// operator would and its caption recorded; <paramref name="onDialog"/> first sees the job's own
+        /// dialog once it is open. A progress window closes itself unless it shows an error.
+        /// </summary>
+        private static List<string> Answering(DialogResult answer, Action job, Action<Form> onDialog = null, int wait = 300)
+        {
+            var captions = new List<string>();
+            var opened = new Dictionary<Form, DateTime>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is ProgressForm p && !p.IsError)).ToList())
+                    {
+                        if (onDialog != null && !form.GetType().FullName.Contains("MessageBox") && !(form is ProgressForm))
+                        {
+                            if (!opened.ContainsKey(form))
+                            {
+                                opened[form] = DateTime.Now;
+                                continue;
+                            }
+                            if ((DateTime.Now - opened[form]).TotalMilliseconds < wait)
+                                continue;
+                            onDialog(form);
+                            onDialog = null;
+                        }
+                        captions.Add(form.Text);
+                        form.DialogResult = answer;
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                job();
+            }
+            return captions;
+        }
+
+        private static string Query(CBD9310Pluging plugIn, CBD9310Device device, string command)
+        {
+            string answer;
+            Assert.True(plugIn.WriteReadCommand(device, command, out answer), command);
+            return answer;
+        }
+
+        /// <summary>
+        /// The commands the device took since its command log was cleared (LOGL!, LOGL?/LOGD?).
+        /// </summary>
+        private static List<string> Log(CBD9310Pluging plugIn, CBD9310Device device)
+        {
+            int last = int.Parse(Query(plugIn, device, "LOGL?"));
+            return Enumerable.Range(0, last == 255 ? 0 : last + 1).Select(i => Query(plugIn, device, "LOGD? " + i).Split(',')[5]).ToList();
+        }
+
+        /// <summary>
+        /// A part is measured on the device, then parameters, results and curves are read as the
+        /// measurement task reads them.
+        /// </summary>
+        private static DC9310MeasParameter Measure(CBD9310Pluging plugIn, CBD9310Device device)
+        {
+            Query(plugIn, device, "STRT!");
+            var parameter = plugIn.AppContext.GetService<DC9310MeasParameter>();
+            var reader = plugIn.AppContext.GetService<DC9310ReadWriteMeasParameter>();
+            using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+            {
+                Assert.Equal(EBCCCommunicationErrors.None, protocol.StartCommunication());
+                Assert.True(reader.ReadMeasurmentParametersAndResultsFromDevice(protocol, CancellationToken.None, parameter, -1, BCRMeasDataAcquisitionDepth.All_Data, device), reader.LastComErrorCmd + " " + reader.LastComError);
+            }
+            return parameter;
+        }
+
+        /// <summary>
+        /// A 9310 that answers from a table (no entry: error 2, command not implemented), for answer
+        /// shapes the stand-in never gives.
+        /// </summary>
+        private sealed class Scripted : IDisposable
+        {
+            private readonly UdpClient _udp = new UdpClient(AddressFamily.InterNetwork) { ExclusiveAddressUse = true };
+
+            public Scripted(Dictionary<string, string> answers)
+            {
+                _udp.Client.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.3"), 0));
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            var from = new IPEndPoint(IPAddress.Any, 0);
+                            var data = _udp.Receive(ref from);
+                            var request = Encoding.ASCII.GetString(data, 1, Array.IndexOf(data, (byte)3) - 1).Split(new[] { ',' }, 3);
+                            string payload;
+                            bool known = answers.TryGetValue(request[2], out payload);
+                            var reply = new List<byte> { 2 };
+                            reply.AddRange(Encoding.ASCII.GetBytes(string.Format("0,{0},{1},0,{2}", request[1], known ? "0" : "2", payload)));
+                            reply.Add(3);
+                            reply.Add(reply.CalcBcc(true));
+                            _udp.Send(reply.ToArray(), reply.Count, from);
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        // closed
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public IPEndPoint EndPoint => (IPEndPoint)_udp.Client.LocalEndPoint;
+
+            public void Dispose()
+            {
+                _udp.Close();
+            }
+        }
+
+        #endregion
+
+        #region identification, search and telegram
+
+        [Fact]
+        public void IdentOnTheSameSubnetReadsInfoIdenAndTheNetworkDataAndTheStateCheckFindsTheSerial()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            Assert.Equal("654321", device.Serial);
+            Assert.Equal("V201508.01", device.VersionSoftware);
+            Assert.True(device.IsEthernet);
+            Assert.Equal(IPAddress.Parse("127.0.0.2"), device.IpAddress);
+            Assert.Equal(_standIn.Port, device.UdpPort);
+            Assert.Equal("V1.00", device.EthernetVersion);
+            Assert.True(device.MeasurementModeIsSupported);
+            Assert.True(plugIn.CheckDeviceErrorStateOk(device, false));
+
+            device.Serial = "111111";   // another device answers at the address of the list entry
+            Assert.False(plugIn.CheckDeviceErrorStateOk(device, false));
+        }
+
+        [Fact]
+        public void SearchFindsTheDeviceOnTheLoopbackNetworkAndIdentifiesIt()
+        {
+            PlugIn();
+            var model = new DeviceSearchSettingsModel();
+            model.Initialize(ProgramStart.Context());
+            model.DeviceTypesNames = new System.ComponentModel.BindingList<string> { "9310" };
+            model.EthernetSearchActiv = true;
+            model.EthernetUdpPort = _standIn.Port;
+            model.EthernetUseBroadCastSpecial = true;       // a broadcast never reaches the loopback device
+            model.EthernetBroadCastSpecialAddress = _standIn.Address;
+            model.EthernetNetworks.Clear();
+            model.EthernetNetworks.Add(new CBCEtnernetV4NicAddress { Address = IPAddress.Loopback, Mask = IPAddress.Parse("255.0.0.0"), BroadCast = IPAddress.Parse("127.255.255.255") });
+
+            var searcher = new SearcherEthernetUDP(model);
+            searcher.Initialize(ProgramStart.Context());
+            IBCDDevice found = null;
+            searcher.FoundDeviceEvent += (s, e) => found = e.Device;
+            searcher.StartSearch();
+
+            Assert.NotNull(found);
+            Assert.Equal("654321", found.Serial);
+            Assert.Equal("9310", found.DeviceTypeName);
+            Assert.Equal(_standIn.EndPoint, ((CBCCSettingsUdp)found.CommunicationSettings).RemoteEndPoint);
+        }
+
+        [Theory]
+        [InlineData("V201508.01,SN777", "9310", 23, null)]                 // INFO? needs exactly 3 fields
+        [InlineData("V201508.01,SN777,15.08.2015", "9311", 23, null)]      // IDEN? of another type
+        [InlineData("V201508.01,SN777,15.08.2015", "9310", 24, null)]      // IDEN? needs exactly 23 fields
+        [InlineData("V201508.01,SN777,15.08.2015", null, 0, "777")]        // no IDEN?: INFO? and STAN? describe the device
+        public void IdentChecksTheShapeOfInfoAndIdenAndFallsBackToStan(string info, string idenType, int idenFields, string serial)
+        {
+            var answers = new Dictionary<string, string> { { "INFO?", info }, { "STAN?", "Linie3" } };
+            if (idenType != null)
+                answers["IDEN?"] = idenType + ",V201508.01,777,15.08.2015,Linie3,0,2" + string.Concat(Enumerable.Repeat(",0", idenFields - 7));
+            var plugIn = PlugIn();
+            using (var device = new Scripted(answers))
+            {
+                var found = (CBD9310Device)plugIn.IdentDevice(Udp(device.EndPoint));
+                Assert.Equal(serial, found?.Serial);
+                if (serial == null)
+                    return;
+                Assert.Equal(new object[] { "Linie3", "V201508.01", "15.08.2015" }, new object[] { found.StationName, found.VersionSoftware, found.CalibrationDate });
+                Assert.True(plugIn.CheckDeviceErrorStateOk(found, false));
+                answers["INFO?"] = info + ",0";     // four fields are no INFO? answer of a 9310
+                Assert.False(plugIn.CheckDeviceErrorStateOk(found, false));
+            }
+        }
+
+        private static byte[] Reply(string text, byte end)
+        {
+            var bytes = new List<byte> { 0x02 };
+            bytes.AddRange(Encoding.ASCII.GetBytes(text));
+            bytes.Add(end);
+            bytes.Add(bytes.CalcBcc(true));
+            return bytes.ToArray();
+        }
+
+        [Fact]
+        public void TelegramCarriesTheCommandWithBccAndTakesOnlyItsOwnAnswerInSequence()
+        {
+            var telegram = new DC9310TelegramUdp("654321") { UseBcc = true };
+            telegram.CreateCommand("INFO?");
+            var sent = telegram.DataToSend;
+            string id = Encoding.ASCII.GetString(sent).Split(',')[1];
+            Assert.Equal("\u00020," + id + ",INFO?\u0003", Encoding.ASCII.GetString(sent, 0, sent.Length - 1));     // no LF before ETX
+            Assert.Equal(sent.Last(), sent.Take(sent.Length - 1).ToList().CalcBcc(true));
+
+            // two fragments with the same id: ENQ says more follow
+            Assert.Equal(EBCCTelegramRecieveState.Complete, telegram.AddAndCheckRecieve(Reply("0," + id + ",0,0,V201508.01,SN65", 0x05)));
+            Assert.True(telegram.IsENQ);
+            telegram.ResetStatus();
+            Assert.Equal(EBCCTelegramRecieveState.Complete, telegram.AddAndCheckRecieve(Reply("0," + id + ",0,1,4321,15.08.2015", 0x03)));
+            Assert.Equal("V201508.01,SN654321,15.08.2015", telegram.Payload);
+
+            telegram.CreateCommand("PRNR! 9");
+            id = Encoding.ASCII.GetString(telegram.DataToSend).Split(',')[1];
+            Assert.Equal(EBCCTelegramRecieveState.Complete, telegram.AddAndCheckRecieve(Reply("0," + id + ",0,0,\u0006\n", 0x03)));
+            Assert.True(telegram.IsACK);
+
+            var broken = Reply("0," + id + ",0,0,x", 0x03);
+            broken[broken.Length - 1] ^= 1;
+            Assert.Equal(EBCCTelegramRecieveState.Error, telegram.AddAndCheckRecieve(broken));
+            Assert.Equal(EBCCCommunicationErrors.BccCheckFailed, telegram.ErrorCode);
+            Assert.Equal(EBCCTelegramRecieveState.Error, telegram.AddAndCheckRecieve(Reply("0," + (int.Parse(id) % 100 + 1) + ",0,0,x", 0x03)));
+            Assert.Equal(EBCCCommunicationErrors.DataFormatError, telegram.ErrorCode);      // the answer to another request
+            Assert.Equal(EBCCTelegramRecieveState.Error, telegram.AddAndCheckRecieve(Reply("0," + id + ",2,0,", 0x03)));
+            Assert.Equal(EBCCCommunicationErrors.CommandNotImplemented, telegram.ErrorCode);
+        }
+
+        #endregion
+
+        #region parameters
+
+        [Fact]
+        public void NewParametersComeFromTheDefaultFileTakeTheChosenDeviceTypeAndShowInTheParameterForm()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            Assert.Equal(new object[] { "para9310", 8 }, new object[] { parameter.Info_Ident, parameter.MaxPrograms });
+            var device = (CBD9310Device)plugIn.GetDeviceObject("");
+
+            // the device type of new parameters is chosen first (CreateNewDeviceParameter)
+            IBCPDeviceParameters chosen = parameter;
+            IBCDDevice chosenDevice = device;
+            using (var select = new DeviceTypeSelectForm(ref chosen, ref chosenDevice))
+            {
+                select.Show();
+                Field<ComboBox>(select, "cboSensorOption").SelectedIndex = 1;     // piezo
+                Field<ComboBox>(select, "cboFieldbus").SelectedIndex = 1;         // Profibus
+                Call(select, "butOk_Click", select, EventArgs.Empty);
+            }
+            Assert.Equal(new[] { true, true, true, false }, new[] { parameter.Digi_IsPiezoDevice, device.IsPiezoOption, device.IsProfibus, device.IsBlackbox });
+
+            parameter.PRNR = 6;
+            using (var form = new ParameterForm(parameter, device))
+            {
+                form.Show();
+                Application.DoEvents();
+                var editor = form.uctrl9310Param1;
+                Assert.Equal(6, Field<NumericUpDown>(editor, "numCurrentUsedProgram").Value);
+                Assert.True(editor.GetProgram(5));      // offline: the program comes from the template
+                Assert.Equal(5, parameter.Programs[5].ProgNo);
+                Assert.True((bool)Call(editor, "SwitchToProgram", 2));
+                var name = Field<TextBox>(editor, "txtPNAM");
+                Assert.Equal(parameter.Programs[2].PNAM, name.Text);
+                name.Text = "Fuegen";
+                Assert.Equal("Fuegen", parameter.Programs[2].PNAM);
+            }
+        }
+
+        [Fact]
+        public void ParametersSavedToAFileLoadBackWithTheirPrograms()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            parameter.STAN = "Presse4";
+            parameter.Programs[3].PNAM = "Nieten";
+            string file = Path.Combine(_dir, "Backup.para9310");
+            Assert.True(plugIn.SaveDeviceParameterObjectToFile(parameter, file));
+
+            var loaded = Assert.IsType<D9310Parameter>(plugIn.LoadDeviceParameterObjectFromFile(file));
+            Assert.Equal(new object[] { "para9310", "Presse4", "Nieten", 8 }, new object[] { loaded.Info_Ident, loaded.STAN, loaded.Programs[3].PNAM, loaded.MaxPrograms });
+            Assert.Same(loaded.Device, loaded.Programs[3].Device);
+        }
+
+        [Fact]
+        public void OldTextParametersAreMergedIntoTheParameterSet()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_dir, "alt.txt");
+            File.WriteAllLines(file, new[]
+            {
+                "[COMMON]", "DIGI=0,2,12,0,0,0,0", "STAN=Linie 4", "ACTIVE_PRGN=3", "PASP=1",
+                "[PROGRAM1]", "PNAM=Lager", "SCAL=-10.00,10.00,-6.43,9.85", "STWX=2.5"
+            });
+            var loaded = (D9310Parameter)plugIn.LoadDeviceParameterObjectFromFile(file);
+            Assert.Equal(new object[] { "Linie 4", 3, true, EBCPParameterSource.FromPersistence }, new object[] { loaded.STAN, loaded.PRNR, loaded.PASP, loaded.Info_Source });
+            var program = loaded.Programs[1];
+            Assert.Equal(new object[] { "Lager", -10f, 10f, -6.43f, 9.85f, 2.5f }, new object[] { program.PNAM, program.MSKA_Y1_Xmin, program.MSKA_Y1_Xmax, program.MSKA_Y1_Ymin, program.MSKA_Y1_Ymax, program.STWX });
+            Assert.NotNull(loaded.Device);
+
+            File.WriteAllLines(file, new[] { "[COMMON]", "DIGI=0,2,11,0,0,0,0" });     // hardware older than 12
+            IBCPDeviceParameters old = loaded;
+            Assert.Single(Answering(DialogResult.OK, () => old = plugIn.LoadDeviceParameterObjectFromFile(file)));
+            Assert.Null(old);
+        }
+
+        [Fact]
+        public void ParametersWrittenToTheDeviceAreReadBack()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            parameter.PRNR = 2;
+            var program2 = parameter.Programs[2];
+            program2.PNAM = "Fuegen";
+            program2.STWX = 4.5f;
+            program2.IsActive = true;
+            for (int i = 0; i < parameter.MaxPrograms; i++)
+                parameter.Programs[i] = i == 2 ? program2 : null;
+            Assert.True(plugIn.WriteParameterToDevice(device, parameter, true));
+            Assert.Equal("Fuegen", Query(plugIn, device, "PNAM?"));
+            Assert.Equal("2", Query(plugIn, device, "PRNR?"));
+
+            D9310Parameter read = null;
+            var captions = Answering(DialogResult.OK, () => read = (D9310Parameter)plugIn.ReadParameterFromDevice(device, false));
+            Assert.Empty(captions);
+            Assert.Equal(EBCPParameterSource.ReadFromDevice, read.Info_Source);
+            Assert.Equal(new object[] { 2, "Fuegen", 4.5f }, new object[] { read.PRNR, read.Programs[2].PNAM, read.Programs[2].STWX });
+
+            D9310ParameterProgram program = null;
+            Answering(DialogResult.OK, () => program = (D9310ParameterProgram)plugIn.ReadProgramFromDevice(device, 2));
+            Assert.Equal("Fuegen", program.PNAM);
+        }
+
+        [Fact]
+        public void PrintParametersReportsTheProgramSettings()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            parameter.STAN = "Presse4";
+            parameter.Programs[3].PNAM = "Einpressen";
+            parameter.Programs[3].IsActive = parameter.Programs[3].IsRelevant = true;
+            // as PlugIn.PrintParameter does; without a printer List & Label says so and prints nothing
+            var print = Service(plugIn, "Report.DC9310PrintParameter");
+            Answering(DialogResult.OK, () => Assert.True((bool)Call(print, "PrintParameter", null, parameter, false, false, null)));
+            var report = Field<CBCRReportObject>(print, "prnObj");
+            Assert.Single(report.MainCategories.Select(m => m.Name).Distinct(), GALSAZA.Device.DC9310.Properties.Resources.SettingsProgramX);   // the one active program
+            Assert.Contains("Presse4", report.MainCategories.SelectMany(m => m.SubCategories).SelectMany(c => c.Content).SelectMany(l => l).Select(t => Convert.ToString(t.Text, CultureInfo.InvariantCulture)));
+        }
+
+        #endregion
+
+        #region device jobs
+
+        [Fact]
+        public void DevicePropertiesReadTheDeviceDataAndSendStationAndHostLimits()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            device.Online = false;
+            Answering(DialogResult.Cancel, () => plugIn.ShowDevicePropertyForm(device), f => Assert.IsType<PropertyForm>(f));
+            Assert.True(device.Online);
+
+            // the property form's OK sends station name, host limits and the crypt setting
+            device.StationName = "Presse9";
+            device.HostIpLimit2 = true;
+            device.HostLimitIpAddress2 = IPAddress.Parse("127.0.0.1");
+            Assert.True((bool)Call(plugIn, "UpdateDeviceData", device));
+            var again = Ident();
+            Assert.Equal(new object[] { "Presse9", true, IPAddress.Parse("127.0.0.1") }, new object[] { again.StationName, again.HostIpLimit2, again.HostLimitIpAddress2 });
+        }
+
+        [Fact]
+        public void NumericModeShowsInputsAndValuesSetsOutputsAndTareAndLeavesTestModeAtTheEnd()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            Query(plugIn, device, "PRNR! 2");
+            Query(plugIn, device, "SPSI! 101");     // the device's inputs: START and AUTO
+            Query(plugIn, device, "MESX! 12.5 mm");
+            Answering(DialogResult.OK, () => plugIn.ShowDeviceSpsIoForm(device), f =>
+            {
+                Assert.Equal("1", Query(plugIn, device, "TEST?"));
+                Assert.Equal(2, Field<NumericUpDown>(f, "numProgram").Value);
+                Assert.Equal(Color.Yellow, Field<Label>(f, "labIN_START").BackColor);
+                Assert.Equal(Color.Yellow, Field<Label>(f, "labIN_AUTO").BackColor);
+                Assert.NotEqual(Color.Yellow, Field<Label>(f, "labIN_TARA").BackColor);
+                Assert.Equal("12.5 mm", Field<Label>(f, "labValX").Text);
+
+                // the operator switches output writing on (its confirmation is the dialog above this code)
+                var outputs = Field<CheckBox>(f, "chkSetOutputs");
+                outputs.CheckedChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "chkSetOutputs_CheckedChanged");
+                outputs.Checked = true;
+                Field<CheckBox>(f, "chkREADY").Checked = true;
+                Field<CheckBox>(f, "chkIO").Checked = true;
+                Field<CheckBox>(f, "chkTaraX").Checked = true;
+                Call(f, "chkTaraX_Click", f, EventArgs.Empty);
+            }, 1500);
+            Assert.Equal("C00", Query(plugIn, device, "SPSO?"));
+            Assert.Equal("1", Query(plugIn, device, "TARA? X"));
+            Assert.Equal("0", Query(plugIn, device, "TEST?"));
+            Assert.Equal("0", Query(plugIn, device, "TESA?"));
+        }
+
+        [Theory]
+        [InlineData(ProgramEditFormMode.DefaultInitializing, "DEFP! 3|DEFP! 4|DEFP! 5")]
+        [InlineData(ProgramEditFormMode.ProgramCopy, "CMPR! 2;3;5")]
+        [InlineData(ProgramEditFormMode.StatisticReset, "PRNR?|PRNR! 3|RSET!|PRNR! 4|RSET!|PRNR! 5|RSET!|PRNR! 1")]
+        public void ProgramToolSendsItsCommandsForTheChosenPrograms(ProgramEditFormMode mode, string commands)
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            Query(plugIn, device, "PRNR! 1");
+            Query(plugIn, device, "LOGL!");
+            using (var form = new EditProgramdataForm(device, plugIn, mode))
+            {
+                form.Show();
+                var control = Field<GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.uctrl9310ParamProgram_CtrlCopyProgramData>(form, "uctrl9310ParamProgram_CtrlCopyProgramData1");
+                control.numSourceProgram.Value = 2;
+                control.numTargetProgramFrom.Value = 3;
+                control.numTargetProgramTo.Value = 5;
+                // the success message carries the title of the mode
+                Assert.Equal(new[] { form.Text }, Answering(DialogResult.OK, () => Call(control, "cmdCopy_Click", control, EventArgs.Empty)));
+            }
+            Assert.Equal(commands, string.Join("|", Log(plugIn, device)));
+        }
+
+        [Fact]
+        public void SupplyVoltagesSetTheChannelsAndSwitchLiveOn()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            using (var form = new Speisespannungen(device, plugIn))
+            {
+                form.Show();
+                Field<ComboBox>(form, "cboKanalA").SelectedIndex = 2;     // Normsignal 10 V
+                Field<ComboBox>(form, "cboKanalB").SelectedIndex = 1;     // DMS 4 mV/V
+                Assert.Empty(Answering(DialogResult.OK, () => Call(form, "butOk_Click", form, EventArgs.Empty)));
+            }
+            Assert.Equal(new[] { "1,2", "1", "1", "1" }, new[] { "KANA?", "NOEI? 0", "DMEI? 1", "LIVE?" }.Select(c => Query(plugIn, device, c)));
+        }
+
+        [Fact]
+        public void TeachInTakesTheCalibrationValueTheSensorDeliversAndTheSensorTestItsResult()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            Query(plugIn, device, "STST! IO");      // the sensor test result of the device
+            var program = ((D9310Parameter)plugIn.GetDeviceParameterObject()).Programs[0];
+            var changed = (D9310ParameterProgram)program.Clone();
+            changed.KALX = new[] { 1.5f, 98.25f };    // the channel settings being edited go to the device first
+            var teachIn = Service(plugIn, "Communication.DC9310TeachIn");
+            var args = new object[] { program, changed, device, 0, true, 0f };
+            bool ok = false;
+            // the operator is asked to apply the calibration signal
+            var captions = Answering(DialogResult.OK, () => ok = (bool)Call(teachIn, "TeachInProgramParameterChannelValue", args));
+            Assert.True(ok, string.Join("|", captions));
+            Assert.Single(captions);
+            Assert.Equal(98.25f, args[5]);
+            Assert.Equal("OBEN", Query(plugIn, device, "MKLX?"));
+            Assert.Equal("0,10", Query(plugIn, device, "KALX?"));  // the program's own settings back on the device
+            Assert.Equal("1", Query(plugIn, device, "MEFR?"));     // measuring released again
+
+            args = new object[] { program, changed, device, 0, null };
+            Assert.Empty(Answering(DialogResult.OK, () => ok = (bool)Call(teachIn, "PerformSensortest", args)));
+            Assert.True(ok);
+            Assert.Equal("IO", args[4]);
+        }
+
+        [Fact]
+        public void ReferenceCurvesWrittenToAProgramAreReadBack()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var references = new DC9310ReadWriteReferences();
+            var y1 = Enumerable.Range(0, 160).Select(i => new PointF(i * 0.25f, i * i * 0.5f)).ToList();
+            var y2 = new List<PointF> { new PointF(1, 2), new PointF(3, 4) };
+            bool show;
+            List<PointF> read1, read2;
+            using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+            {
+                Assert.True(references.WriteReferenceCurve(protocol, 3, true, y1, y2));
+                Assert.True(references.ReadReferenceCurve(protocol, 3, out show, out read1, out read2));
+                Assert.Throws<NotSupportedException>(() => references.WriteReferenceCurve(protocol, 3, true, y1.Concat(y2).ToList(), y2));
+            }
+            Assert.Equal(y1, read1);
+            Assert.Equal(y2, read2);
+            Assert.Equal("1,160,2", Query(plugIn, device, "RFAW? 3"));
+        }
+
+        #endregion
+
+        #region measurement
+
+        [Fact]
+        public void LaboratoryReadsTheCurrentPartWithResultAndCurve()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            Query(plugIn, device, "STRT!");
+            CBCMMMeasurementLaborResult current = null;
+            Assert.Empty(Answering(DialogResult.OK, () => current = plugIn.GetLaboratoryController(device).GetCurrentMeasurement(device)));
+            var meas = Assert.IsType<DC9310MeasParameter>(current.Params);
+            var mall = Query(plugIn, device, "MALL?").Split(',');
+            Assert.Equal(new object[] { int.Parse(mall[7]), mall[9], "mm", 0.001f }, new object[] { meas.MALL_PieceCount, meas.MALL_Result, meas.MALL_UnitX, meas.MALL_Kx });
+            var curve = Assert.Single(meas.Curves);
+            Assert.Equal(int.Parse(mall[6]), curve.X.Count);
+            Assert.Equal(new[] { 0f, 10f }, new[] { curve.X.First(), curve.X.Last() });
+            Assert.Equal(float.Parse(mall[19], CultureInfo.InvariantCulture), curve.Y1.Last(), 0);
+        }
+
+        [Fact]
+        public void TriggerTaskReportsANewMeasurementOnTheDevice()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var states = new List<EBCMMeasurementDeviceState>();
+            var measurement = plugIn.GetMeasurementDeviceTask(device, false);    // the group starts the trigger after its first device task
+            measurement.Device = device;
+            Assert.True(measurement.BeginMeasurement());
+            var task = plugIn.GetMeasurementDeviceTriggerTask(device);
+            task.Device = device;
+            task.EventChanel += (s, e) =>
+            {
+                lock (states)
+                    states.Add((e as EBCMMeasurmentDeviceStateEventArgs)?.State ?? EBCMMeasurementDeviceState.Error);
+            };
+            Query(plugIn, device, "STRT!");
+            Assert.True(task.Start(true));
+            Assert.True(WaitFor(() => { lock (states) return states.Contains(EBCMMeasurementDeviceState.DetectedNewMeasurement); }));
+            task.Stop();
+            Assert.True(measurement.EndMeasurement());
+        }
+
+        [Fact]
+        public void MeasurementTaskReadsResultAndCurvesOfTheNextPart()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            device.MeasDataDepthOk = device.MeasDataDepthNok = BCRMeasDataAcquisitionDepth.All_Data;
+            var states = new List<EBCMMeasurementDeviceState>();
+            var task = (DC9310MeasurementTask)plugIn.GetMeasurementDeviceTask(device, false);
+            task.Device = device;
+            task.EventChanel += (s, e) =>
+            {
+                lock (states)
+                    states.Add((e as EBCMMeasurmentDeviceStateEventArgs)?.State ?? EBCMMeasurementDeviceState.Error);
+            };
+            Assert.True(task.BeginMeasurement());
+            Assert.Equal("1", Query(plugIn, device, "RDYM?"));
+            Query(plugIn, device, "STRT!");
+            Assert.True(task.Start());
+            Assert.True(WaitFor(() => { lock (states) return states.Contains(EBCMMeasurementDeviceState.Finished); }));
+            task.Stop();
+            Assert.True(task.EndMeasurement());
+            var mall = Query(plugIn, device, "MALL?").Split(',');
+            Assert.Equal(mall[9] == "IO" ? EBCPMeasResult.IO : EBCPMeasResult.NIO, task.LastResult.Total);
+            var meas = Assert.IsType<DC9310MeasParameter>(task.LastResultProtocol.Protocol);
+            Assert.Equal(int.Parse(mall[6]), meas.Curves[0].X.Count);
+            Assert.Equal(long.Parse(Query(plugIn, device, "MERG?").Split(',')[0]), device.MeasmodeProgramPiececounter[0]);
+            Assert.Equal("0", Query(plugIn, device, "RDYM?"));
+        }
+
+        [Fact]
+        public void MeasurementFileLoadsBackAndGivesTheReportExcelAndGraph()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var meas = Measure(plugIn, device);
+            string file = Path.Combine(_dir, "part.meas9310");
+            Assert.True(plugIn.AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>().Save(file, meas));
+            var loaded = Assert.IsType<DC9310MeasParameter>(plugIn.LoadMeasFile(file));
+            Assert.Equal(meas.MALL_PieceCount, loaded.MALL_PieceCount);
+            Assert.Equal(meas.Curves[0].Y1, loaded.Curves[0].Y1);
+
+            string target = Path.Combine(_dir, "Protokoll");
+            Assert.True(plugIn.ExportMeasdata(loaded, target, false, 1, false, "Pruefer", "Serie 4711"));
+            using (var package = Package.Open(target + ".xlsx", FileMode.Open, FileAccess.Read))
+                Assert.Contains("Serie 4711", string.Concat(package.GetParts().Select(p => new StreamReader(p.GetStream()).ReadToEnd())));
+
+            using (var graph = new Graph { Size = new Size(600, 400) })
+            {
+                // as the measurement view's graph takes it: the user's graph settings, then the measurement
+                var controller = plugIn.GetGraphController(device);
+                controller.GraphModeBase = plugIn.AppContext.UserSettings.MeasurementGraphMode;
+                controller.GraphZoomMainBase = plugIn.AppContext.UserSettings.MeasurementGraphZoomMain;
+                controller.GraphZoomSecundaryBase = plugIn.AppContext.UserSettings.MeasurementGraphZoomSecundary;
+                controller.UseContext = EBCGGraphUseContext.Measurement;
+                Assert.True(controller.InitControler(graph, loaded));
+                Assert.Equal(loaded.Curves[0].X.Count, graph.GraphExt.GraphPane.CurveList[0].Points.Count);
+                Assert.Equal(4, graph.GraphExt.EvaluationObjectList.Count);     // windows 1-3 and the envelope
+            }
+
+            // last: the report draws the curves into a graph of its own, whose disposal empties them
+            var report = plugIn.GetReportObjectForPrint(loaded);
+            Assert.NotNull(report.GraphPicturePath);
+            var texts = report.MainCategories.SelectMany(m => m.SubCategories).SelectMany(s => s.Content).SelectMany(l => l).Select(t => Convert.ToString(t.Text, CultureInfo.InvariantCulture)).ToList();
+            Assert.Contains(meas.MALL_PieceCount.ToString(), texts);
+        }
+
+        [Fact]
+        public void OldMeasurementFileIsMergedWithItsCurveAndEnvelope()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_dir, "alt.bpo");
+            File.WriteAllLines(file, new[]
+            {
+                "[BASIC]", "ProgramNo=2", "ProgramName=Lager", "Result=IO", "UnitX=mm", "UnitY=N", "Mx=0", "My=0", "Kx=0.001", "Ky=0.1",
+                "[CURVE]", "MeasOver=0", "[KYMI]", "KYMI1=64,C8", "[KYMA]", "KYMA1=3E8,M2*A",
+                "[CCHART]", "Count=17", "RCount=3", "KURX1=3E8,M2*3E8", "KURY1=64,C8,", "KURY2=-12C"
+            });
+            var meas = Assert.IsType<DC9310MeasParameter>(plugIn.LoadMeasFile(file));
+            Assert.Equal(new object[] { 2, "Lager", "IO", "mm", 17, file }, new object[] { meas.PRNR, meas.PNAM, meas.MALL_Result, meas.MALL_UnitX, meas.MALL_MeasCount, meas.Filename });
+            Assert.Equal(new[] { 1f, 2f, 3f }, meas.Curves[0].X);
+            Assert.Equal(new[] { 10f, 30f, 0f }, meas.Curves[0].Y1);
+            // the envelope: hex deltas scaled as the Y curve
+            Assert.Equal(new[] { 10f, 30f }, meas.KymiFloatValues);
+            Assert.Equal(new[] { 100f, 101f, 102f }, meas.KymaFloatValues);
+        }
+
+
+        #endregion
+    }
+}

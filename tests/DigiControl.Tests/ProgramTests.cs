@@ -1,0 +1,265 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using DigiControl.Settings;
+using DigiControl.Settings.UserMng;
+using DigiControl.Splash;
+using MeldaTra.Communication.Settings;
+using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.Factory.Contracts;
+using Xunit;
+
+namespace DigiControl.Tests
+{
+    /// <summary>
+    /// Program.Main's start: the App.config services, the logon of the splash, the device list,
+    /// the favourites and the licence, each through the program's own classes (internal ones by
+    /// reflection, as the program is one assembly without friends).
+    /// </summary>
+    [Collection("ProgramContext")]
+    public class ProgramTests : IDisposable
+    {
+        private static readonly Assembly Dc = typeof(ApplicationSettings).Assembly;
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "dcprog" + Guid.NewGuid().ToString("N"));
+        private readonly DigiControlAppContext _context;
+
+        public ProgramTests()
+        {
+            Directory.CreateDirectory(_dir);
+            _context = ProgramStart.Context();
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            var type = target as Type ?? target.GetType();
+            var m = type.GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static,
+                                   null, args.Select(a => a.GetType()).ToArray(), null);
+            return m.Invoke(target is Type ? null : target, args);
+        }
+
+        private static object Get(object target, string property)
+        {
+            return target.GetType().GetProperty(property, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        private static void Set(object target, string property, object value)
+        {
+            target.GetType().GetProperty(property, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
+        }
+
+        private object GetService(Type type, string name = null)
+        {
+            var m = typeof(DigiControlAppContext).GetMethods().Single(x => x.Name == "GetService" && x.GetParameters().Length == (name == null ? 0 : 1));
+            return m.MakeGenericMethod(type).Invoke(_context, name == null ? new object[0] : new object[] { name });
+        }
+
+        /// <summary>Program.Settings as Main fills it.</summary>
+        private static void ProgramSettings(ApplicationSettings app, object users = null)
+        {
+            var settings = Activator.CreateInstance(Dc.GetType("DigiControl.Settings.ProgrammSettings"), true);
+            Set(settings, "AppSettingsGlobal", app);
+            Set(settings, "UserManagement", users);
+            Dc.GetType("DigiControl.Program").GetField("Settings").SetValue(null, settings);
+        }
+
+        private string IniFile
+        {
+            get { return Path.Combine(_dir, ApplicationSettings.FILE_NAME); }
+        }
+
+        [Fact]
+        public void AppConfigMapsEveryServiceAndDevicePlugInToItsClass()
+        {
+            var config = new XmlDocument();
+            config.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            var services = config.SelectNodes("/configuration/bu/factory/services/add").Cast<XmlElement>().ToList();
+            Assert.NotEmpty(services);
+            foreach (var entry in services)
+            {
+                var service = GetService(Type.GetType(entry.GetAttribute("Interface"), true), entry.GetAttribute("Name"));
+                // a List & Label report holds the one print instance until its print ends
+                Dc.GetType("GALSAZA.Reporting.ListLabels12.Base.CPRLLPrintBase").GetField("DruckinstanzAktiv").SetValue(null, false);
+                Assert.Equal(Type.GetType(entry.GetAttribute("Implementation"), true), service.GetType());
+            }
+
+            var deviceManager = _context.GetService<IBCDDeviceManager>();
+            foreach (XmlElement entry in config.SelectNodes("/configuration/bu/devicemanager/devices/add"))
+            {
+                Assert.Equal(Type.GetType(entry.GetAttribute("Implementation"), true), deviceManager.GetDevice(entry.GetAttribute("DeviceTyp")).GetType());
+            }
+        }
+
+        private static SplashScreen Splash(ApplicationSettings app)
+        {
+            var splash = (SplashScreen)Activator.CreateInstance(typeof(SplashScreen), true);
+            Set(splash, "AppSettings", app);
+            return splash;
+        }
+
+        /// <summary>Types into the splash's text boxes and clicks its logon button.</summary>
+        private static void Logon(SplashScreen splash, string button, string name, string password)
+        {
+            var fields = BindingFlags.NonPublic | BindingFlags.Instance;
+            ((TextBox)typeof(SplashScreen).GetField("txtSecExtUsername", fields).GetValue(splash)).Text = name;
+            ((TextBox)typeof(SplashScreen).GetField("txtSecExtPwd", fields).GetValue(splash)).Text = password;
+            ((TextBox)typeof(SplashScreen).GetField("txtSecNormalMasterPasswort", fields).GetValue(splash)).Text = password;
+            typeof(SplashScreen).GetMethod(button, fields).Invoke(splash, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void LogonInMode0TakesTheMasterPasswordOrTheUserButtonAndRefusesAWrongPassword()
+        {
+            var app = ApplicationSettings.LoadSettings(IniFile);
+            ProgramSettings(app);
+            // the default settings have no master password: the logon dialog is needed
+            Assert.True((bool)Get(Splash(app), "IsLogonDialog"));
+
+            app.MasterPasswort = "Geheim1";
+            app.StandardUserRights = (int)UserRights.ChangeDevicelist;
+            using (var splash = Splash(app))
+            {
+                Logon(splash, "cmdAnmeldungMaster_Click", "", "Geheim2");
+                Assert.Equal(DialogResult.Cancel, splash.DialogResult);
+                Assert.True((bool)Get(splash, "IsLogonRunning"));
+
+                Logon(splash, "cmdAnmeldungMaster_Click", "", "Geheim1");
+                Assert.Equal(DialogResult.OK, splash.DialogResult);
+                Assert.True(app.IsMaster);
+                Assert.Equal(int.MaxValue, app.CurrentUserRights);
+            }
+            using (var splash = Splash(app))
+            {
+                Logon(splash, "cmdAnmeldungUser_Click", "", "");
+                Assert.Equal(DialogResult.OK, splash.DialogResult);
+                Assert.False(app.IsMaster);
+                Assert.Equal((int)UserRights.ChangeDevicelist, app.CurrentUserRights);
+            }
+
+            // "_NONE_PWD_" in mode 0 lets the splash log the master on without a dialog
+            app.MasterPasswort = "_NONE_PWD_";
+            using (var splash = Splash(app))
+            {
+                Assert.False((bool)Get(splash, "IsLogonDialog"));
+                Assert.Equal(DialogResult.OK, splash.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void LogonInMode1TakesAUserOfTheSavedUserManagementWithItsRights()
+        {
+            var app = ApplicationSettings.LoadSettings(IniFile);
+            app.MasterPasswort = "Geheim1";
+            app.UserSecurityMode = 1;
+            Assert.True(app.SaveSettings(IniFile));
+            var users = Call(Dc.GetType("DigiControl.Settings.UserMng.UserManagement"), "LoadSettings", IniFile);
+            const UserRights rights = UserRights.StartMeasuring | UserRights.SendParameter;
+            Call(users, "Add", "Anna", "Anna1234", (int)rights);
+            Assert.True((bool)Call(users, "SaveSettings", IniFile));
+
+            // the start loads both back from ApplicationSettings.ini (the SETTINGS values are encrypted)
+            app = ApplicationSettings.LoadSettings(IniFile);
+            Assert.Equal(1, app.UserSecurityMode);
+            ProgramSettings(app, Call(Dc.GetType("DigiControl.Settings.UserMng.UserManagement"), "LoadSettings", IniFile));
+            using (var splash = Splash(app))
+            {
+                Logon(splash, "cmdAnmeldungExt_Click", "Anna", "Anna4321");
+                Assert.Equal(DialogResult.Cancel, splash.DialogResult);
+
+                Logon(splash, "cmdAnmeldungExt_Click", "ANNA", "Anna1234");
+                Assert.Equal(DialogResult.OK, splash.DialogResult);
+                Assert.False(app.IsMaster);
+                Assert.Equal("Anna", app.CurrentUsername);
+                Assert.Equal((int)rights, app.CurrentUserRights);
+            }
+            using (var splash = Splash(app))
+            {
+                Logon(splash, "cmdAnmeldungExt_Click", app.MasterName, "Geheim1");
+                Assert.Equal(DialogResult.OK, splash.DialogResult);
+                Assert.True(app.IsMaster);
+            }
+        }
+
+        [Fact]
+        public void DeviceListSavedToDeviceListInfLoadsBackWithItsDevice()
+        {
+            var app = ApplicationSettings.LoadSettings(IniFile);
+            app.DirectoryDevicelists = _dir;
+            ProgramSettings(app);
+            var controllerType = Dc.GetType("DigiControl.Settings.DeviceListController");
+            var controller = GetService(controllerType);
+            Assert.True((bool)Call(controller, "LoadList"));
+            var list = (DeviceListModel)Get(controller, "DeviceList");
+            Assert.Equal(0, list.DevicesCount);
+
+            var device = _context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject();
+            device.Serial = "123456";
+            device.StationName = "Presse 1";
+            device.IpAddress = IPAddress.Loopback;
+            device.CommunicationSettings = new CBCCSettingsUdp();
+            list.Add("Network", "Netzwerk");
+            list.AddDevice("Network", device);
+            Assert.True(list.IsChanged);
+            Assert.True((bool)Call(controller, "SaveList"));
+            Assert.False(list.IsChanged);
+            Assert.True(File.Exists(Path.Combine(_dir, "DeviceList.inf")));
+
+            var loaded = GetService(controllerType);
+            Assert.True((bool)Call(loaded, "LoadList"));
+            list = (DeviceListModel)Get(loaded, "DeviceList");
+            Assert.False(list.IsChanged);
+            var back = list.GetDeviceList().Single();
+            Assert.Equal("9307", back.DeviceTypeName);
+            Assert.Equal("123456", back.Serial);
+            Assert.Equal("Presse 1", back.StationName);
+            Assert.Equal(IPAddress.Loopback, back.IpAddress);
+            Assert.Equal("Netzwerk", list.GetDeviceGroupe(back).Name);
+        }
+
+        [Fact]
+        public void FavouritesSavedInUserIniResolveToTheirToolbarScopes()
+        {
+            var app = ApplicationSettings.LoadSettings(IniFile);
+            string file = Path.Combine(_dir, UserSettings.FILE_NAME);
+            var user = UserSettings.LoadSettings(file);
+            user.UIOutlookToolbarFavorites = new[] { "DeviceSearch", "MeasLaboratory" };
+            Assert.True(user.SaveSettings(file));
+
+            var favourites = UserSettings.LoadSettings(file).UIOutlookToolbarFavorites;
+            Assert.Equal(new[] { "DeviceSearch", "MeasLaboratory" }, favourites);
+            var scopes = favourites.Select(f => app.AvailableOutlookScopes.GetScopeByFunctionName(f)).ToList();
+            Assert.Equal(favourites, scopes.Select(s => s.GetFuncName()));
+            Assert.Equal("DEVICESEARCH_DeviceSearch", scopes[0].GetItemTextResID());
+            Assert.Equal("MAIN_MeasLaboratory_ToolTip", scopes[1].GetToolTipResID());
+            // a name no scope has falls back to the first one, Setup
+            Assert.Equal("Setup", app.AvailableOutlookScopes.GetScopeByFunctionName("Unbekannt").GetFuncName());
+        }
+
+        [Fact]
+        public void MadeUpLicenceKeyIsRefusedAndMeasuringStaysUnlicensed()
+        {
+            // Services.dll is absent: the key check cannot confirm any key, not even one of the old 9310 form
+            var licences = Call(Dc.GetType("DigiControl.Settings.LicenceManagement"), "LoadSettings", IniFile);
+            var licence = Call(licences, "Add", "ABCD-EFGH-IJKL-MNOP");
+            Assert.False((bool)Call(licence, "AddKey", "ABCD-EFGH-IJKL-MNOP"));
+            var information = licence.GetType().GetField("licence").GetValue(licence);
+            Assert.False((bool)information.GetType().GetField("IsValid").GetValue(information));
+            Assert.True((bool)Call(licences, "SaveSettings", IniFile));
+
+            licences = Call(Dc.GetType("DigiControl.Settings.LicenceManagement"), "LoadSettings", IniFile);
+            Call(licences, "UpdateLicenceInformation");
+            Assert.False((bool)Get(licences, "IsMeasGlobal"));
+            Assert.True((bool)Get(licences, "IsConfigGlobal"));
+            Assert.False(_context.LicenceDict.ContainsKey("Lic9307Meas"));
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>net48 lacks it; the compiler only needs the name.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
+
+namespace DigiControl.Tests
+{
+    /// <summary>
+    /// What the test classes share: reaching the handlers and fields of the windows, waiting on the UI thread.
+    /// </summary>
+    internal static class TestSupport
+    {
+        /// <summary>
+        /// The windows the tests leave to the collector are finalized while the display is still there: at the
+        /// unload of the test domain Mono's double buffers fail and the unload times out.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void FinalizeBeforeUnload()
+        {
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            };
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(target, args);
+        }
+
+        public static object Field(object target, string name)
+        {
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return field.GetValue(target);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)Field(target, name);
+        }
+
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 20000)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return condition();
+        }
+    }
+}
