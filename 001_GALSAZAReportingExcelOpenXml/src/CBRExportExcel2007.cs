@@ -94,7 +94,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
 						// Empty names and texts are not added to the key. This mirrors the read
 						// side, which also skips empty cell text, so blank cells cannot shift the
 						// comparison.
-						if (subCategory.Name != "")
+						if (!string.IsNullOrEmpty(subCategory.Name))
 							line.Append(subCategory.Name + "|");
 
 						xx++;
@@ -105,7 +105,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
 							{
 								foreach (CBCRReportText val in lineContent)
 								{
-									if (val.Text != "")
+									if (val.Text != null && val.Text.ToString() != "")
 										line.Append(val.Text + "|");
 
 									xx++;

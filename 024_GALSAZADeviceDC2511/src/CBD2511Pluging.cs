@@ -931,6 +931,7 @@ namespace GALSAZA.Device.DC2511
                 throw new NotSupportedException(parameter.GetType().Name);
             }
             DC2511PrintParameter print = new DC2511PrintParameter();
+            print.Initialize(AppContext);
             return print.PrintParameter(caller, parameter, designer, preselect, pathfilename);
         }
 

@@ -680,6 +680,20 @@ namespace DigiControl.Tests
                 var text = string.Concat(package.GetParts().Select(p => new StreamReader(p.GetStream()).ReadToEnd()));
                 Assert.Contains("Serie 4711", text);
             }
+
+            // the statistic log: a second part is appended as one more row of the same file
+            string log = Path.Combine(_station.Dir, "Statistik*");
+            // (the laboratory leaves the worker empty: an empty header cell matches the empty value)
+            Func<int> rows = () =>
+            {
+                using (var package = Package.Open(log.Replace("*", ".xlsx"), FileMode.Open, FileAccess.Read))
+                    return package.GetParts().Where(p => p.Uri.ToString().Contains("worksheets")).Sum(p => new StreamReader(p.GetStream()).ReadToEnd().Split(new[] { "<x:row ", "<row " }, StringSplitOptions.None).Length - 1);
+            };
+            Assert.True(_plugin.ExportStatisticMeasdata(part, log, false, 1));
+            int first = rows();
+            Assert.True(_plugin.ExportStatisticMeasdata(part, log, false, 1));
+            Assert.False(File.Exists(log.Replace("*", "#1.xlsx")));
+            Assert.Equal(first + 1, rows());
         }
 
 

@@ -171,6 +171,34 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ParametersArePrinted()
+        {
+            var printers = System.Drawing.Printing.PrinterSettings.InstalledPrinters;
+            Assert.True(printers.Count > 0, "List & Label prints only where a printer is installed");
+            var userSettings = (UserSettings)_context.UserSettings;
+            userSettings.PrinterName = printers[0];
+            userSettings.ReportDestination = "PDF";
+            var parameter = (D2511Parameter)_plugIn.GetDeviceParameterObject();
+            parameter.KANL_01 = parameter.LENA_1_Rac = true;
+            parameter.LIMT1_LowerLimitRac = 4711f;
+            // one engine for all prints keeps the export options of the last one: start as the first print does
+            var engine = typeof(CBD2511Pluging).Assembly.GetTypes().Single(t => t.Name == "CPRLLPrintBase").GetField("Ll", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            if (engine != null)
+                Call(engine.GetType().GetProperty("ExportOptions").GetValue(engine), "Clear");
+            string temp = Environment.GetEnvironmentVariable("Temp");
+            Environment.SetEnvironmentVariable("Temp", _dir);
+            try
+            {
+                Assert.True(WithDialogWatchdog(() => _plugIn.PrintParameter(null, parameter, false, false, null), 10000));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("Temp", temp);
+            }
+            Assert.Contains("4711 " + GALSAZA.Device.DC2511.Properties.Resources.LimitRacUnit, File.ReadAllText(Path.Combine(_dir, "DeviceParameter.pdf")));
+        }
+
+        [Fact]
         public void ParametersWrittenToTheDeviceAreReadBackFromIt()
         {
             var device = Device();

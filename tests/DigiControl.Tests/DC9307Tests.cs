@@ -268,6 +268,13 @@ namespace DigiControl.Tests
             // fewer than 5 reference points between the limits give no envelope
             Assert.False(math.CalculateEnvelopeDrawing(x, y, deviation, deviation, 5, 8, 0.5f, 0.5f, 0, EBCGEnvelopeReturnPoint.XMAX, out min, out max, 0, 0, 1, 1, 0, null, null, 0, 0, out trendMin, out trendMax, firmware));
             Assert.Null(max);
+
+            // a reference learned from one curve holds every point up to its return point (Xmax)
+            List<float> refX, refY, refMin, refMax;
+            var learned = new MeldaTra.Graph.Curve.CBCGCurveMeasXY(new CBCPCurveDataXY1Y2(1, DateTime.Now, 1, true, true, true, x, y), false);
+            Assert.True(math.CreateReferenceFromCurves(new List<MeldaTra.Graph.Curve.CBCGCurveMeasXY> { learned }, false, true, EBCGEnvelopeEntryMode.ForwardX, EBCGEnvelopeReturnPoint.Rb0, out refX, out refY, out refMin, out refMax));
+            Assert.Equal(x, refX);
+            Assert.Equal(y, refY);
         }
 
         #endregion

@@ -531,6 +531,14 @@ namespace DigiControl.Tests
             Assert.False(math.CalculateEnvelopeDrawing(x.Take(5).ToList(), mean, delta, delta, 0, 20, 5, 5, 0, default(MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint),
                 out min, out max, 0, 0, 1, 1, 0, null, null, 0, 0, out trendMin, out trendMax, 201508));
             Assert.Null(max);
+
+            // a reference learned from one curve holds every point up to its return point (Xmax)
+            List<float> refX, refY, refMin, refMax;
+            var learned = new MeldaTra.Graph.Curve.CBCGCurveMeasXY(new CBCPCurveDataXY1Y2(1, DateTime.Now, 1, true, true, true, x, mean), false);
+            Assert.True(math.CreateReferenceFromCurves(new List<MeldaTra.Graph.Curve.CBCGCurveMeasXY> { learned }, false, true, MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeEntryMode.ForwardX,
+                MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint.Rb0, out refX, out refY, out refMin, out refMax));
+            Assert.Equal(x, refX);
+            Assert.Equal(mean, refY);
         }
 
         [Fact]

@@ -58,6 +58,12 @@ namespace DigiControl.Tests
                     PointF p = pane.GeneralTransform(5, 3, ZedGraph.CoordType.AxisXYScale);
                     Assert.NotEqual(bitmap.GetPixel((int)p.X, (int)p.Y).ToArgb(), pane.Chart.Fill.Color.ToArgb());
                 }
+
+                // a report's graph controller resets the graph when done (DC9307MeasReport): the
+                // measurement keeps its curve for the Excel export or save that follows
+                var measured = curve.MeasCurve;
+                graph.GraphExt.ResetGraph();
+                Assert.Equal(X, measured.X);
             }
         }
 

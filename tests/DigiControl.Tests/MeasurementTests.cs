@@ -281,8 +281,6 @@ namespace DigiControl.Tests
         {
             var device = Device();
             var list = DeviceList(device);
-            // the date format Initialize takes from a German system, as the group files' readers parse it
-            _settings.ExcelDateTimeFormat = "dd.MM.yyyy HH:mm:ss";
             var measurement = _context.GetService<CBCMMeasurement>();
             measurement.Init(list, true);
             // MeasModeConfigGroupeForm: a station added to group A and the configuration applied
@@ -319,7 +317,9 @@ namespace DigiControl.Tests
             Assert.True(WaitFor(() => finished));
             var sum = found.Single();
             Assert.Equal(task.LastResult.Total == EBCPMeasResult.IO, sum.Result);
-            Assert.NotNull(sum.MeasDate);
+            // the group's time (its latest protocol) read back as written, whatever the machine's date format
+            var saved = _plugIn.LoadMeasFile(Files("*.meas9307").Single());
+            Assert.Equal(saved.Info_Date.ToString("s"), sum.MeasDate?.ToString("s"));
             // printing the selected group protocol (MeasArchivGroupSearchControl): one line a station
             var report = new GroupeProtocolReport().GetReportdata(sum.FilePathWithName);
             var station = report.MainCategories.SelectMany(m => m.SubCategories).SelectMany(c => c.Content).Single(l => l.LineMode == 51);

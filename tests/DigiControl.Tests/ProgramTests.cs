@@ -6,6 +6,7 @@ using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using DigiControl.Forms;
 using DigiControl.Settings;
 using DigiControl.Settings.UserMng;
 using DigiControl.Splash;
@@ -223,6 +224,70 @@ namespace DigiControl.Tests
             Assert.Equal("Presse 1", back.StationName);
             Assert.Equal(IPAddress.Loopback, back.IpAddress);
             Assert.Equal("Netzwerk", list.GetDeviceGroupe(back).Name);
+        }
+
+        [Fact]
+        public void MainFormOpensWithTheDeviceListAndToolbarAndSavesTheSettingsOnClose()
+        {
+            // Main after a logon: the settings of this folder in Program.Settings and on the context
+            var context = SettingsStart.Context(_dir);
+            var app = (ApplicationSettings)context.ApplicationSettings;
+            app.DirectoryDevicelists = _dir;
+            var user = (UserSettings)context.UserSettings;
+            user.OutlookDockButton = "UIOutlookToolbarScopeMeasure";
+            ProgramSettings(app, Call(Dc.GetType("DigiControl.Settings.UserMng.UserManagement"), "LoadSettings", IniFile));
+            var settings = Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null);
+            Set(settings, "AppSettingsLocal", app);
+            Set(settings, "UserSettings", user);
+            var licences = Call(Dc.GetType("DigiControl.Settings.LicenceManagement"), "LoadSettings", IniFile);
+            Call(licences, "UpdateLicenceInformation");
+            Set(settings, "LicenceManagement", licences);
+            var controller = GetService(Dc.GetType("DigiControl.Settings.DeviceListController"));
+            Assert.True((bool)Call(controller, "LoadList"));
+            Set(settings, "DeviceListController", controller);
+
+            // closing backs the common ApplicationSettings.ini up and writes it at a first start: leave no new one behind
+            string common = Dc.GetType("DigiControl.Settings.AppConsts").GetProperty("CommonApplicationPath", BindingFlags.Public | BindingFlags.Static).GetValue(null) + "\\ApplicationSettings.ini";
+            bool commonExisted = File.Exists(common);
+            var asked = new System.Collections.Generic.List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            using (var form = new DigiControlUI.MainForm())
+            {
+                // without a licence the start asks for one: the operator takes the base version, no reminder
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.OfType<frmLizenzauffoderung>().Where(f => f.Modal).ToList())
+                    {
+                        asked.Add(dialog.Text);
+                        TestSupport.Field<CheckBox>(dialog, "chkDoNotRemind").Checked = true;
+                        TestSupport.Call(dialog, "cmdUseBaseVersion_Click", null, EventArgs.Empty);
+                    }
+                };
+                timer.Start();
+                context.MainForm = form;
+                form.Show();
+                Assert.True(TestSupport.WaitFor(() => asked.Count > 0));
+                Assert.Single(asked);
+
+                Assert.Equal(Application.ProductName, form.Text);
+                var list = TestSupport.Field<MeldaTra.UI.Controls.DeviceList.DeviceListControl>(form, "uctDeviceListMain");
+                Assert.True(list.Visible);
+                Assert.Same(Get(controller, "DeviceList"), list.Model);
+                var toolbar = TestSupport.Field<Control>(form, "uctToolBarMain");
+                Assert.Equal(7, toolbar.Controls.OfType<Control>().Count(c => c.Name.StartsWith("UICtrl ")));
+                Assert.True(toolbar.Controls["UICtrl UIOutlookToolbarScopeMeasure"].Height > toolbar.Controls["UICtrl UIOutlookToolbarScopeSettings"].Height);
+                Assert.NotNull(TestSupport.Field<ToolStrip>(form, "tsMainIconToolStrip").Items.OfType<ToolStripButton>().First().Image);
+
+                form.Close();
+            }
+            if (!commonExisted)
+                File.Delete(common);
+            // the list, the program settings (with the answer) and the user settings go where this folder's files are
+            Assert.True(File.Exists(Path.Combine(_dir, "DeviceList.inf")));
+            Assert.Equal(0, ApplicationSettings.LoadSettings(IniFile).RequestLicenceAtProgramStart);
+            string userFile = Path.Combine(_dir, "UserSettings.ini");
+            Assert.Equal("UIOutlookToolbarScopeMeasure", UserSettings.LoadSettings(userFile).OutlookDockButton);
+            Assert.Contains("Form_MainForm_Split1", File.ReadAllText(userFile));
         }
 
         [Fact]

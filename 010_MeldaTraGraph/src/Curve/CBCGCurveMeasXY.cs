@@ -35,8 +35,8 @@ namespace MeldaTra.Graph.Curve
         }
 
         /// <summary>
-        /// Called from the finalizer, so it unsubscribes, disposes the measured curve data and
-        /// clears the points.
+        /// Called from the finalizer, so it unsubscribes and clears the points. The measured curve
+        /// data belong to the measurement and stay as they are.
         /// </summary>
         ~CBCGCurveMeasXY() { Dispose(); }
 
@@ -45,7 +45,6 @@ namespace MeldaTra.Graph.Curve
             // Guards against a second run once MeasCurve has been set to null.
             if (MeasCurve == null) return;
             MeasCurve.PropertyChanged -= CurveXY1Y2PropertyChanged;
-            ((CBCPCurveDataXY1Y2)MeasCurve).Dispose();
             MeasCurve = null;
             ((IPointListEdit)_points).Clear();
         }

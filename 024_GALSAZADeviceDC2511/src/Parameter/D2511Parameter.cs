@@ -1055,7 +1055,7 @@ namespace GALSAZA.Device.DC2511.Parameter
         virtual public Int32[] DIGI { get; set; }
 
         [ABCRPropertyAttributeCommunication("INFO{0}", IsReadOnly = true)]
-        [ABCRPropertyAttributeSerialize("INFO", "INFO", ",,,,,,,,,,,,,,,,,,,,,,", SaveAnyway = true)]
+        [ABCRPropertyAttributeSerialize("INFO", "INFO", "||||||||||||||||||||||", SaveAnyway = true)]
         [Category("INFO")]
         [Description("2.1.1	INFO Info-String")]
         virtual public String[] INFO { get; set; }

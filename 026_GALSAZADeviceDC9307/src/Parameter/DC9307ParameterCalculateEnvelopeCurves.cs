@@ -871,13 +871,12 @@ private void berechne_huell_anzeige_rueck_oben()
             var erult = huellkurve_einlernen();
         if (erult)
         {
-                // _Lastindex_refwerte is an index, so this loop returns one point fewer than the
-                // learned reference holds. It is also the list capacity.
+                // _Lastindex_refwerte is an index: every point of the learned reference is returned.
                 hkrx = new List<float>(_Lastindex_refwerte);
                 hrym = new List<float>(_Lastindex_refwerte);
                 hdmi = new List<float>(_Lastindex_refwerte);
                 hdma = new List<float>(_Lastindex_refwerte);
-                for (var i = 0; i < _Lastindex_refwerte; i++)
+                for (var i = 0; i <= _Lastindex_refwerte; i++)
                 {
                     hkrx.Add(_X_ref[i]);
                     hrym.Add(_Y_mittel[i]);

@@ -754,13 +754,12 @@ namespace GALSAZA.Device.DC9311.Parameter
 
             if (bRet)
             {
-                // _Lastindex_refwerte is the last valid index, yet the loop stops before it, so
-                // the final reference point is not returned.
+                // _Lastindex_refwerte is the last valid index: every reference point is returned.
                 hkrx = new List<float>(_Lastindex_refwerte);
                 hrym = new List<float>(_Lastindex_refwerte);
                 hdmi = new List<float>(_Lastindex_refwerte);
                 hdma = new List<float>(_Lastindex_refwerte);
-                for (int i2 = 0; i2 < _Lastindex_refwerte; i2++)
+                for (int i2 = 0; i2 <= _Lastindex_refwerte; i2++)
                 {
                     hkrx.Add(_X_ref[i2]);
                     hrym.Add(_Y_mittel[i2]);

@@ -1142,7 +1142,8 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
 
             stbprot.AppendLine($"[INFO]");
             stbprot.AppendLine($"IDENT={groupename}");
-            stbprot.AppendLine($"TIME={flowtimestop.ToString(AppContext.ApplicationSettings.ExcelDateTimeFormat)}");
+            // TIME in the German format the group search and the group report read it in (GoupeFileContentExtractionTool)
+            stbprot.AppendLine($"TIME={flowtimestop.ToString(System.Globalization.CultureInfo.GetCultureInfo("de-DE"))}");
             stbprot.AppendLine($"VERSION={AppContext.Version}");
             stbprot.AppendLine($"CREATOR={AppContext.ApplicationSettings.CurrentUsername}");
 
@@ -1182,7 +1183,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                     stbprot.AppendLine($"[DEVICE{quantity.ToString("00")}]");
                     stbprot.AppendLine($"IDENT={taks.Device.DeviceTypeName}");
                     stbprot.AppendLine(
-                        $"TIME={taks.CurrentResultProtocol.Protocol.Info_Date.ToString(AppContext.ApplicationSettings.ExcelDateTimeFormat)}");
+                        $"TIME={taks.CurrentResultProtocol.Protocol.Info_Date.ToString(System.Globalization.CultureInfo.GetCultureInfo("de-DE"))}");
                     stbprot.AppendLine($"SERIAL={taks.Device.Serial}");
                     stbprot.AppendLine($"CAPTION={taks.Device.StationName}");
                     stbprot.AppendLine($"GNAME={taks.TaskName}");

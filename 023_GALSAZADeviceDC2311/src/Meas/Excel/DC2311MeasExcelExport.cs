@@ -86,6 +86,8 @@ namespace GALSAZA.Device.DC2311.Meas.Excel
                 valuerow.Add(floatValue.Value);
             }
 
+            // Three lines as the exporters append them: band caption, column titles, values (line 2).
+            table.Content.Add(new CBCRReportLine(new object[] { Properties.Resources.ValueTable, "" }, true, CBCRReportLine.LineStyle.TableCategory));
             table.Content.Add(new CBCRReportLine(headrow.ToArray(), true, CBCRReportLine.LineStyle.TableHeader));
             table.Content.Add(new CBCRReportLine(valuerow.ToArray(), false, CBCRReportLine.LineStyle.TableValues));
 
