@@ -196,7 +196,8 @@ namespace DigiControl.Tests
         [Fact]
         public void SerialTelegramIsAddressedAndChecksTheBccOfTheReply()
         {
-            var telegram = new DC2311TelegramRs232 { DeviceAddress = 0, UseBcc = true };
+            // the 2311's serial protocol (DC2311ProtocolRs) frames as the 9307's
+            var telegram = new GALSAZA.Device.DC9307.Communication.Telegrams.DC9307TelegramRs232 { DeviceAddress = 0, UseBcc = true };
             telegram.CreateCommand("PRNR?");
             var sent = telegram.DataToSend;
             Assert.Equal("\u000400sr\u0002PRNR?\n\u0003", Encoding.ASCII.GetString(sent, 0, sent.Length - 1));
