@@ -157,6 +157,11 @@ namespace DigiControl.Splash
         /// <param name="value"></param>
         private void SetProgress(int value)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action<int>(this.SetProgress), value);
+                return;
+            }
             // Checker the bounds
             if (value < this.prgProgress.Maximum)
             {
@@ -198,6 +203,9 @@ namespace DigiControl.Splash
                     waitCursor.Dispose();
 
                     this.FormBorderStyle = FormBorderStyle.FixedDialog;
+                    // the logon boxes go below the info box, where Mono's bottom anchors would not put them
+                    foreach (Control box in new Control[] { this.gbSecMaster, this.gbSecUser, this.gbSecExt })
+                    { box.Anchor = AnchorStyles.Top | AnchorStyles.Left; box.Top = this.gbAppInfo.Bottom + 6; }
                 }
 
             }
