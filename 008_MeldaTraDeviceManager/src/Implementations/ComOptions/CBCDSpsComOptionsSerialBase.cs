@@ -8,29 +8,18 @@ namespace MeldaTra.DeviceManager.Implementations.ComOptions
     /// <summary>
     /// Liefert Eigenschaften möglicher Kommunikationsarten von SPS-Geräten auf serieller Basis
     /// </summary>
-    public class CBCDSpsComOptionsSerialBase : IBCDDeviceComOptionsSerial
+    public class CBCDSpsComOptionsSerialBase : CBCDDeviceComOptionsSerialBase
     {
-        #region IBCDDeviceComOptionsSerial Members
-
-        public bool   BccSupport { get; set; }
-        public bool   BccEditable { get; set; }
-        public bool   BccDefault { get; set; }
-        
-        public bool AddressSupport { get; set; }
-        public int AddressDefault { get; set; }
-        public int AddressMin { get; set; }
-        public int AddressMax { get; set; }
-
         /// <summary>
-        /// Unlike the BCD serial base, this class has no constructor, so both lists stay null until
-        /// a subclass or caller assigns them.
+        /// Die Listen kommen wie beim TCP-Gegenstück aus der Basisklasse; die Baudraten sind die der
+        /// SPS-Schnittstelle im Setup, die Datenformate alle seriellen Formate.
         /// </summary>
-        public List<int> BaudRates { get; set; }
-        public int BaudRateDefault { get; set; }
-
-        public List<EBCCSerialDataFormats> SerialDataFormats { get; set; }
-        public EBCCSerialDataFormats SerialDataFormatDefault { get; set; }
-
-        #endregion
+        public CBCDSpsComOptionsSerialBase()
+        {
+            BaudRates.AddRange(new[] { 300, 600, 1200, 2400, 4800, 9600, 19200, 38400, 56000, 57600, 115200 });
+            SerialDataFormats.AddRange(new[] { EBCCSerialDataFormats.o_7_1, EBCCSerialDataFormats.e_7_1, EBCCSerialDataFormats.n_7_2,
+                EBCCSerialDataFormats.n_8_0, EBCCSerialDataFormats.n_8_1, EBCCSerialDataFormats.n_8_2, EBCCSerialDataFormats.o_8_1,
+                EBCCSerialDataFormats.e_8_1, EBCCSerialDataFormats.o_8_2, EBCCSerialDataFormats.e_8_2 });
+        }
     }
 }
