@@ -383,23 +383,26 @@ namespace DigiControl.Settings
       File.Delete(outPath);
       try
       {
-        EventLogSession session = new EventLogSession();
-        // The "*" query selects every event; false means the export does not tolerate query
-        // errors.
-        session.ExportLogAndMessages(rubrik, PathType.LogName, "*", outPath, false, CultureInfo.CurrentCulture);
+        ExportLogAndMessages(rubrik, outPath);
       }
       catch (UnauthorizedAccessException)
-      {
-      }
-      catch (EventLogNotFoundException)
-      {
-      }
-      catch (EventLogException)
       {
       }
       catch
       {
       }
+    }
+
+    /// <summary>
+    /// Names the System.Diagnostics.Eventing.Reader types in a method of its own: where they are
+    /// absent (Mono), the TypeLoadException comes from this call and is swallowed by ExportLogs.
+    /// </summary>
+    private static void ExportLogAndMessages(string rubrik, string outPath)
+    {
+      EventLogSession session = new EventLogSession();
+      // The "*" query selects every event; false means the export does not tolerate query
+      // errors.
+      session.ExportLogAndMessages(rubrik, PathType.LogName, "*", outPath, false, CultureInfo.CurrentCulture);
     }
   }
 }
