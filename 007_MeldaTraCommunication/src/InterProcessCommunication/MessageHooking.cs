@@ -130,12 +130,19 @@ namespace MeldaTra.Communication.InterProcessCommunication
 
             foreach (Process proc in processCollection)
             {
-                if (!string.IsNullOrEmpty(proc.ProcessName))
+                try
                 {
-                    if (proc.ProcessName == "Protokolle Suchen" || proc.ProcessName == "Search Protocols" || proc.ProcessName == "DigiControl" || proc.ProcessName == "Protokoll Viewer" || proc.ProcessName == "Protocol viewer")
+                    if (!string.IsNullOrEmpty(proc.ProcessName))
                     {
-                        liTargetPrograms.Add(proc.MainWindowHandle, proc.MainWindowTitle);
+                        if (proc.ProcessName == "Protokolle Suchen" || proc.ProcessName == "Search Protocols" || proc.ProcessName == "DigiControl" || proc.ProcessName == "Protokoll Viewer" || proc.ProcessName == "Protocol viewer")
+                        {
+                            liTargetPrograms.Add(proc.MainWindowHandle, proc.MainWindowTitle);
+                        }
                     }
+                }
+                catch (InvalidOperationException)
+                {
+                    // Der Prozess wurde inzwischen beendet
                 }
             }
 
