@@ -95,7 +95,7 @@ namespace DigiControlUI
             {
                 mnuSpecialTerminal.Text = Resources.MAIN_SpecialTerminal;
                 mnuSpecialSyncClock.Text = Resources.MAIN_SpecialSyncClock;
-                mnuSpecialMeasdataLogger.Text = Resources.MainSpecial_MeasdataLogger;
+                mnuSpecialMeasdataLogger.Text = Resources.MAIN_SpecialMeasdataLogger;
             }
 
             mnuService.Text = Resources.MAIN_Service;
@@ -113,7 +113,7 @@ namespace DigiControlUI
             {
                 mnuInfoHelp.Text = Resources.MAIN_Help;
                 mnuInfoProgramInfo.Text = Resources.MAIN_InfoProgram;
-                mnuInfoShowReadMe.Text = Resources.MAIN_InfoReadMe;
+                mnuInfoShowReadMe.Text = string.Format(Resources.MAIN_InfoReadMe, ProductVersion);
                 mnuInfoShowEula.Text = Resources.MAIN_InfoShowEula;
                 mnuInfoLicencing.Text = Resources.MAIN_InfoLicencing;
                 mnuInfoVersionCheck.Text = Resources.MAIN_InfoCheckUpdate;

@@ -102,9 +102,8 @@ namespace DigiControlUI
                 "MAIN_MeasLaboratory_ToolTip", Resources.Icon_MeasLaboratory.ToBitmap(), "MeasLaboratory");
             uctToolBarMain.AddItemToScope("UIOutlookToolbarScopeMeasure", "MAIN_MeasMeasurementMode",
                 "MAIN_MeasMeasurementMode_ToolTip", Resources.Icon_Start.ToBitmap(), "MeasMeasurementMode");
-            // The tooltip key is the same as the text key here, so the tooltip repeats the label.
-            uctToolBarMain.AddItemToScope("UIOutlookToolbarScopeMeasure", "MainSpecial_MeasdataLogger",
-                "MainSpecial_MeasdataLogger", Resources.Icon_Datalogger.ToBitmap(), "ShowMeasdataLoggerForm");
+            uctToolBarMain.AddItemToScope("UIOutlookToolbarScopeMeasure", "MAIN_SpecialMeasdataLogger",
+                "MAIN_Datalogger_ToolTip", Resources.Icon_Datalogger.ToBitmap(), "ShowMeasdataLoggerForm");
             uctToolBarMain.AddItemToScope("UIOutlookToolbarScopeMeasure", "MAIN_MeasNumeric",
                 "MAIN_MeasNumeric_ToolTip", Resources.Icon_MeasNumeric.ToBitmap(), "MeasNumeric");
             uctToolBarMain.AddItemToScope("UIOutlookToolbarScopeMeasure", "MAIN_MeasSearchProtocols",

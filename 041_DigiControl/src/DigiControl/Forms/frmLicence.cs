@@ -109,6 +109,8 @@ namespace DigiControl.Forms
             // focus, and master rights. For that reason the state is re-evaluated on selection
             // change and on mouse click.
             this.cmd_RemoveLicence.Enabled = this.lv_Lics.FocusedItem != null && this.lv_Lics.FocusedItem.Text.Length > 0 && this.lv_Lics.Focused && Program.Settings.AppSettingsGlobal.IsMaster;
+            // Der Text nennt den gewählten Lizenzschlüssel
+            this.cmd_RemoveLicence.Text = this.cmsLicenceDelete.Text = string.Format(GALSAZA.DigiControl.Resources.Properties.Resources.LicenceRemove, this.lv_Lics.FocusedItem?.Text);
         }
 
         protected bool UpdateLanguageUI()

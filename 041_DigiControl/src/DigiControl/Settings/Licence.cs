@@ -825,7 +825,7 @@ namespace DigiControl.Settings
             FavoriteItems[Count++].AddItem("MeasMeasurementMode", GALSAZA.DigiControl.Resources.Properties.Resources.FAVORITES_Measure, GALSAZA.DigiControl.Resources.Properties.Resources.Icon_Start, "MAIN_MeasMeasurementMode", "MAIN_MeasMeasurementMode_ToolTip");
             FavoriteItems[Count++].AddItem("MeasSearchProtocols", GALSAZA.DigiControl.Resources.Properties.Resources.FAVORITES_Measure, GALSAZA.DigiControl.Resources.Properties.Resources.Icon_Explorer, "MAIN_MeasSearchProtocols", "MAIN_MeasSearchProtocols_ToolTip");
 
-            FavoriteItems[Count++].AddItem("ShowMeasdataLoggerForm", GALSAZA.DigiControl.Resources.Properties.Resources.FAVORITES_Measure, GALSAZA.DigiControl.Resources.Properties.Resources.Icon_Explorer, "MainSpecial_MeasdataLogger", "MainSpecial_MeasdataLogger");
+            FavoriteItems[Count++].AddItem("ShowMeasdataLoggerForm", GALSAZA.DigiControl.Resources.Properties.Resources.FAVORITES_Measure, GALSAZA.DigiControl.Resources.Properties.Resources.Icon_Explorer, "MAIN_SpecialMeasdataLogger", "MAIN_Datalogger_ToolTip");
 
             FavoriteItems[Count++].AddItem("CallHelp", GALSAZA.DigiControl.Resources.Properties.Resources.FAVORITES_Others, GALSAZA.DigiControl.Resources.Properties.Resources.Icon_Help, "MAIN_CallHelp", "MAIN_CallHelp_ToolTip");
             FavoriteItems[Count++].AddItem("ShowTerminal", GALSAZA.DigiControl.Resources.Properties.Resources.FAVORITES_Others, GALSAZA.DigiControl.Resources.Properties.Resources.app, "MAIN_SpecialTerminal", "MAIN_SpecialTerminal");
