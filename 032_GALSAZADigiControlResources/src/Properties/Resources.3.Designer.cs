@@ -1079,7 +1079,7 @@ namespace GALSAZA.DigiControl.Resources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Numerischer Einrichtbetrieb.
+        ///   Looks up a localized string similar to Messprotokoll &amp;importieren.
         /// </summary>
         public static string MAIN_FileMeasNumeric {
             get {
@@ -1355,7 +1355,7 @@ namespace GALSAZA.DigiControl.Resources.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Numerischer Einrichtbetrieb.
+        ///   Looks up a localized string similar to Messprotokoll importieren.
         /// </summary>
         public static string MAIN_MeasNumeric {
             get {
