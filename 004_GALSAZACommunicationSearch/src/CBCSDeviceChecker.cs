@@ -107,7 +107,9 @@ namespace GALSAZA.Communication.Search
         public void CancelCheck()
         {
             CancelTokenSource.Cancel();
-            _workTread.Join();
+            // Called from a StopEvent handler the work thread would wait for itself.
+            if (_workTread != Thread.CurrentThread)
+                _workTread.Join();
         }
 
         #endregion Methoden

@@ -73,7 +73,8 @@ namespace MeldaTra.UI.Controls
 
             SetError("");
 
-            if (IsValid())
+            // Only four parts count as the whole text: IPAddress.TryParse takes "1" as 0.0.0.1 too.
+            if (IsValid() && _oktet4 != null)
             {
                 if (IPAddress.TryParse(Text, out var tmpIPAddress))
                     TheIPAddress = tmpIPAddress;

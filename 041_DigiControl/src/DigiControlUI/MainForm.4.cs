@@ -267,9 +267,11 @@ namespace DigiControlUI
 
         private void OpenDevicePropertyDialogFromSelectedDevice()
         {
-            IBCDDevice d = GetSelectedDevice(true, true, false);
+            // The list entry itself, not an identified copy, so the form's changes reach the device list.
+            IBCDDevice d = GetSelectedDevice(false, true, false);
             if (d != null)
             {
+                CheckDeviceIsAvailable(d, true);
                 //Wait cursor setzen
                 using (new BCURWaitCursor(this))
                 {

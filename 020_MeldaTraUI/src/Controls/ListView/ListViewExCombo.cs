@@ -116,6 +116,12 @@ namespace MeldaTra.UI.Controls.ListView
 					try {
 						var result = Win32.SendMessage(Handle, 
 							Win32.LVM_GETSUBITEMRECT, item.Index, ref minrect);
+						// Where no native list view answers (Mono), the subitem's own bounds serve.
+						if (result == 0 && i + 1 < item.SubItems.Count) {
+							var b = item.SubItems[i + 1].Bounds;
+							minrect = new RECT { left = b.Left, top = b.Top, right = b.Right, bottom = b.Bottom };
+							result = 1;
+						}
 
 						if(result != 0) {
 							if(clickPoint.X < minrect.left) {
@@ -200,8 +206,12 @@ namespace MeldaTra.UI.Controls.ListView
 		/// </summary>
 		private void ShowComboBox(Point location, Size sz, StringCollection data) {
 			try {
+				// Under Mono the list view draws its items on a child window above every control added to it,
+				// so the combo is shown over the list from the list's parent.
+				if (combo.Parent != Parent) Parent.Controls.Add(combo);
 				combo.Size = sz;
-				combo.Location = location;
+				combo.Location = Parent.PointToClient(PointToScreen(location));
+				combo.BringToFront();
 				combo.Items.Clear();
 				foreach (string s in data) {
 					combo.Items.Add(s);

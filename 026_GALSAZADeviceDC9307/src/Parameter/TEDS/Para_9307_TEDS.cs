@@ -13,7 +13,7 @@ namespace GALSAZA.Device.DC9307.Parameter.TEDS
     /// </summary>
     public class Para_9307_TEDS
     {
-        public Para_9307_TEDS_Parameter _tedsPara;
+        public Para_9307_TEDS_Parameter _tedsPara = new Para_9307_TEDS_Parameter();
 
         public bool SaveTedsToFile(string path)
         {

@@ -69,13 +69,13 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         private void TEDSForm_Load(object sender, EventArgs e)
         {
             // Default data sheet under the application start path; loaded only if it exists, so a
-            // first start shows the editor's initial values.
+            // first start shows a new data sheet's initial values.
             _defPath = _appContext.CurrentStartAppPath + @"\System\TedsParamDefault9307.teds9307";
             if (System.IO.File.Exists(_defPath))
             {
                 para.LoadTedsFromFile(_defPath);
-                uct9307TEDS1.ShowTedsData(para._tedsPara);
             }
+            uct9307TEDS1.ShowTedsData(para._tedsPara);
             _appContext.UserSettings.SettingsDict.SetWindowsSize(FORM_KEY + "_Bounds", FORM_KEY + "_WindowState", this);
             UpdateLanguage();
             // Set after UpdateLanguage so the prompt text shows while SelectedIndex stays -1,
