@@ -217,7 +217,8 @@ namespace MeldaTra.UI.Controls.ListView
 					combo.Items.Add(s);
 				}
 				combo.Text = this.Items[row].SubItems[col].Text;
-				combo.DropDownWidth = GetDropDownWidth(data);
+				// Mono takes a drop-down narrower than the combo as it is (Windows widens it to the combo).
+				combo.DropDownWidth = Math.Max(combo.Width, GetDropDownWidth(data));
 				combo.Show();
 			} catch (ArgumentOutOfRangeException) {
 				//ignore, will occur if no sub-item is selected, i.e. 

@@ -292,12 +292,14 @@ namespace DigiControl.Settings.UI
         }
 
         /// <summary>
-        /// The flag is cleared before validation, so a close that follows a failed OK, such as
-        /// Cancel or the window close button, does not save.
+        /// Only a close by OK saves; a close that follows a failed OK, such as Cancel or the window
+        /// close button, carries another DialogResult and does not save.
         /// </summary>
         private void SpsIdOverview_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this._OkClicked)
+            // The OK button's DialogResult decides: under Mono it raises this event before the button's Click
+            // handler has set the flag.
+            if (this.DialogResult == DialogResult.OK)
             {
                 this._OkClicked = false;
                 if (!this.ValidateData())
