@@ -1,0 +1,325 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Windows.Forms;
+using DigiControl.Forms;
+using DigiControl.Settings;
+using DigiControl.Settings.UI;
+using DigiControl.Steuerungskommunikation;
+using GALSAZA.Device.DC9307;
+using GALSAZA.Device.DC9307.Device;
+using GALSAZA.Device.DC9307.Parameter.TEDS;
+using GALSAZA.Device.DC9307.UI.Forms;
+using MeldaTra.Communication.Enums;
+using MeldaTra.Communication.Settings;
+using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.Persistence.Contracts;
+using MeldaTra.UI.Controls;
+using MeldaTra.UI.Forms;
+using Xunit;
+using static DigiControl.Tests.TestSupport;
+using Timer = System.Windows.Forms.Timer;
+
+namespace DigiControl.Tests
+{
+    /// <summary>
+    /// The jobs that link the program with its devices (issue 24): device check, station properties, remote ident
+    /// numbers, clock, terminal, TEDS; against a 9307 stand-in.
+    /// </summary>
+    public class DeviceLinkTests : IClassFixture<DeviceLinkTests.StandIn>, IDisposable
+    {
+        public class StandIn : IDisposable
+        {
+            public readonly DeviceStandInFixture Device = new DeviceStandInFixture();
+
+            public void Dispose()
+            {
+                Device.Dispose();
+            }
+        }
+
+        private static readonly Assembly Dc = typeof(ApplicationSettings).Assembly;
+        private readonly DeviceStandInFixture _standIn;
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "dclink" + Guid.NewGuid().ToString("N"));
+
+        public DeviceLinkTests(StandIn standIn)
+        {
+            _standIn = standIn.Device;
+            Directory.CreateDirectory(_dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        #region program start and helpers
+
+        /// <summary>
+        /// As Program.Main: the app context with its settings from the temp folder, Program.Settings with the device
+        /// list controller, and the 9307 plug-in through the device manager.
+        /// </summary>
+        private CBD9307Pluging PlugIn()
+        {
+            var context = SettingsStart.Context(_dir);
+            context.CurrentStartAppPath = _dir;
+            var app = (ApplicationSettings)context.ApplicationSettings;
+            app.DirectoryDevicelists = app.DirectoryService = _dir;
+            var settings = Activator.CreateInstance(Dc.GetType("DigiControl.Settings.ProgrammSettings"), true);
+            Set(settings, "AppSettingsGlobal", app);
+            Set(settings, "UserSettings", context.UserSettings);
+            var controller = Activator.CreateInstance(Dc.GetType("DigiControl.Settings.DeviceListController"), true);
+            Call(controller, "Initialize", context);
+            Set(settings, "DeviceListController", controller);
+            Dc.GetType("DigiControl.Program").GetField("Settings").SetValue(null, settings);
+            Assert.True((bool)Call(controller, "LoadList"));
+            return (CBD9307Pluging)context.GetService<IBCDDeviceManager>().GetDevice("9307");
+        }
+
+        /// <summary>The device list of Program.Settings.</summary>
+        private static DeviceListModel ProgramDeviceList()
+        {
+            var settings = Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null);
+            return (DeviceListModel)Get(Get(settings, "DeviceListController"), "DeviceList");
+        }
+
+        /// <summary>The device as the device search finds it: UDP settings pointing at the stand-in, identified.</summary>
+        private CBD9307Device Ident(CBD9307Pluging plugIn)
+        {
+            var settings = CBCCSettingsBase.FactoryUDP("", "", 2000, 2, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), _standIn.EndPoint);
+            return (CBD9307Device)plugIn.IdentDevice(settings);
+        }
+
+        /// <summary>The devices in the network group of the program's list, each with its remote ident number.</summary>
+        private static DeviceListModel ListOf(params IBCDDevice[] devices)
+        {
+            var list = ProgramDeviceList();
+            list.Add("Network", "Netzwerk");
+            foreach (var device in devices)
+            {
+                device.SpsIdent = list.DevicesCount;
+                list.AddDevice("Network", device);
+            }
+            return list;
+        }
+
+        private static object Get(object target, string property)
+        {
+            return target.GetType().GetProperty(property, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static void Set(object target, string property, object value)
+        {
+            target.GetType().GetProperty(property, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+        }
+
+        private static string Query(CBD9307Pluging plugIn, CBD9307Device device, string command)
+        {
+            string answer;
+            Assert.True(plugIn.WriteReadCommand(device, command, out answer), command);
+            return answer;
+        }
+
+        /// <summary>Runs a step whose modal windows are handled by onDialog (each once), as the operator would.</summary>
+        private static void Operate(Action step, Action<Form> onDialog)
+        {
+            var handled = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Add(f)).ToList())
+                        onDialog(form);
+                };
+                timer.Start();
+                step();
+            }
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        /// <summary>Typed as a user types: each character goes in where the caret is.</summary>
+        private static void Type(TextBox box, string text)
+        {
+            box.Focus();
+            box.Text = "";
+            foreach (char c in text)
+                box.SelectedText = c.ToString();
+        }
+
+        #endregion
+
+        #region jobs
+
+        [Fact]
+        public void DeviceCheckEndsAndRunsAgainAndAcceptCloses()
+        {
+            var plugIn = PlugIn();
+            var list = ListOf(Ident(plugIn));
+            using (var form = new CheckDeviceListForm(list))
+            {
+                form.Show();
+                // the end of a run leaves no checker behind (its worker had waited for itself before)
+                Assert.True(WaitFor(() => Field(form, "_deviceChecker") == null, 15000));
+                Assert.True(Field<Button>(form, "butReCheck").Visible);
+                Call(form, "butReCheck_Click", form, EventArgs.Empty);
+                Assert.True(WaitFor(() => Field(form, "_deviceChecker") == null, 15000));
+                Assert.Single(Field<ListView>(form, "lvDevices").Items);
+                Assert.Empty(form.UserActions);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void StationNameFromThePropertyDialogReachesTheDeviceList()
+        {
+            var plugIn = PlugIn();
+            var device = Ident(plugIn);
+            var list = ListOf(device);
+            list.SelectedDevice = device;
+            plugIn.AppContext.RightsDict["RightSendParameter"] = true;
+            using (var main = new DigiControlUI.MainForm())
+            {
+                typeof(DigiControlUI.MainForm).GetField("_deviceManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, plugIn.AppContext.GetService<IBCDDeviceManager>());
+                // Stations menu, properties: the name typed in, OK
+                Operate(() => Call(main, "OpenDevicePropertyDialogFromSelectedDevice"), dialog =>
+                {
+                    Assert.IsType<PropertyForm>(dialog);
+                    Field<CBD9307Device>(dialog, "_device").StationName = "Presse9";
+                    Call(dialog, "ButtonOKClicked", dialog, new CancelEventArgs());
+                });
+            }
+            Assert.Equal("Presse9", list.GetDeviceList().Single().StationName);
+            Assert.Equal("Presse9", Query(plugIn, device, "STAN?"));
+        }
+
+        [Fact]
+        public void RemoteIdentsChosenInTheCellComboAreSavedAndNameTheDevicesForThePlc()
+        {
+            var plugIn = PlugIn();
+            var first = (CBD9307Device)((IBCDDevicePlugIn)plugIn).GetDeviceObject();
+            var second = (CBD9307Device)((IBCDDevicePlugIn)plugIn).GetDeviceObject();
+            first.Serial = "111111";
+            second.Serial = "222222";
+            first.CommunicationSettings = new CBCCSettingsUdp();
+            second.CommunicationSettings = new CBCCSettingsUdp();
+            var list = ListOf(first, second);
+            using (var form = new RemoteIdentOverview(list))
+            {
+                Operate(() => form.ShowDialog(), dialog =>
+                {
+                    var cells = Field<ListView>(dialog, "lvDevices");
+                    var combo = Field<ComboBox>(cells, "combo");
+                    foreach (int row in new[] { 0, 1 })
+                    {
+                        // a click into the ident cell opens its combo there; the number is picked
+                        var cell = cells.Items[row].SubItems[5].Bounds;
+                        var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + cell.Height / 2, 0);
+                        Call(cells, "OnMouseDown", click);
+                        Call(cells, "OnMouseUp", click);
+                        Assert.True(combo.Visible);
+                        Assert.Equal(cells.PointToScreen(cell.Location).Y, combo.PointToScreen(Point.Empty).Y);
+                        combo.SelectedItem = (row + 7).ToString();
+                    }
+                    Assert.Equal(new[] { "7", "8" }, cells.Items.Cast<ListViewItem>().Select(i => i.SubItems[5].Text));
+                    Field<Button>(dialog, "butOk").PerformClick();
+                });
+            }
+            Assert.Equal(new[] { 7, 8 }, list.GetDeviceList().Select(d => d.SpsIdent));
+            var ids = ((ApplicationSettings)plugIn.AppContext.ApplicationSettings).SystemDeviceIds;
+            Assert.Equal("222222", ids.GetEntry(8).SerialNo);
+            // the controller (PLC) addresses a device by its ident number
+            var plc = plugIn.AppContext.GetService<ComSpsController>();
+            Assert.Same(first, Call(plc, "GetRelevantDevice", 7));
+            Assert.Null(Call(plc, "GetRelevantDevice", 0));
+        }
+
+        [Fact]
+        public void ClockSyncSendsTheTimeOfDay()
+        {
+            var plugIn = PlugIn();
+            var device = Ident(plugIn);
+            plugIn.AppContext.RightsDict["RightChangeDeviceTime"] = true;
+            using (var form = new ClockSyncForm(device, plugIn))
+            {
+                Operate(() => Call(form, "butOk_Click", form, EventArgs.Empty), dialog => dialog.DialogResult = DialogResult.OK);
+            }
+            var time = DateTime.ParseExact(Query(plugIn, device, "TIME?"), "HH:mm:ss", CultureInfo.InvariantCulture).TimeOfDay;
+            var off = Math.Abs((time - DateTime.Now.TimeOfDay).TotalMinutes);
+            Assert.True(Math.Min(off, 24 * 60 - off) < 2, time.ToString());
+        }
+
+        [Fact]
+        public void TerminalOpensOnATypedAddressAndShowsTheAnswerOfARawCommand()
+        {
+            PlugIn();
+            using (var form = new TerminalForm())
+            {
+                form.Show();
+                var settings = Field<MeldaTra.UI.Controls.Communication.Device.CommunicationSettings.SettingsCommunikationInterface>(form, "TerminalDeviceSettings");
+                Assert.True(settings.SetCurrentDevice("9307"));
+                settings.CurrentCommunicationSettings = CBCCSettingsBase.FactoryUDP("", "", 2000, 1, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Any, 0), new IPEndPoint(IPAddress.Any, _standIn.Port));
+                var address = Descendants(settings).OfType<IpAddressBox>().Single(b => b.Visible);
+                Type(address, "127.0.0.1");
+                Assert.Equal("127.0.0.1", address.Text);
+
+                Call(form, "CmdInterfaceClick", form, EventArgs.Empty);
+                Field<TextBox>(form, "txtFreeCommand").Text = "SERN?";
+                Call(form, "CmdSendCommandClick", form, EventArgs.Empty);
+                var rows = Field<ListView>(form, "lv_TerminalString").Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text + " " + i.SubItems[4].Text).ToList();
+                Assert.Contains(rows, r => r.StartsWith("R <<") && r.Contains(",123456"));
+                form.Close();
+            }
+        }
+
+        #endregion
+
+        #region rules and error paths
+
+        [Fact]
+        public void TedsFormWithoutADataSheetFileReadsAndCloses()
+        {
+            var plugIn = PlugIn();
+            var device = Ident(plugIn);
+            Directory.CreateDirectory(Path.Combine(_dir, "System"));
+            using (var form = new TEDSForm(device))
+            {
+                form.Show();
+                Field<ComboBox>(form, "cboChannel").SelectedIndex = 0;
+                // no sensor on the stand-in: the read ends in the transfer's error list, not in an exception
+                Operate(() => Call(form, "cmdRead_Click", form, EventArgs.Empty), dialog => dialog.DialogResult = DialogResult.OK);
+                form.Close();
+                Assert.True(form.IsDisposed);
+            }
+            Assert.True(File.Exists(Path.Combine(_dir, "System", "TedsParamDefault9307.teds9307")));
+        }
+
+        [Fact]
+        public void IpAddressBoxTakesTheAddressOnlyWhenAllFourPartsAreTyped()
+        {
+            SettingsStart.Context(_dir);
+            using (var form = new Form())
+            {
+                var box = new IpAddressBox();
+                form.Controls.Add(box);
+                form.Show();
+                Type(box, "10.1");
+                Assert.Equal("10.1", box.Text);
+                Assert.Null(box.TheIPAddress);
+                Type(box, "10.1.2.3");
+                Assert.Equal(IPAddress.Parse("10.1.2.3"), box.TheIPAddress);
+            }
+        }
+
+        #endregion
+    }
+}
