@@ -2,6 +2,7 @@
 
 using System.Collections.Generic;
 using System.Drawing;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -18,6 +19,8 @@ namespace MeldaTra.Resources
 		/// Each file is loaded on first request and the same Image instance is returned for every
 		/// later call with that exact path string.
 		/// </summary>
+		// two devices export at once: one caller at a time fills the dictionary
+		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static Image GetBitmap( string bitmapFile )
 		{
 			if (_imageDict == null)
