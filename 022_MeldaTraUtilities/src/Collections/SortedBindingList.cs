@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Windows.Forms;
 
 namespace MeldaTra.Utilities.Collections
 {
@@ -9,7 +10,7 @@ namespace MeldaTra.Utilities.Collections
     /// BindingList that a bound grid can sort by a column property. SortingStateEvent tells when a
     /// sort starts (IsSortRunning true) and when it has ended (false).
     /// </summary>
-    public class SortedBindingList<T> : BindingList<T>
+    public class SortedBindingList<T> : BindingList<T>, ITypedList
     {
         private bool _isSorted;
         private ListSortDirection _sortDirection = ListSortDirection.Ascending;
@@ -88,6 +89,23 @@ namespace MeldaTra.Utilities.Collections
             if (x is IComparable && x.GetType() == y.GetType())
                 return ((IComparable)x).CompareTo(y);
             return Comparer.Default.Compare(x.ToString(), y.ToString());
+        }
+
+        /// <summary>
+        /// The columns of a bound grid: a list of an interface has its interface's properties, as .NET binds
+        /// it (Mono's binding takes the first item's type, so columns bound while the list was empty read other
+        /// properties once it is filled, and items of another type fail); any other list binds as before.
+        /// </summary>
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
+        {
+            return typeof(T).IsInterface && (listAccessors == null || listAccessors.Length == 0)
+                ? TypeDescriptor.GetProperties(typeof(T), new Attribute[] { BrowsableAttribute.Yes })
+                : ListBindingHelper.GetListItemProperties(Items, listAccessors);
+        }
+
+        public string GetListName(PropertyDescriptor[] listAccessors)
+        {
+            return typeof(T).Name;
         }
 
         protected virtual void OnSortingStateEvent(bool isSortRunning)

@@ -286,7 +286,7 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
                     nodeSubD.Tag = s;
                     // Name is the leaf folder name, for example "C:\Users\Public" gives "Public";
                     // PathToTreeView looks children up by this key.
-                    nodeSubD.Text = nodeSubD.Name = s.Substring((s.LastIndexOf("\\") + 1));
+                    nodeSubD.Text = nodeSubD.Name = Path.GetFileName(s);
                     nodeSubD.ImageKey = nodeSubD.SelectedImageKey = "folder";
                     nodeParent.Nodes.Add(nodeSubD);
                 }
@@ -309,8 +309,9 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
             var node = e.Node;
 
             // Folder names cannot hold ':', so a colon at index 1 or later marks a drive node such
-            // as "C:\" or "Local Disk (C:)". Drives are cleared and read again on every expand.
-            if (node.Text.IndexOf(":", 1) > 0) //當node為硬碟磁區時
+            // as "C:\" or "Local Disk (C:)", on this host's paths the drive's DriveInfo tag ("/").
+            // Drives are cleared and read again on every expand.
+            if (node.Text.IndexOf(":", 1) > 0 || node.Tag is DriveInfo) //當node為硬碟磁區時
             {
                 node.Nodes.Clear();
                 ReadDirectories(node);
@@ -374,7 +375,7 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
 
             foreach (DriveInfo d in allDrives)
             {
-                var tn = new TreeNode() { Tag = d, Text = d.Name };
+                var tn = new TreeNode() { Tag = d, Text = d.Name, Name = d.Name };
 
                 if (GetFileInfo(d.Name, out displayName, out icon))
                 {
@@ -551,7 +552,7 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
 
             // "C:\Users\Public" splits to ["C:", "Users", "Public"]; "\\PC01\Docs" splits to ["",
             // "", "PC01", "Docs"].
-            var np = path.Split('\\').ToList();
+            var np = path.Split('\\', Path.DirectorySeparatorChar).ToList();
             if (path.StartsWith(@"\\") && np.Count > 1)
             {
                 _nodeNetwork.Expand();
@@ -571,6 +572,14 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
                 // yields the server name, which is not a key among the server's shares and is
                 // passed over.
                 np.Insert(0, "");
+            }
+
+            // this host's paths ("/seldetec/...") start at the root drive "/", named so by EnumerateDrives
+            if (path.StartsWith("/"))
+            {
+                _nodeComputer.Expand();
+                node = _nodeComputer.Nodes["/"];
+                node?.Expand();
             }
 
             //判斷路徑參數字串長度不為0
