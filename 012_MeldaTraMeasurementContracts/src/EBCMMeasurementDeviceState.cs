@@ -21,7 +21,6 @@ namespace MeldaTra.Measurement.Contracts
         Running = Starting,
         sync = Starting,
         Configuring = Starting,
-        DeviceParameterError = Starting,
         /// <summary>
         /// Actiute PlugInNo flashen im Device setzen
         /// </summary>
@@ -38,8 +37,6 @@ namespace MeldaTra.Measurement.Contracts
         WorkingPolling = Polling,
         LookingForRequest = Polling,
         polling = Polling,
-        Ok = Polling,
-        ProgParameterError = Polling,
         /// <summary>
         /// Neuer Messung wurde erkannt
         /// </summary>
@@ -51,14 +48,12 @@ namespace MeldaTra.Measurement.Contracts
         /// </summary>
         ReadingResult,
         ReadingMeasurement = ReadingResult,
-        CriticalError = ReadingResult,
         BeforeDevice = ReadingResult,
         /// <summary>
         /// Messwerte aus dem Device herunterladen (ResultData z.B Strommessung)
         /// </summary>
         ReadingResultPost,
         ReadingMeasurementDone = ReadingResultPost,
-        CommunicationError = ReadingResultPost,
         PrepairPoc = ReadingResultPost,
         BeforeProg = ReadingResultPost,
         /// <summary>
@@ -66,13 +61,11 @@ namespace MeldaTra.Measurement.Contracts
         /// </summary>
         ReadingProtocol,        // Messung beendet (ResultData holen)
         CmdOk = ReadingProtocol,
-        ProgError = ReadingProtocol,
         /// <summary>
         /// Messprotokoll aus dem Device herunterladen (ProtocolData z.B Wirkstrommessung)
         /// </summary>
         ReadingProtocolPost,    // Messung beendet (ProtocolData holen)
         ReadingProtocolDone = ReadingProtocolPost,
-        CmdUnknown = ReadingProtocolPost,
         BeforeProtocol = ReadingProtocolPost,
         MeasureDarklevel = ReadingProtocolPost,
         /// <summary>
@@ -103,7 +96,6 @@ namespace MeldaTra.Measurement.Contracts
         Stop,           // Device angehalten
         Done = Stop,
         syncStop = Stop,
-        CmdError = Stop,
         Complete = Stop,
         Disconnected = Stop,
         Loop = Stop,
@@ -112,7 +104,6 @@ namespace MeldaTra.Measurement.Contracts
         /// </summary>
         Error,          // Messung über Device abgebrochen
         Fault = Error,
-        DeviceError = Error,
         ExecutionError = Error,
         StoppedByException = Error,
         /// <summary>
@@ -122,6 +113,16 @@ namespace MeldaTra.Measurement.Contracts
         Ready = Config,
         NotConfigured = Config,
         Scheduled = Config,
-        Stopping = Config
+        // names of their own (an error is no normal state; Ok and Stopping are neither Polling nor Config)
+        DeviceParameterError,
+        ProgParameterError,
+        Ok,
+        CriticalError,
+        CommunicationError,
+        ProgError,
+        CmdError,
+        CmdUnknown,
+        DeviceError,
+        Stopping
     }
 }

@@ -22,7 +22,6 @@ namespace MeldaTra.Measurement.Contracts
         Canceled = Cancel,
         Abort = Cancel,
         TaskCanceled = Cancel,
-        Timeout = Cancel,
         /// <summary>
         /// Protocol reading was stopped.
         /// </summary>
@@ -52,6 +51,8 @@ namespace MeldaTra.Measurement.Contracts
         MeasdataReadError = Error,
         ProtocolReadError = Error,
         Failure = Error,
-        ResultNotValid = Error
+        ResultNotValid = Error,
+        // a timeout is no cancel
+        Timeout
     }
 }

@@ -10,6 +10,7 @@ using MeldaTra.Logging.Contracts;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.Utilities.File;
 using MeldaTra.Utilities.Format;
+using MeldaTra.Communication.Extensions;
 
 namespace MeldaTra.Communication.Protocol
 {
@@ -250,6 +251,9 @@ namespace MeldaTra.Communication.Protocol
         public virtual string GetInterfaceErrorText(string propertyName)
         {
             IBCRResourcesProvider resourcesProvider = AppContext.GetService<IBCRResourcesProvider>();
+            // the callers hand ErrorCode.ToString(), which may give another name of the code ("ClientTimeOut"): the text is the code's own
+            EBCCCommunicationErrors errorCode;
+            if (Enum.TryParse(propertyName, out errorCode)) propertyName = errorCode.DeclaredName();
             return resourcesProvider.GetStringResource(propertyName);
         }
 

@@ -8,6 +8,7 @@ using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.Resources.Contracts;
+using MeldaTra.Communication.Extensions;
 
 namespace MeldaTra.Parameters.Contracts
 {
@@ -92,7 +93,7 @@ namespace MeldaTra.Parameters.Contracts
                 // The resource key is built from the enum member name, for example
                 // "EBCPMeasChanelLimitation_None", so renaming a member needs a matching resource
                 // entry.
-                return _resMan.GetStringResource(string.Format("EBCPMeasChanelLimitation_{0}", ChanelLimitation.ToString()));
+                return _resMan.GetStringResource(string.Format("EBCPMeasChanelLimitation_{0}", ChanelLimitation.DeclaredName()));
             }
 		}
 		#endregion

@@ -131,7 +131,7 @@ namespace GALSAZA.Device.DC2311.Communication
                 if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                 {
                     device.Online = false;
-                    checkProblemText = protocol.ErrorCode.ToString();
+                    checkProblemText = protocol.ErrorCode.DeclaredName();
                     return false;
                 }
                 return false;

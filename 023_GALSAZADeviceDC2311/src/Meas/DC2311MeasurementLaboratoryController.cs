@@ -15,6 +15,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
+using MeldaTra.Communication.Extensions;
 
 namespace GALSAZA.Device.DC2311.Meas
 {
@@ -197,7 +198,7 @@ namespace GALSAZA.Device.DC2311.Meas
                 if (comProt.ErrorCode != EBCCCommunicationErrors.None)
                 {
                     // Fehler  aufgetreten
-                    MessageBox.Show(string.Format("Fehler {0}", comProt.ErrorCode.ToString()));
+                    MessageBox.Show(string.Format("Fehler {0}", comProt.ErrorCode.DeclaredName()));
                     // On a send error the result from the previous call is returned with its old
                     // state and values.
                     return MeasLaborResistanceResult;

@@ -121,7 +121,7 @@ namespace GALSAZA.Device.DC2511.Communication
                 if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                 {
                     device.Online = false;
-                    checkProblemText = protocol.ErrorCode.ToString();
+                    checkProblemText = protocol.ErrorCode.DeclaredName();
                 }
                 return false;
             }

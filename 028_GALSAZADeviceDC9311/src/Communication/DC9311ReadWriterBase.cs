@@ -100,7 +100,7 @@ namespace GALSAZA.Device.DC9311.Communication
                 if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                 {
                     device.Online = false;
-                    checkProblemText = protocol.ErrorCode.ToString();
+                    checkProblemText = protocol.ErrorCode.DeclaredName();
                     return false;
                 }
                 else

@@ -51,10 +51,16 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                     case EBCMMeasurementDeviceState.BeforeProgParameter:
                     case EBCMMeasurementDeviceState.ProgParameterError:
                     case EBCMMeasurementDeviceState.BeforeDevice:
-                    case EBCMMeasurementDeviceState.DetectedNewMeasurement:
+                    case EBCMMeasurementDeviceState.DeviceError:
                     case EBCMMeasurementDeviceState.BeforeProg:
                     case EBCMMeasurementDeviceState.ProgError:
                     case EBCMMeasurementDeviceState.Stopping:
+                    // the task's own steps without a name above (the error names no longer stand for them)
+                    case EBCMMeasurementDeviceState.Starting:
+                    case EBCMMeasurementDeviceState.Polling:
+                    case EBCMMeasurementDeviceState.DetectedNewMeasurement:
+                    case EBCMMeasurementDeviceState.ReadingProtocol:
+                    case EBCMMeasurementDeviceState.Config:
                         break;
 
                     case EBCMMeasurementDeviceState.BeforeProtocol:

@@ -119,6 +119,13 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                     case EBCMMeasurementDeviceState.CriticalError:
                     case EBCMMeasurementDeviceState.CommunicationError:
                     case EBCMMeasurementDeviceState.Sleep:
+                    // the task's own steps without a name here (the error names no longer stand for them)
+                    case EBCMMeasurementDeviceState.Polling:
+                    case EBCMMeasurementDeviceState.ReadingResult:
+                    case EBCMMeasurementDeviceState.ReadingResultPost:
+                    case EBCMMeasurementDeviceState.ReadingProtocolPost:
+                    case EBCMMeasurementDeviceState.Stop:
+                    case EBCMMeasurementDeviceState.DeviceError:
                         break;
 
                     case EBCMMeasurementDeviceState.Configured:

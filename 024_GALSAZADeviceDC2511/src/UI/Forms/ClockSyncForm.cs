@@ -12,6 +12,7 @@ using MeldaTra.UI;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Communication.Enums;
+using MeldaTra.Communication.Extensions;
 
 namespace GALSAZA.Device.DC2511.UI.Forms
 {
@@ -135,7 +136,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
                     {
                         // The protocol's error code is the text shown when the send reports
                         // failure.
-                        errorStr = iBCComProtocol.ErrorCode.ToString();
+                        errorStr = iBCComProtocol.ErrorCode.DeclaredName();
                         error = true;
                     }
                 }

@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Drawing;
 using MeldaTra.UI.Template;
 using GALSAZA.Device.DC9307.Properties;
+using MeldaTra.Communication.Extensions;
 
 namespace GALSAZA.Device.DC9307.UI.Forms
 {
@@ -117,7 +118,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                     if (!cp.SendCommand(
                             $"TIME! {dateTime.Hour.ToString("00")}:{dateTime.Minute.ToString("00")}:{dateTime.Second.ToString("00")}"))
                     {
-                        strError = cp.ErrorCode.ToString();
+                        strError = cp.ErrorCode.DeclaredName();
                         error = true;
                     }
                     // The date is sent as day.month.year, with two-digit day and month and a
@@ -125,7 +126,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                     if (!cp.SendCommand(
                             $"DATE! {dateTime.Day.ToString("00")}.{dateTime.Month.ToString("00")}.{dateTime.Year.ToString("0000")}"))
                     {
-                        strError = cp.ErrorCode.ToString();
+                        strError = cp.ErrorCode.DeclaredName();
                         error = true;
                     }
                 }

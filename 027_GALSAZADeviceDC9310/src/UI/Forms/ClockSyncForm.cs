@@ -9,6 +9,7 @@ using MeldaTra.UI.Controls.DateTime;
 using MeldaTra.UI.Template;
 using GALSAZA.Device.DC9310.Settings;
 using GALSAZA.Device.DC9310.Properties;
+using MeldaTra.Communication.Extensions;
 using Core = MeldaTra;
 
 
@@ -115,7 +116,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms
                           string.Format("TIME! {0}:{1}:{2}", d.Hour.ToString("00"),
                           d.Minute.ToString("00"), d.Second.ToString("00"))))
                         {
-                            errorString = protocol.ErrorCode.ToString();
+                            errorString = protocol.ErrorCode.DeclaredName();
                             error = true;
                         }
 
@@ -126,7 +127,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms
                           string.Format("DATE! {0}.{1}.{2}", d.Day.ToString("00"),
                           d.Month.ToString("00"), d.Year.ToString("0000")))))
                         {
-                            errorString = protocol.ErrorCode.ToString();
+                            errorString = protocol.ErrorCode.DeclaredName();
                             error = true;
                         }
                     }

@@ -20,6 +20,7 @@ using MeldaTra.Utilities.Format;
 using MeldaTra.Utilities.Tasks;
 using Timer = System.Timers.Timer;
 using MeldaTra.Utilities;
+using MeldaTra.Communication.Extensions;
 
 #endregion
 
@@ -193,7 +194,7 @@ namespace MeldaTra.Measurement.BaseTasks
                 
                 StringBuilder sb = new StringBuilder();
 
-                sb.Append(AppContext.GetService<IBCRResourcesProvider>().GetStringResource(ErrorCode.ToString()));
+                sb.Append(AppContext.GetService<IBCRResourcesProvider>().GetStringResource(ErrorCode.DeclaredName()));
                 if (!string.IsNullOrEmpty(ErrorCommand))
                 {
                     sb.Append(" ");

@@ -438,6 +438,7 @@ namespace MeldaTra.Measurement.BaseTasks
 					return false;
 				case EBCMMeasurementProtocolReadingState.ReadWithErrors:
 				case EBCMMeasurementProtocolReadingState.Error:
+				case EBCMMeasurementProtocolReadingState.Timeout:
 					if (!IsCancellationRequested)
 						FireStateChangedEvent(EBCMMeasurementDeviceState.Error);
 					return false;

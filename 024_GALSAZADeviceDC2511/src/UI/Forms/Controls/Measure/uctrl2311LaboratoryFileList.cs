@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MeldaTra.Communication.Extensions;
 
 using Contracts = MeldaTra.DeviceManager.Contracts;
 
@@ -215,7 +216,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
                         Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             } else {
-                lblError.Text = e.ErrorCode.ToString();
+                lblError.Text = e.ErrorCode.DeclaredName();
             }
         }
 
