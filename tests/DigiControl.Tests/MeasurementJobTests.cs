@@ -1,0 +1,227 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DigiControl.Settings;
+using GALSAZA.Device.DC2311.Meas;
+using GALSAZA.Device.DC9307.Meas;
+using GALSAZA.DigiControl.Measurement.Archiv;
+using GALSAZA.DigiControl.Measurement.Archiv.Searcher;
+using GALSAZA.DigiControl.Measurement.Forms.Labor;
+using GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat;
+using GALSAZA.DigiControl.Measurement.Groupes;
+using GALSAZA.DigiControl.Measurement.UsbStickdata;
+using MeldaTra.Communication.Enums;
+using MeldaTra.Communication.Settings;
+using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.Measurement.Contracts;
+using MeldaTra.Parameters.Contracts;
+using MeldaTra.Persistence.Contracts;
+using MeldaTra.Resources;
+using MeldaTra.Resources.Contracts;
+using MeldaTra.UI.Forms;
+using Xunit;
+using static DigiControl.Tests.TestSupport;
+
+namespace DigiControl.Tests
+{
+    /// <summary>
+    /// Measurement jobs against the 2311 stand-in: the Resistomat laboratory's new protocol, the
+    /// protocol viewer of found protocols, the USB stick explorer's tree, the exports of devices that
+    /// save at once, and the device states and error texts the measurement groups go by.
+    /// </summary>
+    [Collection("ProgramContext")]
+    public class MeasurementJobTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "dcjob" + Guid.NewGuid().ToString("N"));
+        private readonly DigiControlAppContext _context;
+        private readonly ApplicationSettings _settings;
+
+        public MeasurementJobTests()
+        {
+            Directory.CreateDirectory(_dir);
+            _context = SettingsStart.Context(_dir);
+            _context.CurrentStartAppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            _settings = (ApplicationSettings)_context.ApplicationSettings;
+            _settings.DirectoryData = Path.Combine(_dir, "Data");
+            _settings.DirectoryLaboratory = Path.Combine(_dir, "Lab");
+            _settings.DirectoryUsbStickData = Path.Combine(_dir, "Usb");
+            var user = (UserSettings)_context.UserSettings;
+            user.ExportAllFiles = user.ExportAutoNamedSaveFiles = true;
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        private IBCDDevice StandInDevice(DeviceStandInFixture standIn)
+        {
+            var settings = CBCCSettingsBase.FactoryUDP("", "", 1000, 2, EBCCCommunicationModes.Duplex, true, false, false, "",
+                new IPEndPoint(IPAddress.Loopback, 0), standIn.EndPoint);
+            var device = _context.GetService<IBCDDeviceManager>().GetDevice(standIn.Type).IdentDevice(settings);
+            Assert.NotNull(device);
+            return device;
+        }
+
+        /// <summary>Runs a step whose dialogs the operator answers with OK.</summary>
+        private static object Answering(Func<object> step)
+        {
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is ProgressForm progress && !progress.IsError)).ToList())
+                        dialog.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                return step();
+            }
+        }
+
+        /// <summary>Resistomat laboratory (2311), "new protocol": the device's settings read into a new record, then saved.</summary>
+        private DC2311MeasParameter NewProtocol(DeviceStandInFixture standIn)
+        {
+            using (var controller = _context.GetService<MeasLaborResistomatController>())
+            {
+                Call(controller, "SetDeviceLaborMode", StandInDevice(standIn), false, _settings.DirectoryLaboratory);
+                var record = (DC2311MeasParameter)Answering(() => Call(controller, "InitNewResistanceMeasurement"));
+                Assert.True((bool)Answering(() => Call(controller, "SaveFiles")));
+                return record;
+            }
+        }
+
+        private static float[] Limits(DC2311MeasParameter protocol)
+        {
+            return new[] { protocol.GRKO.GRKO_1_ValueOhm, protocol.GRKO.GRKO_2_ValueOhm, protocol.GRKO.GRKO_3_ValueOhm, protocol.GRKO.GRKO_4_ValueOhm };
+        }
+
+        [Fact]
+        public void ResistomatLaboratoryReadsTheComparatorLimitsIntoTheNewProtocolAndSavesThem()
+        {
+            using (var standIn = new DeviceStandInFixture("2311", "231101", "127.0.0.1"))
+            {
+                // the limits of program 0 as the parameter upload writes them
+                var plugIn = _context.GetService<IBCDDeviceManager>().GetDevice("2311");
+                string answer;
+                Assert.True(plugIn.WriteReadCommand((CBCDDeviceBase)StandInDevice(standIn), "GRKO! 0,1.5,2500,3.5,4.5", out answer));
+
+                var record = NewProtocol(standIn);
+                Assert.Equal(new[] { 1.5f, 2500f, 3.5f, 4.5f }, Limits(record));
+                Assert.Equal(new[] { 1.5f, 2500f, 3.5f, 4.5f }, Limits((DC2311MeasParameter)plugIn.LoadMeasFile(record.Filename)));
+            }
+        }
+
+        [Fact]
+        public void ProtocolViewerListsTheFoundProtocolsWithTheirImage()
+        {
+            var files = new List<string>();
+            using (var standIn = new DeviceStandInFixture("2311", "231101", "127.0.0.1"))
+            {
+                files.Add(NewProtocol(standIn).Filename);
+                files.Add(NewProtocol(standIn).Filename);
+            }
+            var strategy = new MeasSearchStrategyProtocol();
+            var found = files.Select(f => (ArchivMeasProtocolFileSlim)Call(strategy, "GetProtocolFile", "", f)).ToList();
+            using (var viewer = new MeasLaborForm())
+            {
+                // MeasSearchController.ShowAllFiles: the viewer opened on the found protocols (the list bound while empty)
+                viewer.ShowArchivFilesAsync(found, _settings.DirectoryLaboratory);
+                viewer.Show();
+                var grid = (DataGridView)Field(Field(viewer, "measLaborProtocolList1"), "dgvProtocolFiles");
+                Assert.True(WaitFor(() => grid.Rows.Count == files.Count), "rows " + grid.Rows.Count);
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), row =>
+                {
+                    Assert.IsAssignableFrom<Image>(row.Cells["Image"].Value);
+                    Assert.Contains(row.Cells["Filename"].Value, files);
+                });
+                viewer.Close();
+            }
+        }
+
+        [Fact]
+        public void UsbStickExplorerOpensTheStickFolderInItsTreeAndListsItsFiles()
+        {
+            string folder = _settings.DirectoryUsbStickData;
+            Directory.CreateDirectory(folder);
+            foreach (string name in new[] { "Presse1.csv", "Presse2.csv" })
+                File.WriteAllLines(Path.Combine(folder, name), new[] { "HEADER;9311", "Station;" + name, "Serial;123456", "Component;Welle", "Program;P", "ProgramNo;3", "Batch;B1", "-;-", "-;-", "Time;2024_05_06__07_08_09" });
+            using (var explorer = new StickdataExplorer())
+            {
+                explorer.Show();
+                var tree = Field<TreeView>(Field(explorer, "uctrlExplorer1"), "MainTreeView");
+                Assert.True(WaitFor(() => tree.SelectedNode != null), "no folder selected");
+                Assert.Equal(folder, tree.SelectedNode.Tag.ToString());
+                Assert.Equal(2, ((ListView)Field(explorer, "lvwFiles")).Items.Count);
+            }
+        }
+
+        [Fact]
+        public void DevicesSavingAtOnceGetTheSameBitmapsOfTheImageStore()
+        {
+            var images = new List<string>();
+            for (int i = 0; i < 20; i++)
+            {
+                string file = Path.Combine(_dir, "XMin" + i + ".bmp");
+                using (var bitmap = new Bitmap(2, 2))
+                    bitmap.Save(file);
+                images.Add(file.Replace('/', '\\'));
+            }
+            // the report exports of several devices ask for the same new bitmaps at once
+            foreach (string image in images)
+            {
+                var start = new Barrier(8);
+                var got = Task.WhenAll(Enumerable.Range(0, 8).Select(_ => Task.Run(() => { start.SignalAndWait(); return CBCRImageStore.GetBitmap(image); }))).Result;
+                Assert.All(got, bitmap => Assert.Same(got[0], bitmap));
+            }
+        }
+
+        /// <summary>
+        /// The states the device tasks fire reach the measurement groups as themselves: an error is no
+        /// normal step, the steps are taken as before, and the texts shown are the value's own.
+        /// </summary>
+        [Fact]
+        public void GroupsTellTheDeviceErrorsFromTheStepsAndShowTheErrorsOwnText()
+        {
+            Assert.NotEqual(EBCMMeasurementDeviceState.Polling, EBCMMeasurementDeviceState.Ok);
+            Assert.NotEqual(EBCMMeasurementDeviceState.Error, EBCMMeasurementDeviceState.DeviceError);
+            Assert.NotEqual(EBCMMeasurementProtocolReadingState.Cancel, EBCMMeasurementProtocolReadingState.Timeout);
+
+            var task = new MeasurementDeviceTaskMissDevice { Device = (IBCDDevice)_context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject() };
+            var autonom = _context.GetService<CBCMMeasurementGroupeAutonomeTask>();
+            var special = _context.GetService<CBCMMeasurementGroupeSpecialTask>();
+            var groupStates = new List<EBCMMeasurementGroupeState>();
+            autonom.EventChanel += (s, e) => groupStates.AddRange((e as EBCMMeasurmentGroupeStateEventArgs)?.State is EBCMMeasurementGroupeState g ? new[] { g } : new EBCMMeasurementGroupeState[0]);
+            foreach (var state in new[]
+            {
+                EBCMMeasurementDeviceState.Starting, EBCMMeasurementDeviceState.ChangeProgNo, EBCMMeasurementDeviceState.Polling,
+                EBCMMeasurementDeviceState.DetectedNewMeasurement, EBCMMeasurementDeviceState.ReadingResult, EBCMMeasurementDeviceState.ReadingResultPost,
+                EBCMMeasurementDeviceState.ReadingProtocol, EBCMMeasurementDeviceState.ReadingProtocolPost, EBCMMeasurementDeviceState.DeviceError
+            })
+            {
+                task.State = state;
+                Call(autonom, "DeviceTaskEventChanel", task, new EBCMMeasurmentDeviceStateEventArgs(state));
+                Call(special, "DeviceTaskEventChanel", task, new EBCMMeasurmentDeviceStateEventArgs(state));
+            }
+            Assert.Empty(groupStates);
+            Call(autonom, "DeviceTaskEventChanel", task, new EBCMMeasurmentDeviceStateEventArgs(EBCMMeasurementDeviceState.Error));
+            Assert.Equal(EBCMMeasurementGroupeState.Failure, Assert.Single(groupStates));
+
+            // a device that no longer answers: its task's error text and the protocol's channel text
+            var resources = _context.GetService<IBCRResourcesProvider>();
+            var measTask = _context.GetService<DC9307MeasurementTask>();
+            measTask.GetType().GetProperty("ErrorCode").SetValue(measTask, EBCCCommunicationErrors.TIMEOUT_RESPONSE_OCCURED);
+            Assert.Equal(resources.GetStringResource("TIMEOUT_RESPONSE_OCCURED"), measTask.ErrorText);
+            var protocol = _context.GetService<DC9307MeasParameter>();
+            protocol.ChanelLimitation = EBCPMeasChanelLimitation.OnlyY1;
+            Assert.Equal(resources.GetStringResource("EBCPMeasChanelLimitation_OnlyY1"), protocol.ChanelLimitationText);
+        }
+    }
+}
