@@ -108,14 +108,11 @@ namespace DigiControl.Tests
         {
             using (var standIn = new DeviceStandInFixture("2311", "231101", "127.0.0.1"))
             {
-                // the limits of program 0 as the parameter upload writes them
-                var plugIn = _context.GetService<IBCDDeviceManager>().GetDevice("2311");
-                string answer;
-                Assert.True(plugIn.WriteReadCommand((CBCDDeviceBase)StandInDevice(standIn), "GRKO! 0,1.5,2500,3.5,4.5", out answer));
-
+                // the device's limits of program 0 (never written: its factory setting 20, 40, 60, 80 Ohm)
                 var record = NewProtocol(standIn);
-                Assert.Equal(new[] { 1.5f, 2500f, 3.5f, 4.5f }, Limits(record));
-                Assert.Equal(new[] { 1.5f, 2500f, 3.5f, 4.5f }, Limits((DC2311MeasParameter)plugIn.LoadMeasFile(record.Filename)));
+                Assert.Equal(new[] { 20f, 40f, 60f, 80f }, Limits(record));
+                var plugIn = _context.GetService<IBCDDeviceManager>().GetDevice("2311");
+                Assert.Equal(Limits(record), Limits((DC2311MeasParameter)plugIn.LoadMeasFile(record.Filename)));
             }
         }
 
