@@ -574,8 +574,9 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
                 np.Insert(0, "");
             }
 
-            // this host's paths ("/seldetec/...") start at the root drive "/", named so by EnumerateDrives
-            if (path.StartsWith("/"))
+            // this host's paths ("/seldetec/..." or as the settings hold them "\seldetec\...") start at the root
+            // drive "/", named so by EnumerateDrives
+            if (path.Length > 0 && np.First().Length == 0 && !path.StartsWith(@"\\"))
             {
                 _nodeComputer.Expand();
                 node = _nodeComputer.Nodes["/"];
