@@ -3042,8 +3042,8 @@ namespace GALSAZA.Device.DC9307.Meas
             }
             #endregion
             #region Overview - Raw Curves
-            //Kurven
-            if (Curves != null)
+            //Kurven (a protocol saved without its curves is read back with an empty list)
+            if (Curves != null && Curves.Count > 0)
             {
                 editkey_ = "CURVES";
                 string u1 = this.EinheitY1;
