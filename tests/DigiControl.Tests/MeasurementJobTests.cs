@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DigiControl.Settings;
 using GALSAZA.Device.DC2311.Meas;
+using GALSAZA.Device.DC9307.Communication;
 using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.DigiControl.Measurement.Archiv;
 using GALSAZA.DigiControl.Measurement.Archiv.Searcher;
@@ -24,6 +25,7 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
+using MeldaTra.Reflection.Contracts;
 using MeldaTra.Resources;
 using MeldaTra.Resources.Contracts;
 using MeldaTra.UI.Forms;
@@ -117,7 +119,7 @@ namespace DigiControl.Tests
         }
 
         [Fact]
-        public void ProtocolViewerListsTheFoundProtocolsWithTheirImage()
+        public void ProtocolViewerListsTheFoundProtocolsAndOffersTheirExport()
         {
             var files = new List<string>();
             using (var standIn = new DeviceStandInFixture("2311", "231101", "127.0.0.1"))
@@ -139,14 +141,48 @@ namespace DigiControl.Tests
                     Assert.IsAssignableFrom<Image>(row.Cells["Image"].Value);
                     Assert.Contains(row.Cells["Filename"].Value, files);
                 });
+
+                // a found 9307 protocol of the measurement mode, saved without its curves, shows its values
+
+                // the export button follows the controller as its (woven) setter tells it
+                var controller = Field<MeasLaborController>(viewer, "_controller");
+                var export = Field<Button>(Field(viewer, "measLaborFunctionControl1"), "cmdExport");
+                controller.PossibleExportProtocol = false;
+                controller.NotifyPropertyChanged(nameof(controller.PossibleExportProtocol));
+                Assert.False(export.Enabled);
+                controller.PossibleExportProtocol = true;
+                controller.NotifyPropertyChanged(nameof(controller.PossibleExportProtocol));
+                Assert.True(export.Enabled);
                 viewer.Close();
+            }
+
+            // a found 9307 protocol of the measurement mode, saved without its curves (results only), shows its values
+            using (var standIn = new DeviceStandInFixture())
+            {
+                var plugIn = _context.GetService<IBCDDeviceManager>().GetDevice("9307");
+                var device = (CBCDDeviceBase)StandInDevice(standIn);
+                string answer;
+                Assert.True(plugIn.WriteReadCommand(device, "STRT!", out answer));
+                var measured = _context.GetService<DC9307MeasParameter>();
+                using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+                {
+                    Assert.Equal(EBCCCommunicationErrors.None, protocol.StartCommunication());
+                    Assert.True(_context.GetService<DC9307ReadWriteMeasParameter>().ReadMeasurmentParametersAndResultsFromDevice(
+                        protocol, CancellationToken.None, measured, -1, BCRMeasDataAcquisitionDepth.ResultsOnly, device));
+                }
+                string file = Path.Combine(_settings.DirectoryData, "results.meas9307");
+                Directory.CreateDirectory(_settings.DirectoryData);
+                Assert.True(_context.GetService<IBCPPersistenceProvider>().Save<IBCPMeasParameters>(file, measured));
+                Assert.NotEmpty(((DC9307MeasParameter)plugIn.LoadMeasFile(file)).GetMeasValuesObjects());
             }
         }
 
         [Fact]
         public void UsbStickExplorerOpensTheStickFolderInItsTreeAndListsItsFiles()
         {
+            // the stick folder as the settings hold their paths (backslashes)
             string folder = _settings.DirectoryUsbStickData;
+            _settings.DirectoryUsbStickData = folder.Replace('/', '\\');
             Directory.CreateDirectory(folder);
             foreach (string name in new[] { "Presse1.csv", "Presse2.csv" })
                 File.WriteAllLines(Path.Combine(folder, name), new[] { "HEADER;9311", "Station;" + name, "Serial;123456", "Component;Welle", "Program;P", "ProgramNo;3", "Batch;B1", "-;-", "-;-", "Time;2024_05_06__07_08_09" });
