@@ -40,13 +40,19 @@ namespace MeldaTra.Parameters.Enums
     /// Held on this PC only.
     /// </summary>
     LocalStorage,
+    // Own states the code tells apart from the ones above.
+    Internal,
+    Manual,
+    User,
+    NotSet,
+    Sps,
+    Imported,
 
     // Other names the parts give these values.
     NEW = New,
     NewObject = New,
     None = New,
     none = New,
-    NotSet = New,
     Undefined = New,
     Unknown = New,
     FACTORY = New,
@@ -55,9 +61,6 @@ namespace MeldaTra.Parameters.Enums
     DefaultsOnCreate = New,
     fromDefault = New,
     UserDefault = New,
-    Internal = New,
-    Manual = New,
-    User = New,
     FromDevice = Device,
     fromDevice = Device,
     Read_From_Device = Device,
@@ -69,7 +72,6 @@ namespace MeldaTra.Parameters.Enums
     onlineDevice = Device,
     OnlineDevice = Device,
     Online = Device,
-    Sps = Device,
     FromDeviceIncomplete = DeviceWithErrors,
     ImportDeviceIncimlpete = DeviceWithErrors,
     WithError = DeviceWithErrors,
@@ -86,7 +88,6 @@ namespace MeldaTra.Parameters.Enums
     FromPersistence = File,
     Load = File,
     Laboratorium = File,
-    Imported = File,
     FS_9310 = File,
     File_3_x = File,
     File_4_0_x = File,
