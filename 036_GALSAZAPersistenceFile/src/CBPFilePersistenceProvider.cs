@@ -335,7 +335,11 @@ namespace GALSAZA.Persistence.File
             ReadObject(ini, obj, TopSection);
 
             if (plugIn != null)
+            {
+                // a set read from a file is marked so, the editors keep its programs (no new set)
+                ((IBCPDeviceParameters)obj).Info_Source_Current = MeldaTra.Parameters.Enums.EBCPParameterSource.File;
                 plugIn.FinalizeDeviceParameterObjectFromPersistence((IBCPDeviceParameters)obj);
+            }
 
             PropertyInfo crcProperty = GetProperty(obj, "Info_CRC", typeof(EBCPCRCState));
             if (crcProperty != null)
@@ -499,6 +503,10 @@ namespace GALSAZA.Persistence.File
                             service.Initialize(AppContext);
                     }
                     ReadObject(ini, programs[p], ProgramSection(p));
+                    // as a program read from the device: the number of its slot, active when the file holds it
+                    GetProperty(programs[p], "ProgNo", typeof(int))?.SetValue(programs[p], p, null);
+                    if (ini.ContainsKey(ProgramSection(p)("")))
+                        programs[p].IsActive = true;
                 }
             }
         }
