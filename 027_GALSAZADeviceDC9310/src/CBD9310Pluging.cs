@@ -906,6 +906,8 @@ namespace GALSAZA.Device.DC9310
             {
                 var cp = AppContext.GetService<IBCPPersistenceProvider>();
                 result = cp.Load<IBCPDeviceParameters>(fileNameWithPath);
+                if (result == null)
+                    return null;
                 ((D9310Parameter)result).Device = new CBD9310Device();
                 ((D9310Parameter)result).Device.IsBlackbox = ((D9310Parameter)result).Digi_IsBlackboxDevice;
                 ((D9310Parameter)result).Device.IsPiezoOption = ((D9310Parameter)result).Digi_IsPiezoDevice;
