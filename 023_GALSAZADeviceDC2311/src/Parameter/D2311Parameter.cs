@@ -1379,7 +1379,7 @@ namespace GALSAZA.Device.DC2311.Parameter
         /// Client-Software nutzt diese Konfiguration der SPS-Eingänge nicht, sondern setzt nur die Werte der jeweiligen Speicher auf den nächsten vorhandenen Messwert.
         /// </summary>
         [ABCRPropertyAttributeCommunication("SPIC{0} 4")]
-        [ABCRPropertyAttributeSerialize("SPS", "SPIC_04", "17")]
+        [ABCRPropertyAttributeSerialize("SPS", "SPIC_04", "4")]
         [Category("SPS")]
         [Description("Belegung SPS-Eingang 5 (Pin 8)")]
         public virtual int SPIC_04

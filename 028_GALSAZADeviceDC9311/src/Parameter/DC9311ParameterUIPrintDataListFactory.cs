@@ -256,12 +256,12 @@ namespace GALSAZA.Device.DC9311.Parameter
 
         public static BCUIComboBoxDataSourceList<int> GetSpsaDataList()
         {
-            return DC9310ParameterUIPrintDataListFactory.GetSpsaDataList();
+            return DC9307ParameterUIPrintDataListFactory.GetSpsaDataList(false);
         }
 
         public static BCUIComboBoxDataSourceList<int> GetSpsaDataList(int defaultIndex)
         {
-            return DC9310ParameterUIPrintDataListFactory.GetSpsaDataList(defaultIndex);
+            return DC9307ParameterUIPrintDataListFactory.GetSpsaDataList(false, defaultIndex);
         }
 
         public static BCUIComboBoxDataSourceList<int> GetSpicDataList()

@@ -33,7 +33,14 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Measure
 
         public void GetRelevantParams()
         {
-            
+            // the basic settings item first, then one item a program as ReInitListView adds them
+            param.IsRelevantC = lvWindow.Groups[Properties.Resources.BasicSettings].Items[0].Checked;
+            int i = 0;
+            foreach (var d2311Program in this.param.Programs)
+            {
+                if (d2311Program != null)
+                    d2311Program.IsRelevant = lvWindow.Groups[Properties.Resources.MeasurementPrograms].Items[i++].Checked;
+            }
         }
 
         public void ReInitListView()
