@@ -322,9 +322,7 @@ namespace combit.ListLabel12
                 Core.IsPrinting = false;
             }
 
-            // Printer (PRN) and preview (PRV) show nothing here; every other target is a file.
-            if (target == "PRN" || target == "PRV")
-                return;
+            // Every target is a file here; printer (PRN) and preview (PRV) too (<project>.prn/.prv in the temp folder).
             string directory = ExportOptions.Get("Export.Path") ?? tempPath ?? Path.GetTempPath();
             string file = ExportOptions.Get("Export.File") ?? Path.GetFileNameWithoutExtension(projectFile) + "." + target.ToLowerInvariant();
             string exportFile = Path.Combine(directory, file);
