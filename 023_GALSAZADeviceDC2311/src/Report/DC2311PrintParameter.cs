@@ -63,13 +63,14 @@ namespace GALSAZA.Device.DC2311.Report
         internal bool PrintParameter(Control caller, IBCPDeviceParameters parameter, bool designer, bool preselect, string pathfilename)
         {
             D2311Parameter para = (D2311Parameter)parameter;
-            var reportingService = para.AppContext.GetService<IBCRReportDeviceParameter>();
             string main = Resources.BasicSettings;
 
             // Cancelling the preselection dialog returns false before anything is built or
             // printed. The caller sees false only in this case.
             if (preselect && new UI.Forms.ReportParameterPreselection(para).ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
                 return false;
+            // the report (one at a time) is claimed only when the print goes ahead
+            var reportingService = para.AppContext.GetService<IBCRReportDeviceParameter>();
 
             CBCPReportOptions options = new CBCPReportOptions
             {

@@ -27,7 +27,6 @@ namespace GALSAZA.Device.DC9307.Report
         internal bool PrintParameter(Control caller, IBCPDeviceParameters parameter, bool designer, bool preselect, string pathfilename)
         {
             D9307Parameter dc9307Parameter = (D9307Parameter)parameter;
-            IBCRReportDeviceParameter device = ((CBCFServiceBase)dc9307Parameter).AppContext.GetService<IBCRReportDeviceParameter>();
             string[] sta;
             string main = Resources.BasicSettings;
             string category;
@@ -40,6 +39,8 @@ namespace GALSAZA.Device.DC9307.Report
                 if (dr == DialogResult.Cancel)
                     return false;
             }
+            // the report (one at a time) is claimed only when the print goes ahead
+            IBCRReportDeviceParameter device = ((CBCFServiceBase)dc9307Parameter).AppContext.GetService<IBCRReportDeviceParameter>();
 
             CBCPReportOptions options = new CBCPReportOptions();
             options.IsDesign = designer;

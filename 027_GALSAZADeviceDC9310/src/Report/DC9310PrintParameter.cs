@@ -46,7 +46,6 @@ namespace GALSAZA.Device.DC9310.Report
             D9310Parameter param = (D9310Parameter)parameter;
             String MainCategory = Resources.BasicSettings;
 
-            IBCRReportDeviceParameter reportCtrl = param.AppContext.GetService<IBCRReportDeviceParameter>();
             String[] SubCategory;
 
             // The preselection dialog runs before anything is built, so a cancel leaves the report
@@ -58,6 +57,8 @@ namespace GALSAZA.Device.DC9310.Report
                 if (result == DialogResult.Cancel)
                     return false;
             }
+            // the report (one at a time) is claimed only when the print goes ahead
+            IBCRReportDeviceParameter reportCtrl = param.AppContext.GetService<IBCRReportDeviceParameter>();
 
             CBCPReportOptions options = new CBCPReportOptions();
             // In designer mode the whole parameter block below is skipped. The report then holds

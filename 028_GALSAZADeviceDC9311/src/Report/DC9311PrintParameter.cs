@@ -39,7 +39,6 @@ namespace GALSAZA.Device.DC9311.Report
         internal bool PrintParameter(Control caller, IBCPDeviceParameters parameter, Boolean designer, Boolean preselect, string pathfilename)
         {
             D9311Parameter para = (D9311Parameter)parameter;
-            IBCRReportDeviceParameter prn = para.AppContext.GetService<IBCRReportDeviceParameter>();
             string[] categorys;
 
             string main = Resources.BasicSettings;
@@ -53,6 +52,8 @@ namespace GALSAZA.Device.DC9311.Report
                 // to be set from its choices.
                 if (rpp.ShowDialog() == DialogResult.Cancel) return false;
             }
+            // the report (one at a time) is claimed only when the print goes ahead
+            IBCRReportDeviceParameter prn = para.AppContext.GetService<IBCRReportDeviceParameter>();
 
             Core.Reporting.Contracts.Options.CBCPReportOptions options = new Core.Reporting.Contracts.Options.CBCPReportOptions();
             options.IsDesign = designer;
