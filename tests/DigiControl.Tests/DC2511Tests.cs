@@ -181,6 +181,7 @@ namespace DigiControl.Tests
             var parameter = (D2511Parameter)_plugIn.GetDeviceParameterObject();
             parameter.KANL_01 = parameter.LENA_1_Rac = true;
             parameter.LIMT1_LowerLimitRac = 4711f;
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;   // a new set, as File > new parameters marks it (no file to name)
             // one engine for all prints keeps the export options of the last one: start as the first print does
             var engine = typeof(CBD2511Pluging).Assembly.GetTypes().Single(t => t.Name == "CPRLLPrintBase").GetField("Ll", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             if (engine != null)

@@ -527,6 +527,7 @@ namespace DigiControl.Tests
             parameter.Programs[0].STOT = 47.5f;
             parameter.Programs[0].IsActive = true;
             parameter.Programs[0].IsRelevant = true;    // chosen in the print preselection
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;   // a new set, as File > new parameters marks it (no file to name)
             // List & Label is one engine for all prints and keeps the export options of the last one (a silent PDF
             // export names its file): start as the program's first print does
             var engine = typeof(CBD9307Pluging).Assembly.GetTypes().Single(t => t.Name == "CPRLLPrintBase").GetField("Ll", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);

@@ -70,7 +70,7 @@ namespace DigiControl.Tests
         /// Runs a job whose path opens modal windows: each one is recorded (type:caption) and answered as the operator
         /// would: the print preselection with its Ok button (its list recorded), the others closed with Cancel.
         /// </summary>
-        private static List<string> Answering(Action action, List<string> listed = null)
+        private static List<string> Answering(Action action, List<string> listed = null, bool choose = true)
         {
             var forms = new List<string>();
             using (var timer = new Timer { Interval = 200 })
@@ -80,7 +80,7 @@ namespace DigiControl.Tests
                     foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
                         forms.Add(form.GetType().Name + ":" + form.Text);
-                        if (form.GetType().Name == "ReportParameterPreselection")
+                        if (choose && form.GetType().Name == "ReportParameterPreselection")
                         {
                             var list = (ListView)Field(Field(form, "uctReportSelectionList1"), "lvWindow");
                             listed?.AddRange(list.Items.Cast<ListViewItem>().Select(i => i.Text));
@@ -155,6 +155,22 @@ namespace DigiControl.Tests
             Assert.Contains("SubCategory=AccessAuthorisationMenu", text);
             Assert.Contains(text2, text);
             Assert.Contains(text5, text);
+        }
+
+        [Fact]
+        public void APrintAfterACancelledPreselectionIsNotKeptWaiting()
+        {
+            var plugIn = PlugIn("9307");
+            string file = Path.Combine(_dir, "Set.para9307");
+            Assert.True(plugIn.SaveDeviceParameterObjectToFile(SetWithTwoPrograms(plugIn), file));
+            plugIn.AppContext.UserSettings.PrinterName = System.Drawing.Printing.PrinterSettings.InstalledPrinters[0];
+            var loaded = plugIn.LoadDeviceParameterObjectFromFile(file);
+            Answering(() => Assert.False(plugIn.PrintParameter(null, loaded, false, true, file)), choose: false);
+
+            // the next print waits for no report that was never printed
+            var next = new System.Threading.Thread(() => plugIn.PrintParameter(null, loaded, false, false, file)) { IsBackground = true };
+            next.Start();
+            Assert.True(next.Join(20000));
         }
 
         [Theory]
