@@ -88,7 +88,12 @@ namespace MeldaTra.UI.Binding
             {
                 var b = bindableComponent.DataBindings[_controlPropertyName];
                 if (b != null)
+                {
+                    // Mono keeps a removed binding connected to the control: it would go on writing to its old model
+                    b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    b.ControlUpdateMode = ControlUpdateMode.Never;
                     bindableComponent.DataBindings.Remove(b);
+                }
             }
         }
 
