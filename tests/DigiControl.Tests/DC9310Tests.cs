@@ -454,6 +454,7 @@ namespace DigiControl.Tests
         {
             var plugIn = PlugIn();
             var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;   // a new set, as File > new parameters marks it (no file to name)
             parameter.STAN = "Presse4";
             parameter.Programs[3].PNAM = "Einpressen";
             parameter.Programs[3].IsActive = parameter.Programs[3].IsRelevant = true;

@@ -311,6 +311,7 @@ namespace DigiControl.Tests
         {
             var plugIn = PlugIn();
             var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;   // a new set, as File > new parameters marks it (no file to name)
             parameter.Programs[0].PNAM = "Pressen";
             parameter.Programs[0].IsActive = parameter.Programs[0].IsRelevant = true;     // chosen in the preselection
             var printer = Activator.CreateInstance(typeof(CBD9311Pluging).Assembly.GetType("GALSAZA.Device.DC9311.Report.DC9311PrintParameter"), true);

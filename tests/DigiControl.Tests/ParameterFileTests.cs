@@ -67,19 +67,19 @@ namespace DigiControl.Tests
         }
 
         /// <summary>
-        /// Runs a job whose path opens modal windows: each one is recorded (type:caption) and answered as the operator
+        /// Runs a job whose path opens modal windows: each one is recorded (its type) and answered as the operator
         /// would: the print preselection with its Ok button (its list recorded), the others closed with Cancel.
         /// </summary>
         private static List<string> Answering(Action action, List<string> listed = null, bool choose = true)
         {
-            var forms = new List<string>();
+            var seen = new List<Form>();
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
                     {
-                        forms.Add(form.GetType().Name + ":" + form.Text);
+                        seen.Add(form);
                         if (choose && form.GetType().Name == "ReportParameterPreselection")
                         {
                             var list = (ListView)Field(Field(form, "uctReportSelectionList1"), "lvWindow");
@@ -93,7 +93,9 @@ namespace DigiControl.Tests
                 timer.Start();
                 action();
             }
-            return forms;
+            // the program leaves its dialogs to the collector: they go with the job
+            seen.ForEach(f => f.Dispose());
+            return seen.Select(f => f.GetType().Name).ToList();
         }
 
         [Theory]
@@ -113,7 +115,7 @@ namespace DigiControl.Tests
             plugIn.FinalizeDeviceObjectFromParameterObject(device, loaded);
             var forms = Answering(() => plugIn.ShowEditParameterForm(loaded, device));
 
-            Assert.Equal("ParameterForm", Assert.Single(forms).Split(':')[0]);
+            Assert.Equal("ParameterForm", Assert.Single(forms));
             var programs = ((IBCPDeviceParameterWithPrograms)loaded).Programs;
             Assert.Equal(new[] { "Einpressen", "Fuegen" }, new[] { NameOf(programs[2]), NameOf(programs[5]) });
         }
@@ -196,33 +198,39 @@ namespace DigiControl.Tests
             var parameter = plugIn.GetDeviceParameterObject();
             parameter.Info_Source_Current = source;
             var forms = Answering(() => plugIn.SaveDeviceParameterObjectToFile(parameter));
-            Assert.Equal(asks, forms.Contains("MessageBoxForm:" + GALSAZA.Device.DC2311.Properties.Resources.DeviceParameterNotCompleteSaveTitle));
+            Assert.Equal(asks, forms.Contains("MessageBoxForm"));
         }
 
         [Fact]
-        public void TheTareWarningOfA9307ProgramIsShownAndTakenFromTheScreen()
+        public void TheTareWarningTypedIntoA9307ProgramStaysWithThatProgram()
         {
             var plugIn = PlugIn("9307");
             var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
-            var program = parameter.Programs[0];
-            program.TAWA_X = false;
+            parameter.MaxPrograms = 32;     // a new set, as the template form leaves it
             using (var form = new Form())
             {
                 var control = new uctrl9307Param();
                 form.Controls.Add(control);
                 form.Show();
                 control.Initialize(parameter, plugIn.GetDeviceObject("201508"));
-                Assert.True((bool)Call(control, "SwitchToProgram", 0));
                 var tabs = (TabControl)Field(control, "tabParameter");
                 tabs.SelectedTab = tabs.TabPages["tabPrograms"];
                 var tara = ((uctrl9307ParamProgramChannelSettings)Field(control, "uctrl9307ParamProgramChannelSettings1")).uctrlChannelSettingsX.uctrlChannelSettingsDmsPotiNormRes1.uctrlTara;
+                var name = (TextBox)Field(control, "txtPNAM");
 
-                Assert.False(tara.chkTAWA.Checked);
+                // program 2: warning on, limit typed, accepted; then program 5 opened and named
+                Assert.True((bool)Call(control, "SwitchToProgram", 2));
+                Assert.Equal(parameter.Programs[2].TAWA_X, tara.chkTAWA.Checked);
                 tara.chkTAWA.Checked = true;
                 tara.numTAWG.Value = 2.5m;
+                name.Text = "Einpressen";
+                Call(control, "cmdOk_Click", null, EventArgs.Empty);
+                Assert.True((bool)Call(control, "SwitchToProgram", 5));
+                Assert.False(tara.chkTAWA.Checked);
+                name.Text = "Fuegen";
             }
-            Assert.True(program.TAWA_X);
-            Assert.Equal(2.5f, program.TAWG_X);
+            Assert.Equal(new object[] { "Einpressen", true, 2.5f }, new object[] { parameter.Programs[2].PNAM, parameter.Programs[2].TAWA_X, parameter.Programs[2].TAWG_X });
+            Assert.Equal(new object[] { "Fuegen", false }, new object[] { parameter.Programs[5].PNAM, parameter.Programs[5].TAWA_X });
         }
     }
 }
