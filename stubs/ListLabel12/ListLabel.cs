@@ -322,9 +322,11 @@ namespace combit.ListLabel12
                 Core.IsPrinting = false;
             }
 
-            // Every target is a file here; printer (PRN) and preview (PRV) too (<project>.prn/.prv in the temp folder).
-            string directory = ExportOptions.Get("Export.Path") ?? tempPath ?? Path.GetTempPath();
-            string file = ExportOptions.Get("Export.File") ?? Path.GetFileNameWithoutExtension(projectFile) + "." + target.ToLowerInvariant();
+            // Every target is a file here; printer (PRN) and preview (PRV) too: <project>.prn/.prv in the temp folder
+            // (they take no export path or file name).
+            bool screen = target == "PRN" || target == "PRV";
+            string directory = (screen ? null : ExportOptions.Get("Export.Path")) ?? tempPath ?? Path.GetTempPath();
+            string file = (screen ? null : ExportOptions.Get("Export.File")) ?? Path.GetFileNameWithoutExtension(projectFile) + "." + target.ToLowerInvariant();
             string exportFile = Path.Combine(directory, file);
             File.WriteAllText(exportFile, text.ToString(), Encoding.UTF8);
             Core.LlSetOptionString(LlOptionString.ExportFileList, exportFile);
