@@ -240,16 +240,11 @@ namespace DigiControl.Tests
         public void ClockSyncSetsTheDeviceClock()
         {
             var device = Device();
-            using (var form = new ClockSyncForm(device, _plugIn))
-            {
-                form.Show();
-                Assert.Equal(GALSAZA.Device.DC2511.Properties.Resources.SyncDateTime, form.Text);
-            }
-            // below the dialog's OK (which ends in a message box): TIDA! d,m,yy,h,m,s,cs over the plug-in's protocol
-            var time = new DateTime(2031, 3, 5, 14, 7, 9, 450);
-            Assert.True(_plugIn.WriteReadCommand(device, string.Format("TIDA! {0:00},{1:00},{2:00},{3:00},{4:00},{5:00},{6:00}",
-                time.Day, time.Month, time.Year - 2000, time.Hour, time.Minute, time.Second, time.Millisecond / 10), out _));
-            Assert.StartsWith("05,03,31,14,07,", Ask(device, "TIDA?"));
+            Ask(device, "TIDA! 05,03,31,14,07,09,45");
+            _context.RightsDict["RightChangeDeviceTime"] = true;
+            // the dialog's OK sends the PC time (TIDA!) and reports it in a message box
+            Assert.Single(Answering(DialogResult.OK, () => Assert.True(_plugIn.ShowClockSyncForm(device)), form => Call(form, "butOk_Click", form, EventArgs.Empty)));
+            Assert.StartsWith(DateTime.Now.ToString("dd,MM,yy"), Ask(device, "TIDA?"));
         }
 
         [Fact]
@@ -273,14 +268,19 @@ namespace DigiControl.Tests
         }
 
         [Fact]
-        public void DefaultInitialisationSetsTheDeviceParametersBackAndBasicCalibrationIsAcknowledged()
+        public void DefaultInitialisationSetsTheDeviceParametersBackOnlyWhenConfirmedAndBasicCalibrationIsAcknowledged()
         {
-            // below the confirmation boxes of DefaultInitialisierung / GrundabgleichLaden: GINI! and GABG!
             var device = Device();
             Ask(device, "KANL! 5");
-            Ask(device, "GINI!");
+            bool ok = true;
+            Answering(DialogResult.No, () => ok = _plugIn.DefaultInitialisierung(device));
+            Assert.False(ok);
+            Assert.Equal("5", Ask(device, "KANL?"));
+            // question and result box each: GINI!, then GABG!
+            var captions = Answering(DialogResult.Yes, () => ok = _plugIn.DefaultInitialisierung(device) && _plugIn.GrundabgleichLaden(device));
+            Assert.True(ok);
+            Assert.Equal(4, captions.Count);
             Assert.Equal("31", Ask(device, "KANL?"));
-            Ask(device, "GABG!");
         }
 
         private static void Click(Control form, string button)
@@ -288,19 +288,52 @@ namespace DigiControl.Tests
             ((Button)form.Controls.Find(button, true).Single()).PerformClick();
         }
 
+        /// <summary>
+        /// Runs a job as the program calls it: its message boxes are answered with answer (their captions
+        /// returned), the modal dialog it opens gets dialog and is then closed; whatever is still open
+        /// after 30 s is closed, so that a hanging job fails instead of blocking.
+        /// </summary>
+        private static List<string> Answering(DialogResult answer, Action job, Action<Form> dialog = null)
+        {
+            var captions = new List<string>();
+            var handled = new HashSet<Form>();
+            var end = DateTime.Now.AddSeconds(30);
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            captions.Add(form.Text);
+                            form.DialogResult = answer;
+                        }
+                        else if (DateTime.Now > end)
+                            form.Close();
+                        else if (handled.Add(form))     // after this tick: Mono's timer does not tick inside its own tick
+                            form.BeginInvoke(new Action(() => { dialog?.Invoke(form); form.Close(); }));
+                    }
+                };
+                timer.Start();
+                job();
+            }
+            return captions;
+        }
+
         [Fact]
         public void JustageTransmitsTheDeviceDataInJustageMode()
         {
             var device = Device();
-            Assert.True(_plugIn.WriteReadCommand(device, "WEIT!", out _));   // ExecuteJustage, before the dialog
-            using (var form = new Abgleich(device))
+            // ExecuteJustage: WEIT!, then the dialog (Load: SERN? into the serial field); its device data step
+            string serial = null;
+            Answering(DialogResult.OK, () => Assert.True(_plugIn.ExecuteJustage(device)), form =>
             {
-                form.Show();    // Load: SERN? into the serial field
-                Assert.Equal("251101", Field<TextBox>(form, "txtSerial").Text);
+                serial = Field<TextBox>(form, "txtSerial").Text;
                 Field<TextBox>(form, "txtDeviceType").Text = "2511-V2503";
-                form.GetType().GetMethod("cmdSetDeviceData_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-                form.Close();
-            }
+                Call(form, "cmdSetDeviceData_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal("251101", serial);
             Assert.Equal("2511-V2503", Ask(device, "TYPE?"));
             Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), Ask(device, "ADAT?"));
             Assert.Equal("Battery Tester", Ask(device, "GBEM?"));
