@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -190,6 +191,73 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>The splash as Main starts it: on its own thread (StartSplash waits for the window).</summary>
+        private static SplashScreen StartSplash()
+        {
+            typeof(SplashScreen).GetField("_frmSplash", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            var splash = (SplashScreen)typeof(SplashScreen).GetMethod("StartSplash", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Assert.True(TestSupport.WaitFor(() => splash.IsHandleCreated));
+            return splash;
+        }
+
+        [Fact]
+        public void SplashShowsTheLogonBoxesBelowItsInfoBoxOnceMainHasFilledItsProgress()
+        {
+            var app = ApplicationSettings.LoadSettings(IniFile);
+            app.MasterPasswort = "Geheim1";
+            ProgramSettings(app);
+            var splash = StartSplash();
+            try
+            {
+                // Main's steps, from Main's thread, with its pause before the logon settings
+                Call(splash, "StartProgress", 10);
+                Set(splash, "AppContext", _context);
+                for (int step = 0; step < 9; step++)
+                    Call(splash, "IncrementNext");
+                System.Threading.Thread.Sleep(500);
+                Set(splash, "AppSettings", app);
+                Assert.True((bool)Get(splash, "IsLogonDialog"));
+                Call(splash, "IncrementNext");
+                Call(splash, "IncrementTo", 10);
+
+                // the boxes as the splash's thread shows them (its window takes the new height a moment later)
+                string seen = null;
+                TestSupport.WaitFor(() => (seen = (string)splash.Invoke(new Func<string>(() =>
+                {
+                    int top = TestSupport.Field<Control>(splash, "gbAppInfo").Bottom;
+                    var inside = new System.Drawing.Rectangle(0, top, splash.ClientSize.Width, splash.ClientSize.Height - top);
+                    return string.Join(" ", new[] { "gbSecMaster", "gbSecUser" }.Select(name => TestSupport.Field<Control>(splash, name))
+                        .Select(box => box.Name + (box.Visible && inside.Contains(box.Bounds) ? " shown" : " not shown at " + box.Bounds + " in " + inside)));
+                }))) == "gbSecMaster shown gbSecUser shown", 5000);
+                Assert.True(seen == "gbSecMaster shown gbSecUser shown", seen);
+            }
+            finally
+            {
+                // its fade-in timer runs on after the close (Main's process ends soon after): stop it
+                TestSupport.Field<System.Timers.Timer>(splash, "opacyTimer").Stop();
+                splash.Invoke(new Action(splash.Close));
+                ((System.Threading.Thread)typeof(SplashScreen).GetField("_thread", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Join(5000);
+            }
+        }
+
+        [Fact]
+        public void ShortCutArgumentsWriteTheAutostartLinkThatStartsMeasurementMode()
+        {
+            var main = Dc.GetType("DigiControl.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            foreach (var run in new[] { Tuple.Create("ShortCutCU", Environment.SpecialFolder.Startup), Tuple.Create("ShortCutAU", Environment.SpecialFolder.CommonStartup) })
+            {
+                string link = Environment.GetFolderPath(run.Item2) + "\\DigiControl Messbetrieb.lnk";
+                bool existed = File.Exists(link);
+                File.Delete(link);
+                main.Invoke(null, new object[] { new[] { run.Item1 } });
+                string text = File.ReadAllText(link);
+                if (!existed)
+                    File.Delete(link);
+                Assert.Contains("TargetPath=" + Application.StartupPath + "\\", text);
+                Assert.Contains("Arguments=+", text);
+            }
+        }
+
         [Fact]
         public void DeviceListSavedToDeviceListInfLoadsBackWithItsDevice()
         {
@@ -226,15 +294,18 @@ namespace DigiControl.Tests
             Assert.Equal("Netzwerk", list.GetDeviceGroupe(back).Name);
         }
 
-        [Fact]
-        public void MainFormOpensWithTheDeviceListAndToolbarAndSavesTheSettingsOnClose()
+        /// <summary>
+        /// Main after a logon: the settings of this folder in Program.Settings and on the context (prepare may
+        /// change them first), then the main form shown. The licence prompt of the start is answered with the
+        /// base version, no reminder; job runs with the shown form, then the form closes. Returns the prompts.
+        /// </summary>
+        private List<string> WithMainForm(Action<ApplicationSettings, UserSettings> prepare, Action<DigiControlUI.MainForm> job)
         {
-            // Main after a logon: the settings of this folder in Program.Settings and on the context
             var context = SettingsStart.Context(_dir);
             var app = (ApplicationSettings)context.ApplicationSettings;
             app.DirectoryDevicelists = _dir;
             var user = (UserSettings)context.UserSettings;
-            user.OutlookDockButton = "UIOutlookToolbarScopeMeasure";
+            prepare?.Invoke(app, user);
             ProgramSettings(app, Call(Dc.GetType("DigiControl.Settings.UserMng.UserManagement"), "LoadSettings", IniFile));
             var settings = Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null);
             Set(settings, "AppSettingsLocal", app);
@@ -249,7 +320,7 @@ namespace DigiControl.Tests
             // closing backs the common ApplicationSettings.ini up and writes it at a first start: leave no new one behind
             string common = Dc.GetType("DigiControl.Settings.AppConsts").GetProperty("CommonApplicationPath", BindingFlags.Public | BindingFlags.Static).GetValue(null) + "\\ApplicationSettings.ini";
             bool commonExisted = File.Exists(common);
-            var asked = new System.Collections.Generic.List<string>();
+            var asked = new List<string>();
             using (var timer = new Timer { Interval = 100 })
             using (var form = new DigiControlUI.MainForm())
             {
@@ -267,27 +338,134 @@ namespace DigiControl.Tests
                 context.MainForm = form;
                 form.Show();
                 Assert.True(TestSupport.WaitFor(() => asked.Count > 0));
-                Assert.Single(asked);
-
-                Assert.Equal(Application.ProductName, form.Text);
-                var list = TestSupport.Field<MeldaTra.UI.Controls.DeviceList.DeviceListControl>(form, "uctDeviceListMain");
-                Assert.True(list.Visible);
-                Assert.Same(Get(controller, "DeviceList"), list.Model);
-                var toolbar = TestSupport.Field<Control>(form, "uctToolBarMain");
-                Assert.Equal(7, toolbar.Controls.OfType<Control>().Count(c => c.Name.StartsWith("UICtrl ")));
-                Assert.True(toolbar.Controls["UICtrl UIOutlookToolbarScopeMeasure"].Height > toolbar.Controls["UICtrl UIOutlookToolbarScopeSettings"].Height);
-                Assert.NotNull(TestSupport.Field<ToolStrip>(form, "tsMainIconToolStrip").Items.OfType<ToolStripButton>().First().Image);
-
+                job(form);
                 form.Close();
             }
             if (!commonExisted)
                 File.Delete(common);
+            return asked;
+        }
+
+        /// <summary>
+        /// Runs a job: the modal dialog it opens (not a message box) gets dialog and then closes, its message
+        /// boxes are answered OK; returns the captions of both. Whatever is still open after 30 s is closed.
+        /// </summary>
+        private static List<string> Dialogs(Action job, Action<Form> dialog = null)
+        {
+            var captions = new List<string>();
+            var handled = new HashSet<Form>();
+            var end = DateTime.Now.AddSeconds(30);
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmLizenzauffoderung) && handled.Add(f) | DateTime.Now > end).ToList())
+                    {
+                        captions.Add(form.GetType().Name == "MessageBoxForm" ? form.Text : form.GetType().Name);
+                        if (form.GetType().Name == "MessageBoxForm" || DateTime.Now > end)
+                            form.DialogResult = DialogResult.OK;
+                        else    // after this tick: Mono's timer does not tick inside its own tick
+                            form.BeginInvoke(new Action(() => { dialog?.Invoke(form); form.Close(); }));
+                    }
+                };
+                timer.Start();
+                job();
+            }
+            return captions;
+        }
+
+        /// <summary>A click on the item of the Outlook toolbar's scope that carries the job's name.</summary>
+        private static void ClickToolbarItem(Control form, string scope, string job)
+        {
+            var items = TestSupport.Field<Control>(form, "uctToolBarMain").Controls["UICtrl " + scope].Controls.Find("panItemHost", true).Single().Controls;
+            var item = items.Cast<Control>().Single(c => job.Equals(Get(TestSupport.Field(c, "_item"), "Tag")));
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void MainFormOpensWithTheDeviceListAndToolbarAndSavesTheSettingsOnClose()
+        {
+            var asked = WithMainForm((app, user) => user.OutlookDockButton = "UIOutlookToolbarScopeMeasure", form =>
+            {
+                Assert.Equal(Application.ProductName, form.Text);
+                var list = TestSupport.Field<MeldaTra.UI.Controls.DeviceList.DeviceListControl>(form, "uctDeviceListMain");
+                Assert.True(list.Visible);
+                Assert.Same(Get(Get(Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null), "DeviceListController"), "DeviceList"), list.Model);
+                var toolbar = TestSupport.Field<Control>(form, "uctToolBarMain");
+                Assert.Equal(7, toolbar.Controls.OfType<Control>().Count(c => c.Name.StartsWith("UICtrl ")));
+                Assert.True(toolbar.Controls["UICtrl UIOutlookToolbarScopeMeasure"].Height > toolbar.Controls["UICtrl UIOutlookToolbarScopeSettings"].Height);
+                Assert.NotNull(TestSupport.Field<ToolStrip>(form, "tsMainIconToolStrip").Items.OfType<ToolStripButton>().First().Image);
+            });
+            Assert.Single(asked);
             // the list, the program settings (with the answer) and the user settings go where this folder's files are
             Assert.True(File.Exists(Path.Combine(_dir, "DeviceList.inf")));
             Assert.Equal(0, ApplicationSettings.LoadSettings(IniFile).RequestLicenceAtProgramStart);
             string userFile = Path.Combine(_dir, "UserSettings.ini");
             Assert.Equal("UIOutlookToolbarScopeMeasure", UserSettings.LoadSettings(userFile).OutlookDockButton);
             Assert.Contains("Form_MainForm_Split1", File.ReadAllText(userFile));
+        }
+
+        [Fact]
+        public void ProgramInfoUnlocksTheServiceMenusWhenServiceIsTypedAndTheDesignerMenusWhenDesignerIs()
+        {
+            List<string> shown = null;
+            WithMainForm(null, form =>
+            {
+                var service = TestSupport.Field<ToolStripMenuItem>(form, "mnuServiceDefaultInitialisierung");
+                var designer = TestSupport.Field<ToolStripMenuItem>(form, "mnuMeasProtocolDesigner");
+                Assert.False(service.Available || designer.Available);
+                // the info window from the toolbar; the operator types into it, each word confirmed by a box
+                shown = Dialogs(() => ClickToolbarItem(form, "UIOutlookToolbarScopeOthers", "ProgramInfo"), info =>
+                {
+                    foreach (char key in "xServiceDESIGNER")
+                        typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(info, new object[] { new KeyPressEventArgs(key) });
+                });
+                Assert.True(service.Available);
+                Assert.True(designer.Available);
+            });
+            Assert.Equal(3, shown.Count);
+            Assert.Equal(nameof(ProgramInfoForm), shown[0]);
+        }
+
+        [Fact]
+        public void FavouriteClickedInTheToolbarOpensItsJob()
+        {
+            List<string> shown = null;
+            WithMainForm((app, user) => user.UIOutlookToolbarFavorites = new[] { "ParameterNew" }, form =>
+            {
+                shown = Dialogs(() => ClickToolbarItem(form, "UIOutlookToolbarScopeFavorites", "ParameterNew"));
+            });
+            Assert.Equal(new[] { nameof(DeviceTypeSelectForm) }, shown);
+        }
+
+        [Fact]
+        public void PlcRemoteControlSwitchedOnTakesNoCommandWithoutTheMeasuringLicence()
+        {
+            var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            // Remote Control on over TCP on this machine; the start loads the licences (no key) and starts the server
+            WithMainForm((app, user) =>
+            {
+                app.ControlActive = true;
+                ((CBCCSettingsTCP)app.ControlSerialPortSettings).LocalEndPoint = new IPEndPoint(IPAddress.Loopback, port);
+            }, form =>
+            {
+                Assert.NotNull(Dc.GetType("DigiControl.Program").GetField("ComSpsController").GetValue(null));
+                // the PLC's mode query and its device list load find no server
+                foreach (string command in new[] { "GM 2", "LD \"" + Path.Combine(_dir, "DeviceList.inf") + "\"" })
+                {
+                    Assert.Throws<System.Net.Sockets.SocketException>(() =>
+                    {
+                        using (var client = new System.Net.Sockets.TcpClient())
+                        {
+                            client.Connect(IPAddress.Loopback, port);
+                            client.GetStream().Write(System.Text.Encoding.ASCII.GetBytes(command + "\r\n"), 0, command.Length + 2);
+                        }
+                    });
+                }
+            });
         }
 
         [Fact]
