@@ -468,6 +468,49 @@ namespace DigiControl.Tests
             });
         }
 
+        /// <summary>Mono's file dialog as the operator fills it: the file name typed, then Open/Save.</summary>
+        private static void ChooseFile(Form dialog, string file)
+        {
+            var fileDialog = TestSupport.Field(dialog, "owner");
+            TestSupport.Field<ComboBox>(fileDialog, "fileNameComboBox").Text = file;
+            TestSupport.Field<Button>(fileDialog, "openSaveButton").PerformClick();
+        }
+
+        [Fact]
+        public void BackupEditorTakesAProgramOfTheLoadedFileIntoTheTargetAndSavesIt()
+        {
+            var context = DC2511Tests.Start(_dir);
+            var plugIn = context.GetService<IBCDDeviceManager>().GetDevice("9311");
+            var source = (GALSAZA.Device.DC9311.Parameter.D9311Parameter)plugIn.GetDeviceParameterObject();
+            source.Programs[3].PNAM = "Nieten";
+            source.Programs[3].IsActive = true;
+            string file = Path.Combine(_dir, "Quelle.para9311");
+            Assert.True(plugIn.SaveDeviceParameterObjectToFile(source, file));
+
+            // Special > backup editor from a file: that file's set is the target; the source is loaded in the editor
+            using (var editor = new Backupeditor(plugIn.GetDeviceObject(""), plugIn.LoadDeviceParameterObjectFromFile(file)))
+            {
+                editor.Show();
+                Dialogs(() => TestSupport.Call(editor, "cmdLoadQuellparameter_Click", null, EventArgs.Empty), dialog => ChooseFile(dialog, file));
+                var from = TestSupport.Field<ListView>(editor, "lvwQuelle");
+                var to = TestSupport.Field<ListView>(editor, "lvwZiel");
+                Assert.Equal("Nieten", from.Items[4].Text);
+
+                // program 3 of the source dragged onto the row of program 1
+                var row = to.Items[2].Bounds;
+                Cursor.Position = to.PointToScreen(new System.Drawing.Point(row.X + row.Width / 2, row.Y + row.Height / 2));
+                typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(to,
+                    new object[] { new DragEventArgs(new DataObject(from.Items[4]), 0, Cursor.Position.X, Cursor.Position.Y, DragDropEffects.Copy, DragDropEffects.Copy) });
+                Assert.Equal("Nieten", to.Items[2].Text);
+
+                Dialogs(() => TestSupport.Call(editor, "cmdSave_Click", null, EventArgs.Empty), dialog => ChooseFile(dialog, Path.Combine(_dir, "Neu.para9311")));
+                editor.Close();
+            }
+            var saved = (GALSAZA.Device.DC9311.Parameter.D9311Parameter)plugIn.LoadDeviceParameterObjectFromFile(Path.Combine(_dir, "Neu.para9311"));
+            Assert.Equal("Nieten", saved.Programs[1].PNAM);
+            Assert.Equal(1, saved.Programs[1].ProgNo);
+        }
+
         [Fact]
         public void FavouritesSavedInUserIniResolveToTheirToolbarScopes()
         {
