@@ -56,7 +56,7 @@ namespace MeldaTra.UI.Controls.DateTime
                 // The date part comes from the calendar, and hours, minutes and seconds from the
                 // time control. For example, a calendar day at midnight plus 14, 5 and 9 gives
                 // 14:05:09.
-                System.DateTime result = mthcKalender.TodayDate;
+                System.DateTime result = mthcKalender.TodayDate.Date;
 			    result = result.AddHours(timeControl1.GetSystemTime().Hour);
                 result = result.AddMinutes(timeControl1.GetSystemTime().Minute);
                 result = result.AddSeconds(timeControl1.GetSystemTime().Second);
