@@ -11,6 +11,7 @@ namespace GALSAZA.Communication.Search.FindDeviceTasks
     using MeldaTra.Communication.Enums;
     using MeldaTra.DeviceManager.Contracts;
 
+[PropertyChanged.DoNotNotify]
 public class CBCSDeviceFinderSettings : IBCCDeviceSearchSettings, INotifyPropertyChanged
     {
         private IBCDDeviceManager _devMng;

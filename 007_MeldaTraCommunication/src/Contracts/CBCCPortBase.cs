@@ -458,9 +458,9 @@ namespace MeldaTra.Communication.Contracts
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// Nothing in this class calls it, so PropertyChanged is never raised from here.
+        /// Raised after the setters of this class and the port classes (woven by PropertyChanged.Fody).
         /// </summary>
-        private void NotifyPropertyChanged(string info)
+        protected void NotifyPropertyChanged(string info)
         {
             if (PropertyChanged != null)
             {

@@ -3,7 +3,8 @@ using PostSharp.Extensibility;
 
 namespace MeldaTra.Aop
 {
-    // The project's own aspects. PostSharp weaves nothing in this build, so they only mark the
+    // The project's own aspects. PostSharp weaves nothing in this build; the notify aspects are woven
+    // by PropertyChanged.Fody (FodyWeavers.xml), the others only mark the
     // members and carry the values their uses set.
 
     /// <summary>

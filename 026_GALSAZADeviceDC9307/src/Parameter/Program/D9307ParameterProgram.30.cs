@@ -43,9 +43,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         }
 
         /// <summary>
-        /// The FFLF properties are virtual and auto-style, with no change notification. Anything
-        /// that reacts to edits has to read the property again rather than wait for an event raised
-        /// here.
+        /// The FFLF properties are virtual and auto-style; their change notification is woven
+        /// (NotifyPropertyChanged after the setter).
         /// </summary>
         private bool fflf04Value;
 

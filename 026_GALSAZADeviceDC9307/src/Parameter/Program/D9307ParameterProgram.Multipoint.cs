@@ -474,7 +474,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             // serialization key FAAF_01 matches that prefix, so renaming either side changes both
             // what is stored and what is sent.
             get { return faaf01Enabled; }
-            // The setter assigns the flag directly and raises no change notification. Any sync to
+            // The setter assigns the flag directly (the change notification is woven). Any sync to
             // the device relies on the communication attribute, not on code in this accessor.
             set
             {

@@ -41,7 +41,7 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
 
       #region Eigenschaften
 
-      // The window's buttons follow these properties (PropertyChanged, written out: no aspect is woven).
+      // The window's buttons follow these properties (PropertyChanged, written out).
       private bool _isSearchRunning;
       private long _currentFoundFiles;
 

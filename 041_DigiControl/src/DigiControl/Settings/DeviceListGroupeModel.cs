@@ -74,8 +74,8 @@ namespace DigiControl.Settings
         public string GroupeKey { get { return _groupeKey; } protected set { _groupeKey = value; } }
 
         /// <summary>
-        /// Setting these properties by themselves does not reach the devices; only
-        /// NotifyPropertyChanged with the property name pushes the values down.
+        /// Setting these properties raises NotifyPropertyChanged (woven), which pushes the values
+        /// down to the devices.
         /// </summary>
         [ABCRPropertyAttributeSerialize("GROUPE_{0}", "WriteAttempts", "1", Order = 3)]
         public int ComWriteAttempts
