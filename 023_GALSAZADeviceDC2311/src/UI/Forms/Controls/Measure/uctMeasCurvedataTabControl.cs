@@ -53,6 +53,8 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Measure
         [GuiThreadAspect]
         public void ShowValues(List<DC2311MeasValuesObject> values, DC2311MeasParameter model, bool updateOnly)
         {
+            // [GuiThreadAspect] is not woven: a worker thread's call is handed to the control's thread
+            if (InvokeRequired) { Invoke(new Action(() => ShowValues(values, model, updateOnly))); return; }
             // Index 0 is treated as "nothing to restore", so only tabs after the first are
             // reselected at the end.
             int currentTab = 0;

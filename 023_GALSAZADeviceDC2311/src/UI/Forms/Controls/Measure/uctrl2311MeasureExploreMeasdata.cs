@@ -135,6 +135,8 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Measure
         [GuiThreadAspect]
         public bool ShowData(DC2311MeasParameter measData)
         {
+            // [GuiThreadAspect] is not woven: a worker thread's call is handed to the control's thread
+            if (InvokeRequired) return (bool)Invoke(new Func<bool>(() => ShowData(measData)));
             IsInInit = true;
 
             #region Selected Tab

@@ -31,6 +31,8 @@ namespace GALSAZA.Device.DC9306.UI.Forms.Controls.Measure
     [GuiThread]
     public void ShowValues(List<DC9306MeasValuesObject> values, DC9306MeasParameter model)
     {
+      // [GuiThread] is not woven: a worker thread's call is handed to the control's thread
+      if (InvokeRequired) { Invoke(new System.Action(() => ShowValues(values, model))); return; }
       // Es soll immer der Fokus auf
       int lastTabPageIndex = 0;
       // Tab index 0 is not stored, so selecting the first tab never causes a reselection at the

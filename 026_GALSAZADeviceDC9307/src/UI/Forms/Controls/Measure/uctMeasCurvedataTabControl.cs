@@ -32,6 +32,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
         [GuiThreadAspect]
         public void ShowValues(List<DC9307MeasValuesObject> values, DC9307MeasParameter model)
         {
+            // [GuiThreadAspect] is not woven: a worker thread's call is handed to the control's thread
+            if (InvokeRequired) { Invoke(new Action(() => ShowValues(values, model))); return; }
             // The selection is restored at the end because removing and re-inserting tabs can move
             // it. Index 0 is never restored, since it is also the default.
             int iLastSelectionIndex = 0;

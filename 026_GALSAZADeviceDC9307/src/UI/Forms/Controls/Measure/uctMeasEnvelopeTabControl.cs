@@ -20,6 +20,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
         [GuiThreadAspect]
         public void ShowValues(List<DC9307MeasValuesObject> values, DC9307MeasParameter model)
         {
+            // [GuiThreadAspect] is not woven: a worker thread's call is handed to the control's thread
+            if (InvokeRequired) { Invoke(new Action(() => ShowValues(values, model))); return; }
             int iLastSelectionIndex = 0;
             if (this.SelectedIndex > 0)
                 iLastSelectionIndex = this.SelectedIndex;

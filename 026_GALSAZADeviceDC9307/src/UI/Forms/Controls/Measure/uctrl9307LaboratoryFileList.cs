@@ -124,6 +124,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 
 		[GuiThreadAspect]
 		private void AddCurveToListview(IEnumerable<CBCPCurveDataXY1Y2> curves) {
+			// [GuiThreadAspect] is not woven: a worker thread's call is handed to the control's thread
+			if (InvokeRequired) { Invoke(new Action(() => AddCurveToListview(curves))); return; }
 			foreach (var curve in curves) {
 				// A null file name is replaced with an empty string before it is passed to the
 				// list. An empty name then marks the row as unsaved.
@@ -186,6 +188,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 
 		[GuiThreadAspect]
 		void LaboratoryModeTriggerEvent(Object sender, EventArgs e) {
+			if (InvokeRequired) { Invoke(new Action(() => LaboratoryModeTriggerEvent(sender, e))); return; }
 			// The label toggles between "\" and "/" on each trigger, which gives a visible pulse
 			// per event.
 			lblOnline.Text = lblOnline.Text == "\\" ? "/" : "\\";
@@ -193,6 +196,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 
 		[GuiThreadAspect]
 		void LaboratoryModeErrorEvent(Object sender, EBCCComErrorEventArgs e) {
+			if (InvokeRequired) { Invoke(new Action(() => LaboratoryModeErrorEvent(sender, e))); return; }
 			if (!chkAutomeasure.Checked) {
 				if (e.ErrorCode != Core.Communication.Enums.EBCCCommunicationErrors.NO_ERROR)
 					MessageBox.Show(String.Format("{0}.{1}{2}: {3}.",
@@ -207,6 +211,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 
 		[GuiThreadAspect]
 		void LaboratoryModeNewMeasValues(Object sender, EventArgs e) {
+			if (InvokeRequired) { Invoke(new Action(() => LaboratoryModeNewMeasValues(sender, e))); return; }
 			AddNewMeasurement();
 		}
 
