@@ -141,7 +141,7 @@ namespace DigiControl.Tests
                         else if (onDialog != null)
                         {
                             if (done.Contains(form))
-                                form.Close();
+                                form.BeginInvoke((Action)form.Close);   // a question on closing (changes made) is answered by the next tick
                             else if (!opened.ContainsKey(form))
                                 opened[form] = DateTime.Now;
                             else if (opened[form] != DateTime.MaxValue && (DateTime.Now - opened[form]).TotalMilliseconds >= wait)

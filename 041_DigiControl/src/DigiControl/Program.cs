@@ -72,6 +72,8 @@ namespace DigiControl
         {
             //Ermöglicht das schicken von Windows-Message(Nachrichten) an die DigiControl-Anwendung.
             MessageHooking.SetHook();
+            // Mono's bindings follow the woven PropertyChanged only through this provider
+            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register();
 
             // Protocol and shortcut modes run before the single-instance check, so they work while
             // a measurement instance is already open.
