@@ -277,6 +277,8 @@ namespace MeldaTra.UI.Controls.DeviceList
 
         private void SearcherProgressEvent(object sender, DevSearchTaskProgressEventArgs e)
         {
+            // the searcher reports from its worker thread: handed to the control's thread
+            if (InvokeRequired) { BeginInvoke(new Action(() => SearcherProgressEvent(sender, e))); return; }
             pbProgressBar.Maximum = e.Max;
             // Current is clamped to Max because ProgressBar throws when Value exceeds Maximum.
             pbProgressBar.Value = e.Current <= e.Max ? e.Current : e.Max;
@@ -284,12 +286,14 @@ namespace MeldaTra.UI.Controls.DeviceList
 
         private void SearcherSettingsChangedEvent(object sender, DevSearchTaskSettingsChangedEventArgs e)
         {
+            if (InvokeRequired) { BeginInvoke(new Action(() => SearcherSettingsChangedEvent(sender, e))); return; }
             _searcherComSettings = e.Settings;
             Invalidate();
         }
 
         private void SearcherStopEvent(object sender, EventArgs e)
         {
+            if (InvokeRequired) { BeginInvoke(new Action(() => SearcherStopEvent(sender, e))); return; }
             _isSearchRunning = false;
             UpdateFunctionMode();
             pbProgressBar.Visible = false;
@@ -298,6 +302,7 @@ namespace MeldaTra.UI.Controls.DeviceList
 
         private void SearcherStartEvent(object sender, DevSearchTaskProgressEventArgs e)
         {
+            if (InvokeRequired) { BeginInvoke(new Action(() => SearcherStartEvent(sender, e))); return; }
             _isSearchRunning = true;
             UpdateFunctionMode();
             pbProgressBar.Visible = true;
