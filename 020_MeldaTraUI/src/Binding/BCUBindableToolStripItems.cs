@@ -51,6 +51,16 @@ namespace MeldaTra.UI.Binding
             }
         }
 
+        /// <summary>
+        /// The item's own visibility (Available) as the bound value: Visible reads false while the
+        /// item's menu is closed, and Mono's binding writes a bound Visible back after setting it.
+        /// </summary>
+        public new bool Visible
+        {
+            get { return Available; }
+            set { base.Visible = value; }
+        }
+
         ~BCUBindableToolStripButton()
         {
             _bindingContext = null;
@@ -99,6 +109,16 @@ namespace MeldaTra.UI.Binding
 
                 return _dataBindings;
             }
+        }
+
+        /// <summary>
+        /// The item's own visibility (Available) as the bound value: Visible reads false while the
+        /// item's menu is closed, and Mono's binding writes a bound Visible back after setting it.
+        /// </summary>
+        public new bool Visible
+        {
+            get { return Available; }
+            set { base.Visible = value; }
         }
 
         ~BCUBindableToolStripMenuItem()

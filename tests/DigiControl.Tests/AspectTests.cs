@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using DigiControl.Settings;
+using GALSAZA.Device.DC9307;
+using GALSAZA.DigiControl.Measurement.Forms.Labor;
+using MeldaTra.Communication.Enums;
+using MeldaTra.Communication.Settings;
+using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.UI.Binding;
+using MeldaTra.UI.Forms;
+using Xunit;
+using static DigiControl.Tests.TestSupport;
+
+namespace DigiControl.Tests
+{
+    /// <summary>
+    /// The notify aspects woven by PropertyChanged.Fody, as the windows' bindings follow them under Mono
+    /// (the provider registered as Program.Main registers it), against a 9307 stand-in.
+    /// </summary>
+    [Collection("ProgramContext")]
+    public class AspectTests : IDisposable
+    {
+        private readonly DeviceStandInFixture _standIn = new DeviceStandInFixture();
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "dcaspect" + Guid.NewGuid().ToString("N"));
+        private readonly DigiControlAppContext _context;
+        private readonly ApplicationSettings _settings;
+
+        public AspectTests()
+        {
+            BCUNotifyChangedEventsProvider.Register();
+            Directory.CreateDirectory(_dir);
+            _context = SettingsStart.Context(_dir);
+            _settings = (ApplicationSettings)_context.ApplicationSettings;
+            _settings.DirectoryLaboratory = Path.Combine(_dir, "Lab");
+        }
+
+        public void Dispose()
+        {
+            _standIn.Dispose();
+            Directory.Delete(_dir, true);
+        }
+
+        private IBCDDevice Device()
+        {
+            var settings = CBCCSettingsBase.FactoryUDP("", "", 2000, 2, EBCCCommunicationModes.Duplex, true, false, false, "",
+                new IPEndPoint(IPAddress.Loopback, 0), _standIn.EndPoint);
+            var device = _context.GetService<IBCDDeviceManager>().GetDevice("9307").IdentDevice(settings);
+            Assert.NotNull(device);
+            return device;
+        }
+
+        /// <summary>Runs a step whose dialogs the operator answers with OK (a progress window closes itself unless it shows an error).</summary>
+        private static void Answering(Action step)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is ProgressForm progress && !progress.IsError)).ToList())
+                        dialog.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                step();
+            }
+        }
+
+        /// <summary>
+        /// Measure > Laboratory as MainForm opens it: the read button shows, F5 reads the device's
+        /// measurement into the list, Save/Print/Export follow the list, Save writes the file.
+        /// </summary>
+        [Fact]
+        public void LaboratoryWindowShowsTheReadButtonReadsWithF5AndSaves()
+        {
+            var device = Device();
+            string answer;
+            Assert.True(((CBD9307Pluging)_context.GetService<IBCDDeviceManager>().GetDevice("9307")).WriteReadCommand((CBCDDeviceBase)device, "STRT!", out answer));
+            var user = (UserSettings)_context.UserSettings;
+            user.ExportAllFiles = user.ExportAutoNamedSaveFiles = true;
+            using (var form = new MeasLaborForm())
+            {
+                form.ShowAsDeviceLaborMode(device, false, _settings.DirectoryLaboratory);
+                form.Show();
+                Application.DoEvents();
+                var functions = Field<Control>(form, "measLaborFunctionControl1");
+                var read = Field<Button>(functions, "cmdReadFromDevice");
+                Assert.True(read.Visible);
+                Assert.True(read.Enabled);
+                Assert.False(Field<Button>(functions, "cmdSave").Enabled);
+
+                Answering(() => Call(form, "MeasLaborForm_KeyDown", form, new KeyEventArgs(Keys.F5)));
+                Assert.True(Field<Button>(functions, "cmdSave").Enabled);
+                Assert.True(Field<Button>(functions, "cmdPrint").Enabled);
+                Assert.True(Field<Button>(functions, "cmdExport").Enabled);
+
+                Answering(() => Field<Button>(functions, "cmdSave").PerformClick());
+                Assert.Single(Directory.GetFiles(_settings.DirectoryLaboratory, "*.meas9307"));
+            }
+        }
+    }
+}
