@@ -9,7 +9,9 @@ using GALSAZA.DigiControl.Measurement.Forms.Labor;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
 using MeldaTra.DeviceManager.Contracts;
-using MeldaTra.UI.Binding;
+using GALSAZA.Communication.Search.SearchPortTasks;
+using MeldaTra.UI.Controls;
+using MeldaTra.UI.Forms.Search;
 using MeldaTra.UI.Forms;
 using Xunit;
 using static DigiControl.Tests.TestSupport;
@@ -18,7 +20,7 @@ namespace DigiControl.Tests
 {
     /// <summary>
     /// The notify aspects woven by PropertyChanged.Fody, as the windows' bindings follow them under Mono
-    /// (the provider registered as Program.Main registers it), against a 9307 stand-in.
+    /// (the provider registered at the start, TestSupport), against a 9307 stand-in.
     /// </summary>
     [Collection("ProgramContext")]
     public class AspectTests : IDisposable
@@ -30,7 +32,6 @@ namespace DigiControl.Tests
 
         public AspectTests()
         {
-            BCUNotifyChangedEventsProvider.Register();
             Directory.CreateDirectory(_dir);
             _context = SettingsStart.Context(_dir);
             _settings = (ApplicationSettings)_context.ApplicationSettings;
@@ -97,6 +98,43 @@ namespace DigiControl.Tests
 
                 Answering(() => Field<Button>(functions, "cmdSave").PerformClick());
                 Assert.Single(Directory.GetFiles(_settings.DirectoryLaboratory, "*.meas9307"));
+            }
+        }
+
+        /// <summary>
+        /// Device search, Ethernet page: choosing "special address" makes the address box editable;
+        /// the search with that address finds the stand-in.
+        /// </summary>
+        [Fact]
+        public void DeviceSearchSpecialAddressBoxOpensAndTheSearchFindsTheStandIn()
+        {
+            Assert.True(_settings.SaveSettings());    // the settings file that the search window loads
+            using (var form = new DeviceSearchSimpleForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                var mode = Field<Control>(form, "uctEthernetSearchMode");
+                var address = Field<IpAddressBox>(mode, "uctrlIpSpecial");
+                Assert.False(address.Enabled);
+                Field<RadioButton>(mode, "radEthernetSearchSpecial").PerformClick();
+                Assert.True(form.SearchModel.EthernetUseBroadCastSpecial);
+                Assert.True(address.Enabled);
+
+                address.TheIPAddress = IPAddress.Loopback;
+                var model = form.SearchModel;
+                Assert.Equal(IPAddress.Loopback, model.EthernetBroadCastSpecialAddress);
+                model.EthernetUdpPort = _standIn.Port;
+                foreach (string name in model.DeviceTypesNames.Where(n => n != "9307").ToList())
+                    model.DeviceTypesNames.Remove(name);
+                model.EthernetNetworks.Clear();
+                model.InitAllNetworkAdresses();
+                var searcher = new SearcherEthernetUDP(model);
+                searcher.Initialize(_context);
+                IBCDDevice found = null;
+                searcher.FoundDeviceEvent += (s, e) => found = e.Device;
+                searcher.StartSearch();
+                Assert.NotNull(found);
+                Assert.Equal(_standIn.Serial, found.Serial);
             }
         }
     }

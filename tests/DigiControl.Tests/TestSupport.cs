@@ -28,6 +28,9 @@ namespace DigiControl.Tests
         [ModuleInitializer]
         internal static void FinalizeBeforeUnload()
         {
+            // as Program.Main: under Mono the bindings follow PropertyChanged through this provider
+            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(MeldaTra.Parameters.Data.CBCPDataObject), typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController),
+                typeof(MeldaTra.UI.Controls.IpAddressBox));
             AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {
                 GC.Collect();

@@ -3,15 +3,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
+using System.Threading;
 
 namespace MeldaTra.UI.Binding
 {
     /// <summary>
     /// Mono's Windows Forms binding reads a data source property again only on the source's
     /// "&lt;Property&gt;Changed" event, never on INotifyPropertyChanged (which the woven notify aspects
-    /// raise). Registered at the program's start under Mono, this gives the types implementing
-    /// INotifyPropertyChanged such an event per property, raised by their PropertyChanged; a
+    /// raise). Registered at the program's start under Mono for the bound models, this gives them
+    /// such an event per property, raised by their PropertyChanged; a
     /// change raised on a worker thread reaches the bound control on the control's thread.
     /// </summary>
     public sealed class BCUNotifyChangedEventsProvider : TypeDescriptionProvider
@@ -21,17 +21,27 @@ namespace MeldaTra.UI.Binding
         {
         }
 
-        public static void Register()
+        /// <summary>
+        /// For the given model types and the types derived from them.
+        /// </summary>
+        public static void Register(params Type[] modelTypes)
         {
-            if (Type.GetType("Mono.Runtime") != null)
-                TypeDescriptor.AddProvider(new BCUNotifyChangedEventsProvider(TypeDescriptor.GetProvider(typeof(object))), typeof(object));
+            if (Type.GetType("Mono.Runtime") == null)
+                return;
+            foreach (Type type in modelTypes)
+                TypeDescriptor.AddProvider(new BCUNotifyChangedEventsProvider(TypeDescriptor.GetProvider(type)), type);
         }
 
         public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)
         {
             ICustomTypeDescriptor descriptor = base.GetTypeDescriptor(objectType, instance);
-            return typeof(INotifyPropertyChanged).IsAssignableFrom(objectType) ? new NotifyDescriptor(descriptor) : descriptor;
+            return descriptor != null && typeof(INotifyPropertyChanged).IsAssignableFrom(objectType)
+                ? Wrappers.GetValue(descriptor, parent => new NotifyDescriptor(parent))
+                : descriptor;
         }
+
+        private static readonly ConditionalWeakTable<ICustomTypeDescriptor, NotifyDescriptor> Wrappers =
+            new ConditionalWeakTable<ICustomTypeDescriptor, NotifyDescriptor>();
 
         private sealed class NotifyDescriptor : CustomTypeDescriptor
         {
@@ -82,18 +92,17 @@ namespace MeldaTra.UI.Binding
             public override void AddEventHandler(object component, Delegate value)
             {
                 var handler = (EventHandler)value;
-                var control = (handler.Target as System.Windows.Forms.Binding)?.Control;
+                // the bindings subscribe on their window's thread: a change raised on another thread is posted there
+                var thread = Thread.CurrentThread;
+                var context = SynchronizationContext.Current;
                 PropertyChangedEventHandler changed = (sender, e) =>
                 {
                     if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != _property.Name)
                         return;
-                    if (control != null && control.InvokeRequired)
-                    {
-                        if (control.IsHandleCreated && !control.IsDisposed)
-                            control.BeginInvoke(handler, sender, EventArgs.Empty);
-                        return;
-                    }
-                    handler(sender, EventArgs.Empty);
+                    if (Thread.CurrentThread != thread && context != null)
+                        context.Post(state => handler(sender, EventArgs.Empty), null);
+                    else
+                        handler(sender, EventArgs.Empty);
                 };
                 var handlers = Handlers.GetOrCreateValue(component);
                 lock (handlers)

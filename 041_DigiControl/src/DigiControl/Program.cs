@@ -72,8 +72,9 @@ namespace DigiControl
         {
             //Ermöglicht das schicken von Windows-Message(Nachrichten) an die DigiControl-Anwendung.
             MessageHooking.SetHook();
-            // Mono's bindings follow the woven PropertyChanged only through this provider
-            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register();
+            // Mono's bindings follow the woven PropertyChanged of these models only through this provider
+            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(MeldaTra.Parameters.Data.CBCPDataObject), typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController),
+                typeof(MeldaTra.UI.Controls.IpAddressBox));
 
             // Protocol and shortcut modes run before the single-instance check, so they work while
             // a measurement instance is already open.
