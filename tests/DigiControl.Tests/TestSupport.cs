@@ -29,7 +29,8 @@ namespace DigiControl.Tests
         internal static void FinalizeBeforeUnload()
         {
             // as Program.Main: under Mono the bindings follow PropertyChanged through this provider
-            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(MeldaTra.Parameters.Data.CBCPDataObject), typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController),
+            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
+                typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter),
                 typeof(MeldaTra.UI.Controls.IpAddressBox));
             AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {

@@ -73,7 +73,8 @@ namespace DigiControl
             //Ermöglicht das schicken von Windows-Message(Nachrichten) an die DigiControl-Anwendung.
             MessageHooking.SetHook();
             // Mono's bindings follow the woven PropertyChanged of these models only through this provider
-            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(MeldaTra.Parameters.Data.CBCPDataObject), typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController),
+            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
+                typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter),
                 typeof(MeldaTra.UI.Controls.IpAddressBox));
 
             // Protocol and shortcut modes run before the single-instance check, so they work while
