@@ -452,7 +452,9 @@ namespace DigiControl.Tests
         private sealed class Dmm : IDisposable
         {
             private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
-            private readonly List<string> _commands = new List<string>();
+            // each command of the program opens its own session (connection): they are ordered by connection, then line
+            private readonly List<KeyValuePair<long, string>> _commands = new List<KeyValuePair<long, string>>();
+            private long _connections;
             public readonly Queue<string> Readings = new Queue<string>();
 
             public Dmm()
@@ -465,10 +467,14 @@ namespace DigiControl.Tests
                         while (true)
                         {
                             var client = _listener.AcceptTcpClient();
-                            new Thread(() => Serve(client)) { IsBackground = true }.Start();
+                            long connection = ++_connections * 1000;
+                            new Thread(() => Serve(client, connection)) { IsBackground = true }.Start();
                         }
                     }
                     catch (SocketException)
+                    {
+                    }
+                    catch (ObjectDisposedException)
                     {
                     }
                 }) { IsBackground = true }.Start();
@@ -476,7 +482,7 @@ namespace DigiControl.Tests
 
             public string Resource => "TCPIP0::127.0.0.1::" + ((IPEndPoint)_listener.LocalEndpoint).Port + "::SOCKET";
 
-            private void Serve(TcpClient client)
+            private void Serve(TcpClient client, long key)
             {
                 using (client)
                 using (var reader = new StreamReader(client.GetStream(), Encoding.ASCII))
@@ -486,7 +492,7 @@ namespace DigiControl.Tests
                     while ((line = reader.ReadLine()) != null)
                     {
                         lock (_commands)
-                            _commands.Add(line);
+                            _commands.Add(new KeyValuePair<long, string>(key++, line));
                         if (line == "*IDN?")
                             writer.WriteLine("KEITHLEY INSTRUMENTS,MODEL DMM6500,04400001,1.7.0");
                         else if (line == "READ?")
@@ -504,7 +510,7 @@ namespace DigiControl.Tests
                 for (int i = 0; i < 100 && _commands.Count < atLeast; i++)
                     Thread.Sleep(20);
                 lock (_commands)
-                    return _commands.ToArray();
+                    return _commands.OrderBy(c => c.Key).Select(c => c.Value).ToArray();
             }
 
             public void Dispose()

@@ -242,6 +242,8 @@ namespace DigiControl.Tests
             if (!localExisted)
                 Assert.True(UserSettings.LoadSettings(Path.Combine(_dir, "UserSettings.ini")).SaveSettings(local));
 
+            // Mono's save dialog opens on the desktop folder and stops with a message box where it is missing
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop, Environment.SpecialFolderOption.DoNotVerify));
             string zip = Path.Combine(_dir, "Service.zip");
             var chosen = new System.Collections.Generic.List<string>();
             bool created;
