@@ -124,27 +124,6 @@ namespace MeldaTra.UI.Binding
                     }
                     catch (Exception) { Debug.Print("### ERROR SetLokalBinding: " + _controlPropertyName.ToString()); }
                 }
-                // Mono's bindings follow only "<Property>Changed" events, not the model's PropertyChanged (as .NET's do):
-                // the model's PropertyChanged reads the value into the controls
-                var notifying = model as INotifyPropertyChanged;
-                if (notifying != null)
-                {
-                    notifying.PropertyChanged -= ModelPropertyChanged;
-                    notifying.PropertyChanged += ModelPropertyChanged;
-                }
-            }
-        }
-
-        private void ModelPropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            if (e.PropertyName != _modelPropertyName) return;
-            foreach (var bindableComponent in BindingControls)
-            {
-                var b = bindableComponent.DataBindings[_controlPropertyName];
-                var control = bindableComponent as Control ?? (bindableComponent as ToolStripItem)?.Owner;
-                if (b == null || b.DataSource != sender) continue;
-                if (control != null && control.IsHandleCreated && control.InvokeRequired) control.BeginInvoke((Action)b.ReadValue);
-                else b.ReadValue();
             }
         }
     }
