@@ -29,6 +29,12 @@ namespace MeldaTra.UI.Forms.Search
             var dcFile = AppContext.ApplicationSettings.SettingsFile;
             var persisenceFactory = AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>();
             SearchModel = persisenceFactory.Load<DeviceSearchSettingsModel>(dcFile);
+            if (SearchModel == null)
+            {
+                // Without the settings file (first start) the search starts from the attribute defaults
+                SearchModel = new DeviceSearchSettingsModel();
+                persisenceFactory.InitializeWithDefaultValues(SearchModel);
+            }
             ((MeldaTra.Factory.Services.CBCFServiceBase)SearchModel).Initialize(AppContext);
             SearchModel.PropertyChanged += SearchModelPropertyChanged;
 
