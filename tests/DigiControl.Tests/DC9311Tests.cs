@@ -91,12 +91,12 @@ namespace DigiControl.Tests
             return (CBD9311Pluging)context.GetService<IBCDDeviceManager>().GetDevice("9311");
         }
 
-        private CBCCSettingsBase UdpSettings() => CBCCSettingsBase.FactoryUDP("", "", 2000, 2, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), _standIn.Device.EndPoint);
+        private CBCCSettingsBase UdpSettings(IPEndPoint device = null) => CBCCSettingsBase.FactoryUDP("", "", 2000, 2, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), device ?? _standIn.Device.EndPoint);
 
         /// <summary>
         /// The device as the device search fills it: IdentDevice on the settings of the answering address.
         /// </summary>
-        private CBD9311Device Ident() => (CBD9311Device)PlugIn().IdentDevice(UdpSettings());
+        private CBD9311Device Ident(IPEndPoint device = null) => (CBD9311Device)PlugIn().IdentDevice(UdpSettings(device));
 
         private static string Query(CBD9311Pluging plugIn, CBD9311Device device, string command)
         {
@@ -491,7 +491,10 @@ namespace DigiControl.Tests
         public void TeachInTakesTheLiveChannelValueIntoTheProgram()
         {
             var plugIn = PlugIn();
-            var device = Ident();
+            // the teach-in writes the edited program to the device: a stand-in of its own, so the others keep theirs
+            using (var own = new DeviceStandInFixture("9311", "654322", "127.0.0.1"))
+            {
+            var device = Ident(own.EndPoint);
             var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
             parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;
             float live = float.Parse(Query(plugIn, device, "MKAL? 0"), System.Globalization.CultureInfo.InvariantCulture);
@@ -512,6 +515,7 @@ namespace DigiControl.Tests
             });
             Assert.True(captions.Contains(Res.TeachinCalibrationValue), string.Join("/", captions));
             Assert.Equal("1", Query(plugIn, device, "MEFR?"));     // measuring released again
+            }
         }
 
         [Fact]
