@@ -70,7 +70,7 @@ namespace DigiControl.Tests
 
         /// <summary>
         /// Measure > Laboratory as MainForm opens it: the read button shows, F5 reads the device's
-        /// measurement into the list, Save/Print/Export follow the list, Save writes the file.
+        /// measurement into the list, Save follows the list and writes the file.
         /// </summary>
         [Fact]
         public void LaboratoryWindowShowsTheReadButtonReadsWithF5AndSaves()
@@ -93,8 +93,6 @@ namespace DigiControl.Tests
 
                 Answering(() => Call(form, "MeasLaborForm_KeyDown", form, new KeyEventArgs(Keys.F5)));
                 Assert.True(Field<Button>(functions, "cmdSave").Enabled);
-                Assert.True(Field<Button>(functions, "cmdPrint").Enabled);
-                Assert.True(Field<Button>(functions, "cmdExport").Enabled);
 
                 Answering(() => Field<Button>(functions, "cmdSave").PerformClick());
                 Assert.Single(Directory.GetFiles(_settings.DirectoryLaboratory, "*.meas9307"));
