@@ -486,7 +486,7 @@ namespace MeldaTra.Communication.Enums
       CRbcc = n_8_1,
       NoEscape = n_8_1,
       _81n = n_8_1,
-      EVEN_8_8_1 = e_8_1,
+      EVEN_8_8_1 = n_8_1, // the USB format of the 9307/9311: over USB only 8N1 (EBCCUsbDataFormats, the USB search's _81n)
       OneBitStart_7DataBits_EvenParity_OneBitStop = e_7_1
    }
 

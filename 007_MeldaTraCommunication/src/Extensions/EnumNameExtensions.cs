@@ -11,7 +11,7 @@ namespace MeldaTra.Communication.Extensions
     {
         /// <summary>
         /// Liefert den zuerst deklarierten Namen des Wertes, so wie ihn Ressourcen-Schlüssel und
-        /// gespeicherte Texte verwenden (z.B. "e_8_1" und nicht "EVEN_8_8_1")
+        /// gespeicherte Texte verwenden (z.B. "n_8_1" und nicht "CRbcc")
         /// </summary>
         public static string DeclaredName(this Enum value)
         {
