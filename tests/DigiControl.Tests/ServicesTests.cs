@@ -226,5 +226,18 @@ namespace DigiControl.Tests
                 Assert.Contains("9307", found.DeviceTypeName);
             }
         }
+
+        [Fact]
+        public void SearchSettingsTakeTheUsbFormatsOfAllDeviceTypesAsFormatsTheirFileKnows()
+        {
+            // as the search dialog on a first start: the attribute defaults, then the presets of the plug-ins
+            ProgramStart.Settings(_dir);
+            var model = new DeviceSearchSettingsModel();
+            ProgramStart.Context().GetService<IBCPPersistenceProvider>().InitializeWithDefaultValues(model);
+            model.Initialize(ProgramStart.Context());
+            // the dialog's OK saves them through their type converter (a value the USB enum lacks failed there)
+            var converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(EBCCUsbDataFormats));
+            Assert.Equal(new[] { "n_8_1" }, model.UsbDataFormats.Select(f => converter.ConvertToInvariantString(f)));
+        }
     }
 }
