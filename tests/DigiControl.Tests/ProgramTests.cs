@@ -259,6 +259,62 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ServiceArgumentStartsTheMainFormWithTheServiceItemsOfItsServiceMenu()
+        {
+            // Main's own files, as they are before: afterwards each comes back and what the run added goes
+            var appConsts = Dc.GetType("DigiControl.Settings.AppConsts");
+            var folders = new[] { "CommonApplicationPath", "UserApplicationPath" }.Select(p => (string)appConsts.GetProperty(p).GetValue(null)).ToList();
+            Func<IEnumerable<string>> files = () => folders.Where(Directory.Exists).SelectMany(f => Directory.GetFiles(f, "*", SearchOption.AllDirectories));
+            var before = files().ToDictionary(f => f, File.ReadAllBytes);
+            var items = new[] { "mnuSpecialTeds", "mnuServiceVerstaerkertest", "mnuServiceGrundabgleichLaden", "mnuServiceDefaultInitialisierung" };
+            string shown = null;
+            try
+            {
+                // the master without a password (no logon dialog), no licence prompt
+                string ini = folders[0] + "\\" + ApplicationSettings.FILE_NAME;
+                var app = ApplicationSettings.LoadSettings(ini);
+                app.MasterPasswort = "_NONE_PWD_";
+                app.RequestLicenceAtProgramStart = 0;
+                Assert.True(app.SaveSettings(ini));
+
+                // the running main form: its items once shown (at most 10 s), then it is closed
+                var end = DateTime.MaxValue;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var form = Application.OpenForms.OfType<DigiControlUI.MainForm>().SingleOrDefault(f => f.Visible);
+                        if (form == null)
+                            return;
+                        end = end == DateTime.MaxValue ? DateTime.Now.AddSeconds(10) : end;
+                        shown = string.Join(" ", items.Where(item => TestSupport.Field<ToolStripMenuItem>(form, item).Available));
+                        if (shown == string.Join(" ", items) || DateTime.Now > end)
+                        {
+                            timer.Stop();
+                            form.Close();
+                        }
+                    };
+                    timer.Start();
+                    typeof(SplashScreen).GetField("_frmSplash", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                    Dc.GetType("DigiControl.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "SERVICE" } });
+                }
+            }
+            finally
+            {
+                foreach (string file in files())
+                {
+                    if (before.ContainsKey(file))
+                        File.WriteAllBytes(file, before[file]);
+                    else
+                        File.Delete(file);
+                }
+                // Main's end disposes the process's one logger (its process ends then): the next start here gets a new one
+                ((System.Collections.IDictionary)TestSupport.Field(TestSupport.Field(TestSupport.Field(_context, "Factory"), "_serviceSettings"), "_factorySingelton")).Remove(typeof(MeldaTra.Logging.Contracts.IBCLLogger));
+            }
+            Assert.Equal(string.Join(" ", items), shown);
+        }
+
+        [Fact]
         public void DeviceListSavedToDeviceListInfLoadsBackWithItsDevice()
         {
             var app = ApplicationSettings.LoadSettings(IniFile);
