@@ -258,26 +258,25 @@ namespace DigiControl.Tests
             }
         }
 
-        [Fact]
-        public void ServiceArgumentStartsTheMainFormWithTheServiceItemsOfItsServiceMenu()
+        /// <summary>
+        /// Program.Main started with the argument, on Main's own files (as they are before: afterwards each comes back and
+        /// what the run added goes), the master without a password (no logon dialog), no licence prompt. While the main
+        /// form runs, each tick asks shown; its true (or 10 s) closes the form.
+        /// </summary>
+        private void StartMain(string argument, Func<DigiControlUI.MainForm, bool> shown)
         {
-            // Main's own files, as they are before: afterwards each comes back and what the run added goes
             var appConsts = Dc.GetType("DigiControl.Settings.AppConsts");
             var folders = new[] { "CommonApplicationPath", "UserApplicationPath" }.Select(p => (string)appConsts.GetProperty(p).GetValue(null)).ToList();
             Func<IEnumerable<string>> files = () => folders.Where(Directory.Exists).SelectMany(f => Directory.GetFiles(f, "*", SearchOption.AllDirectories));
             var before = files().ToDictionary(f => f, File.ReadAllBytes);
-            var items = new[] { "mnuSpecialTeds", "mnuServiceVerstaerkertest", "mnuServiceGrundabgleichLaden", "mnuServiceDefaultInitialisierung" };
-            string shown = null;
             try
             {
-                // the master without a password (no logon dialog), no licence prompt
                 string ini = folders[0] + "\\" + ApplicationSettings.FILE_NAME;
                 var app = ApplicationSettings.LoadSettings(ini);
                 app.MasterPasswort = "_NONE_PWD_";
                 app.RequestLicenceAtProgramStart = 0;
                 Assert.True(app.SaveSettings(ini));
 
-                // the running main form: its items once shown (at most 10 s), then it is closed
                 var end = DateTime.MaxValue;
                 using (var timer = new Timer { Interval = 100 })
                 {
@@ -287,8 +286,7 @@ namespace DigiControl.Tests
                         if (form == null)
                             return;
                         end = end == DateTime.MaxValue ? DateTime.Now.AddSeconds(10) : end;
-                        shown = string.Join(" ", items.Where(item => TestSupport.Field<ToolStripMenuItem>(form, item).Available));
-                        if (shown == string.Join(" ", items) || DateTime.Now > end)
+                        if (shown(form) || DateTime.Now > end)
                         {
                             timer.Stop();
                             form.Close();
@@ -296,7 +294,7 @@ namespace DigiControl.Tests
                     };
                     timer.Start();
                     typeof(SplashScreen).GetField("_frmSplash", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-                    Dc.GetType("DigiControl.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "SERVICE" } });
+                    Dc.GetType("DigiControl.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { argument } });
                 }
             }
             finally
@@ -308,10 +306,38 @@ namespace DigiControl.Tests
                     else
                         File.Delete(file);
                 }
-                // Main's end disposes the process's one logger (its process ends then): the next start here gets a new one
+                // what the end of Main's process does: its single-instance mutex is free again, and as Main disposed the
+                // process's one logger, the next start here gets a new one
+                ((System.Threading.Mutex)Dc.GetType("DigiControl.Program").GetField("SingleInstanceMutex", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).ReleaseMutex();
                 ((System.Collections.IDictionary)TestSupport.Field(TestSupport.Field(TestSupport.Field(_context, "Factory"), "_serviceSettings"), "_factorySingelton")).Remove(typeof(MeldaTra.Logging.Contracts.IBCLLogger));
             }
+        }
+
+        [Fact]
+        public void ServiceArgumentStartsTheMainFormWithTheServiceItemsOfItsServiceMenu()
+        {
+            var items = new[] { "mnuSpecialTeds", "mnuServiceVerstaerkertest", "mnuServiceGrundabgleichLaden", "mnuServiceDefaultInitialisierung" };
+            string shown = null;
+            StartMain("SERVICE", form => (shown = string.Join(" ", items.Where(item => TestSupport.Field<ToolStripMenuItem>(form, item).Available))) == string.Join(" ", items));
             Assert.Equal(string.Join(" ", items), shown);
+        }
+
+        [Fact]
+        public void PlusArgumentStartsMeasurementModeThatFindsNoStationInTheEmptyList()
+        {
+            // the autostart link's "+": the main form starts the measurement of its list at once
+            var captions = new List<string>();
+            StartMain("+", form =>
+            {
+                bool answered = captions.Count > 0;
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    captions.Add(box.Text);
+                    box.DialogResult = DialogResult.OK;
+                }
+                return answered;
+            });
+            Assert.Equal(new[] { GALSAZA.DigiControl.Resources.Properties.Resources.TitleNoDeviceInDeviceList }, captions);
         }
 
         [Fact]
