@@ -430,9 +430,9 @@ namespace DigiControl.Tests
 
         /// <summary>
         /// Runs a job: the modal dialog it opens (not a message box) gets dialog and then closes, its message
-        /// boxes are answered OK; returns the captions of both. Whatever is still open after 30 s is closed.
+        /// boxes are answered with answer; returns the captions of both. Whatever is still open after 30 s is closed.
         /// </summary>
-        private static List<string> Dialogs(Action job, Action<Form> dialog = null)
+        private static List<string> Dialogs(Action job, Action<Form> dialog = null, DialogResult answer = DialogResult.OK)
         {
             var captions = new List<string>();
             var handled = new HashSet<Form>();
@@ -445,7 +445,7 @@ namespace DigiControl.Tests
                     {
                         captions.Add(form.GetType().Name == "MessageBoxForm" ? form.Text : form.GetType().Name);
                         if (form.GetType().Name == "MessageBoxForm" || DateTime.Now > end)
-                            form.DialogResult = DialogResult.OK;
+                            form.DialogResult = form.GetType().Name == "MessageBoxForm" ? answer : DialogResult.OK;
                         else    // after this tick: Mono's timer does not tick inside its own tick
                             form.BeginInvoke(new Action(() => { dialog?.Invoke(form); form.Close(); }));
                     }
@@ -518,6 +518,37 @@ namespace DigiControl.Tests
                 shown = Dialogs(() => ClickToolbarItem(form, "UIOutlookToolbarScopeFavorites", "ParameterNew"));
             });
             Assert.Equal(new[] { nameof(DeviceTypeSelectForm) }, shown);
+        }
+
+        [Fact]
+        public void StationRemovedAndDeviceListDeletedFromTheMainFormOnlyAfterTheirQuestion()
+        {
+            var asked = new List<string>();
+            WithMainForm((app, user) =>
+            {
+                app.CurrentUserRights = int.MaxValue;
+                user.MessageDeviceListChanged = false;
+            }, form =>
+            {
+                var list = (DeviceListModel)Get(Get(Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null), "DeviceListController"), "DeviceList");
+                list.Add("Network", "Netzwerk");
+                foreach (string serial in new[] { "111111", "222222" })
+                {
+                    var device = _context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject();
+                    device.Serial = serial;
+                    device.CommunicationSettings = new CBCCSettingsUdp();
+                    list.AddDevice("Network", device);
+                }
+                // Edit > remove station on the selected one, then File > device list > delete: each asks first
+                list.SelectedDevice = list.GetDeviceList().First();
+                asked.AddRange(Dialogs(() => TestSupport.Call(form, "mnuEditRemoveDevice_Click", null, EventArgs.Empty), answer: DialogResult.No));
+                Assert.Equal(2, list.DevicesCount);
+                asked.AddRange(Dialogs(() => TestSupport.Call(form, "mnuEditRemoveDevice_Click", null, EventArgs.Empty), answer: DialogResult.Yes));
+                Assert.Equal("222222", list.GetDeviceList().Single().Serial);
+                asked.AddRange(Dialogs(() => TestSupport.Call(form, "mnuFileDeviceListDelete_Click", null, EventArgs.Empty), answer: DialogResult.Yes));
+                Assert.Equal(0, list.DevicesCount);
+            });
+            Assert.Equal(3, asked.Count);
         }
 
         [Fact]
