@@ -552,6 +552,43 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void InterfaceContextMenuSetsThePortSettingsOfItsStationsAndRemovesTheInterface()
+        {
+            WithMainForm((app, user) =>
+            {
+                app.CurrentUserRights = int.MaxValue;
+                user.MessageDeviceListChanged = false;
+            }, form =>
+            {
+                var list = (DeviceListModel)Get(Get(Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null), "DeviceListController"), "DeviceList");
+                var device = _context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject();
+                device.Serial = "111111";
+                device.CommunicationSettings = new CBCCSettingsUdp();
+                list.Add("Network", "Netzwerk");
+                list.AddDevice("Network", device);
+
+                // right click on the interface in the list: its menu, first item the port settings
+                TestSupport.Call(form, "DeviceListMainUiDeviceListEvents", TestSupport.Field(form, "uctDeviceListMain"),
+                    new MeldaTra.UI.Controls.DeviceList.Events.DeviceListGroupeShowContextMenuEventArgs(list.GetDeviceGroupe(device), System.Drawing.Point.Empty));
+                var menu = TestSupport.Field<ContextMenuStrip>(TestSupport.Field(form, "_deviceListGroupeContextMenueController"), "_contextMenu");
+                Assert.Equal(2, menu.Items.Count);
+                Dialogs(() => menu.Items[0].PerformClick(), dialog =>
+                {
+                    TestSupport.Field<NumericUpDown>(dialog, "nudTimeOut").Value = 1500;
+                    TestSupport.Field<NumericUpDown>(dialog, "nudWriteAttempts").Value = 7;
+                    TestSupport.Field<CheckBox>(dialog, "cbComLogger").Checked = true;
+                    TestSupport.Field<Button>(dialog, "butOk").PerformClick();
+                });
+                Assert.Equal(1500, device.CommunicationSettings.Timeout);
+                Assert.Equal(7, device.CommunicationSettings.WriteAttempts);
+                Assert.True(device.CommunicationSettings.IsLoggingEnabled);
+
+                menu.Items[1].PerformClick();
+                Assert.Empty(list);
+            });
+        }
+
+        [Fact]
         public void PlcRemoteControlSwitchedOnTakesNoCommandWithoutTheMeasuringLicence()
         {
             var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
