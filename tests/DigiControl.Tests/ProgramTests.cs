@@ -589,6 +589,33 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void FavouriteAddedInTheFavouritesDialogIsSavedAndShownInTheToolbar()
+        {
+            string[] saved = null;
+            List<object> shown = null;
+            string first = null;
+            WithMainForm((app, user) =>
+            {
+                user.UIOutlookToolbarFavorites = new string[0];
+                first = app.AvailableOutlookScopes.GetScopeByIndex(0).GetFuncName();
+            }, form =>
+            {
+                // Edit > favourites: the first command of all added, OK
+                Dialogs(() => TestSupport.Call(form, "mnuEditFavorites_Click", null, EventArgs.Empty), dialog =>
+                {
+                    TestSupport.Call(dialog, "btnAdd_Click", null, EventArgs.Empty);
+                    TestSupport.Field<Button>(dialog, "butOk").PerformClick();
+                });
+                saved = ((UserSettings)_context.UserSettings).UIOutlookToolbarFavorites;
+                var items = TestSupport.Field<Control>(form, "uctToolBarMain").Controls["UICtrl UIOutlookToolbarScopeFavorites"].Controls.Find("panItemHost", true).Single().Controls;
+                shown = items.Cast<Control>().Select(c => Get(TestSupport.Field(c, "_item"), "Tag")).ToList();
+            });
+            Assert.Equal(new[] { first }, saved);
+            Assert.Equal(new object[] { first }, shown);
+            Assert.Equal(new[] { first }, UserSettings.LoadSettings(Path.Combine(_dir, "UserSettings.ini")).UIOutlookToolbarFavorites);
+        }
+
+        [Fact]
         public void PlcRemoteControlSwitchedOnTakesNoCommandWithoutTheMeasuringLicence()
         {
             var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
