@@ -600,9 +600,10 @@ namespace DigiControl.Tests
                 first = app.AvailableOutlookScopes.GetScopeByIndex(0).GetFuncName();
             }, form =>
             {
-                // Edit > favourites: the first command of all added, OK
+                // Edit > favourites: the first command of all clicked and added, OK
                 Dialogs(() => TestSupport.Call(form, "mnuEditFavorites_Click", null, EventArgs.Empty), dialog =>
                 {
+                    TestSupport.Field<ListBox>(dialog, "lbCommands").SelectedIndex = 0;
                     TestSupport.Call(dialog, "btnAdd_Click", null, EventArgs.Empty);
                     TestSupport.Field<Button>(dialog, "butOk").PerformClick();
                 });
