@@ -258,6 +258,88 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>
+        /// Program.Main started with the argument, on Main's own files (as they are before: afterwards each comes back and
+        /// what the run added goes), the master without a password (no logon dialog), no licence prompt. While the main
+        /// form runs, each tick asks shown; its true (or 10 s) closes the form.
+        /// </summary>
+        private void StartMain(string argument, Func<DigiControlUI.MainForm, bool> shown)
+        {
+            var appConsts = Dc.GetType("DigiControl.Settings.AppConsts");
+            var folders = new[] { "CommonApplicationPath", "UserApplicationPath" }.Select(p => (string)appConsts.GetProperty(p).GetValue(null)).ToList();
+            Func<IEnumerable<string>> files = () => folders.Where(Directory.Exists).SelectMany(f => Directory.GetFiles(f, "*", SearchOption.AllDirectories));
+            var before = files().ToDictionary(f => f, File.ReadAllBytes);
+            try
+            {
+                string ini = folders[0] + "\\" + ApplicationSettings.FILE_NAME;
+                var app = ApplicationSettings.LoadSettings(ini);
+                app.MasterPasswort = "_NONE_PWD_";
+                app.RequestLicenceAtProgramStart = 0;
+                Assert.True(app.SaveSettings(ini));
+
+                var end = DateTime.MaxValue;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var form = Application.OpenForms.OfType<DigiControlUI.MainForm>().SingleOrDefault(f => f.Visible);
+                        if (form == null)
+                            return;
+                        end = end == DateTime.MaxValue ? DateTime.Now.AddSeconds(10) : end;
+                        if (shown(form) || DateTime.Now > end)
+                        {
+                            timer.Stop();
+                            form.Close();
+                        }
+                    };
+                    timer.Start();
+                    typeof(SplashScreen).GetField("_frmSplash", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                    Dc.GetType("DigiControl.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { argument } });
+                }
+            }
+            finally
+            {
+                foreach (string file in files())
+                {
+                    if (before.ContainsKey(file))
+                        File.WriteAllBytes(file, before[file]);
+                    else
+                        File.Delete(file);
+                }
+                // what the end of Main's process does: its single-instance mutex is free again, and as Main disposed the
+                // process's one logger, the next start here gets a new one
+                ((System.Threading.Mutex)Dc.GetType("DigiControl.Program").GetField("SingleInstanceMutex", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).ReleaseMutex();
+                ((System.Collections.IDictionary)TestSupport.Field(TestSupport.Field(TestSupport.Field(_context, "Factory"), "_serviceSettings"), "_factorySingelton")).Remove(typeof(MeldaTra.Logging.Contracts.IBCLLogger));
+            }
+        }
+
+        [Fact]
+        public void ServiceArgumentStartsTheMainFormWithTheServiceItemsOfItsServiceMenu()
+        {
+            var items = new[] { "mnuSpecialTeds", "mnuServiceVerstaerkertest", "mnuServiceGrundabgleichLaden", "mnuServiceDefaultInitialisierung" };
+            string shown = null;
+            StartMain("SERVICE", form => (shown = string.Join(" ", items.Where(item => TestSupport.Field<ToolStripMenuItem>(form, item).Available))) == string.Join(" ", items));
+            Assert.Equal(string.Join(" ", items), shown);
+        }
+
+        [Fact]
+        public void PlusArgumentStartsMeasurementModeThatFindsNoStationInTheEmptyList()
+        {
+            // the autostart link's "+": the main form starts the measurement of its list at once
+            var captions = new List<string>();
+            StartMain("+", form =>
+            {
+                bool answered = captions.Count > 0;
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    captions.Add(box.Text);
+                    box.DialogResult = DialogResult.OK;
+                }
+                return answered;
+            });
+            Assert.Equal(new[] { GALSAZA.DigiControl.Resources.Properties.Resources.TitleNoDeviceInDeviceList }, captions);
+        }
+
         [Fact]
         public void DeviceListSavedToDeviceListInfLoadsBackWithItsDevice()
         {
@@ -348,9 +430,9 @@ namespace DigiControl.Tests
 
         /// <summary>
         /// Runs a job: the modal dialog it opens (not a message box) gets dialog and then closes, its message
-        /// boxes are answered OK; returns the captions of both. Whatever is still open after 30 s is closed.
+        /// boxes are answered with answer; returns the captions of both. Whatever is still open after 30 s is closed.
         /// </summary>
-        private static List<string> Dialogs(Action job, Action<Form> dialog = null)
+        private static List<string> Dialogs(Action job, Action<Form> dialog = null, DialogResult answer = DialogResult.OK)
         {
             var captions = new List<string>();
             var handled = new HashSet<Form>();
@@ -363,7 +445,7 @@ namespace DigiControl.Tests
                     {
                         captions.Add(form.GetType().Name == "MessageBoxForm" ? form.Text : form.GetType().Name);
                         if (form.GetType().Name == "MessageBoxForm" || DateTime.Now > end)
-                            form.DialogResult = DialogResult.OK;
+                            form.DialogResult = form.GetType().Name == "MessageBoxForm" ? answer : DialogResult.OK;
                         else    // after this tick: Mono's timer does not tick inside its own tick
                             form.BeginInvoke(new Action(() => { dialog?.Invoke(form); form.Close(); }));
                     }
@@ -436,6 +518,102 @@ namespace DigiControl.Tests
                 shown = Dialogs(() => ClickToolbarItem(form, "UIOutlookToolbarScopeFavorites", "ParameterNew"));
             });
             Assert.Equal(new[] { nameof(DeviceTypeSelectForm) }, shown);
+        }
+
+        [Fact]
+        public void StationRemovedAndDeviceListDeletedFromTheMainFormOnlyAfterTheirQuestion()
+        {
+            var asked = new List<string>();
+            WithMainForm((app, user) =>
+            {
+                app.CurrentUserRights = int.MaxValue;
+                user.MessageDeviceListChanged = false;
+            }, form =>
+            {
+                var list = (DeviceListModel)Get(Get(Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null), "DeviceListController"), "DeviceList");
+                list.Add("Network", "Netzwerk");
+                foreach (string serial in new[] { "111111", "222222" })
+                {
+                    var device = _context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject();
+                    device.Serial = serial;
+                    device.CommunicationSettings = new CBCCSettingsUdp();
+                    list.AddDevice("Network", device);
+                }
+                // Edit > remove station on the selected one, then File > device list > delete: each asks first
+                list.SelectedDevice = list.GetDeviceList().First();
+                asked.AddRange(Dialogs(() => TestSupport.Call(form, "mnuEditRemoveDevice_Click", null, EventArgs.Empty), answer: DialogResult.No));
+                Assert.Equal(2, list.DevicesCount);
+                asked.AddRange(Dialogs(() => TestSupport.Call(form, "mnuEditRemoveDevice_Click", null, EventArgs.Empty), answer: DialogResult.Yes));
+                Assert.Equal("222222", list.GetDeviceList().Single().Serial);
+                asked.AddRange(Dialogs(() => TestSupport.Call(form, "mnuFileDeviceListDelete_Click", null, EventArgs.Empty), answer: DialogResult.Yes));
+                Assert.Equal(0, list.DevicesCount);
+            });
+            Assert.Equal(3, asked.Count);
+        }
+
+        [Fact]
+        public void InterfaceContextMenuSetsThePortSettingsOfItsStationsAndRemovesTheInterface()
+        {
+            WithMainForm((app, user) =>
+            {
+                app.CurrentUserRights = int.MaxValue;
+                user.MessageDeviceListChanged = false;
+            }, form =>
+            {
+                var list = (DeviceListModel)Get(Get(Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null), "DeviceListController"), "DeviceList");
+                var device = _context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject();
+                device.Serial = "111111";
+                device.CommunicationSettings = new CBCCSettingsUdp();
+                list.Add("Network", "Netzwerk");
+                list.AddDevice("Network", device);
+
+                // right click on the interface in the list: its menu, first item the port settings
+                TestSupport.Call(form, "DeviceListMainUiDeviceListEvents", TestSupport.Field(form, "uctDeviceListMain"),
+                    new MeldaTra.UI.Controls.DeviceList.Events.DeviceListGroupeShowContextMenuEventArgs(list.GetDeviceGroupe(device), System.Drawing.Point.Empty));
+                var menu = TestSupport.Field<ContextMenuStrip>(TestSupport.Field(form, "_deviceListGroupeContextMenueController"), "_contextMenu");
+                Assert.Equal(2, menu.Items.Count);
+                Dialogs(() => menu.Items[0].PerformClick(), dialog =>
+                {
+                    TestSupport.Field<NumericUpDown>(dialog, "nudTimeOut").Value = 1500;
+                    TestSupport.Field<NumericUpDown>(dialog, "nudWriteAttempts").Value = 7;
+                    TestSupport.Field<CheckBox>(dialog, "cbComLogger").Checked = true;
+                    TestSupport.Field<Button>(dialog, "butOk").PerformClick();
+                });
+                Assert.Equal(1500, device.CommunicationSettings.Timeout);
+                Assert.Equal(7, device.CommunicationSettings.WriteAttempts);
+                Assert.True(device.CommunicationSettings.IsLoggingEnabled);
+
+                menu.Items[1].PerformClick();
+                Assert.Empty(list);
+            });
+        }
+
+        [Fact]
+        public void FavouriteAddedInTheFavouritesDialogIsSavedAndShownInTheToolbar()
+        {
+            string[] saved = null;
+            List<object> shown = null;
+            string first = null;
+            WithMainForm((app, user) =>
+            {
+                user.UIOutlookToolbarFavorites = new string[0];
+                first = app.AvailableOutlookScopes.GetScopeByIndex(0).GetFuncName();
+            }, form =>
+            {
+                // Edit > favourites: the first command of all clicked and added, OK
+                Dialogs(() => TestSupport.Call(form, "mnuEditFavorites_Click", null, EventArgs.Empty), dialog =>
+                {
+                    TestSupport.Field<ListBox>(dialog, "lbCommands").SelectedIndex = 0;
+                    TestSupport.Call(dialog, "btnAdd_Click", null, EventArgs.Empty);
+                    TestSupport.Field<Button>(dialog, "butOk").PerformClick();
+                });
+                saved = ((UserSettings)_context.UserSettings).UIOutlookToolbarFavorites;
+                var items = TestSupport.Field<Control>(form, "uctToolBarMain").Controls["UICtrl UIOutlookToolbarScopeFavorites"].Controls.Find("panItemHost", true).Single().Controls;
+                shown = items.Cast<Control>().Select(c => Get(TestSupport.Field(c, "_item"), "Tag")).ToList();
+            });
+            Assert.Equal(new[] { first }, saved);
+            Assert.Equal(new object[] { first }, shown);
+            Assert.Equal(new[] { first }, UserSettings.LoadSettings(Path.Combine(_dir, "UserSettings.ini")).UIOutlookToolbarFavorites);
         }
 
         [Fact]
