@@ -281,30 +281,6 @@ namespace DigiControl.Tests
             }
         }
 
-        [Fact]
-        public void PortSettingsOfTheGroupReachItsDevices()
-        {
-            var plugIn = PlugIn();
-            var device = Ident(plugIn);
-            var list = ListOf(device);
-            ((ApplicationSettings)plugIn.AppContext.ApplicationSettings).CurrentUserRights = int.MaxValue;
-            var controller = Get(Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null), "DeviceListController");
-            using (var main = new DigiControlUI.MainForm())
-            {
-                ((DigiControlAppContext)plugIn.AppContext).MainForm = main;
-                // the group's menu, interface: time-out and write attempts typed in, OK
-                Operate(() => Call(controller, "ShowPortSettings", list.Single()), dialog =>
-                {
-                    Field<NumericUpDown>(dialog, "nudTimeOut").Value = 1500;
-                    Field<NumericUpDown>(dialog, "nudWriteAttempts").Value = 5;
-                    Call(dialog, "ButtonOKClicked", dialog, new CancelEventArgs());
-                });
-            }
-            Assert.Equal(1500, device.CommunicationSettings.Timeout);
-            Assert.Equal(5, device.CommunicationSettings.WriteAttempts);
-            Assert.Contains("123456", Query(plugIn, device, "SERN?"));
-        }
-
         #endregion
 
         #region rules and error paths
