@@ -40,7 +40,9 @@ namespace MeldaTra.UI.Binding
 
             _controlPropertyName = controlPropertyName;
 
-            _updateMode = updateMode;
+            // Mono's modal dialog disables its owner through Control.Enabled (Windows disables only the window), which an
+            // Enabled binding would write into the model (limit switches and buttons off): Enabled shows the model only
+            _updateMode = controlPropertyName == "Enabled" ? DataSourceUpdateMode.Never : updateMode;
 
             BindingControls = controlsToBind;
         }
