@@ -69,15 +69,14 @@ namespace DigiControl.Tests
         }
 
         /// <summary>
-        /// Measure > Laboratory as MainForm opens it: the read button shows, F5 reads the device's
-        /// measurement into the list, Save follows the list and writes the file.
+        /// Measure > Laboratory as MainForm opens it: the read button shows, F5 without a part leaves it usable, F5 reads
+        /// the device's measurement into the list, Save/Print/Export follow the list, Save writes the file.
         /// </summary>
         [Fact]
         public void LaboratoryWindowShowsTheReadButtonReadsWithF5AndSaves()
         {
             var device = Device();
             string answer;
-            Assert.True(((CBD9307Pluging)_context.GetService<IBCDDeviceManager>().GetDevice("9307")).WriteReadCommand((CBCDDeviceBase)device, "STRT!", out answer));
             var user = (UserSettings)_context.UserSettings;
             user.ExportAllFiles = user.ExportAutoNamedSaveFiles = true;
             using (var form = new MeasLaborForm())
@@ -91,8 +90,14 @@ namespace DigiControl.Tests
                 Assert.True(read.Enabled);
                 Assert.False(Field<Button>(functions, "cmdSave").Enabled);
 
+                // no part measured yet: the read ends in its error window, whose modal loop leaves the buttons as they were
+                Answering(() => Call(form, "MeasLaborForm_KeyDown", form, new KeyEventArgs(Keys.F5)));
+                Assert.True(read.Enabled);
+                Assert.True(((CBD9307Pluging)_context.GetService<IBCDDeviceManager>().GetDevice("9307")).WriteReadCommand((CBCDDeviceBase)device, "STRT!", out answer));
                 Answering(() => Call(form, "MeasLaborForm_KeyDown", form, new KeyEventArgs(Keys.F5)));
                 Assert.True(Field<Button>(functions, "cmdSave").Enabled);
+                Assert.True(Field<Button>(functions, "cmdPrint").Enabled);
+                Assert.True(Field<Button>(functions, "cmdExport").Enabled);
 
                 Answering(() => Field<Button>(functions, "cmdSave").PerformClick());
                 Assert.Single(Directory.GetFiles(_settings.DirectoryLaboratory, "*.meas9307"));

@@ -17,6 +17,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
             {
                 components.Dispose();
             }
+            // Mono's grid clears its selection while it is disposed, after the graph beside it (closing the viewer failed)
+            dgvProtocolFiles.SelectionChanged -= dgvProtocolFiles_SelectionChanged;
             base.Dispose(disposing);
         }
 

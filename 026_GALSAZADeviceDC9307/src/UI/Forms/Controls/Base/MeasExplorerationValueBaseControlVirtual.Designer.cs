@@ -82,14 +82,14 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
                 this.lvWindow.VirtualListSize = _relevantValues.Count;
                 foreach (var value in _relevantValues)
                 {
-                    var group = lvWindow.Groups[value.Groupe];
-                    ListViewItem item = new ListViewItem(value.Titel, group);
+                    // no group: a virtual list shows none, and Mono refuses an item in a virtual list's group
+                    ListViewItem item = new ListViewItem(value.Titel);
                     AddSubItems(item, value);
                     lstWindowsItems.Add(item);
                 }
             }
+            lvWindow.RetrieveVirtualItem += listView1_RetrieveVirtualItem;    // before EndUpdate: Mono paints the items in it
             lvWindow.EndUpdate();
-            lvWindow.RetrieveVirtualItem += listView1_RetrieveVirtualItem;
             lvWindow.ItemSelectionChanged += LvItemSelectionChanged;
         }
 
