@@ -111,6 +111,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
             this.lvWindow.Columns.Add("Value 1", 95, HorizontalAlignment.Right);
             this.lvWindow.Columns.Add("Value 2", 95, HorizontalAlignment.Right);
             this.lvWindow.Columns.Add("Value 3", 95, HorizontalAlignment.Right);
+            this.lvWindow.ShowGroups = false;    // a virtual list shows no groups; Mono's layout with visual styles fails on them
             this.lvWindow.VirtualMode = true;
         }
 
