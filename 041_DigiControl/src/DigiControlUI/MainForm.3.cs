@@ -345,7 +345,7 @@ namespace DigiControlUI
             {
                 // Starts a new instance of this same executable with the argument "protocol"; user
                 // settings are saved first so the new process reads the current values from disk.
-                string cmdString = $@"{Program.AppContext.CurrentStartAppPath}\{Program.AppContext.Name}.exe";
+                string cmdString = Path.Combine(Program.AppContext.CurrentStartAppPath, $"{Program.AppContext.Name}.exe");    // Mono takes the new process's folder from a '/' path only
                 Program.Settings.UserSettings.SaveSettings();
 
                 // If the executable is not found at the computed path, nothing happens and no
