@@ -61,7 +61,7 @@ namespace GALSAZA.Device.DC9311.Meas
         /// deserialization skips field initializers, so a list absent from older serialized data
         /// comes back null rather than empty.
         /// </summary>
-        private List<DC9311MeasValuesObject> _cacheMeasValuesObjects = new List<DC9311MeasValuesObject>();
+        private List<DC9311MeasValuesObject> _cacheMeasValuesObjects;    // null until GetMeasValuesObjects builds it (an empty list was taken for the built cache: no values)
         private List<float> hkrx1Values = new List<float>();
         private List<float> hkry1Values = new List<float>();
         private List<float> hdmi1Values = new List<float>();
