@@ -625,6 +625,11 @@ namespace DigiControl.Tests
             Assert.Equal(int.Parse(mall[6]), curve.X.Count);
             Assert.Equal(new[] { 0f, 10f }, new[] { curve.X.First(), curve.X.Last() });
             Assert.Equal(float.Parse(mall[19], CultureInfo.InvariantCulture), curve.Y1.Last(), 0);
+            using (var explorer = new GALSAZA.Device.DC9310.UI.Forms.Controls.Measure.uctrl9310MeasureExploreMeasdata())
+            {
+                explorer.ShowData(meas);    // the explorer's curve list (a virtual list) holds the curve's points
+                Assert.Equal(curve.X.Count, Field<ListView>(Field<Control>(Field<object>(explorer, "uctCurvedataTab"), "uctv"), "lvWindow").VirtualListSize);
+            }
         }
 
         [Fact]

@@ -561,6 +561,11 @@ namespace DigiControl.Tests
             Assert.Equal(meas.KRVA_LastPointIndex + 1, curve.X.Count);
             Assert.Equal(curve.X.Max(), meas.ALKU_Xmax_X, 2);
             Assert.Equal(curve.Y1.Max(), meas.ALKU_Ymax_Y, 0);
+            using (var explorer = new GALSAZA.Device.DC9311.UI.Forms.Controls.Measure.uctrl9311MeasureExploreMeasdata())
+            {
+                explorer.ShowData(meas);    // the explorer's curve list (a virtual list) holds the curve's points
+                Assert.Equal(curve.X.Count, Field<ListView>(Field<Control>(Field<object>(explorer, "uctCurvedataTab"), "uctv"), "lvWindow").VirtualListSize);
+            }
         }
 
         [Fact]

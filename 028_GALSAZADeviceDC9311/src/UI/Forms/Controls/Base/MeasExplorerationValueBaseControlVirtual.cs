@@ -82,14 +82,14 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
                 this.lvWindow.VirtualListSize = _relevantValues.Count;
                 foreach (var value in _relevantValues)
                 {
-                    var group = lvWindow.Groups[value.Groupe];
-                    ListViewItem item = new ListViewItem(value.Titel, group);
+                    // no group: a virtual list shows none, and Mono refuses an item in a virtual list's group
+                    ListViewItem item = new ListViewItem(value.Titel);
                     AddSubItems(item, value);
                     lstWindowsItems.Add(item);
                 }
             }
+            lvWindow.RetrieveVirtualItem += listView1_RetrieveVirtualItem;    // before EndUpdate: Mono paints the items in it
             lvWindow.EndUpdate();
-            lvWindow.RetrieveVirtualItem += listView1_RetrieveVirtualItem;
             lvWindow.ItemSelectionChanged += LvItemSelectionChanged;
         }
 
@@ -111,6 +111,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
             this.lvWindow.Columns.Add("Value 1", 95, HorizontalAlignment.Right);
             this.lvWindow.Columns.Add("Value 2", 95, HorizontalAlignment.Right);
             this.lvWindow.Columns.Add("Value 3", 95, HorizontalAlignment.Right);
+            this.lvWindow.ShowGroups = false;    // a virtual list shows no groups; Mono's layout with visual styles fails on them
             this.lvWindow.VirtualMode = true;
         }
 
