@@ -60,7 +60,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Base
                     item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems[2]);
                     item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems.Count > 3 ? this.lstWindowsItems[e.ItemIndex].SubItems[3] : new ListViewItem.ListViewSubItem());
                     item.Tag = this.lstWindowsItems[e.ItemIndex].Tag;
-                    e.Item = (ListViewItem)item.Clone();
+                    e.Item = item;    // the new item itself: Mono's clone of it shows no sub-items (the values)
                     item = null;
                 }
             }
