@@ -122,6 +122,9 @@ namespace DigiControl.Tests
                 Field<RadioButton>(mode, "radEthernetSearchSpecial").PerformClick();
                 Assert.True(form.SearchModel.EthernetUseBroadCastSpecial);
                 Assert.True(address.Enabled);
+                // the advanced search over it (a modal dialog) leaves the search's flags as they were
+                Answering(() => Call(form, "ButExtendetSearchClick", form, EventArgs.Empty));
+                Assert.True(form.SearchModel.EthernetSearchActiv && form.SearchModel.EthernetUseBroadCastSpecial);
 
                 address.TheIPAddress = IPAddress.Loopback;
                 var model = form.SearchModel;

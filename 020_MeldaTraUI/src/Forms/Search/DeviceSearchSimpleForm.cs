@@ -47,9 +47,10 @@ namespace MeldaTra.UI.Forms.Search
 
             // Each group box is enabled only while its channel's active flag is true, and follows
             // the flag on every change.
-            grpEthernet.DataBindings.Add("Enabled", SearchModel, "EthernetSearchActiv", false, DataSourceUpdateMode.OnPropertyChanged);
-            grpSerial.DataBindings.Add("Enabled", SearchModel, "SerialSearchActiv", false, DataSourceUpdateMode.OnPropertyChanged);
-            grpUsb.DataBindings.Add("Enabled", SearchModel, "UsbSearchActiv", false, DataSourceUpdateMode.OnPropertyChanged);
+            // Only so: Mono's modal dialogs disable the other forms through Enabled, which would clear the flags.
+            grpEthernet.DataBindings.Add("Enabled", SearchModel, "EthernetSearchActiv", false, DataSourceUpdateMode.Never);
+            grpSerial.DataBindings.Add("Enabled", SearchModel, "SerialSearchActiv", false, DataSourceUpdateMode.Never);
+            grpUsb.DataBindings.Add("Enabled", SearchModel, "UsbSearchActiv", false, DataSourceUpdateMode.Never);
 
             chkDeleteDeviceList.Checked = AppContext.ApplicationSettings.DeleteDeviceListBevoreSearch;
 

@@ -64,7 +64,7 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
                     radEthernetSearchSpecial.DataBindings.Add("Checked", _model,
                          "EthernetUseBroadCastSpecial", false, DataSourceUpdateMode.OnPropertyChanged);
                     uctrlIpSpecial.DataBindings.Add("Enabled", _model, "EthernetUseBroadCastSpecial", 
-                        false, DataSourceUpdateMode.OnPropertyChanged);
+                        false, DataSourceUpdateMode.Never);    // shown only (Mono's modal dialogs disable the other forms)
                     uctrlIpSpecial.DataBindings.Add("TheIPAddress", _model, "EthernetBroadCastSpecialAddress", 
                         false, DataSourceUpdateMode.OnPropertyChanged);
                 }
