@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DigiControl.Settings;
 using GALSAZA.Device.DC9307;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
+using GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
 using MeldaTra.DeviceManager.Contracts;
@@ -101,6 +102,14 @@ namespace DigiControl.Tests
 
                 Answering(() => Field<Button>(functions, "cmdSave").PerformClick());
                 Assert.Single(Directory.GetFiles(_settings.DirectoryLaboratory, "*.meas9307"));
+            }
+            // Measure > data logger for a resistomat (2311) opens the resistomat window: its read button shows too
+            using (var logger = new MeasLaborResistomatForm())
+            {
+                logger.ShowAsDeviceLaborMode(device, true, _settings.DirectoryMeaslog);
+                logger.Show();
+                Application.DoEvents();
+                Assert.True(Field<Button>(Field<Control>(logger, "measLaborFunctionControl1"), "cmdReadFromDevice").Visible);
             }
         }
 
