@@ -111,6 +111,14 @@ namespace DigiControl.Tests
                 Application.DoEvents();
                 Assert.True(Field<Button>(Field<Control>(logger, "measLaborFunctionControl1"), "cmdReadFromDevice").Visible);
             }
+            // Measure > laboratory for a battery tester (2511) opens the battery window: its load button shows
+            using (var battery = new GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.MeasLaborBatteryForm())
+            {
+                battery.ShowAsDeviceLaborMode(device, false, _settings.DirectoryLaboratory);
+                battery.Show();
+                Application.DoEvents();
+                Assert.True(Field<Button>(Field<Control>(battery, "measLaborFunctionControl1"), "cmdLoad").Visible);
+            }
         }
 
         /// <summary>

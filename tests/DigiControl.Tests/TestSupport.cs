@@ -31,7 +31,7 @@ namespace DigiControl.Tests
             // as Program.Main: under Mono the bindings follow PropertyChanged through this provider
             MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
                 typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter),
-                typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController),
+                typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController), typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.MeasLaborBatteryController),
                 typeof(MeldaTra.UI.Controls.IpAddressBox));
             AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {

@@ -75,7 +75,7 @@ namespace DigiControl
             // Mono's bindings follow the woven PropertyChanged of these models only through this provider
             MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
                 typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter),
-                typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController),
+                typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController), typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.MeasLaborBatteryController),
                 typeof(MeldaTra.UI.Controls.IpAddressBox));
 
             // Protocol and shortcut modes run before the single-instance check, so they work while
