@@ -190,13 +190,23 @@ namespace DigiControl.Tests
             using (var main = new DigiControlUI.MainForm())
             {
                 typeof(DigiControlUI.MainForm).GetField("_deviceManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, plugIn.AppContext.GetService<IBCDDeviceManager>());
-                // Stations menu, properties: the name typed in, OK
-                Operate(() => Call(main, "OpenDevicePropertyDialogFromSelectedDevice"), dialog =>
-                {
-                    Assert.IsType<PropertyForm>(dialog);
-                    Field<CBD9307Device>(dialog, "_device").StationName = "Presse9";
-                    Call(dialog, "ButtonOKClicked", dialog, new CancelEventArgs());
-                });
+                // Stations menu, properties: a name typed in and Accept, then another and Cancel, its discard confirmed
+                var questions = new List<string>();
+                foreach (var step in new[] { Tuple.Create("Presse9", "butOk"), Tuple.Create("Falsch", "butCancel") })
+                    Operate(() => Call(main, "OpenDevicePropertyDialogFromSelectedDevice"), dialog =>
+                    {
+                        if (!(dialog is PropertyForm))
+                        {
+                            questions.Add(step.Item2);
+                            dialog.DialogResult = DialogResult.Yes;
+                            return;
+                        }
+                        var name = Descendants(dialog).Single(c => c.DataBindings["ReadWriteText"]?.BindingMemberInfo.BindingField == "StationName");
+                        Field<TextBox>(name, "txTextValue").Text = step.Item1;
+                        // clicked from the message loop: its question is a modal window of its own
+                        dialog.BeginInvoke(new Action(() => Field<Button>(dialog, step.Item2).PerformClick()));
+                    });
+                Assert.Equal(new[] { "butCancel" }, questions);
             }
             Assert.Equal("Presse9", list.GetDeviceList().Single().StationName);
             Assert.Equal("Presse9", Query(plugIn, device, "STAN?"));

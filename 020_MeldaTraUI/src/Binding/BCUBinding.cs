@@ -99,6 +99,15 @@ namespace MeldaTra.UI.Binding
             }
         }
 
+        /// <summary>
+        /// .NET's binding begins the edit of an IEditableObject model before it writes a value into it, which the
+        /// forms' CancelEdit relies on; Mono's binding does not, so it is begun here.
+        /// </summary>
+        private static void BeginEditBeforeWrite(object sender, ConvertEventArgs e)
+        {
+            (((System.Windows.Forms.Binding)sender).BindingManagerBase?.Current as IEditableObject)?.BeginEdit();
+        }
+
         private void SetLokalBinding(object model)
         {
             if (BindingSource != null)
@@ -110,7 +119,7 @@ namespace MeldaTra.UI.Binding
                         // Binding through the BindingSource lets all components share its current
                         // position; a failure on one component does not stop the others.
                         bindableComponent.DataBindings.Add(_controlPropertyName, BindingSource, _modelPropertyName,
-                                                            false, _updateMode);
+                                                            false, _updateMode).Parse += BeginEditBeforeWrite;
                     }
                     catch { Debug.Print("### ERROR SetLokalBinding: " + _controlPropertyName.ToString()); }
                 }
@@ -122,7 +131,7 @@ namespace MeldaTra.UI.Binding
                     try
                     {
                         bindableComponent.DataBindings.Add(_controlPropertyName, model, _modelPropertyName,
-                                                            false, _updateMode, null);
+                                                            false, _updateMode, null).Parse += BeginEditBeforeWrite;
                     }
                     catch (Exception) { Debug.Print("### ERROR SetLokalBinding: " + _controlPropertyName.ToString()); }
                 }

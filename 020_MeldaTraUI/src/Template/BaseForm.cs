@@ -166,6 +166,12 @@ namespace MeldaTra.UI.Template
     protected Button ButtonCancel { get { return butCancel; } }
 
     protected Button ButtonHelp { get { return butHelp; } }
+
+    /// <summary>
+    /// Windows closes the dialog for the OK button's DialogResult after the button's Click handlers; Mono
+    /// raises that close of a modal dialog at once, before them. True during such an early close (Mono only).
+    /// </summary>
+    protected bool IsOkCloseBeforeClick { get { return Modal && DialogResult == DialogResult.OK && Type.GetType("Mono.Runtime") != null; } }
     #endregion
 
 

@@ -95,6 +95,12 @@ namespace GALSAZA.Device.DC2511.UI.Forms
 
         private void PropertyFormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono: the OK button's close before its Click, which closes the form itself
+            if (IsOkCloseBeforeClick)
+            {
+                e.Cancel = true;
+                return;
+            }
             DialogResult erg = DialogResult.Yes;
             // Without pending changes erg stays Yes and the dialog closes at once. No and Cancel
             // both keep the form open; only Yes discards.

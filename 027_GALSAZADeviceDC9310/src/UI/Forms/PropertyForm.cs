@@ -85,7 +85,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms
         /// </summary>
         private void PropertyFormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.None)
+            if (e.CloseReason == CloseReason.None || IsOkCloseBeforeClick)    // Mono: the OK button's close before its Click
             {
                 e.Cancel = true;
             }

@@ -106,7 +106,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms
         private void PropertyFormClosing(object sender, FormClosingEventArgs e)
         {
             // Schließen des Dialoges Überwachen
-            if (e.CloseReason == CloseReason.None)
+            if (e.CloseReason == CloseReason.None || IsOkCloseBeforeClick)    // Mono: the OK button's close before its Click
             {
                 e.Cancel = true;
                 return;
