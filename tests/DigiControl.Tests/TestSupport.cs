@@ -38,6 +38,39 @@ namespace DigiControl.Tests
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
             };
+            _watchdog = new System.Threading.Timer(_ => CloseForgottenDialogs(), null, 10000, 10000);
+        }
+
+        private static System.Threading.Timer _watchdog;
+        private static readonly System.Collections.Generic.Dictionary<Form, DateTime> _modalSince = new System.Collections.Generic.Dictionary<Form, DateTime>();
+
+        /// <summary>
+        /// A modal window that no test answers within 90 s (its helper waits for another one) is named on the output and
+        /// closed, so that its test fails instead of holding up the run.
+        /// </summary>
+        private static void CloseForgottenDialogs()
+        {
+            try
+            {
+                var open = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                foreach (var gone in _modalSince.Keys.Except(open).ToList())
+                    _modalSince.Remove(gone);
+                foreach (var form in open)
+                {
+                    if (!_modalSince.ContainsKey(form))
+                        _modalSince[form] = DateTime.Now;
+                    else if (DateTime.Now - _modalSince[form] > TimeSpan.FromSeconds(90))
+                    {
+                        var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
+                        Console.WriteLine("modal window left open, closed: {0} '{1}' {2}", form.GetType().Name, form.Text, text);
+                        form.BeginInvoke(new Action(form.Close));
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // the windows changed while they were read (this runs beside the test): the next round reads them again
+            }
         }
 
         public static object Call(object target, string method, params object[] args)
