@@ -147,8 +147,9 @@ namespace DigiControl.Tests
         private static string ReadLine(NetworkStream stream)
         {
             var line = new StringBuilder();
-            while (!line.ToString().EndsWith("\r\n"))
-                line.Append((char)stream.ReadByte());
+            int c;
+            while (!line.ToString().EndsWith("\r\n") && (c = stream.ReadByte()) >= 0)    // -1: the server closed
+                line.Append((char)c);
             return line.ToString();
         }
 
