@@ -459,6 +459,28 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void OnlineProgramEditorOpensAProgramOfTheDeviceWithTheTeachInOfItsChannels()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            // as Datei > Messprogramm: the device is checked, its parameters read and the editor opened on them
+            Assert.True(plugIn.CheckDeviceErrorStateOk(device, false));
+            D9307Parameter parameter = null;
+            Answering(DialogResult.OK, () => parameter = (D9307Parameter)plugIn.ReadParameterFromDevice(device, false));
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, device);
+                var boxes = Answering(DialogResult.OK, () => Assert.True((bool)Call(control, "SwitchToProgram", 0)));
+                Assert.Empty(boxes);
+                var sensortest = control.uctrlParamProgram_CtrlSensortest;
+                Assert.Equal(new[] { true, parameter.Programs[0].KANA_Y2 != 16 }, new[] { sensortest.cmdTeachInReferencevalueY1.Enabled, sensortest.cmdTeachInReferencevalueY2.Enabled });
+            }
+        }
+
         [Theory]
         [InlineData(false, 32, "0", 0, true)]
         [InlineData(true, 32, "0", 0, false)]       // 32 programs to a 128-program device: the operator must confirm

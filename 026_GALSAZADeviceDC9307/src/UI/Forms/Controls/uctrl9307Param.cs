@@ -359,10 +359,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
             // vor allem bei Grundeinstellungen, aber auch währed der Programmänderungen sicher mal 0!
             if (_ActiveProgram < 0)
                 return false;
-            // The channel index picks an entry from the channel list, and its Text builds the key,
-            // e.g. "KANA_" followed by that text. The channel must be a valid index into that
-            // list.
-            int kana = (_viewModelParameters as D9307Parameter).Programs[_ActiveProgram].GetValue<int>(String.Format("KANA_{0}", ((List<BCUIComboBoxItem<int>>)DC9307ParameterUIPrintDataListFactory.GetSchaChanelDataList())[channel].Text));
+            // The channel index (0 = X, 1 = Y1, 2 = Y2) names the key, e.g. "KANA_Y2".
+            int kana = (_viewModelParameters as D9307Parameter).Programs[_ActiveProgram].GetValue<int>(String.Format("KANA_{0}", new[] { "X", "Y1", "Y2" }[channel]));
             // Kanalart 16 means inactive, so teach-in stays off for an inactive channel.
             return (kana != 16 ); // nur bei Kanalart <> 16 (= inaktiv)
         }
