@@ -481,6 +481,31 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void ProblemListClosedWithOkLetsTheProgramBeAcceptedAgain()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            parameter.MaxPrograms = 32;
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, plugIn.GetDeviceObject("201508"));
+                Assert.True((bool)Call(control, "SwitchToProgram", 0));
+                // the template program lists problems (three potentiometer channels); Ok closes the list
+                Call(control, "cmdOk_Click", null, EventArgs.Empty);
+                var problems = Field<Form>(control, "_validateProblemForm");
+                Assert.Contains(parameter.Programs[0].ValidatingProblems, p => p.Key == "KANA_X");
+                problems.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.DialogResult == DialogResult.OK).PerformClick();
+                ((TextBox)Field(control, "txtPNAM")).Text = "Einpressen";
+                Call(control, "cmdOk_Click", null, EventArgs.Empty);
+                var grid = Field<Form>(control, "_validateProblemForm").Controls.OfType<DataGridView>().Single();
+                Assert.Equal(parameter.Programs[0].ValidatingProblems.Count, grid.Rows.Count);
+            }
+        }
+
         [Theory]
         [InlineData(false, 32, "0", 0, true)]
         [InlineData(true, 32, "0", 0, false)]       // 32 programs to a 128-program device: the operator must confirm

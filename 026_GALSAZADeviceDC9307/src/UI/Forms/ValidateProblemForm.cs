@@ -56,6 +56,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms
             _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "ProblemText", HeaderText = Resources.ValidateProblemFormDescription, FillWeight = 55 });
             _grid.DataSource = problems;
             _grid.CellDoubleClick += Grid_CellDoubleClick;
+            // Once closed, the grid lets go of the list (later removals reached the closed grid).
+            FormClosed += (s, e) => _grid.DataSource = null;
 
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
             var cmdOk = new Button { Text = Resources.Ok, DialogResult = DialogResult.OK };
