@@ -171,6 +171,20 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void CellVoltageLimitsTheWrongWayRoundAreListedWithTheirMessage()
+        {
+            var parameter = (D2511Parameter)_plugIn.GetDeviceParameterObject();
+            parameter.KANL_01 = true;
+            parameter.LENA_1_Ucell = true;
+            parameter.LIMT1_LowerLimitUcell = 5f;
+            parameter.LIMT1_UpperLimitUcell = 4.2f;
+            Assert.False(parameter.ValidateSettings(0));
+            var problem = Assert.Single(parameter.ValidatingProblems, p => p.Key == "LIMT1_LowerLimitUcell");
+            Assert.EndsWith(string.Format(GALSAZA.Device.DC2511.Properties.Resources.ValueXMustBeLessThanY, GALSAZA.Device.DC2511.Properties.Resources.LowerLimitForUcell, 5f,
+                GALSAZA.Device.DC2511.Properties.Resources.UpperLimitForUcell, 4.2f) + "!", problem.ProblemText);
+        }
+
+        [Fact]
         public void ParametersArePrinted()
         {
             var printers = System.Drawing.Printing.PrinterSettings.InstalledPrinters;

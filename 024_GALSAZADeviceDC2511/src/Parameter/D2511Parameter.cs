@@ -224,7 +224,7 @@ namespace GALSAZA.Device.DC2511.Parameter
                       String.Format(Properties.Resources.MeasChannelX, iKana),
                       Properties.Resources.LimitSettings,
                       Properties.Resources.InvalidSetting,
-                      String.Format(Properties.Resources.ValueXMustBeLessThanY, string.Format("'{0}' ({1})", Properties.Resources.LowerLimitForRdc, lowerRdc), string.Format("'{0}' ({1})", Properties.Resources.UpperLimitForRdc, upperRdc))));
+                      String.Format(Properties.Resources.ValueXMustBeLessThanY, Properties.Resources.LowerLimitForRdc, lowerRdc, Properties.Resources.UpperLimitForRdc, upperRdc)));
                 }
                 else
                 {
@@ -244,7 +244,7 @@ namespace GALSAZA.Device.DC2511.Parameter
                       String.Format(Properties.Resources.MeasChannelX, iKana),
                       Properties.Resources.LimitSettings,
                       Properties.Resources.InvalidSetting,
-                      String.Format(Properties.Resources.ValueXMustBeLessThanY, string.Format("'{0}' ({1})", Properties.Resources.LowerLimitForRac, lowerRac), string.Format("'{0}' ({1})", Properties.Resources.UpperLimitForRac, upperRac))));
+                      String.Format(Properties.Resources.ValueXMustBeLessThanY, Properties.Resources.LowerLimitForRac, lowerRac, Properties.Resources.UpperLimitForRac, upperRac)));
                 }
                 else
                 {
@@ -264,7 +264,7 @@ namespace GALSAZA.Device.DC2511.Parameter
                       String.Format(Properties.Resources.MeasChannelX, iKana),
                       Properties.Resources.LimitSettings,
                       Properties.Resources.InvalidSetting,
-                      String.Format(Properties.Resources.ValueXMustBeLessThanY, string.Format("'{0}' ({1})", Properties.Resources.LowerLimitForUcell, lowerUcell), string.Format("'{0}' ({1})", Properties.Resources.UpperLimitForUcell, upperUcell))));
+                      String.Format(Properties.Resources.ValueXMustBeLessThanY, Properties.Resources.LowerLimitForUcell, lowerUcell, Properties.Resources.UpperLimitForUcell, upperUcell)));
                 }
                 else
                 {
