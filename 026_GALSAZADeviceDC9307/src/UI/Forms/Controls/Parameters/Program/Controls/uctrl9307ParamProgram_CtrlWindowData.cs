@@ -688,14 +688,15 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
          this.Controls.Add(this.cboFOBE);
          this.Controls.Add(this.labFKAB);
          this.Controls.Add(this.cboFKAB);
-         this.Controls.Add(this.labFGRZ_Ymax);
+         // Each limit field in front of its label, which a long text makes reach over it.
          this.Controls.Add(this.numFGRZ_Ymax);
-         this.Controls.Add(this.labFGRZ_Ymin);
+         this.Controls.Add(this.labFGRZ_Ymax);
          this.Controls.Add(this.numFGRZ_Ymin);
-         this.Controls.Add(this.labFGRZ_Xmax);
+         this.Controls.Add(this.labFGRZ_Ymin);
          this.Controls.Add(this.numFGRZ_Xmax);
-         this.Controls.Add(this.labFGRZ_Xmin);
+         this.Controls.Add(this.labFGRZ_Xmax);
          this.Controls.Add(this.numFGRZ_Xmin);
+         this.Controls.Add(this.labFGRZ_Xmin);
          // grpAdvanced is added last, so it sits at the back of the z-order, behind
          // grpAdvancedDummy at the same spot.
          this.Controls.Add(this.grpAdvanced);
