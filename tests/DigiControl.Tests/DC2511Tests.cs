@@ -27,6 +27,7 @@ using MeldaTra.Communication.Extensions;
 using MeldaTra.Communication.Settings;
 using MeldaTra.Communication.Telegrams;
 using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.DeviceManager.Contracts.Enums;
 using MeldaTra.Factory;
 using MeldaTra.Parameters.Enums;
 using Xunit;
@@ -108,10 +109,10 @@ namespace DigiControl.Tests
         }
 
         /// <summary>The device as the search adds it: IdentDevice with the replier's UDP settings.</summary>
-        private CBD2511Device Device()
+        private CBD2511Device Device(DeviceStandInFixture standIn = null)
         {
             var settings = CBCCSettingsBase.FactoryUDP("", "", 1000, 2, EBCCCommunicationModes.Duplex, true, false, false, "",
-                new IPEndPoint(IPAddress.Loopback, 0), _station.StandIn.EndPoint);
+                new IPEndPoint(IPAddress.Loopback, 0), (standIn ?? _station.StandIn).EndPoint);
             var device = (CBD2511Device)_plugIn.IdentDevice(settings);
             Assert.NotNull(device);
             Ask(device, "KANL! 31");    // every test starts with all five channels active
@@ -490,6 +491,25 @@ namespace DigiControl.Tests
             var content = _plugIn.ReadProtocolFileContentData(file);
             Assert.True(content.IsValid);
             Assert.Equal(record.MeasResult == GALSAZA.Device.DC2511.Properties.Resources.UI_IO, content.MeasIO);
+        }
+
+        /// <summary>
+        /// The battery laboratory's read (F5) through the plug-in's controller: nothing while the device has not
+        /// measured, then the record of the measurement it holds.
+        /// </summary>
+        [Fact]
+        public void LaboratoryReadTakesTheMeasurementTheDeviceHolds()
+        {
+            using (var standIn = new DeviceStandInFixture("2511", "251102", "127.0.0.1"))
+            {
+                var device = Device(standIn);
+                var controller = _plugIn.GetLaboratoryController(device);
+                Assert.Equal(EBCDMeasState.NoMeasurement, WithDialogWatchdog(() => controller.GetCurrentMeasurement(device)).State);
+                Assert.True(_plugIn.StartAndWaitForNewMeasurement(device, 5000, false));
+                var result = WithDialogWatchdog(() => controller.GetCurrentMeasurement(device));
+                Assert.Equal(EBCDMeasState.Ok, result.State);
+                Assert.Equal(_plugIn.Wert.Wert1.ValueRdc, ((DC2511MeasParameter)result.Params).WERT_10.Wert1.ValueRdc);
+            }
         }
 
         [Fact]
