@@ -323,10 +323,11 @@ namespace combit.ListLabel12
             }
 
             // Every target is a file here; printer (PRN) and preview (PRV) too: <project>.prn/.prv in the temp folder
-            // (they take no export path or file name).
-            bool screen = target == "PRN" || target == "PRV";
-            string directory = (screen ? null : ExportOptions.Get("Export.Path")) ?? tempPath ?? Path.GetTempPath();
-            string file = (screen ? null : ExportOptions.Get("Export.File")) ?? Path.GetFileNameWithoutExtension(projectFile) + "." + target.ToLowerInvariant();
+            // (they take no export path or file name, nor does a print with the options dialog, where the user names
+            // the file: <project>.<target> there).
+            bool ownFile = target == "PRN" || target == "PRV" || showPrintOptions;
+            string directory = (ownFile ? null : ExportOptions.Get("Export.Path")) ?? tempPath ?? Path.GetTempPath();
+            string file = (ownFile ? null : ExportOptions.Get("Export.File")) ?? Path.GetFileNameWithoutExtension(projectFile) + "." + target.ToLowerInvariant();
             string exportFile = Path.Combine(directory, file);
             File.WriteAllText(exportFile, text.ToString(), Encoding.UTF8);
             Core.LlSetOptionString(LlOptionString.ExportFileList, exportFile);

@@ -167,5 +167,41 @@ namespace DigiControl.Tests
             Assert.True(print.Print());
             Assert.Contains("Program 1", File.ReadAllText(pdf));
         }
+
+        [Fact]
+        public void APrintWithTheOptionsDialogAfterAQuietPdfExportLeavesThatPdfAlone()
+        {
+            var printers = PrinterSettings.InstalledPrinters;
+            Assert.True(printers.Count > 0, "List & Label prints only where a printer is installed");
+            var context = SettingsStart.Context(_dir);
+            context.UserSettings.PrinterName = printers[0];
+            context.UserSettings.ReportDestination = "PDF";     // the target last taken in the options dialog
+            Func<string, List<CBCRReportObject>> protocol = part =>
+            {
+                var report = new CBCRReportObject { HeaderTypString = "DC9307" };
+                report.MainCategories.Add("Protocol").SubCategories.Add(part).Content.Add(new CBCRReportLine("Result", "IO"));
+                return new List<CBCRReportObject> { report };
+            };
+            // the measurement mode's protocol PDF of a part, then the laboratory's print
+            string pdf = Path.Combine(_dir, "Data", "part1.pdf");
+            var export = context.GetService<IBCRReportMeasProtocol>();
+            Assert.True(export.InitializeReport(null, protocol("Part 1"), new CBCPReportOptions { PdfTargetExportFilename = pdf }));
+            Assert.True(export.Print());
+            string written = File.ReadAllText(pdf);
+            string temp = Environment.GetEnvironmentVariable("Temp");
+            Environment.SetEnvironmentVariable("Temp", _dir);
+            try
+            {
+                var print = context.GetService<IBCRReportMeasProtocol>();
+                Assert.True(print.InitializeReport(null, protocol("Part 2"), new CBCPReportOptions()));
+                Assert.True(print.Print());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("Temp", temp);
+            }
+            Assert.Equal(written, File.ReadAllText(pdf));
+            Assert.Contains("Part 2", File.ReadAllText(Path.Combine(_dir, "LL12MeasProtocol.pdf")));
+        }
     }
 }
