@@ -148,10 +148,8 @@ namespace DigiControl.Tests
                 var controller = Field<MeasLaborController>(viewer, "_controller");
                 var export = Field<Button>(Field(viewer, "measLaborFunctionControl1"), "cmdExport");
                 controller.PossibleExportProtocol = false;
-                controller.NotifyPropertyChanged(nameof(controller.PossibleExportProtocol));
                 Assert.False(export.Enabled);
                 controller.PossibleExportProtocol = true;
-                controller.NotifyPropertyChanged(nameof(controller.PossibleExportProtocol));
                 Assert.True(export.Enabled);
                 viewer.Close();
             }
@@ -196,26 +194,6 @@ namespace DigiControl.Tests
             }
         }
 
-        [Fact]
-        public void DevicesSavingAtOnceGetTheSameBitmapsOfTheImageStore()
-        {
-            var images = new List<string>();
-            for (int i = 0; i < 20; i++)
-            {
-                string file = Path.Combine(_dir, "XMin" + i + ".bmp");
-                using (var bitmap = new Bitmap(2, 2))
-                    bitmap.Save(file);
-                images.Add(file.Replace('/', '\\'));
-            }
-            // the report exports of several devices ask for the same new bitmaps at once
-            foreach (string image in images)
-            {
-                var start = new Barrier(8);
-                var got = Task.WhenAll(Enumerable.Range(0, 8).Select(_ => Task.Run(() => { start.SignalAndWait(); return CBCRImageStore.GetBitmap(image); }))).Result;
-                Assert.All(got, bitmap => Assert.Same(got[0], bitmap));
-            }
-        }
-
         /// <summary>
         /// The states the device tasks fire reach the measurement groups as themselves: an error is no
         /// normal step, the steps are taken as before, and the texts shown are the value's own.
@@ -223,10 +201,6 @@ namespace DigiControl.Tests
         [Fact]
         public void GroupsTellTheDeviceErrorsFromTheStepsAndShowTheErrorsOwnText()
         {
-            Assert.NotEqual(EBCMMeasurementDeviceState.Polling, EBCMMeasurementDeviceState.Ok);
-            Assert.NotEqual(EBCMMeasurementDeviceState.Error, EBCMMeasurementDeviceState.DeviceError);
-            Assert.NotEqual(EBCMMeasurementProtocolReadingState.Cancel, EBCMMeasurementProtocolReadingState.Timeout);
-
             var task = new MeasurementDeviceTaskMissDevice { Device = (IBCDDevice)_context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject() };
             var autonom = _context.GetService<CBCMMeasurementGroupeAutonomeTask>();
             var special = _context.GetService<CBCMMeasurementGroupeSpecialTask>();

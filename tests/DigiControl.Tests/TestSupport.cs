@@ -28,11 +28,9 @@ namespace DigiControl.Tests
         [ModuleInitializer]
         internal static void FinalizeBeforeUnload()
         {
-            // as Program.Main: under Mono the bindings follow PropertyChanged through this provider
-            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
-                typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter),
-                typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController), typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.MeasLaborBatteryController),
-                typeof(MeldaTra.UI.Controls.IpAddressBox));
+            // Program.Main's own list: under Mono the bindings follow PropertyChanged through this provider
+            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register((Type[])typeof(DigiControlAppContext).Assembly.GetType("DigiControl.Program")
+                .GetField("NotifyModels", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
             AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {
                 GC.Collect();

@@ -64,6 +64,16 @@ namespace DigiControl
 
 
         #endregion
+
+        /// <summary>
+        /// Mono's bindings follow the woven PropertyChanged of these models only through
+        /// BCUNotifyChangedEventsProvider (registered in Main).
+        /// </summary>
+        internal static readonly Type[] NotifyModels = { typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
+                typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter),
+                typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController), typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.MeasLaborBatteryController),
+                typeof(MeldaTra.UI.Controls.IpAddressBox) };
+
         /// <summary>
         /// Der Haupteinstiegspunkt für die Anwendung.
         /// </summary>
@@ -72,11 +82,7 @@ namespace DigiControl
         {
             //Ermöglicht das schicken von Windows-Message(Nachrichten) an die DigiControl-Anwendung.
             MessageHooking.SetHook();
-            // Mono's bindings follow the woven PropertyChanged of these models only through this provider
-            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
-                typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter),
-                typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController), typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.MeasLaborBatteryController),
-                typeof(MeldaTra.UI.Controls.IpAddressBox));
+            MeldaTra.UI.Binding.BCUNotifyChangedEventsProvider.Register(NotifyModels);
 
             // Protocol and shortcut modes run before the single-instance check, so they work while
             // a measurement instance is already open.
