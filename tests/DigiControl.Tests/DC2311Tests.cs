@@ -320,6 +320,18 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void VoltageInputLimitsTheWrongWayRoundAreListedWithTheirMessage()
+        {
+            var program = ((D2311Parameter)_plugin.GetDeviceParameterObject()).Programs[1];
+            program.VILV = 11f;
+            program.VIHV = 10f;
+            Assert.False(program.ValidateSettings(_device.VersionAsInt, _device));
+            var problem = Assert.Single(program.ValidatingProblems, p => p.Key == "VILV");
+            Assert.EndsWith(string.Format(GALSAZA.Device.DC2311.Properties.Resources.ValueXMustBeLessThanY, GALSAZA.Device.DC2311.Properties.Resources.UI_UctrlUInputVilv, 11f,
+                GALSAZA.Device.DC2311.Properties.Resources.UI_UctrlUInputVihv, 10f) + "!", problem.ProblemText);
+        }
+
+        [Fact]
         public void ParameterPrintBuildsTheReport()
         {
             Assert.True(PrinterSettings.InstalledPrinters.Count > 0, "List & Label prints only where a printer is installed");

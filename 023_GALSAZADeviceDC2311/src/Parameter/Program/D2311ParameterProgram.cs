@@ -252,7 +252,7 @@ namespace GALSAZA.Device.DC2311.Parameter.Program
             // indices.
             if (temperatureMin >= temperatureMax)
             {
-                ValidatingProblems.Add("ABBE_MIN", "", $"{Properties.Resources.UI_UctrlParamMeasurementMode} -> {Properties.Resources.Settings} -> {Properties.Resources.InvalidSetting}: {string.Format(Properties.Resources.ValueXMustBeLessThanY, $"'{Properties.Resources.UI_UctrlMeasurementModeAbbeMin}' ({DC2311ParameterUIPrintDataListFactory.GetDataListAbbeMin().GetTextFromValue(temperatureMin)})", $"'{Properties.Resources.UI_UctrlMeasurementModeAbbeMax}' ({DC2311ParameterUIPrintDataListFactory.GetDataListAbbeMax().GetTextFromValue(temperatureMax)})")}!");
+                ValidatingProblems.Add("ABBE_MIN", "", $"{Properties.Resources.UI_UctrlParamMeasurementMode} -> {Properties.Resources.Settings} -> {Properties.Resources.InvalidSetting}: {string.Format(Properties.Resources.ValueXMustBeLessThanY, Properties.Resources.UI_UctrlMeasurementModeAbbeMin, DC2311ParameterUIPrintDataListFactory.GetDataListAbbeMin().GetTextFromValue(temperatureMin), Properties.Resources.UI_UctrlMeasurementModeAbbeMax, DC2311ParameterUIPrintDataListFactory.GetDataListAbbeMax().GetTextFromValue(temperatureMax))}!");
             }
             else
             {
@@ -309,7 +309,7 @@ namespace GALSAZA.Device.DC2311.Parameter.Program
             // Equal lower and higher values pass here although the message text says "less than".
             if (min > max)
             {
-                ValidatingProblems.Add("VILV", "", $"{Properties.Resources.UI_UctrlParamDiverse} -> {Properties.Resources.VoltageInput} -> {Properties.Resources.InvalidSetting}: {string.Format(Properties.Resources.ValueXMustBeLessThanY, $"'{Properties.Resources.UI_UctrlUInputVilv}' ({min})", $"'{Properties.Resources.UI_UctrlUInputVihv}' ({max})")}!");
+                ValidatingProblems.Add("VILV", "", $"{Properties.Resources.UI_UctrlParamDiverse} -> {Properties.Resources.VoltageInput} -> {Properties.Resources.InvalidSetting}: {string.Format(Properties.Resources.ValueXMustBeLessThanY, Properties.Resources.UI_UctrlUInputVilv, min, Properties.Resources.UI_UctrlUInputVihv, max)}!");
             }
             else
             {
@@ -321,7 +321,7 @@ namespace GALSAZA.Device.DC2311.Parameter.Program
 
             if (min > max)
             {
-                ValidatingProblems.Add("VILT", "", $"{Properties.Resources.UI_UctrlParamDiverse} -> {Properties.Resources.VoltageInput} -> {Properties.Resources.InvalidSetting}: {string.Format(Properties.Resources.ValueXMustBeLessThanY, $"'{Properties.Resources.UI_UctrlUInputVilt}' ({min})", $"'{Properties.Resources.UI_UctrlUInputViht}' ({max})")}!");
+                ValidatingProblems.Add("VILT", "", $"{Properties.Resources.UI_UctrlParamDiverse} -> {Properties.Resources.VoltageInput} -> {Properties.Resources.InvalidSetting}: {string.Format(Properties.Resources.ValueXMustBeLessThanY, Properties.Resources.UI_UctrlUInputVilt, min, Properties.Resources.UI_UctrlUInputViht, max)}!");
             }
             else
             {
