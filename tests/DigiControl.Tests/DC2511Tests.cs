@@ -526,6 +526,26 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>
+        /// The battery laboratory's graph takes a selected record as the graph control does: no message box
+        /// (the record holds no mask area), the limits are the user's saved zoom.
+        /// </summary>
+        [Fact]
+        public void LaboratoryGraphTakesTheRecordWithoutMessageBoxes()
+        {
+            var record = Measured(Device());
+            var controller = _plugIn.GetGraphController(null);
+            controller.GraphModeBase = _context.UserSettings.MeasurementGraphMode;
+            controller.GraphZoomMainBase = _context.UserSettings.MeasurementGraphZoomMain;
+            controller.GraphZoomSecundaryBase = _context.UserSettings.MeasurementGraphZoomSecundary;
+            controller.UseContext = MeldaTra.Graph.EBCGGraphUseContext.MeasurementDataCharacteristic;
+            using (var graph = new MeldaTra.Graph.Graph { Size = new Size(600, 400) })
+            {
+                var captions = Answering(DialogResult.OK, () => Assert.True(controller.InitControler(graph, record)));
+                Assert.Empty(captions);
+            }
+        }
+
         [Fact]
         public void MeasurementReportListsTheResultOfEveryActiveChannel()
         {

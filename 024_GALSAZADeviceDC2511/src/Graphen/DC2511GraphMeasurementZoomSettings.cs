@@ -8,8 +8,8 @@ namespace GALSAZA.Device.DC2511.Graphen
 {
     #region Class Definition
     /// <summary>
-    /// Zoom settings for the measurement graph: limits are read from the device mask area
-    /// parameters, while writes go only to the saved application settings.
+    /// Zoom settings for the measurement graph: limits are the saved application settings (a 2511
+    /// record holds no mask area parameters), and writes go only to them.
     /// </summary>
     public class DC2511GraphMeasurementZoomSettings : CBCPGraphSettingsGraphZoom
     {
@@ -29,8 +29,7 @@ namespace GALSAZA.Device.DC2511.Graphen
         /// <param name="appSettingsGraphSettingsGraphZoom">The application settings graph settings graph zoom.</param>
         public DC2511GraphMeasurementZoomSettings(object deviceModel, CBCPGraphSettingsGraphZoom appSettingsGraphSettingsGraphZoom)
         {
-            // Device data that is not a CBCPDataObject leaves the model null, and the limit
-            // getters read from it.
+            // Device data that is not a CBCPDataObject leaves the model null.
             this._deviceModel = deviceModel as CBCPDataObject;
             this._appSettingsGraphSettingsGraphZoom = appSettingsGraphSettingsGraphZoom;
         }
@@ -74,8 +73,8 @@ namespace GALSAZA.Device.DC2511.Graphen
         {
             get
             {
-                // Always FitToGraphContent, so the GivenValues branches in the limit getters are
-                // never taken and limits always come from the device model.
+                // Always FitToGraphContent, so the limit getters always return the saved settings
+                // and never ask the record for mask area values.
                 return EBCPGraphZoomMode.FitToGraphContent;
             }
             set
@@ -98,7 +97,7 @@ namespace GALSAZA.Device.DC2511.Graphen
         {
             get
             {
-                if (this.ZoomMode == EBCPGraphZoomMode.GivenValues)
+                if (this.ZoomMode != EBCPGraphZoomMode.GivenValues)
                     return this._appSettingsGraphSettingsGraphZoom.XMin;
 
                 // The mask area key is resolved from the property expression; the stored float is
@@ -110,8 +109,7 @@ namespace GALSAZA.Device.DC2511.Graphen
             {
                 #region CodeContracts
                 #endregion CodeContracts
-                // Only the saved settings change; since the getter reads the device model, the new
-                // value is not read back here.
+                // Only the saved settings change.
                 if (this._appSettingsGraphSettingsGraphZoom.XMin != value)
                     this._appSettingsGraphSettingsGraphZoom.XMin = value;
             }
@@ -126,7 +124,7 @@ namespace GALSAZA.Device.DC2511.Graphen
         {
             get
             {
-                if (this.ZoomMode == EBCPGraphZoomMode.GivenValues)
+                if (this.ZoomMode != EBCPGraphZoomMode.GivenValues)
                     return this._appSettingsGraphSettingsGraphZoom.XMax;
 
                 string propName = DC2511MeasAppSettings.GetKeyValueFor<CBCPMeasStateModelMskAreaTime>(x => x.MSKA_Xmax); 
@@ -150,7 +148,7 @@ namespace GALSAZA.Device.DC2511.Graphen
         {
             get
             {
-                if (this.ZoomMode == EBCPGraphZoomMode.GivenValues)
+                if (this.ZoomMode != EBCPGraphZoomMode.GivenValues)
                     return this._appSettingsGraphSettingsGraphZoom.Y1Min;
 
                 return this._deviceModel.GetValue<float>(DC2511MeasAppSettings.GetKeyValueFor<CBCPMeasStateModelMskAreaTime>(x => x.MSKA_Ymin));
@@ -173,7 +171,7 @@ namespace GALSAZA.Device.DC2511.Graphen
         {
             get
             {
-                if (this.ZoomMode == EBCPGraphZoomMode.GivenValues)
+                if (this.ZoomMode != EBCPGraphZoomMode.GivenValues)
                     return this._appSettingsGraphSettingsGraphZoom.Y1Max;
 
                 return this._deviceModel.GetValue<float>(DC2511MeasAppSettings.GetKeyValueFor<CBCPMeasStateModelMskAreaTime>(x => x.MSKA_Ymax));
@@ -196,11 +194,10 @@ namespace GALSAZA.Device.DC2511.Graphen
         {
             get
             {
-                if (this.ZoomMode == EBCPGraphZoomMode.GivenValues)
+                if (this.ZoomMode != EBCPGraphZoomMode.GivenValues)
                     return this._appSettingsGraphSettingsGraphZoom.Y2Min;
 
-                // Y2 uses the same Ymin and Ymax mask keys as Y1, so both axes always show the
-                // same range.
+                // Y2 uses the same Ymin and Ymax mask keys as Y1.
                 return this._deviceModel.GetValue<float>(DC2511MeasAppSettings.GetKeyValueFor<CBCPMeasStateModelMskAreaTime>(x => x.MSKA_Ymin));
             }
             set
@@ -221,7 +218,7 @@ namespace GALSAZA.Device.DC2511.Graphen
         {
             get
             {
-                if (this.ZoomMode == EBCPGraphZoomMode.GivenValues)
+                if (this.ZoomMode != EBCPGraphZoomMode.GivenValues)
                     return this._appSettingsGraphSettingsGraphZoom.Y2Max;
 
                 return this._deviceModel.GetValue<float>(DC2511MeasAppSettings.GetKeyValueFor<CBCPMeasStateModelMskAreaTime>(x => x.MSKA_Ymax));
