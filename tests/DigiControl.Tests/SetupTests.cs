@@ -174,6 +174,7 @@ namespace DigiControl.Tests
             // both files hold the changes, and the next start loads them
             app = ApplicationSettings.LoadSettings(IniFile);
             Assert.Equal(!autosync, app.MeasmodeAutosyncDeviceTime);
+            Assert.Equal(app.GetDefaultDataDir(), app.DirectoryData);      // the data folder stays at its default
             Assert.Equal(1, app.UserSecurityMode);
             Assert.False(UserSettings.LoadSettings(Path.Combine(_dir, "UserSettings.ini")).MessageDeviceListChanged);
             var anna = LoadUsers(IniFile).Single();

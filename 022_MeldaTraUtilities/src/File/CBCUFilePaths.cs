@@ -61,8 +61,8 @@ namespace MeldaTra.Utilities.File
             }
         }
         /// <summary>
-        /// Paths starting with a single backslash count as relative to strAppPath; UNC paths
-        /// ("\\server") and rooted paths come back unchanged.
+        /// Paths starting with a single backslash count as relative to strAppPath where the backslash
+        /// is the directory separator; UNC paths ("\\server") and rooted paths come back unchanged.
         /// </summary>
         public static string GetAbsPath(string strPath, string strAppPath)
         {
@@ -79,7 +79,7 @@ namespace MeldaTra.Utilities.File
             {
                 return strPath;
             }
-            else if (strPath.IndexOf(@"\", 0, 1) == 0)
+            else if (strPath.IndexOf(@"\", 0, 1) == 0 && System.IO.Path.DirectorySeparatorChar == '\\')
             {
                 return strPathApp + strPath;
             }
