@@ -21,6 +21,7 @@ using MeldaTra.Communication.Settings;
 using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.UI.Controls;
+using MeldaTra.UI.Controls.DeviceList;
 using MeldaTra.UI.Forms;
 using Xunit;
 using static DigiControl.Tests.TestSupport;
@@ -251,6 +252,62 @@ namespace DigiControl.Tests
             var plc = plugIn.AppContext.GetService<ComSpsController>();
             Assert.Same(first, Call(plc, "GetRelevantDevice", 7));
             Assert.Null(Call(plc, "GetRelevantDevice", 0));
+        }
+
+        [Fact]
+        public void RemoteIdentInUseAnsweredNoKeepsTheOldNumberAndADeviceFoundLaterTakesAFreedOne()
+        {
+            var plugIn = PlugIn();
+            var devices = new[] { "111111", "222222", "333333", "444444" }.Select(serial =>
+            {
+                var device = (CBD9307Device)((IBCDDevicePlugIn)plugIn).GetDeviceObject();
+                device.Serial = serial;
+                device.CommunicationSettings = new CBCCSettingsUdp();
+                return device;
+            }).ToArray();
+            var list = ListOf(devices.Take(3).ToArray());
+            string[] shown = null;
+            using (var view = new DeviceListControl { Model = list })
+            using (var form = new RemoteIdentOverview(list))
+            {
+                Operate(() => form.ShowDialog(), dialog =>
+                {
+                    if (dialog.GetType().Name == "MessageBoxForm")
+                    {
+                        dialog.DialogResult = DialogResult.No;      // the number is in use: keep the old one
+                        return;
+                    }
+                    // after this tick: Mono's timer does not tick inside its own tick (the message box)
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        var cells = Field<ListView>(dialog, "lvDevices");
+                        var combo = Field<ComboBox>(cells, "combo");
+                        // a click into the ident cell; the number picked, the commit raised after the change as Mono does
+                        foreach (var pick in new[] { new[] { 0, 5 }, new[] { 1, 2 } })
+                        {
+                            var item = cells.Items[pick[0]];
+                            var cell = item.SubItems[5].Bounds;
+                            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + cell.Height / 2, 0);
+                            item.Selected = true;
+                            Call(cells, "OnMouseDown", click);
+                            Call(cells, "OnMouseUp", click);
+                            Call(cells, "OnMouseClick", click);
+                            combo.SelectedIndex = pick[1];
+                            Call(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
+                        }
+                        shown = cells.Items.Cast<ListViewItem>().Select(i => i.SubItems[5].Text).ToArray();
+                        Field<Button>(dialog, "butOk").PerformClick();
+                    }));
+                });
+                Assert.Equal(new[] { "5", "1", "2" }, shown);
+                Assert.Equal(new[] { 5, 1, 2 }, devices.Take(3).Select(d => d.SpsIdent));
+
+                // a device found later gets the freed number 0 and shows in the list beside the others
+                list.AddFoundDevice("Network", devices[3]);
+                Assert.Equal(0, devices[3].SpsIdent);
+                var group = ((System.Collections.IDictionary)Field(view, "_sortedList"))["Netzwerk"];
+                Assert.Equal(new[] { "0", "1", "2", "5" }, ((System.Collections.IDictionary)Field(group, "_sortedList")).Keys.Cast<string>());
+            }
         }
 
         [Fact]

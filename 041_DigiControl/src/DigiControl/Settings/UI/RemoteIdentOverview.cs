@@ -263,6 +263,8 @@ namespace DigiControl.Settings.UI
             // A row showing 0–99 gets the list where its own number is unstarred. Any other value,
             // such as an id above 99 from settings, falls back to the fully starred list.
             int curVal = (int) CBCUFormat.GetNumeric(((ListViewExCombo) sender).SelectedItems[0].SubItems[5].Text);
+            // The number before the edit, known before the change is reported (the commit event may come after it).
+            this._changeOld = curVal;
             if (curVal >= 0 && curVal <= 99)
                 this.lvDevices.UpdateComboBoxCell(((ListViewExCombo) sender).SelectedItems[0].Index, 5, this.cboDatas[curVal]);
             else
@@ -343,6 +345,16 @@ namespace DigiControl.Settings.UI
                         mdl.Device.SpsIdent = id;
                         z++;
                     }
+                }
+
+                // The list keeps a device under the number it was added with: a renumbered device is
+                // taken out and added again under its new number (else a device found later under
+                // the freed number clashes with the old key).
+                foreach (DeviceListGroupeModel groupe in this._deviceList)
+                {
+                    var renumbered = groupe.Where(m => m.DeviceKey != m.Device.Key).ToList();
+                    renumbered.ForEach(groupe.Remove);
+                    renumbered.ForEach(m => groupe.Add(new DeviceListDeviceModel(m.Device)));
                 }
 
                 // Inactive entries also move in two passes: each is first stored under new+100,
