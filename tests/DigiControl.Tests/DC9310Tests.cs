@@ -432,8 +432,11 @@ namespace DigiControl.Tests
             program2.PNAM = "Fuegen";
             program2.STWX = 4.5f;
             program2.IsActive = true;
+            var program1 = parameter.Programs[1];
+            program1.PNAM = "Pressen";
+            program1.IsActive = true;
             for (int i = 0; i < parameter.MaxPrograms; i++)
-                parameter.Programs[i] = i == 2 ? program2 : null;
+                parameter.Programs[i] = i == 2 ? program2 : (i == 1 ? program1 : null);
             Assert.True(plugIn.WriteParameterToDevice(device, parameter, true));
             Assert.Equal("Fuegen", Query(plugIn, device, "PNAM?"));
             Assert.Equal("2", Query(plugIn, device, "PRNR?"));
@@ -442,7 +445,7 @@ namespace DigiControl.Tests
             var captions = Answering(DialogResult.OK, () => read = (D9310Parameter)plugIn.ReadParameterFromDevice(device, false));
             Assert.Empty(captions);
             Assert.Equal(EBCPParameterSource.ReadFromDevice, read.Info_Source);
-            Assert.Equal(new object[] { 2, "Fuegen", 4.5f }, new object[] { read.PRNR, read.Programs[2].PNAM, read.Programs[2].STWX });
+            Assert.Equal(new object[] { 2, "Fuegen", 4.5f, "Pressen" }, new object[] { read.PRNR, read.Programs[2].PNAM, read.Programs[2].STWX, read.Programs[1].PNAM });
 
             D9310ParameterProgram program = null;
             Answering(DialogResult.OK, () => program = (D9310ParameterProgram)plugIn.ReadProgramFromDevice(device, 2));
