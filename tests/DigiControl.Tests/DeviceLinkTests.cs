@@ -23,6 +23,7 @@ using MeldaTra.Persistence.Contracts;
 using MeldaTra.UI.Controls;
 using MeldaTra.UI.Controls.DeviceList;
 using MeldaTra.UI.Forms;
+using MeldaTra.UI.Forms.Search;
 using Xunit;
 using static DigiControl.Tests.TestSupport;
 using Timer = System.Windows.Forms.Timer;
@@ -168,9 +169,13 @@ namespace DigiControl.Tests
             var list = ListOf(Ident(plugIn));
             using (var form = new CheckDeviceListForm(list))
             {
+                // shown only after the first device has answered, as the program shows it
+                WaitFor(() => Field(form, "_deviceChecker") == null, 15000);
                 form.Show();
                 // the end of a run leaves no checker behind (its worker had waited for itself before)
                 Assert.True(WaitFor(() => Field(form, "_deviceChecker") == null, 15000));
+                // the first run lists the device under its group
+                Assert.Same(Field(form, "lvgDevOnline"), Field<ListView>(form, "lvDevices").Items[0].Group);
                 Assert.True(Field<Button>(form, "butReCheck").Visible);
                 Call(form, "butReCheck_Click", form, EventArgs.Empty);
                 Assert.True(WaitFor(() => Field(form, "_deviceChecker") == null, 15000));
@@ -178,6 +183,48 @@ namespace DigiControl.Tests
                 Assert.Empty(form.UserActions);
                 form.Close();
             }
+        }
+
+        /// <summary>
+        /// Device search with "special address" left at 0.0.0.0: the dialog stays open after its message, and with
+        /// the address then typed, Search closes it.
+        /// </summary>
+        [Fact]
+        public void DeviceSearchStaysOpenAfterItsMessageAndSearchesWithTheAddressTypedThen()
+        {
+            PlugIn();
+            var events = new List<string>();
+            var result = DialogResult.None;
+            using (var form = new DeviceSearchSimpleForm())
+            using (var typing = new Timer { Interval = 100 })
+            {
+                form.FormClosed += (s, e) => events.Add("closed");
+                var mode = Field<Control>(form, "uctEthernetSearchMode");
+                Operate(() => result = form.ShowDialog(), dialog =>
+                {
+                    if (dialog == form)
+                    {
+                        Field<RadioButton>(mode, "radEthernetSearchSpecial").PerformClick();
+                        form.BeginInvoke(new Action(() => Field<Button>(form, "butOk").PerformClick()));
+                        return;
+                    }
+                    events.Add("message");
+                    dialog.DialogResult = DialogResult.OK;
+                    // once the message is gone: the address typed and Search
+                    typing.Tick += (s, e) =>
+                    {
+                        if (dialog.Visible || !form.Visible)
+                            return;
+                        typing.Stop();
+                        Field<IpAddressBox>(mode, "uctrlIpSpecial").TheIPAddress = IPAddress.Loopback;
+                        Field<Button>(form, "butOk").PerformClick();
+                    };
+                    typing.Start();
+                });
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(IPAddress.Loopback, form.SearchModel.EthernetBroadCastSpecialAddress);
+            }
+            Assert.Equal(new[] { "message", "closed" }, events);
         }
 
         [Fact]

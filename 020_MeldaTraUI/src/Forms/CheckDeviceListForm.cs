@@ -44,7 +44,7 @@ namespace MeldaTra.UI.Forms
     }
 
     /// <summary>
-    /// The check starts here, before Load. Each reported device arrives as an item through
+    /// The check starts in Load, once the groups exist. Each reported device arrives as an item through
     /// DeviceCheckerCheckStateEvent.
     /// </summary>
     public CheckDeviceListForm(IBCPDeviceList deviceList)
@@ -52,7 +52,6 @@ namespace MeldaTra.UI.Forms
     {
       _deviceList = deviceList;
       CancelButtonClicked += CheckDeviceListForm_CancelButtonClicked;
-      _deviceChecker = CreateAndStartChecker(_deviceList);
       lvDevices.UseCompatibleStateImageBehavior = true;
     }
 
@@ -69,6 +68,7 @@ namespace MeldaTra.UI.Forms
       if (Assembly.GetEntryAssembly() == null)
         return;
       UpdateLanguage();
+      _deviceChecker = CreateAndStartChecker(_deviceList);
     }
 
     private void UpdateLanguage()

@@ -15,6 +15,7 @@ namespace MeldaTra.UI.Forms
     {
         private Label labText;
         private TextBox txtValue;
+        private bool _valueRead;
 
         public ValueInputBox(string title, string text, float defaultValue)
         {
@@ -24,6 +25,7 @@ namespace MeldaTra.UI.Forms
             ReturnValue = defaultValue;
             txtValue.Text = defaultValue.ToString(CultureInfo.CurrentCulture);
             OkButtonClicked += ValueInputBox_OkButtonClicked;
+            FormClosing += ValueInputBox_FormClosing;
         }
 
         public float ReturnValue { get; private set; }
@@ -35,6 +37,8 @@ namespace MeldaTra.UI.Forms
             if (float.TryParse(input, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
             {
                 ReturnValue = value;
+                _valueRead = true;
+                DialogResult = DialogResult.OK;
             }
             else
             {
@@ -43,6 +47,13 @@ namespace MeldaTra.UI.Forms
                 txtValue.Focus();
                 txtValue.SelectAll();
             }
+        }
+
+        private void ValueInputBox_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Mono: the OK button's close before its Click, which closes the box once the value is read
+            if (IsOkCloseBeforeClick && !_valueRead)
+                e.Cancel = true;
         }
 
         private void InitializeComponent()

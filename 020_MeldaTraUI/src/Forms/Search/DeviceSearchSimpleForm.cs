@@ -13,6 +13,8 @@ namespace MeldaTra.UI.Forms.Search
         /// </summary>
         public DeviceSearchSettingsModel SearchModel;
 
+        private bool _searchChecked;
+
         public DeviceSearchSimpleForm()
         {
             InitializeComponent();
@@ -25,6 +27,7 @@ namespace MeldaTra.UI.Forms.Search
             HelpButtonClicked += DeviceSearchFormHelpButtonClicked;
             OkButtonClicked += DeviceSearchFormOkButtonClicked;
             CancelButtonClicked += DeviceSearchFormCancelButtonClicked;
+            FormClosing += DeviceSearchFormClosing;
 
             var dcFile = AppContext.ApplicationSettings.SettingsFile;
             var persisenceFactory = AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>();
@@ -104,8 +107,16 @@ namespace MeldaTra.UI.Forms.Search
                 var persisenceFactory = AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>();
                 persisenceFactory.Save(dcFile, SearchModel);
 
+                _searchChecked = true;
                 DialogResult = DialogResult.OK;
             }
+        }
+
+        private void DeviceSearchFormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Mono: the OK button's close before its Click, which closes the dialog once the choice is checked
+            if (IsOkCloseBeforeClick && !_searchChecked)
+                e.Cancel = true;
         }
 
         private void DeviceSearchFormCancelButtonClicked(object sender, System.ComponentModel.CancelEventArgs e)
