@@ -297,6 +297,9 @@ namespace DigiControl.Tests
             Assert.True(WaitFor(() => Files("*.sum").Count > 0));
             Assert.True(measurement.Stop(EBCPMeasGroupeType.GroupeA));
             Assert.Equal(1, groupe.GroupeStatistic.IO_Cnt + groupe.GroupeStatistic.NIO_Cnt);
+            // the station's protocol in the .sum, relative to the .sum's folder: ..\<folder>\<file>
+            var measFile = Files("*.meas9307").Single();
+            Assert.Contains($"PATH=..\\{Path.GetFileName(Path.GetDirectoryName(measFile))}\\{Path.GetFileName(measFile)}", File.ReadAllLines(Files("*.sum").Single()));
 
             // the group search over the data folder: DirectoryData\yyyy\MMdd\<component>\_Group_\*.sum
             var search = _context.GetService<MeasSearchController>();

@@ -422,7 +422,8 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
 
                         List<CBCRReportObject> reportObjects = new List<CBCRReportObject>();
 
-                        CBCRReportObject reportMeasProtocol = plugIn.GetReportObjectForPrint(task.CurrentResultProtocol.Protocol) as CBCRReportObject;
+                        // drawn on the window's thread: Mono's GDI+ draws text on one thread at a time
+                        CBCRReportObject reportMeasProtocol = AppContext.MainForm.Invoke(new Func<CBCRReportObject>(() => plugIn.GetReportObjectForPrint(task.CurrentResultProtocol.Protocol))) as CBCRReportObject;
                         if (reportMeasProtocol != null) reportObjects.Add(reportMeasProtocol);
 
                         // Returns from inside the lock without running the later exports; the lock

@@ -986,8 +986,9 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                         IBCDDevicePlugIn plugin =
                             GetPlugIn(task.Device);
                         List<CBCRReportObject> programlist = new List<CBCRReportObject>();
-                        CBCRReportObject reportObject = plugin.GetReportObjectForPrint(task.CurrentResultProtocol
-                            .Protocol);
+                        // drawn on the window's thread: Mono's GDI+ draws text on one thread at a time
+                        CBCRReportObject reportObject = (CBCRReportObject)AppContext.MainForm.Invoke(new Func<CBCRReportObject>(() => plugin.GetReportObjectForPrint(task.CurrentResultProtocol
+                            .Protocol)));
                         if (reportObject != null) programlist.Add(reportObject);
                         // When the plugin gives no report object, the method returns false at
                         // once. The exports that follow are then skipped.
@@ -1202,7 +1203,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
 
                         // The path is relative to the summary file's folder. For example,
                         // ...\A\m.prt becomes ..\A\m.prt.
-                        string path = $"..\\{ext.Parent}\\{ext.Name}";
+                        string path = $"..\\{ext.Parent.Name}\\{ext.Name}";
 
                         stbprot.AppendLine($"PATH={path}");
                         stbprot.AppendLine($"RESULT={(taks.LastResult.Total == EBCPMeasResult.IO ? nameof(EBCPMeasResult.IO) : taks.LastResult.Total.ToString())}");
