@@ -26,6 +26,7 @@ using GALSAZA.Device.DC9307.Parameter.TEDS;
 using GALSAZA.Device.DC9307.UI.Forms;
 using GALSAZA.Device.DC9307.UI.Forms.Controls;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program;
+using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Extensions;
 using MeldaTra.Communication.Settings;
@@ -34,6 +35,7 @@ using MeldaTra.DeviceManager.Contracts;
 using MeldaTra.DeviceManager.Contracts.Enums;
 using MeldaTra.Factory;
 using MeldaTra.Graph;
+using MeldaTra.Graph.EvalObjects;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
@@ -456,6 +458,36 @@ namespace DigiControl.Tests
                 Assert.True((bool)Call(control, "SwitchToProgram", 5));
                 Assert.Equal(5, parameter.Programs[5].ProgNo);
                 Assert.Equal(parameter.Programs[5].PNAM, ((TextBox)Field(control, "txtPNAM")).Text);
+            }
+        }
+
+        [Fact]
+        public void ProgramWithAWindowSwitchedOnOpensWithItActiveAndTheGraphDrawsTheWindowsTypedIn()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Programs[2].FEST_01 = true;
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, plugIn.GetDeviceObject("201508"));
+                // opening the program selects the first window tab of its evaluation page
+                Assert.True((bool)Call(control, "SwitchToProgram", 2));
+                var evaluation = Field(control, "uctrl9307ParamProgramEvaluation1");
+                var graph = Field<Graph>(evaluation, "evaluationGraph").GraphExt;
+                Assert.Equal("FEST_01", graph.ActivEvalObject.Key);
+                // on the evaluation page, window 2 switched on and its limits typed in: the graph's window 2 follows
+                Field<TabControl>(control, "tabParameterProgram").SelectedTab = Field<TabPage>(control, "tabProgramEvaluation");
+                var tabs = Field<TabControl>(Field(evaluation, "uctrlProgramWindowTabs"), "tabEvaluationWindow");
+                tabs.SelectedIndex = 1;
+                var window2 = (uctrl9307ParamProgram_CtrlWindowData)tabs.TabPages[1].Controls[0];
+                window2.chkFEST.Checked = true;
+                window2.numFGRZ_Xmax.Value = 9;
+                window2.numFGRZ_Ymax.Value = 8;
+                var drawn = (CBCGEvalWindow)graph.EvaluationObjectList.Single(o => o.Key == "FEST_02");
+                Assert.Equal(new object[] { true, 9f, 8f }, new object[] { drawn.Enabled, drawn.XMax, drawn.YMax });
             }
         }
 

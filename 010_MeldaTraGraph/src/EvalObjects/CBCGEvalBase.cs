@@ -162,7 +162,8 @@ namespace MeldaTra.Graph.EvalObjects
         ///     Gets or sets a value indicating whether this <see cref="CBCGEvalBase" /> is enabled.
         /// </summary>
         /// <value><c>true</c> if enabled; otherwise, <c>false</c>.</value>
-        public bool Enabled { get { return IsVisible; } set { IsVisible = value; } }
+        // Notifies a change only: the woven notify compares no values (FodyWeavers.xml), and IsVisible is no field of this class.
+        public bool Enabled { get { return IsVisible; } set { if (IsVisible == value) return; IsVisible = value; NotifyPropertyChanged("Enabled"); } }
 
         #endregion Properties
 
