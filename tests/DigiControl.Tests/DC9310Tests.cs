@@ -385,6 +385,34 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ProgramWithAWindowSwitchedOnOpensAndTheGraphDrawsTheWindowsTypedIn()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Programs[2].FTYP_01 = "DURCH";
+            using (var form = new ParameterForm(parameter, (CBD9310Device)plugIn.GetDeviceObject("")))
+            {
+                form.Show();
+                Application.DoEvents();
+                var editor = form.uctrl9310Param1;
+                Assert.True((bool)Call(editor, "SwitchToProgram", 2));
+                var evaluation = Field<GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.uctrl9310ParamProgramEvaluation>(editor, "uctrl9310ParamProgramEvaluation1");
+                var graph = evaluation.evaluationGraph.GraphExt;
+                Assert.True(graph.EvaluationObjectList.Single(o => o.Key == "FTYP_01").Enabled);
+                // on the evaluation page's windows, window 2 switched on and its limits typed in: the graph's window 2 follows
+                Field<TabControl>(editor, "tabParameterProgram").SelectedTab = Field<TabPage>(editor, "tabProgramEvaluation");
+                evaluation.ShowEvaluationElements(GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.uctrl9310ParamProgramEvaluation.eEvaType.Window);
+                Field<TabControl>(evaluation.uctrlProgramWindowTabs, "tabEvaluationWindow").SelectedIndex = 1;
+                var window2 = evaluation.uctrlProgramWindowTabs.uctrlWindowData2;
+                window2.cboFtyp.SelectedValue = "DURCH";
+                window2.numFGRZ_Xmax.Value = 9;
+                window2.numFGRZ_Ymax.Value = 8;
+                var drawn = (MeldaTra.Graph.EvalObjects.CBCGEvalWindow)graph.EvaluationObjectList.Single(o => o.Key == "FTYP_02");
+                Assert.Equal(new object[] { true, 9f, 8f }, new object[] { drawn.Enabled, drawn.XMax, drawn.YMax });
+            }
+        }
+
+        [Fact]
         public void ParametersSavedToAFileLoadBackWithTheirPrograms()
         {
             var plugIn = PlugIn();
