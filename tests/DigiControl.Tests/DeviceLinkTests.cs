@@ -169,11 +169,14 @@ namespace DigiControl.Tests
             var list = ListOf(Ident(plugIn));
             using (var form = new CheckDeviceListForm(list))
             {
-                // shown only after the first device has answered, as the program shows it
-                WaitFor(() => Field(form, "_deviceChecker") == null, 15000);
+                // the rows and the buttons change on the dialog's thread only (they were changed from the checker's)
+                var threads = new List<int>();
+                foreach (var control in new Control[] { Field<ListView>(form, "lvDevices"), Field<Button>(form, "butOk") })
+                    control.Invalidated += (s, e) => { lock (threads) threads.Add(Environment.CurrentManagedThreadId); };
                 form.Show();
                 // the end of a run leaves no checker behind (its worker had waited for itself before)
                 Assert.True(WaitFor(() => Field(form, "_deviceChecker") == null, 15000));
+                Assert.Equal(new[] { Environment.CurrentManagedThreadId }, threads.Distinct());
                 // the first run lists the device under its group
                 Assert.Same(Field(form, "lvgDevOnline"), Field<ListView>(form, "lvDevices").Items[0].Group);
                 Assert.True(Field<Button>(form, "butReCheck").Visible);

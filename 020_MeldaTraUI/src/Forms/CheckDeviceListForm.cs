@@ -146,7 +146,7 @@ namespace MeldaTra.UI.Forms
     /// </summary>
     void DeviceCheckerStopEvent(object sender, EventArgs e)
     {
-      SetStopMode();
+      PostFromChecker(sender, SetStopMode);
     }
 
     /// <summary>
@@ -155,6 +155,12 @@ namespace MeldaTra.UI.Forms
     /// </summary>
     void DeviceCheckerCheckStateEvent(object sender, DevCheckBaseEventArgs e)
     {
+      // The first progress report comes from StartCheck on the GUI thread itself.
+      if (InvokeRequired)
+      {
+        PostFromChecker(sender, () => DeviceCheckerCheckStateEvent(sender, e));
+        return;
+      }
       if (e is DevCheckProgressInitEventArgs)
       {
         SetProgress(e.CurProgress, e.MaxProgress);
@@ -255,6 +261,19 @@ namespace MeldaTra.UI.Forms
     }
 
     #region CheckerEvents fire
+
+    /// <summary>
+    /// BeginInvoke, not Invoke: the GUI thread waits for the checker in CancelCheck. A report that is
+    /// handled after its checker was cleaned up (re-check, close) is dropped.
+    /// </summary>
+    private void PostFromChecker(object checker, Action action)
+    {
+      BeginInvoke(new Action(() =>
+      {
+        if (checker == _deviceChecker)
+          action();
+      }));
+    }
 
     private void AddItemToListView(ListViewItem itemToAdd)
     {
