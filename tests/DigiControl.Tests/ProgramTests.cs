@@ -261,9 +261,9 @@ namespace DigiControl.Tests
         /// <summary>
         /// Program.Main started with the argument, on Main's own files (as they are before: afterwards each comes back and
         /// what the run added goes), the master without a password (no logon dialog), no licence prompt. While the main
-        /// form runs, each tick asks shown; its true (or 10 s) closes the form.
+        /// form runs, each tick asks shown; its true (or 10 s) closes the form. prepare may change Main's settings first.
         /// </summary>
-        private void StartMain(string argument, Func<DigiControlUI.MainForm, bool> shown)
+        private void StartMain(string argument, Func<DigiControlUI.MainForm, bool> shown, Action<ApplicationSettings> prepare = null)
         {
             var appConsts = Dc.GetType("DigiControl.Settings.AppConsts");
             var folders = new[] { "CommonApplicationPath", "UserApplicationPath" }.Select(p => (string)appConsts.GetProperty(p).GetValue(null)).ToList();
@@ -275,6 +275,7 @@ namespace DigiControl.Tests
                 var app = ApplicationSettings.LoadSettings(ini);
                 app.MasterPasswort = "_NONE_PWD_";
                 app.RequestLicenceAtProgramStart = 0;
+                prepare?.Invoke(app);
                 Assert.True(app.SaveSettings(ini));
 
                 var end = DateTime.MaxValue;
@@ -338,6 +339,47 @@ namespace DigiControl.Tests
                 return answered;
             });
             Assert.Equal(new[] { GALSAZA.DigiControl.Resources.Properties.Resources.TitleNoDeviceInDeviceList }, captions);
+        }
+
+        [Fact]
+        public void PlusArgumentStartsMeasurementModeOnceAndTheMainFormStaysWhenItsWindowIsClosed()
+        {
+            // the autostart link's "+" with a station in the list: the measurement window opens; the operator
+            // answers its question No and closes it: the main form is shown again and measurement mode not started again
+            var windows = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var open = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                    foreach (var box in open.Where(f => f.GetType().Name == "MessageBoxForm"))
+                        box.DialogResult = DialogResult.No;
+                    foreach (var form in open.Where(f => f is GALSAZA.DigiControl.Measurement.Forms.Meas.MeasmodeGroupeFormV1 && open.Count == 1))
+                    {
+                        // a second window is the start-up run again: it gets no third
+                        if (windows.Add(form) && windows.Count > 1)
+                            ((ApplicationSettings)Get(Dc.GetType("DigiControl.Program").GetField("Settings").GetValue(null), "AppSettingsGlobal")).AutoStartMeasurementMode = false;
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                StartMain("+", form => windows.Count > 0, app =>
+                {
+                    SettingsStart.Context(_dir);    // an entry assembly, as the program has: its forms take the context then
+                    app.DirectoryDevicelists = _dir;
+                    ProgramSettings(app);
+                    var controller = GetService(Dc.GetType("DigiControl.Settings.DeviceListController"));
+                    Assert.True((bool)Call(controller, "LoadList"));
+                    var list = (DeviceListModel)Get(controller, "DeviceList");
+                    var device = _context.GetService<IBCDDeviceManager>().GetDevice("9307").GetDeviceObject();
+                    device.Serial = "123456";
+                    device.CommunicationSettings = new CBCCSettingsUdp();
+                    list.Add("Network", "Netzwerk");
+                    list.AddDevice("Network", device);
+                    Assert.True((bool)Call(controller, "SaveList"));
+                });
+            }
+            Assert.Single(windows);
         }
 
         [Fact]

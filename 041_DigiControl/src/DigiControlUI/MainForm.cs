@@ -40,6 +40,7 @@ namespace DigiControlUI {
     private IBCCDeviceSearcher _deviceSearcher;
     private IBCRResourcesProvider _resourcesProvider;
     private IBCDDeviceManager _deviceManager;
+    private bool _shown;
 
     #endregion
 
@@ -255,6 +256,10 @@ namespace DigiControlUI {
     /// <param name="sender">Sender</param>
     /// <param name="e">EventArgs</param>
     private void MainForm_Shown(object sender, EventArgs e) {
+      // The start-up runs once: RunMeasurement shows the form again after the measurement dialog.
+      if ( this._shown ) return;
+      this._shown = true;
+
       // Window size, state and splitter distance are restored here rather than in Load, as the
       // summary says the form must be loaded first.
       this.InitUserSpecsSettings();
