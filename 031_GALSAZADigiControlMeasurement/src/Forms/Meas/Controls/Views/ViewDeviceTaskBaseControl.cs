@@ -108,10 +108,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 
         protected virtual void DeviceTaskEventChanel(object sender, EBCMMeasurmentDeviceTaskBaseEventArgs e)
         {
-            // Task events come from the task threads; the views are updated on the UI thread.
-            if (InvokeRequired)
+            // Task events come from the task threads; the views are updated on the UI thread,
+            // asked of the form (a view on a tab never opened has no handle of its own yet).
+            Control ui = FindForm() ?? (Control)this;
+            if (ui.InvokeRequired)
             {
-                BeginInvoke(new EventHandler<EBCMMeasurmentDeviceTaskBaseEventArgs>(DeviceTaskEventChanel), sender, e);
+                ui.BeginInvoke(new EventHandler<EBCMMeasurmentDeviceTaskBaseEventArgs>(DeviceTaskEventChanel), sender, e);
                 return;
             }
             // Only device state changes trigger a redraw; other events on this channel are left to

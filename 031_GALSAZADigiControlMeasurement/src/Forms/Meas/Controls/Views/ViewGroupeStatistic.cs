@@ -107,10 +107,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
         static long lUpdateCount = 0;
         private void GroupeTaskEventChanel(object sender, EBCMMeasurmentGroupeBaseEventArgs e)
         {
-            // Group events come from the group threads; the chart is updated on the UI thread.
-            if (this.InvokeRequired)
+            // Group events come from the group threads; the chart is updated on the UI thread,
+            // asked of the form (a view on a tab never opened has no handle of its own yet).
+            Control ui = this.FindForm() ?? (Control)this;
+            if (ui.InvokeRequired)
             {
-                this.BeginInvoke(new EventHandler<EBCMMeasurmentGroupeBaseEventArgs>(this.GroupeTaskEventChanel), sender, e);
+                ui.BeginInvoke(new EventHandler<EBCMMeasurmentGroupeBaseEventArgs>(this.GroupeTaskEventChanel), sender, e);
                 return;
             }
             switch (e)
