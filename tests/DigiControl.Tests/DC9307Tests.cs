@@ -488,6 +488,9 @@ namespace DigiControl.Tests
                 window2.numFGRZ_Ymax.Value = 8;
                 var drawn = (CBCGEvalWindow)graph.EvaluationObjectList.Single(o => o.Key == "FEST_02");
                 Assert.Equal(new object[] { true, 9f, 8f }, new object[] { drawn.Enabled, drawn.XMax, drawn.YMax });
+                // its right side dragged in the graph: the program's Xmax follows
+                drawn.UpdateFromManipulatePoint(7, 0, 0, 0, EBCGManipulatePointMode.MiddleRight, null);
+                Assert.Equal(7f, parameter.Programs[2].FGRZ_02_Xmax);
             }
         }
 

@@ -75,6 +75,9 @@ namespace MeldaTra.UI.Binding
             private static readonly ConditionalWeakTable<object, Dictionary<Tuple<string, Delegate>, PropertyChangedEventHandler>> Handlers =
                 new ConditionalWeakTable<object, Dictionary<Tuple<string, Delegate>, PropertyChangedEventHandler>>();
 
+            // the subscribers (bindings) being called on this thread: a binding's own write echoed back is not passed on to it
+            [ThreadStatic] private static HashSet<object> _calling;
+
             private readonly PropertyDescriptor _property;
 
             public ChangedEvent(PropertyDescriptor property)
@@ -99,10 +102,14 @@ namespace MeldaTra.UI.Binding
                 {
                     if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != _property.Name)
                         return;
+                    // the model's value that a binding being added (not yet in its collection) writes into its component is not written back
+                    var binding = handler.Target as System.Windows.Forms.Binding;
+                    if (binding != null && binding.BindableComponent == sender && binding.BindableComponent.DataBindings[binding.PropertyName] != binding)
+                        return;
                     if (Thread.CurrentThread != thread && context != null)
                         context.Post(state => handler(sender, EventArgs.Empty), null);
-                    else
-                        handler(sender, EventArgs.Empty);
+                    else if ((_calling ?? (_calling = new HashSet<object>())).Add(handler.Target))
+                        try { handler(sender, EventArgs.Empty); } finally { _calling.Remove(handler.Target); }
                 };
                 var handlers = Handlers.GetOrCreateValue(component);
                 lock (handlers)
