@@ -289,8 +289,9 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
             this.panValues.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right));
-            this.panValues.Controls.Add(this.labFGRZ_Xmin);
+            // Each limit field in front of its label, which a long text makes reach over it.
             this.panValues.Controls.Add(this.numFGRZ_Xmin);
+            this.panValues.Controls.Add(this.labFGRZ_Xmin);
             this.panValues.Controls.Add(this.numFGRZ_Xmax);
             this.panValues.Controls.Add(this.labFaus);
             this.panValues.Controls.Add(this.labFGRZ_Xmax);
