@@ -1095,8 +1095,8 @@ namespace GALSAZA.Device.DC9307
             }
 
             // Das Formular
-            var formParameter = new ParameterForm(parameter, device);
-            formParameter.ShowDialog();
+            using (var formParameter = new ParameterForm(parameter, device))
+                formParameter.ShowDialog();
 
             return true;
         }

@@ -1179,8 +1179,8 @@ namespace GALSAZA.Device.DC9310
                 }
             }
 
-            var f = new ParameterForm(parameter, device);
-            f.ShowDialog();
+            using (var f = new ParameterForm(parameter, device))
+                f.ShowDialog();
             return true;
         }
 

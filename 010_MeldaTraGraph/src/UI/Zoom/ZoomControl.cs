@@ -172,10 +172,14 @@ namespace MeldaTra.Graph.UI.Zoom
 				_mouseLeaveCheckTimer = null;
 			}
 
-			uctZoomX.Dispose();
-			uctZoomY1.Dispose();
-			uctZoomY2.Dispose();
-			cbZoomMode.DataBindings.Clear();
+			// The child controls only on the disposing path: a finalizer must not touch them.
+			if (disposing)
+			{
+				uctZoomX.Dispose();
+				uctZoomY1.Dispose();
+				uctZoomY2.Dispose();
+				cbZoomMode.DataBindings.Clear();
+			}
 			_zoomSetting = null;
 
 			base.Dispose(disposing);
