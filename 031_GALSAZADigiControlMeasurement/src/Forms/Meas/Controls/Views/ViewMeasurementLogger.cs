@@ -111,10 +111,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 
         private void MeasurementLogEntrysCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            // Log entries are added by the task threads; the list view is updated on the UI thread.
-            if (InvokeRequired)
+            // Log entries are added by the task threads; the list view is updated on the UI thread,
+            // asked of the form (a view on a tab never opened has no handle of its own yet).
+            Control ui = FindForm() ?? (Control)this;
+            if (ui.InvokeRequired)
             {
-                BeginInvoke(new NotifyCollectionChangedEventHandler(MeasurementLogEntrysCollectionChanged), sender, e);
+                ui.BeginInvoke(new NotifyCollectionChangedEventHandler(MeasurementLogEntrysCollectionChanged), sender, e);
                 return;
             }
             // Additions and removals are applied one at a time, never alongside a full rebuild.
