@@ -160,8 +160,9 @@ namespace GALSAZA.Communication.Search
             for (int i = 0; i < _toCheckQueue.Count; i++)
             {
                 // Tasks are created but not started here; the work thread starts them one at a
-                // time.
-                Task<bool> task = new Task<bool>(DoCheckDevices, CancelToken, TaskCreationOptions.LongRunning);
+                // time. They do not take the token: a task whose token is cancelled before it runs
+                // is Canceled, and starting or waiting for it throws on the work thread.
+                Task<bool> task = new Task<bool>(DoCheckDevices, TaskCreationOptions.LongRunning);
                 _taskLists.Add(task);
             }
 
@@ -208,6 +209,9 @@ namespace GALSAZA.Communication.Search
             // never overlap.
             foreach (var tl in _taskLists)
             {
+                // After CancelCheck no further device is checked.
+                if (CancelToken.IsCancellationRequested)
+                    break;
                 tl.Start();
                 tl.Wait();
             }

@@ -6,7 +6,9 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DigiControl.Forms;
 using DigiControl.Settings;
@@ -16,6 +18,8 @@ using GALSAZA.Device.DC9307;
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Parameter.TEDS;
 using GALSAZA.Device.DC9307.UI.Forms;
+using MeldaTra.Communication.Contracts;
+using MeldaTra.Communication.Contracts.DeviceSearch;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
 using MeldaTra.DeviceManager.Contracts;
@@ -185,6 +189,32 @@ namespace DigiControl.Tests
                 Assert.Single(Field<ListView>(form, "lvDevices").Items);
                 Assert.Empty(form.UserActions);
                 form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Check devices cancelled while the first of two devices, one that does not answer, is checked: the run ends
+        /// with its stop event and checks no further device (the work thread started the next task, already cancelled
+        /// with the run, and its exception ended the program).
+        /// </summary>
+        [Fact]
+        public void DeviceCheckCancelledDuringTheFirstDeviceEnds()
+        {
+            var plugIn = PlugIn();
+            // the first device's requests go to a socket that never answers (no broadcast search: searchDevice false)
+            using (var silent = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0)))
+            {
+                var first = Ident(plugIn);
+                ((IBCCSettingsUDP)first.CommunicationSettings).RemoteEndPoint = (IPEndPoint)silent.Client.LocalEndPoint;
+                var checker = plugIn.AppContext.GetService<IBCCDeviceChecker>();
+                bool stopped = false;
+                checker.StopEvent += (s, e) => stopped = true;
+                checker.StartCheck(new List<IBCDDevice> { first, Ident(plugIn) }, false);
+                Thread.Sleep(500);
+                // as the dialog's Cancel: cancels and waits for the work thread
+                checker.CancelCheck();
+                Assert.True(stopped);
+                Assert.Single(checker.DeviceStateLists);
             }
         }
 
