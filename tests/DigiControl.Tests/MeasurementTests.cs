@@ -277,6 +277,31 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void MeasurementModeWindowOffersStartOfAllGroupsOnlyWhileNoGroupRuns()
+        {
+            var list = DeviceList(Device());
+            using (var form = new MeasmodeGroupeFormV1(true, false))
+            {
+                form.Init(list);
+                var measurement = (CBCMMeasurement)Field(form, "_measurement");
+                Assert.True((bool)Call(Field(form, "_measFormController"), "AddAllUnUsedDevicesToAutoNomeGroupe"));
+                measurement.CheckIOAndTaskConfig(true);
+                var startAll = Field<ToolStripButton>(form, "tsbStartAll");
+                Call(form, "tmrRefresh_Tick", null, EventArgs.Empty);
+                Assert.True(startAll.Enabled, "nothing runs");
+
+                // the autonom group started with its own Start (the demo message answered), then the window's refresh timer
+                Answering(() => { Field<ToolStripButton>(form, "tsbStart").PerformClick(); return null; });
+                Assert.True(WaitFor(() => measurement.IsGroupeStarted(EBCPMeasGroupeType.GroupeAutonom)));
+                Call(form, "tmrRefresh_Tick", null, EventArgs.Empty);
+                Assert.False(startAll.Enabled, "Start - all groups while the autonom group runs");
+
+                Field<ToolStripButton>(form, "tsbStopAll").PerformClick();
+                Assert.True(startAll.Enabled, "after Stop - all groups");
+            }
+        }
+
+        [Fact]
         public void GroupAMeasuresItsStationAndWritesTheGroupProtocolThatTheGroupSearchFinds()
         {
             var device = Device();

@@ -171,7 +171,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas
                 if (_autostartCountdown == 0)
                 {
                     _autostartCountdown = -1;
-                    _measurement.Start(_isFromSps);
+                    // As "Start - all groups": not while a group runs or stops.
+                    if (_measurement.IsStop)
+                        _measurement.Start(_isFromSps);
                 }
                 else
                 {
@@ -414,6 +416,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas
             tsbStop.Enabled = started;
             tsbSettings.Enabled = current != null && !started;
             tsbStopAll.Enabled = !_measurement.IsStop;
+            // Starting all groups would start a running or stopping group again.
+            tsbStartAll.Enabled = _measurement.IsStop;
 
             tsslGroupeState.Text = current != null ? string.Format("{0}: {1}", Resources.GroupeState, current.State) : "";
             tsslAutostart.Text = _autostartCountdown >= 0 ? string.Format("{0} {1} s", Resources.MeasurementAutostartText, _autostartCountdown) : "";
