@@ -150,10 +150,11 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program {
             // grpUserDefinedUnits
             // 
             this.grpUserDefinedUnits.Controls.Add(this.txtBEIN_0);
-            this.grpUserDefinedUnits.Controls.Add(this.labUnit3);
             this.grpUserDefinedUnits.Controls.Add(this.txtBEIN_1);
             this.grpUserDefinedUnits.Controls.Add(this.labUnit2);
+            // Each field in front of its label, which a long text makes reach over it.
             this.grpUserDefinedUnits.Controls.Add(this.txtBEIN_2);
+            this.grpUserDefinedUnits.Controls.Add(this.labUnit3);
             this.grpUserDefinedUnits.Controls.Add(this.labUnit1);
             this.grpUserDefinedUnits.Location = new System.Drawing.Point(0, 500);
             this.grpUserDefinedUnits.Name = "grpUserDefinedUnits";

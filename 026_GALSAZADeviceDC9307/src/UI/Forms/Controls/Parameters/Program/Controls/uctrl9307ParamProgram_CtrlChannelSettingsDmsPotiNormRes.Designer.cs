@@ -864,12 +864,13 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
 			this.panScal.Controls.Add(this.cmdScanTeds);
 			this.panScal.Controls.Add(this.numSKAL_1);
 			this.panScal.Controls.Add(this.labSKAL_1);
-			this.panScal.Controls.Add(this.labSKAL_2);
-			this.panScal.Controls.Add(this.labSKAL_3);
-			this.panScal.Controls.Add(this.labSKAL_4);
+			// Each field in front of its label, which a long text makes reach over it.
 			this.panScal.Controls.Add(this.numSKAL_2);
 			this.panScal.Controls.Add(this.numSKAL_3);
 			this.panScal.Controls.Add(this.numSKAL_4);
+			this.panScal.Controls.Add(this.labSKAL_2);
+			this.panScal.Controls.Add(this.labSKAL_3);
+			this.panScal.Controls.Add(this.labSKAL_4);
 			this.panScal.Controls.Add(this.labSKAL_1Unit);
 			this.panScal.Controls.Add(this.labSKAL_2Unit);
 			this.panScal.Controls.Add(this.cmdTeachInLowerCalibrationValue);
@@ -883,14 +884,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
 			// 
 			// panDmsPotNorm
 			// 
-			this.panDmsPotNorm.Controls.Add(this.labPOSP);
 			this.panDmsPotNorm.Controls.Add(this.labPotiDmsUnitDummy);
 			this.panDmsPotNorm.Controls.Add(this.cboFILT);
 			this.panDmsPotNorm.Controls.Add(this.cboDMSP);
-			this.panDmsPotNorm.Controls.Add(this.labDMNK);
-			this.panDmsPotNorm.Controls.Add(this.labDMEI_NOEI_WIEI);
 			this.panDmsPotNorm.Controls.Add(this.cboPIEI);
-			this.panDmsPotNorm.Controls.Add(this.labDMAS);
 			this.panDmsPotNorm.Controls.Add(this.cboWIEI);
 			this.panDmsPotNorm.Controls.Add(this.labFILT);
 			this.panDmsPotNorm.Controls.Add(this.chkTRAN);
@@ -900,6 +897,11 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
 			this.panDmsPotNorm.Controls.Add(this.cboNOEI);
 			this.panDmsPotNorm.Controls.Add(this.labDMASValue);
 			this.panDmsPotNorm.Controls.Add(this.cboPOSP);
+			// The labels behind their fields, which their long texts reach over.
+			this.panDmsPotNorm.Controls.Add(this.labPOSP);
+			this.panDmsPotNorm.Controls.Add(this.labDMNK);
+			this.panDmsPotNorm.Controls.Add(this.labDMEI_NOEI_WIEI);
+			this.panDmsPotNorm.Controls.Add(this.labDMAS);
 			this.panDmsPotNorm.Location = new System.Drawing.Point(5, 21);
 			this.panDmsPotNorm.Name = "panDmsPotNorm";
 			this.panDmsPotNorm.Size = new System.Drawing.Size(337, 188);

@@ -179,7 +179,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
                     Name = "uctrlMafoOperandB" + (i + 1),
                     Size = new System.Drawing.Size(187, 26)
                 };
-                this.tabCalculation.Controls.AddRange(new Control[] { labMafoStorage[i], uctrlMafoOperandA[i], cboMafoOperator[i], uctrlMafoOperandB[i] });
+                // Each field in front of its label, which a long text makes reach over it.
+                this.tabCalculation.Controls.AddRange(new Control[] { uctrlMafoOperandA[i], labMafoStorage[i], cboMafoOperator[i], uctrlMafoOperandB[i] });
             }
 
             // Konstanten
@@ -190,7 +191,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
                 int y = 28 + i * 26;
                 labMakoConstant[i] = CreateLabel(8, y + 2, "labMakoConstant" + (i + 1), "Konstante " + (i + 1));
                 numMako[i] = CreateNumeric(140, y, "numMako" + (i + 1));
-                this.tabConstants.Controls.AddRange(new Control[] { labMakoConstant[i], numMako[i] });
+                this.tabConstants.Controls.AddRange(new Control[] { numMako[i], labMakoConstant[i] });
             }
 
             // Bewertungen

@@ -494,8 +494,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
             Controls.Add(headerLabelLine1);
             Controls.Add(uctrlFEAU);
             Controls.Add(grpAdvanced);
-            Controls.Add(labSTYP);
+            // Each field in front of its label, which a long text makes reach over it.
             Controls.Add(cboSTYP);
+            Controls.Add(labSTYP);
             Controls.Add(chkSWST);
             Controls.Add(chkSDUB);
             Controls.Add(chkSBEW);
@@ -506,12 +507,12 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
             Controls.Add(cboSKAN);
             Controls.Add(labSKAB);
             Controls.Add(cboSKAB);
-            Controls.Add(labSGRZ_P3);
             Controls.Add(numSGRZ_P3);
-            Controls.Add(labSGRZ_P2);
+            Controls.Add(labSGRZ_P3);
             Controls.Add(numSGRZ_P2);
-            Controls.Add(labSGRZ_P1);
+            Controls.Add(labSGRZ_P2);
             Controls.Add(numSGRZ_P1);
+            Controls.Add(labSGRZ_P1);
             Controls.Add(grpAdvancedDummy);
             Name = "uctrl9307ParamProgram_CtrlThresholdData";
             Size = new Size(333, 706);

@@ -265,14 +265,15 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // 
             this.AutoScroll = true;
             this.Controls.Add(this.labTOBA_Y2Unit);
-            this.Controls.Add(this.labTOBA_Y2);
+            // Each field in front of its label, which a long text makes reach over it.
             this.Controls.Add(this.numTOBA_Y2);
+            this.Controls.Add(this.labTOBA_Y2);
             this.Controls.Add(this.labTOBA_Y1Unit);
-            this.Controls.Add(this.labTOBA_Y1);
             this.Controls.Add(this.numTOBA_Y1);
+            this.Controls.Add(this.labTOBA_Y1);
             this.Controls.Add(this.labTOBA_XUnit);
-            this.Controls.Add(this.labTOBA_X);
             this.Controls.Add(this.numTOBA_X);
+            this.Controls.Add(this.labTOBA_X);
             this.Name = "uctrl9307ParamProgram_CtrlToleranceband";
             this.Size = new System.Drawing.Size(335, 113);
             this.Load += new System.EventHandler(this.uctrl9307ParamProgram_CtrlToleranceband_Load);

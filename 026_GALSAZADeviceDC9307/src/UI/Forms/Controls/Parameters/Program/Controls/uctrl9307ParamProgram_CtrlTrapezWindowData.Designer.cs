@@ -417,10 +417,11 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             this.Controls.Add(this.headerLabelLine1);
             this.Controls.Add(this.labTxyGR_P7Unit);
             this.Controls.Add(this.labTxyGR_P6Unit);
-            this.Controls.Add(this.labTxyGR_P7);
+            // Each field in front of its label, which a long text makes reach over it.
             this.Controls.Add(this.numTxyGR_P7);
-            this.Controls.Add(this.labTxyGR_P6);
+            this.Controls.Add(this.labTxyGR_P7);
             this.Controls.Add(this.numTxyGR_P6);
+            this.Controls.Add(this.labTxyGR_P6);
             this.Controls.Add(this.chkTxyST);
             this.Controls.Add(this.chkTxyDU);
             this.Controls.Add(this.chkTxyBE);
@@ -428,18 +429,18 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             this.Controls.Add(this.labTxyGR_P4Unit);
             this.Controls.Add(this.labTxyGR_P3Unit);
             this.Controls.Add(this.labTxyGR_P2Unit);
-            this.Controls.Add(this.labTxyKN);
             this.Controls.Add(this.cboTxyKN);
-            this.Controls.Add(this.labTxyKA);
+            this.Controls.Add(this.labTxyKN);
             this.Controls.Add(this.cboTxyKA);
-            this.Controls.Add(this.labTxyGR_P5);
+            this.Controls.Add(this.labTxyKA);
             this.Controls.Add(this.numTxyGR_P5);
-            this.Controls.Add(this.labTxyGR_P4);
+            this.Controls.Add(this.labTxyGR_P5);
             this.Controls.Add(this.numTxyGR_P4);
-            this.Controls.Add(this.labTxyGR_P3);
+            this.Controls.Add(this.labTxyGR_P4);
             this.Controls.Add(this.numTxyGR_P3);
-            this.Controls.Add(this.labTxyGR_P2);
+            this.Controls.Add(this.labTxyGR_P3);
             this.Controls.Add(this.numTxyGR_P2);
+            this.Controls.Add(this.labTxyGR_P2);
             this.Controls.Add(this.uctrlFEAU);
             this.Name = "uctrl9307ParamProgram_CtrlTrapezWindowData";
             this.Size = new System.Drawing.Size(319, 458);

@@ -678,17 +678,17 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
          this.Controls.Add(this.labFGRZ_YminUnit);
          this.Controls.Add(this.labFGRZ_XmaxUnit);
          this.Controls.Add(this.labFGRZ_XminUnit);
-         this.Controls.Add(this.labFKAN);
+         // Each field in front of its label, which a long text makes reach over it.
          this.Controls.Add(this.cboFKAN);
+         this.Controls.Add(this.labFKAN);
          this.Controls.Add(this.labFOLV);
          this.Controls.Add(this.cboFOLV);
          this.Controls.Add(this.labFOSN);
          this.Controls.Add(this.cboFOSN);
-         this.Controls.Add(this.labFOBE);
          this.Controls.Add(this.cboFOBE);
-         this.Controls.Add(this.labFKAB);
+         this.Controls.Add(this.labFOBE);
          this.Controls.Add(this.cboFKAB);
-         // Each limit field in front of its label, which a long text makes reach over it.
+         this.Controls.Add(this.labFKAB);
          this.Controls.Add(this.numFGRZ_Ymax);
          this.Controls.Add(this.labFGRZ_Ymax);
          this.Controls.Add(this.numFGRZ_Ymin);

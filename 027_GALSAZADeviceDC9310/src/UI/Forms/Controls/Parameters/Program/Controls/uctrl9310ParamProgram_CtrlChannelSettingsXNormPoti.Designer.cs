@@ -415,16 +415,17 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
             this.Controls.Add(this.labFILX);
             this.Controls.Add(this.cboSensor);
             this.Controls.Add(this.chkTRAX);
-            this.Controls.Add(this.labSKAX_O);
             this.Controls.Add(this.txtBDEX);
-            this.Controls.Add(this.labKALX_U);
             this.Controls.Add(this.labBDEX);
-            this.Controls.Add(this.labKALX_O);
             this.Controls.Add(this.labEINX);
             this.Controls.Add(this.numSKAX_O);
             this.Controls.Add(this.cboEINX);
             this.Controls.Add(this.numKALX_U);
             this.Controls.Add(this.numKALX_O);
+            // The labels behind their fields, which their long texts reach over.
+            this.Controls.Add(this.labSKAX_O);
+            this.Controls.Add(this.labKALX_U);
+            this.Controls.Add(this.labKALX_O);
             this.Controls.Add(this.labSKAX_UUnit);
             this.Controls.Add(this.labSKAX_OUnit);
             this.Controls.Add(this.labKALX_OUnit);

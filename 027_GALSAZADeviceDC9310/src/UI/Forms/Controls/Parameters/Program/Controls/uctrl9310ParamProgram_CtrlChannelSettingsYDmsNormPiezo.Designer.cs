@@ -593,19 +593,18 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
             this.Controls.Add(this.labSKAY_U);
             this.Controls.Add(this.labYDMS_Nutzbereich);
             this.Controls.Add(this.numYDMS_Endwert);
-            this.Controls.Add(this.labSKAY_O);
             this.Controls.Add(this.cboFILY);
-            this.Controls.Add(this.labKALY_U);
-            this.Controls.Add(this.labYDMS_Kennwert);
-            this.Controls.Add(this.labKALY_O);
             this.Controls.Add(this.labYPIE_Endwert);
             this.Controls.Add(this.numKALY_O);
             this.Controls.Add(this.cboYPIE);
             this.Controls.Add(this.numSKAY_O);
-            this.Controls.Add(this.labDMAS);
             this.Controls.Add(this.labKALY_OUnit);
             this.Controls.Add(this.labFILY);
             this.Controls.Add(this.numKALY_U);
+            // The labels behind their fields, which their long texts reach over.
+            this.Controls.Add(this.labSKAY_O);
+            this.Controls.Add(this.labKALY_U);
+            this.Controls.Add(this.labKALY_O);
             this.Controls.Add(this.chkTRAY);
             this.Controls.Add(this.cmdTeachInUpperCalibrationValue);
             this.Controls.Add(this.numYDMS_Kennwert);
@@ -615,6 +614,8 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
             this.Controls.Add(this.labDMASValue);
             this.Controls.Add(this.cmdTeachInLowerCalibrationValue);
             this.Controls.Add(this.labSKAY_OUnit);
+            this.Controls.Add(this.labYDMS_Kennwert);
+            this.Controls.Add(this.labDMAS);
             this.MinimumSize = new System.Drawing.Size(340, 413);
             this.Name = "uctrl9310ParamProgram_CtrlChannelSettingsYDmsNormPiezo";
             this.Size = new System.Drawing.Size(377, 603);

@@ -336,12 +336,13 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 			this.panScal.Controls.Add(this.cmdScanTeds);
 			this.panScal.Controls.Add(this.numSKAL_1);
 			this.panScal.Controls.Add(this.labSKAL_1);
-			this.panScal.Controls.Add(this.labSKAL_2);
-			this.panScal.Controls.Add(this.labSKAL_3);
-			this.panScal.Controls.Add(this.labSKAL_4);
+			// Each field in front of its label, which a long text makes reach over it.
 			this.panScal.Controls.Add(this.numSKAL_2);
 			this.panScal.Controls.Add(this.numSKAL_3);
 			this.panScal.Controls.Add(this.numSKAL_4);
+			this.panScal.Controls.Add(this.labSKAL_2);
+			this.panScal.Controls.Add(this.labSKAL_3);
+			this.panScal.Controls.Add(this.labSKAL_4);
 			this.panScal.Controls.Add(this.labSKAL_1Unit);
 			this.panScal.Controls.Add(this.labSKAL_2Unit);
 			this.panScal.Controls.Add(this.cmdTeachInLowerCalibrationValue);
@@ -379,10 +380,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 			// 
 			this.panDmsPotNorm.Controls.Add(this.labPotiDmsUnitDummy);
 			this.panDmsPotNorm.Controls.Add(this.cboFILT);
-			this.panDmsPotNorm.Controls.Add(this.labDMNK);
-			this.panDmsPotNorm.Controls.Add(this.labDMEI_NOEI_WIEI);
 			this.panDmsPotNorm.Controls.Add(this.cboPIEI);
-			this.panDmsPotNorm.Controls.Add(this.labDMAS);
 			this.panDmsPotNorm.Controls.Add(this.labFILT);
 			this.panDmsPotNorm.Controls.Add(this.chkTRAN);
 			this.panDmsPotNorm.Controls.Add(this.numDMNK);
@@ -390,6 +388,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 			this.panDmsPotNorm.Controls.Add(this.cboDMEI);
 			this.panDmsPotNorm.Controls.Add(this.cboNOEI);
 			this.panDmsPotNorm.Controls.Add(this.labDMASValue);
+			// The labels behind their fields, which their long texts reach over.
+			this.panDmsPotNorm.Controls.Add(this.labDMNK);
+			this.panDmsPotNorm.Controls.Add(this.labDMEI_NOEI_WIEI);
+			this.panDmsPotNorm.Controls.Add(this.labDMAS);
 			this.panDmsPotNorm.Location = new System.Drawing.Point(4, 4);
 			this.panDmsPotNorm.Name = "panDmsPotNorm";
 			this.panDmsPotNorm.Size = new System.Drawing.Size(337, 153);
