@@ -495,6 +495,28 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void MeasuringModePageShowsTheReturnPointOfTheProgramAndTakesANewOne()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Programs[0].ReturnPointValue = 2;
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, plugIn.GetDeviceObject("201508"));
+                Assert.True((bool)Call(control, "SwitchToProgram", 0));
+                // the Meßmodus tab shown: its return point box shows the program's value, and a new choice goes back
+                Field<TabControl>(control, "tabParameterProgram").SelectedTab = Field<TabPage>(control, "tabProgramMeasModes");
+                var returnPoint = Field<ComboBox>(Field(control, "uctrl9307ParamProgramMeasuringMode1"), "cboUPKT");
+                Assert.Equal(2, returnPoint.SelectedValue);
+                returnPoint.SelectedValue = 3;
+                Assert.Equal(3, parameter.Programs[0].ReturnPointValue);
+            }
+        }
+
+        [Fact]
         public void OnlineProgramEditorOpensAProgramOfTheDeviceWithTheTeachInOfItsChannels()
         {
             var plugIn = PlugIn();

@@ -69,7 +69,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
 
 
             cboUPKT.SetDataSource(UPKT.ToArray());
-            bindingDictonary.Add(parent, "UPKT", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, cboUPKT);
+            // The program model holds the UPKT command as ReturnPointValue.
+            bindingDictonary.Add(parent, "ReturnPointValue", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, cboUPKT);
 
             cboKERF.SetDataSource(KERF.ToArray());
             bindingDictonary.Add(parent, "KERF", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, cboKERF);
