@@ -15,6 +15,7 @@ using GALSAZA.Device.DC9307.Communication;
 using GALSAZA.Device.DC9307.Device;
 using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.Device.DC9307.Parameter;
+using GALSAZA.Device.DC9307.UI.Forms.Controls.Measure;
 using GALSAZA.DigiControl.Measurement;
 using GALSAZA.DigiControl.Measurement.Archiv;
 using GALSAZA.DigiControl.Measurement.Archiv.Searcher;
@@ -299,6 +300,28 @@ namespace DigiControl.Tests
                 Field<ToolStripButton>(form, "tsbStopAll").PerformClick();
                 Assert.True(startAll.Enabled, "after Stop - all groups");
             }
+        }
+
+        [Fact]
+        public void MeasurementModeWindowClosedDisposesTheCurveDataOfTheSelectedStationsExplorer()
+        {
+            var list = DeviceList(Device());
+            uctMeasCurvedataTabControl curves;
+            using (var form = new MeasmodeGroupeFormV1(true, false))
+            {
+                form.Init(list);
+                Assert.True((bool)Call(Field(form, "_measFormController"), "AddAllUnUsedDevicesToAutoNomeGroupe"));
+                form.Show();
+                // the station's row selected: the 9307 explorer beside its curve, no protocol read yet
+                Call(form, "tmrRefresh_Tick", null, EventArgs.Empty);
+                ((Dictionary<EBCPMeasGroupeType, ListView>)Field(form, "_groupeLists"))[EBCPMeasGroupeType.GroupeAutonom].Items[0].Selected = true;
+                var explorer = Field(Field(Field(form, "uctGroupeData"), "viewDeviceTaskMeasExplorationControl1"), "_uExplorationControl");
+                curves = Field<uctMeasCurvedataTabControl>(explorer, "uctCurvedataTab");
+                form.Close();
+                Assert.True(((Control)explorer).IsDisposed, "explorer");
+            }
+            // left undisposed, its finalizer shows message boxes on the finalizer thread at the program's end
+            Assert.True(curves.IsDisposed, "curve data tabs of the explorer");
         }
 
         [Fact]
