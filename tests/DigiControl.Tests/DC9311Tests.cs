@@ -270,6 +270,30 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void EvaluationPageOfTheProgramEditorTakesTrapezoidToleranceBandAndMemoryInput()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;
+            Operate(() => plugIn.ShowEditParameterForm(parameter, plugIn.GetDeviceObject("")), DialogResult.Yes, f =>
+            {
+                var editor = Editor(f);
+                if (editor == null)
+                    return;
+                Assert.True((bool)Call(editor, "SwitchToProgram", 3));
+                Field<TabControl>(editor, "tabParameterProgram").SelectedTab = Field<TabPage>(editor, "tabProgramEvaluation");
+                var window1 = Field<GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls.uctrl9311ParamProgram_CtrlTrapezWindowTabs>(editor, "uctrl9311ParamProgram_CtrlTrapezWindowTabs1").uctrlTrapezWindow1Data;
+                window1.chkTxyST.Checked = true;
+                window1.numTxyGR_P4.Value = 2.25m;
+                Field<GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls.uctrl9311ParamProgram_CtrlToleranceband>(editor, "uctrl9311ParamProgram_CtrlToleranceband1").numTOBA_X.Value = 0.75m;
+                Field<CheckBox>(Field<object>(editor, "uctrl9311ParamProgram_CtrlExternalMemory1"), "chkUspr").Checked = true;
+                var program = parameter.Programs[3];
+                Assert.Equal(new object[] { true, 2.25f, 0.75f, true }, new object[] { program.TRST_1, program.TRGR_1_XulYul, program.TOBA_X, program.USPR });
+                Assert.Equal("* " + Res.UI_UctrlParamParameterChanged, Field<ToolStripStatusLabel>(editor, "tssl_StatusChanged").Text);
+            });
+        }
+
+        [Fact]
         public void ParametersSavedToAFileLoadBackWithTheirPrograms()
         {
             var plugIn = PlugIn();

@@ -433,6 +433,9 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls
 
             tabParameterProgram.Visible = _ActiveProgram >= 0;
             tabParameterProgram.BindingActiv = _ActiveProgram >= 0;
+            // The evaluation parts lie in panEvaluation, below the page's children the page switch binds.
+            foreach (CBCUParameterBindingUserControl part in panEvaluation.Controls)
+                part.BindingActiv = _ActiveProgram >= 0;
             tabParameter.Visible = _ActiveProgram < 0;
             tabParameter.BindingActiv = _ActiveProgram < 0;
             this.txtPNAM.Visible = this._ActiveProgram >= 0;
