@@ -422,15 +422,15 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
             this.Controls.Add(this.cboEINX);
             this.Controls.Add(this.numKALX_U);
             this.Controls.Add(this.numKALX_O);
-            // The labels behind their fields, which their long texts reach over.
+            this.Controls.Add(this.cmdTeachInLowerCalibrationValue);
+            this.Controls.Add(this.cmdTeachInUpperCalibrationValue);
+            // The labels behind their fields and Teach! buttons, which their long texts reach over.
             this.Controls.Add(this.labSKAX_O);
             this.Controls.Add(this.labKALX_U);
             this.Controls.Add(this.labKALX_O);
             this.Controls.Add(this.labSKAX_UUnit);
             this.Controls.Add(this.labSKAX_OUnit);
             this.Controls.Add(this.labKALX_OUnit);
-            this.Controls.Add(this.cmdTeachInLowerCalibrationValue);
-            this.Controls.Add(this.cmdTeachInUpperCalibrationValue);
             this.Controls.Add(this.labKALX_UUnit);
             this.MinimumSize = new System.Drawing.Size(340, 413);
             this.Name = "uctrl9310ParamProgram_CtrlChannelSettingsXNormPoti";

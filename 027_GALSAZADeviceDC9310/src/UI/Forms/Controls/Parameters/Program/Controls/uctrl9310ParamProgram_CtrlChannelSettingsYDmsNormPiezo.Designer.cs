@@ -601,18 +601,18 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
             this.Controls.Add(this.labKALY_OUnit);
             this.Controls.Add(this.labFILY);
             this.Controls.Add(this.numKALY_U);
-            // The labels behind their fields, which their long texts reach over.
+            this.Controls.Add(this.cmdTeachInLowerCalibrationValue);
+            this.Controls.Add(this.cmdTeachInUpperCalibrationValue);
+            // The labels behind their fields and Teach! buttons, which their long texts reach over.
             this.Controls.Add(this.labSKAY_O);
             this.Controls.Add(this.labKALY_U);
             this.Controls.Add(this.labKALY_O);
             this.Controls.Add(this.chkTRAY);
-            this.Controls.Add(this.cmdTeachInUpperCalibrationValue);
             this.Controls.Add(this.numYDMS_Kennwert);
             this.Controls.Add(this.labKALY_UUnit);
             this.Controls.Add(this.labYDMS_KennwertUnit);
             this.Controls.Add(this.labSKAY_UUnit);
             this.Controls.Add(this.labDMASValue);
-            this.Controls.Add(this.cmdTeachInLowerCalibrationValue);
             this.Controls.Add(this.labSKAY_OUnit);
             this.Controls.Add(this.labYDMS_Kennwert);
             this.Controls.Add(this.labDMAS);
