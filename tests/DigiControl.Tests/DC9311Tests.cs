@@ -294,6 +294,25 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void FreeDefinableValueChosenInTheProgramEditorReachesTheProgram()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;
+            Operate(() => plugIn.ShowEditParameterForm(parameter, plugIn.GetDeviceObject("")), DialogResult.Yes, f =>
+            {
+                var editor = Editor(f);
+                if (editor == null)
+                    return;
+                Assert.True((bool)Call(editor, "SwitchToProgram", 3));
+                Field<TabControl>(editor, "tabParameterProgram").SelectedTab = Field<TabPage>(editor, "tabProgramEvaluation");
+                var picker = Field<Control>(Field<Control>(editor, "uctrl9311ParamProgram_CtrlFreeDefinableValues1"), "uctrlFRDW1_P2");
+                Call(picker, "MenuItemClick", new MenuItem { Tag = "Start A|100" }, EventArgs.Empty);     // the operator's choice in its menu
+                Assert.Equal(100, parameter.Programs[3].FRDW_01_Operand);
+            });
+        }
+
+        [Fact]
         public void ParametersSavedToAFileLoadBackWithTheirPrograms()
         {
             var plugIn = PlugIn();

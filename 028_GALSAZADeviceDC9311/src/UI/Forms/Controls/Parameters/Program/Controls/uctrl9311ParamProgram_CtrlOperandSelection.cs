@@ -507,8 +507,11 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 			// Example: Tag "503" gives 503.
 			cmdShowMenueButton.Tag = items[1];
 			cmdShowMenueButton.Text = items[0];
-
+			// Lets a binding on Value write the choice back at once.
+			ValueChanged?.Invoke(this, EventArgs.Empty);
 		}
+
+		public event EventHandler ValueChanged;
 
 		// Menü wurde geschlossen
 		private void ContextMenueCollapse(object sender, EventArgs e)
