@@ -336,18 +336,18 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 			this.panScal.Controls.Add(this.cmdScanTeds);
 			this.panScal.Controls.Add(this.numSKAL_1);
 			this.panScal.Controls.Add(this.labSKAL_1);
-			// Each field in front of its label, which a long text makes reach over it.
+			// Each field and Teach! button in front of its label, which a long text makes reach over it.
 			this.panScal.Controls.Add(this.numSKAL_2);
 			this.panScal.Controls.Add(this.numSKAL_3);
 			this.panScal.Controls.Add(this.numSKAL_4);
+			this.panScal.Controls.Add(this.cmdTeachInLowerCalibrationValue);
+			this.panScal.Controls.Add(this.cmdTeachInUpperCalibrationValue);
 			this.panScal.Controls.Add(this.labSKAL_2);
 			this.panScal.Controls.Add(this.labSKAL_3);
 			this.panScal.Controls.Add(this.labSKAL_4);
 			this.panScal.Controls.Add(this.labSKAL_1Unit);
 			this.panScal.Controls.Add(this.labSKAL_2Unit);
-			this.panScal.Controls.Add(this.cmdTeachInLowerCalibrationValue);
 			this.panScal.Controls.Add(this.labSKAL_3Unit);
-			this.panScal.Controls.Add(this.cmdTeachInUpperCalibrationValue);
 			this.panScal.Controls.Add(this.labSKAL_4Unit);
 			this.panScal.Location = new System.Drawing.Point(5, 163);
 			this.panScal.Name = "panScal";

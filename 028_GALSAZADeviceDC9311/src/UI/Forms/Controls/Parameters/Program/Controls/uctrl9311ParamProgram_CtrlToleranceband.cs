@@ -165,12 +165,13 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
             // uctrl9311ParamProgram_CtrlToleranceband
             // 
             this.AutoScroll = true;
+            // Each field in front of its label, which a long text makes reach over it.
+            this.Controls.Add(this.numTOBA_Y1);
+            this.Controls.Add(this.numTOBA_X);
             this.Controls.Add(this.labTOBA_Y1Unit);
             this.Controls.Add(this.labTOBA_Y1);
-            this.Controls.Add(this.numTOBA_Y1);
             this.Controls.Add(this.labTOBA_XUnit);
             this.Controls.Add(this.labTOBA_X);
-            this.Controls.Add(this.numTOBA_X);
             this.Name = "uctrl9311ParamProgram_CtrlToleranceband";
             this.Size = new System.Drawing.Size(335, 89);
             this.Load += new EventHandler(this.uctrl9311ParamProgram_CtrlToleranceband_Load);
