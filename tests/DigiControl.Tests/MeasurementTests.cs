@@ -324,6 +324,26 @@ namespace DigiControl.Tests
             Assert.True(curves.IsDisposed, "curve data tabs of the explorer");
         }
 
+        [Theory]
+        [InlineData("2311")]
+        [InlineData("2511")]
+        [InlineData("9310")]
+        [InlineData("9311")]
+        public void ExplorerOfTheOtherTypesDisposedDisposesItsCurveData(string type)
+        {
+            var explorer = (UserControl)_context.GetService<IBCDDeviceManager>().GetDevice(type).GetMeasDataExplorationControl(null);
+            var curves = Field<Control>(explorer, "uctCurvedataTab");
+            using (var form = new Form())
+            {
+                // hosted, shown and dropped as the measurement window's explorer view does it
+                form.Controls.Add(explorer);
+                form.Show();
+                form.Controls.Remove(explorer);
+                explorer.Dispose();
+            }
+            Assert.True(curves.IsDisposed, type + " curve data tabs of the explorer");
+        }
+
         [Fact]
         public void GroupAMeasuresItsStationAndWritesTheGroupProtocolThatTheGroupSearchFinds()
         {

@@ -242,6 +242,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Measure
                 components.Dispose();
             }
             base.Dispose(disposing);
+            // The page RemoveAllTabs took out of the tab control is not disposed with it.
+            if (disposing)
+                tabCommon.Dispose();
         }
         #endregion Dispose
 

@@ -164,6 +164,9 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure
                 components.Dispose();
             }
             base.Dispose(disposing);
+            // The page RemoveAllTabs took out of the tab control is not disposed with it.
+            if (disposing)
+                tabCommon.Dispose();
         }
 
         private void InitializeComponent()

@@ -11,6 +11,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Measure
                 components.Dispose();
             }
             base.Dispose(disposing);
+            // The pages RemoveAllTabs took out of the tab control are not disposed with it.
+            if (disposing)
+                foreach (var page in new[] { tabCommon, tabWindows, tabEnvelope, tabTrend })
+                    page.Dispose();
         }
 
         #region Component Designer generated code

@@ -16,6 +16,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Measure {
                 components.Dispose();
             }
             base.Dispose(disposing);
+            // The pages RemoveAllTabs took out of the tab control are not disposed with it.
+            if (disposing)
+                foreach (var page in new[] { tabCommon, tabWindows, tabTrapeze, tabThreshold, tabEnvelope })
+                    page.Dispose();
         }
 
         #region Vom Komponenten-Designer generierter Code
