@@ -812,6 +812,10 @@ namespace DigiControl.Tests
             var krva = Query(plugIn, device, "KRVA?").Split(',');
             Assert.Equal(krva[2] == "1" ? EBCPMeasResult.ResultOk : EBCPMeasResult.ResultNOK, task.LastResult.Total);
             Assert.Equal("0", Query(plugIn, device, "RDYM?"));
+            // at the depth a found device starts with, the protocol carries the curve the "Kurve" view draws
+            var curves = ((DC9307MeasParameter)task.LastResultProtocol.Protocol).Curves;
+            Assert.NotNull(curves);
+            Assert.Equal(int.Parse(krva[6]) + 1, curves[0].X.Count);
         }
 
         [Fact]

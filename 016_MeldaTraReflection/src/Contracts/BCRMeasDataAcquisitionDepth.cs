@@ -66,7 +66,6 @@ namespace MeldaTra.Reflection.Contracts
 		Scan = ResultsOnly,
 		Shallow = ResultsOnly,
 		Standard = ResultsOnly,
-		StrainComponent = ResultsOnly,
 		TestObject = ResultsOnly,
 		Time = ResultsOnly,
 		Total = ResultsOnly,
@@ -97,6 +96,8 @@ namespace MeldaTra.Reflection.Contracts
 		/// <summary>Total and evaluation results with the measurement curve (everything).</summary>
 		_3 = Full,
 		Std3 = Full,
+		// the 9307's default depth: one its page offers, with the curve
+		StrainComponent = Full,
 		fM3 = Full,
 		U8 = Full,
 		all = Full,
