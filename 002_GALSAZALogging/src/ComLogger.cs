@@ -83,7 +83,7 @@ namespace GALSAZA.Logging
         /// </summary>
         ~ComLogger()
         {
-            this.Dispose(true);
+            this.Dispose(false);
         }
 
         #endregion Destructors
