@@ -93,15 +93,25 @@ namespace GALSAZA.Communication.Ports.Serial
                 // being discarded.
                 if (_port != null) _port.DataReceived -= Port_DataReceived;
 
-                _port.DiscardInBuffer();
-                _port.DiscardOutBuffer();
+                try
+                {
+                    _port.DiscardInBuffer();
+                    _port.DiscardOutBuffer();
+                }
+                catch (Exception)
+                {}
 
-                if (_port.IsOpen) _port.Close();
-
-                _port.Dispose();
-                // Exceptions in the close thread are swallowed. If one occurs before this line,
-                // _port stays set and Close returns false.
-                _port = null;
+                try
+                {
+                    if (_port.IsOpen) _port.Close();
+                }
+                finally
+                {
+                    _port.Dispose();
+                    // Exceptions in the close thread are swallowed. If disposing fails,
+                    // _port stays set and Close returns false.
+                    _port = null;
+                }
             } 
             catch (Exception )
             {}
@@ -233,8 +243,9 @@ namespace GALSAZA.Communication.Ports.Serial
                 while (true)
                 {
                     // Bytes are appended after those already read. Once iRecBytes reaches 2048,
-                    // the count passed becomes 0 and no further data can be taken in, so a reply
+                    // no further data can be taken in and the read ends as a timeout, so a reply
                     // longer than 2048 bytes cannot complete.
+                    if (iRecBytes >= _readBufferSize) throw new TimeoutException();
                     iRecBytes += _port.Read(_readBuffer, iRecBytes, _readBufferSize - iRecBytes);
 
                     // Only the bytes that are new since the last pass go to the telegram. Example:
