@@ -38,6 +38,7 @@ namespace GALSAZA.Communication.Search
         public bool StartFinder(IBCDDevice device)
         {
             _deviceToFind = device;
+            FoundDevice = null;
             IBCDDeviceManager deviceMng = AppContext.GetService<IBCDDeviceManager>();
             if (_deviceToFind.CommunicationSettings is IBCCSettingsUDP)
             {
