@@ -201,7 +201,8 @@ namespace GALSAZA.Communication.Search.SearchPortTasks
 				if (!device.DeviceName.Contains("9310"))
 				{
 					// Non-9310 devices replace the bound client with an unbound one; the first
-					// client is never closed.
+					// client is closed before it is replaced.
+					client.Close();
 					client = new UdpClient(AddressFamily.InterNetwork) { EnableBroadcast = true };
 				}
 
