@@ -183,9 +183,9 @@ namespace GALSAZA.Communication.Search.SearchPortTasks
 
                 if (data.Length != 0)
                 {
-                    // Add throws on a second answer from the same address; the catch below then
-                    // ends receiving for this client.
-                    asyncResult.FoundDevicesEndPointDictonary.Add(inpoint.Address.ToString(), inpoint);
+                    // A second answer from the same address replaces the earlier entry, so
+                    // receiving continues for this client.
+                    asyncResult.FoundDevicesEndPointDictonary[inpoint.Address.ToString()] = inpoint;
                     Debug.WriteLine("Ethernet Searcher Found... " + asyncResult.FoundDevicesEndPointDictonary.Count);
                     Debug.WriteLine("              " + inpoint.Address +"   "+ data.ToList().DebugString());
                     // These lists are filled from receive callbacks on pool threads without a lock
