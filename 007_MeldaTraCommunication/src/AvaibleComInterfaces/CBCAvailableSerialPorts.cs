@@ -113,7 +113,7 @@ namespace MeldaTra.Communication.AvaibleComInterfaces
             foreach (string port in ports)
             {
                 using (ManagementObjectSearcher objSearcher =
-                    new ManagementObjectSearcher("Select * from Win32_PnPentity where Name like '%" + port.Replace("\\", "\\\\").Replace("'", "\\'") + "%' and ConfigManagerErrorCode = 0"))
+                    new ManagementObjectSearcher("Select * from Win32_PnPentity where Name like '%(" + port.Replace("\\", "\\\\").Replace("'", "\\'") + ")%' and ConfigManagerErrorCode = 0"))
                 {
                     try
                     {
