@@ -32,6 +32,7 @@ namespace MeldaTra.Communication.AvaibleNicInterfaces
                                                        n.GetIPProperties() != null &&
                                                        n.GetIPProperties().UnicastAddresses != null &&
                                                        n.GetIPProperties().UnicastAddresses.Count > 0 &&
+                                                       n.Supports(NetworkInterfaceComponent.IPv4) &&
                                                        n.GetIPProperties().GetIPv4Properties() != null);
 
                 if (enumAdapters != null && enumAdapters.Count() > 0)
