@@ -257,12 +257,14 @@ namespace MeldaTra.Communication.InterProcessCommunication
         /// <returns></returns>
         public static unsafe string GetWindowTextTimeout(IntPtr hWnd, uint timeout)
         {
-            int capacity;
+            IntPtr lengthResult;
 
-            if (SendMessageTimeout(hWnd, WM_GETTEXTLENGTH, 0, null, 0x0002 | 0x0000, timeout, &capacity) == 0)
+            if (SendMessageTimeout(hWnd, WM_GETTEXTLENGTH, 0, null, 0x0002 | 0x0000, timeout, &lengthResult) == 0)
             {
                 return null;
             }
+
+            int capacity = (int)lengthResult;
 
             if (capacity == 0)
             {
