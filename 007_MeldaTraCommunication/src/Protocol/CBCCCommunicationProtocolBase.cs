@@ -285,9 +285,10 @@ namespace MeldaTra.Communication.Protocol
         {
             add
             {
+                bool wasAttached = _debugEvent != null;
                 _debugEvent += value;
                 IsDebuggerAttached = _debugEvent != null;
-                if (IsDebuggerAttached)
+                if (IsDebuggerAttached && !wasAttached)
                 {
                     Port.DebugEvent += RaiseDebugEvent;
                 }
