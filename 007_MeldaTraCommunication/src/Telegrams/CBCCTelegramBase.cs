@@ -93,6 +93,7 @@ namespace MeldaTra.Communication.Telegrams
             this.IsETX = false;
             this.IsSTX = false;
             this.IsENQ = false;
+            this.IsEOT = false;
             this.DataByteListSend.Clear();
             this.DataByteListRead.Clear();
             this.ErrorCode = EBCCCommunicationErrors.NONE;
