@@ -72,9 +72,9 @@ namespace MeldaTra.DeviceManager.Contracts
             if (this.ResMan != null)
             {
                 this.ResMan.LanguageChanged -= this.ResMan_LanguageChanged;
-                // The plug-in disposes the provider it received from the service lookup, so this
-                // shared instance ends with the plug-in.
-                this.ResMan.Dispose();
+                // The provider comes from the service lookup and is shared, so the plug-in only
+                // drops its reference and leaves the instance to its owner.
+                this.ResMan = null;
             }
 
             base.Dispose(disposing);
