@@ -88,6 +88,8 @@ namespace MeldaTra.DeviceManager.Contracts
 
                 if (_device == null)
                 {
+                    if (Protocol != null)
+                        Protocol.Dispose();
                     Protocol = null;
                     // -1 marks that no device and no firmware version is known.
                     FwVersion = -1;
