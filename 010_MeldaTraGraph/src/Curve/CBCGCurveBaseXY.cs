@@ -72,7 +72,7 @@ namespace MeldaTra.Graph.Curve
         {
             if (graph.Y2Axis.IsVisible && graph.YAxis.IsVisible)                     return true;
             else if (graph.YAxis.IsVisible && !base.IsY2Axis)                        return true;
-            else if ((graph.Y2Axis.IsVisible || graph.YAxisList[1].IsVisible) && base.IsY2Axis)  return true;
+            else if ((graph.Y2Axis.IsVisible || (graph.YAxisList.Count > 1 && graph.YAxisList[1].IsVisible)) && base.IsY2Axis)  return true;
             else return false;
         }
 
