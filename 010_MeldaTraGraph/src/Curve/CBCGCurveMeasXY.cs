@@ -84,9 +84,9 @@ namespace MeldaTra.Graph.Curve
             // A curve character above zero overrides the line colour with a print colour indexed
             // from one; an id of 1 reads the first entry of PrintCurveCharColors.
             if (MeasCurve.CurveCharId > 0) {
-                if (_appContext.UserSettings.ExportPrintCurveCharOptionMulticolor && _appContext.ApplicationSettings.PrintCurveCharColors.Length > 0) {
+                if (_appContext.UserSettings.ExportPrintCurveCharOptionMulticolor && _appContext.ApplicationSettings.PrintCurveCharColors.Length >= MeasCurve.CurveCharId) {
                     // Each colour entry is parsed as a 32-bit ARGB integer; an id beyond the array
-                    // length throws.
+                    // length keeps the line colour.
                     var s = System.Convert.ToInt32(_appContext.ApplicationSettings.PrintCurveCharColors[MeasCurve.CurveCharId - 1]);
                     _line.Color = System.Drawing.Color.FromArgb(s);
                 }
