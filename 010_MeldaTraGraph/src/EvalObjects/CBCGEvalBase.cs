@@ -375,7 +375,7 @@ namespace MeldaTra.Graph.EvalObjects
             if (graphPane.YAxis.IsVisible && YChanel == 1) return true;
             // Channel 2 is relevant when the Y2 axis or the second entry of YAxisList is visible.
             // Any YChanel other than 1 or 2 falls through to false unless both axes are visible.
-            if ((graphPane.Y2Axis.IsVisible || graphPane.YAxisList[1].IsVisible) && YChanel == 2) return true;
+            if ((graphPane.Y2Axis.IsVisible || (graphPane.YAxisList.Count > 1 && graphPane.YAxisList[1].IsVisible)) && YChanel == 2) return true;
             return false;
         }
 
