@@ -10,7 +10,7 @@ namespace MeldaTra.Graph.EvalObjects
     {
         public byte YChanel { get; set; }
 
-        public CBCGRefLine(double x1, double y1, double x2, double y2):base(x1, x2, y1, y2)
+        public CBCGRefLine(double x1, double y1, double x2, double y2):base(x1, y1, x2, y2)
         {
         }
 
