@@ -52,10 +52,12 @@ namespace MeldaTra.Graph
                 return;
 
             UpdateLanguage();
+            if (appContext == null)
+                return;
 
             // These calls depend on UpdateLanguage having set appContext. If
             // GlobalFactory.CurrentAppContext is null at construction, appContext stays null and
-            // these lines throw a NullReferenceException.
+            // these lines are skipped.
             SwitchToResistomatUnitX(appContext.UserSettings.MeasurementResistomatUnitX);
             SwitchToResistomatUnitY(appContext.UserSettings.MeasurementResistomatUnitY);
         }
