@@ -73,7 +73,7 @@ public class CBCGChartMarker : BoxObj
 
         // Skips points whose transformed box lies far outside the pane, such as when zoomed far
         // away, so huge coordinates are never passed to GDI+.
-        if (Math.Abs(clipRect.Left) < 100000 && Math.Abs(clipRect.Top) < 100000 && Math.Abs(clipRect.Right) < 100000 && Math.Abs(clipRect.Bottom) < 100000)
+        if (!clipRect.IsEmpty && Math.Abs(clipRect.Left) < 100000 && Math.Abs(clipRect.Top) < 100000 && Math.Abs(clipRect.Right) < 100000 && Math.Abs(clipRect.Bottom) < 100000)
         {
             float xScaledToPane = CurrentXScale(graphPane).Transform((double)Point.X);
             float yScaledToPane = CurrentYScale(graphPane).Transform((double)Point.Y);
