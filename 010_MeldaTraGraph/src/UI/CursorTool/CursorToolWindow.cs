@@ -37,8 +37,9 @@ namespace MeldaTra.Graph.UI.CursorTool
 
         private void CursorToolWindow_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // This handler reads AppContext without a null check, unlike the load handler.
-            this.AppContext.UserSettings.SettingsDict.AddOrUpdateWindowsSize("CursorToolWindow_Bounds", this);
+            // The bounds are saved only when an application context is present, as in the load handler.
+            if (this.AppContext != null)
+                this.AppContext.UserSettings.SettingsDict.AddOrUpdateWindowsSize("CursorToolWindow_Bounds", this);
         }
 
 
