@@ -117,6 +117,8 @@ namespace MeldaTra.Graph.UI.Envelope
 			dgvData.EditingControlShowing -= DGVDataEditingControlShowing;
 			dgvData.CellValidated -= DGVDataCellValidated;
 			dgvData.CellEnter -= DGVDataCellEnter;
+			if (_editMath != null)
+				_editMath.PropertyChanged -= EditMathPropertyChanged;
 		}
 
 		/// <summary>
@@ -242,6 +244,10 @@ namespace MeldaTra.Graph.UI.Envelope
 		{
 			// Old rows are disposed so that they stop listening to the points before new rows are
 			// made.
+			if (_oldHighLightIndexMin > -1 && _oldHighLightIndexMin < _deltaMinManuPoints.Count) _deltaMinManuPoints[_oldHighLightIndexMin].IsHighlighted = false;
+			if (_oldHighLightIndexMax > -1 && _oldHighLightIndexMax < _deltaMaxManuPoints.Count) _deltaMaxManuPoints[_oldHighLightIndexMax].IsHighlighted = false;
+			_oldHighLightIndexMin = -1;
+			_oldHighLightIndexMax = -1;
 			_deltaMinManuPoints = _editMath.DeltaManipulationPointsMin;
 			_deltaMaxManuPoints = _editMath.DeltaManipulationPointsMax;
 			if (_editData != null)
