@@ -446,8 +446,8 @@ namespace MeldaTra.Graph
             // non-primary.
             graph.YAxisList[1].Primary = false;
             graph.YAxisList[1].IsVisible = false;
-            bool majorGridVisible = GraphGlobal.GraphVisualStyleSettings.GraphGridMinor.Visible;
-            bool minorGridVisible = GraphGlobal.GraphVisualStyleSettings.GraphGridMajor.Visible;
+            bool majorGridVisible = GraphGlobal.GraphVisualStyleSettings.GraphGridMajor.Visible;
+            bool minorGridVisible = GraphGlobal.GraphVisualStyleSettings.GraphGridMinor.Visible;
 
             switch (mode)
             {
@@ -470,7 +470,7 @@ namespace MeldaTra.Graph
                     graph.Y2Axis.IsVisible = false;
                     graph.YAxisList[1].IsVisible = true;
                     graph.YAxisList[1].Primary = true;
-                    graph.Y2Axis.MajorGrid.IsVisible = minorGridVisible;
+                    graph.Y2Axis.MajorGrid.IsVisible = majorGridVisible;
                     graph.Y2Axis.MinorGrid.IsVisible = minorGridVisible;
                     break;
                 default:
@@ -850,8 +850,8 @@ namespace MeldaTra.Graph
 
                     if (envelope.EnvelopManipulationPointsMin != null || envelope.EnvelopManipulationPointsMax != null)
                     {
-                        manipulationPoint = envelope.EnvelopManipulationPointsMin.FirstOrDefault(p => p.PointInBox(mousePt, graphPane, graphics, scaleFactor));
-                        if (manipulationPoint == null) manipulationPoint = envelope.EnvelopManipulationPointsMax.FirstOrDefault(p => p.PointInBox(mousePt, graphPane, graphics, scaleFactor));
+                        if (envelope.EnvelopManipulationPointsMin != null) manipulationPoint = envelope.EnvelopManipulationPointsMin.FirstOrDefault(p => p.PointInBox(mousePt, graphPane, graphics, scaleFactor));
+                        if (manipulationPoint == null && envelope.EnvelopManipulationPointsMax != null) manipulationPoint = envelope.EnvelopManipulationPointsMax.FirstOrDefault(p => p.PointInBox(mousePt, graphPane, graphics, scaleFactor));
                     }
                 }
                 else
@@ -1391,6 +1391,23 @@ namespace MeldaTra.Graph
                                 foreach (CBCGManipulatePoint p in points)
                                     graph.GraphObjList.Remove(p); // Normaly not in graph present if Evalobject removed graph
                             }
+                        }
+                    }
+                    break;
+                case NotifyCollectionChangedAction.Reset:
+                    foreach (var graph in _listGraphs)
+                    {
+                        foreach (CBCGEvalFasade evalFasade in graph.GraphObjList.OfType<CBCGEvalFasade>().ToList())
+                        {
+                            var evalObject = evalFasade.EvaluationObject as CBCGEvalBase;
+                            if (evalObject != null)
+                            {
+                                evalObject.PropertyChangedWithValues -= EvaluationObjectPropertyChangedWithValues;
+                                evalObject.UndoPointForceCreate -= EvaluationObjectUndoPointForceCreate;
+                            }
+                            foreach (CBCGManipulatePoint p in evalFasade.ManipulatePointDict.Values)
+                                graph.GraphObjList.Remove(p);
+                            graph.GraphObjList.Remove(evalFasade);
                         }
                     }
                     break;
