@@ -435,6 +435,11 @@ namespace MeldaTra.Measurement.BaseTasks
             {
                 tf.StartNew(() => StopMainWorkTaskAsynchron(newStateAfterStop));
             }
+            else
+            {
+                IsRunning = false;
+                IsStop = true;
+            }
 
             return true;
         }
@@ -518,7 +523,7 @@ namespace MeldaTra.Measurement.BaseTasks
 
             // RS485 is a shared bus: only the device the shared list grants may talk. The loop
             // polls the list every 10 ms until the grant arrives or the task is cancelled. If it
-            // is cancelled first, the code still goes on to open the protocol.
+            // is cancelled first, the run ends without opening the protocol.
             bool isSharedCom = MeasDevice.CommunicationSettings.ComTyp == EBCCCommunicationInterfaceTypes.RS485;
 
             Stopwatch sw = new Stopwatch();
@@ -536,6 +541,8 @@ namespace MeldaTra.Measurement.BaseTasks
                         Thread.Sleep(10);
                     }
                 }
+                if (isFree)
+                    return;
             }
             using (IBCCCommunicationProtocol communicationProtocol = DevicePlugin.GetCommunicationProtocol(MeasDevice.CommunicationSettings, (CBCDDeviceBase)MeasDevice))
             {
