@@ -272,11 +272,15 @@ namespace MeldaTra.Measurement.BaseTasks
 
 							// CurrentResult still holds the Init result from Start when no result
 							// was read, so Init totals also reach the statistics.
-							MeasStatistic.Add(CurrentResult.Total);
+							if (MeasStatistic != null)
+								MeasStatistic.Add(CurrentResult.Total);
 
 						}
 						catch (Exception ex)
 						{
+							Debug.Print($@"{MeasDevice.Serial} | {nameof(DoMainWork)} | Exception: {ex.Message}");
+							FireStateChangedEvent(EBCMMeasurementDeviceState.Error);
+							return;
 						}
 						finally
 						{
