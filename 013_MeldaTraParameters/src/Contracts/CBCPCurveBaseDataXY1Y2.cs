@@ -297,7 +297,7 @@ namespace MeldaTra.Parameters.Contracts
             {
                 // float.MaxValue marks a minimum that was never computed. 0 is returned as the
                 // fallback when there is no data.
-                if ((X != null && X.Count > 0 && _xMin == float.MaxValue) || _ExtremwerteImmerNeuBerechnen)
+                if (X != null && X.Count > 0 && (_xMin == float.MaxValue || _ExtremwerteImmerNeuBerechnen))
                 {
                     _xMin = X.Min();
                     return _xMin;
@@ -314,7 +314,7 @@ namespace MeldaTra.Parameters.Contracts
             {
                 // float.MinValue marks a maximum that was never computed. 1 is returned as the
                 // fallback when there is no data.
-                if ((X != null && X.Count > 0 && _xMax == float.MinValue) || _ExtremwerteImmerNeuBerechnen)
+                if (X != null && X.Count > 0 && (_xMax == float.MinValue || _ExtremwerteImmerNeuBerechnen))
                 {
                     _xMax = X.Max();
                     return _xMax;
@@ -341,7 +341,7 @@ namespace MeldaTra.Parameters.Contracts
             {
                 // The cached mean is reused only while Y1 keeps the same count. A value changed in
                 // place without a change in length is not detected.
-                if ((Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Middel) || (_y1MiddelLastCount != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Middel) || (_y1MiddelLastCount != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     _y1MiddelLastCount = Y1.Count;
                     _y1Middel = Y1.Average();
@@ -358,14 +358,14 @@ namespace MeldaTra.Parameters.Contracts
         {
             get
             {
-                if ((Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Middel_OnlyPositiveValues) || (_y1MiddelLastCount_OnlyPositiveValues != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Middel_OnlyPositiveValues) || (_y1MiddelLastCount_OnlyPositiveValues != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     // The count stored here is the filtered count, while the test above compares
                     // it with the full Y1 count. Whenever negatives are present the two differ, so
                     // the value is recomputed.
                     _y1MiddelLastCount_OnlyPositiveValues = Y1Count_OnlyPositiveValues;
 
-                    _y1Middel_OnlyPositiveValues = Y1.Where(x => x >= 0).Average();
+                    _y1Middel_OnlyPositiveValues = Y1.Where(x => x >= 0).DefaultIfEmpty(1).Average();
                     return _y1Middel_OnlyPositiveValues;
                 }
                 else if (float.IsNaN(_y1Middel_OnlyPositiveValues) == false)
@@ -379,7 +379,7 @@ namespace MeldaTra.Parameters.Contracts
         {
             get
             {
-                if ((Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Standardabweichung) || (_y1StandardabweichungLastCount != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Standardabweichung) || (_y1StandardabweichungLastCount != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     _y1StandardabweichungLastCount = Y1.Count;
                     // The result is rounded to 5 decimal places.
@@ -397,7 +397,7 @@ namespace MeldaTra.Parameters.Contracts
         {
             get
             {
-                if ((Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Standardabweichung_OnlyPositiveValues) || (_y1StandardabweichungLastCount_OnlyPositiveValues != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (float.IsNaN(_y1Standardabweichung_OnlyPositiveValues) || (_y1StandardabweichungLastCount_OnlyPositiveValues != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     _y1StandardabweichungLastCount_OnlyPositiveValues = Y1Count_OnlyPositiveValues;
 
@@ -419,7 +419,7 @@ namespace MeldaTra.Parameters.Contracts
             {
                 // float.MaxValue doubles as the "not computed" marker, so a true minimum equal to
                 // float.MaxValue would be recomputed on every read.
-                if ((Y1 != null && Y1.Count > 0 && (_y1Min == float.MaxValue || (_yMinLastCount != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (_y1Min == float.MaxValue || (_yMinLastCount != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     _yMinLastCount = Y1.Count;
                     _y1Min = Y1.Min();
@@ -435,12 +435,12 @@ namespace MeldaTra.Parameters.Contracts
         {
             get
             {
-                if ((Y1 != null && Y1.Count > 0 && (_y1Min_OnlyPositiveValues == float.MaxValue || (_yMinLastCount_OnlyPositiveValues != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (_y1Min_OnlyPositiveValues == float.MaxValue || (_yMinLastCount_OnlyPositiveValues != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     _yMinLastCount_OnlyPositiveValues = Y1Count_OnlyPositiveValues;
                     // Only values >= 0 are considered, so negative readings never become the
                     // minimum.
-                    _y1Min_OnlyPositiveValues = Y1.Where(x => x >= 0).Min();
+                    _y1Min_OnlyPositiveValues = Y1.Where(x => x >= 0).DefaultIfEmpty(0).Min();
                     return _y1Min_OnlyPositiveValues;
                 }
                 else if (_y1Min_OnlyPositiveValues != float.MaxValue)
@@ -454,7 +454,7 @@ namespace MeldaTra.Parameters.Contracts
         {
             get
             {
-                if ((Y1 != null && Y1.Count > 0 && (_y1Max == float.MinValue || (_yMinLastCount != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (_y1Max == float.MinValue || (_yMinLastCount != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     _y1MaxLastCount = Y1.Count;
                     _y1Max = Y1.Max();
@@ -471,12 +471,12 @@ namespace MeldaTra.Parameters.Contracts
         {
             get
             {
-                if ((Y1 != null && Y1.Count > 0 && (_y1Max_OnlyPositiveValues == float.MaxValue || (_y1MaxLastCount_OnlyPositiveValues != Y1.Count))) || _ExtremwerteImmerNeuBerechnen)
+                if (Y1 != null && Y1.Count > 0 && (_y1Max_OnlyPositiveValues == float.MaxValue || (_y1MaxLastCount_OnlyPositiveValues != Y1.Count) || _ExtremwerteImmerNeuBerechnen))
                 {
                     _y1MaxLastCount_OnlyPositiveValues = Y1Count_OnlyPositiveValues;
                     // Only values >= 0 are considered. 0 is returned as the fallback when nothing
                     // is cached.
-                    _y1Max_OnlyPositiveValues = Y1.Where(x => x >= 0).Max();
+                    _y1Max_OnlyPositiveValues = Y1.Where(x => x >= 0).DefaultIfEmpty(0).Max();
                     return _y1Max_OnlyPositiveValues;
                 }
                 else if (_y1Max_OnlyPositiveValues != float.MinValue)
