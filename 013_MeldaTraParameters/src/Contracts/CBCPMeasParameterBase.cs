@@ -435,13 +435,17 @@ namespace MeldaTra.Parameters.Contracts
             if (Pretrigger != null)
                 pretrigger = (CBCPCurveBaseDataXY1Y2)Pretrigger.Clone();
 
-            // XStatus and Pretrigger are set after construction because this constructor overload
-            // takes neither; the copy's Visible is always true whatever the source had, and UnitX,
-            // UnitY, CurveType and CurveCharId are not carried over.
+            // XStatus, Pretrigger, Visible, UnitX, UnitY, CurveType and CurveCharId are set after
+            // construction because this constructor overload takes none of them.
             return new CBCPCurveDataXY1Y2(Nr, Time, Program, EvaluationOK, ResultY1, ResultY2, xList, yList1, yList2, Y1ReturnPoint, Y2ReturnPoint)
             {
                 Pretrigger=pretrigger,
                 XStatus=xStatus,
+                CurveType=CurveType,
+                UnitX=UnitX,
+                UnitY=UnitY,
+                CurveCharId=CurveCharId,
+                Visible=Visible,
             };
         }
         #endregion
