@@ -114,9 +114,7 @@ namespace MeldaTra.Parameters.Contracts {
 				if(!_data.ContainsKey(dateKey)) {
 					_data.Add(dateKey, new CBCPMeasStatisticItem(dateKey));
 				}
-			}
-			// This lookup and the counter increments run outside the lock, so concurrent Add calls
-			// can race on the same item or with a dictionary rebuilt by the Persistable setter.
+			// The lookup and the counter increments run under the lock as well.
 			var item = _data[dateKey];
 			switch(result) {
 				case EBCPMeasResult.IO:
@@ -130,6 +128,7 @@ namespace MeldaTra.Parameters.Contracts {
 					break;
 			}
 			LastDateKey = dateKey;
+			}
 		}
 
 		public Boolean Reset() {
@@ -158,12 +157,15 @@ namespace MeldaTra.Parameters.Contracts {
 				var dtBis = t.AddHours(-RollingHours);
 				// Fills hour gaps between the oldest and newest entry with zero items, so the
 				// restored list can count back one hour per triple without skipping hours.
+				List<CBCPMeasStatisticItem> lstSort;
+				lock(_dictLockObject) {
 				FillWithPlaceholderUnusedHoures(_data);
 
 				// Keeps only hours within RollingHours of now; entries older than that remain in
 				// the dictionary but are not written.
 				var lst = _data.Values.Where(d => d.Date >= dtBis).ToList();
-				var lstSort = lst.OrderByDescending(d => d.DateKey).ToList();
+				lstSort = lst.OrderByDescending(d => d.DateKey).ToList();
+				}
 
 				int dtKey;
 				if (lstSort.Count > 0)
