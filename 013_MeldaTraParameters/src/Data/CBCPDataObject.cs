@@ -209,7 +209,7 @@ public class CBCPDataObject : CBCFServiceBase, IEditableObject, ISupportInitiali
 				// A stored null is written back as null, whatever the current value's type.
 				if (kvp.Value == null) //Set the old null value
 					propInfo.SetValue(this, kvp.Value, new object[0]);
-				else if (existingObject is IBCPPersistable)
+				else if (existingObject is IBCPPersistable && kvp.Value is string)
 					((IBCPPersistable) existingObject).Persistable = (string) kvp.Value;
 				else if (existingObject is ICloneable) /*type Value or ICloneable */
 					propInfo.SetValue(this, kvp.Value, new object[0]);
