@@ -760,6 +760,7 @@ namespace MeldaTra.PDB.Inspection
         {
             try
             {
+                Pruefpunkte.Clear();
 
                 // Points are judged in a fixed order, and the order here is the order they are
                 // stored. The first evaluation that throws stops the chain and fails the transfer;
@@ -1112,30 +1113,31 @@ namespace MeldaTra.PDB.Inspection
             try
             {
                 Liste.Clear();
+                bool Erfolg = true;
 
 
-                SollpruefpunktZuordnen("SW_Version_lesen", "SW-Version", ref SW_Version);
-                SollpruefpunktZuordnen("Kal_Nr_lesen", "KAL-Nr", ref Kal_Nr);
-                SollpruefpunktZuordnen("ÜP_TK_Prüfung_PT100_10°C", "PT100_10°C", ref TK_Pruefung_PT100_10Grad);
-                SollpruefpunktZuordnen("ÜP_TK_Prüfung_PT100_60°C", "PT100_60°C", ref TK_Pruefung_PT100_60Grad);
-                SollpruefpunktZuordnen("ÜP_TK_Prüfung_U_0°C", "0V_0°C", ref TK_Pruefung_U_Null_Grad);
-                SollpruefpunktZuordnen("ÜP_TK_Prüfung_U_50°C", "5V_50°C", ref TK_Pruefung_U_50Grad);
-                SollpruefpunktZuordnen("ÜP_TK_Prüfung_U_100°C", "10V_100°C", ref TK_Pruefung_U_100Grad);
-                SollpruefpunktZuordnen("ÜP_2311_20_mOhm", "20 mOhm", ref Widerstand_20_mOhm);
-                SollpruefpunktZuordnen("ÜP_2311_200_mOhm_klein", "200 mOhm Low", ref Widerstand_200_mOhm_klein);
-                SollpruefpunktZuordnen("ÜP_2311_200_mOhm_gross", "200 mOhm High", ref Widerstand_200_mOhm_gross);
-                SollpruefpunktZuordnen("ÜP_2311_2_Ohm_klein", "2 Ohm Low", ref Widerstand_2_Ohm_klein);
-                SollpruefpunktZuordnen("ÜP_2311_2_Ohm_gross", "2 Ohm High", ref Widerstand_2_Ohm_gross);
-                SollpruefpunktZuordnen("ÜP_2311_20_Ohm_klein", "20 Ohm Low", ref Widerstand_20_Ohm_klein);
-                SollpruefpunktZuordnen("ÜP_2311_20_Ohm_gross", "20 Ohm High", ref Widerstand_20_Ohm_gross);
-                SollpruefpunktZuordnen("ÜP_2311_200_Ohm_klein", "200 Ohm Low", ref Widerstand_200_Ohm_klein);
-                SollpruefpunktZuordnen("ÜP_2311_200_Ohm_gross", "200 Ohm High", ref Widerstand_200_Ohm_gross);
-                SollpruefpunktZuordnen("ÜP_2311_2_kOhm_klein", "2 kOhm Low", ref Widerstand_2_kOhm_klein);
-                SollpruefpunktZuordnen("ÜP_2311_2_kOhm_gross", "2 kOhm High", ref Widerstand_2_kOhm_gross);
-                SollpruefpunktZuordnen("ÜP_2311_20_kOhm", "20 kOhm", ref Widerstand_20_kOhm);
-                SollpruefpunktZuordnen("ÜP_2311_200_kOhm", "200 kOhm", ref Widerstand_200_kOhm);
+                Erfolg &= SollpruefpunktZuordnen("SW_Version_lesen", "SW-Version", ref SW_Version);
+                Erfolg &= SollpruefpunktZuordnen("Kal_Nr_lesen", "KAL-Nr", ref Kal_Nr);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_TK_Prüfung_PT100_10°C", "PT100_10°C", ref TK_Pruefung_PT100_10Grad);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_TK_Prüfung_PT100_60°C", "PT100_60°C", ref TK_Pruefung_PT100_60Grad);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_TK_Prüfung_U_0°C", "0V_0°C", ref TK_Pruefung_U_Null_Grad);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_TK_Prüfung_U_50°C", "5V_50°C", ref TK_Pruefung_U_50Grad);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_TK_Prüfung_U_100°C", "10V_100°C", ref TK_Pruefung_U_100Grad);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_20_mOhm", "20 mOhm", ref Widerstand_20_mOhm);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_200_mOhm_klein", "200 mOhm Low", ref Widerstand_200_mOhm_klein);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_200_mOhm_gross", "200 mOhm High", ref Widerstand_200_mOhm_gross);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_2_Ohm_klein", "2 Ohm Low", ref Widerstand_2_Ohm_klein);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_2_Ohm_gross", "2 Ohm High", ref Widerstand_2_Ohm_gross);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_20_Ohm_klein", "20 Ohm Low", ref Widerstand_20_Ohm_klein);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_20_Ohm_gross", "20 Ohm High", ref Widerstand_20_Ohm_gross);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_200_Ohm_klein", "200 Ohm Low", ref Widerstand_200_Ohm_klein);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_200_Ohm_gross", "200 Ohm High", ref Widerstand_200_Ohm_gross);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_2_kOhm_klein", "2 kOhm Low", ref Widerstand_2_kOhm_klein);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_2_kOhm_gross", "2 kOhm High", ref Widerstand_2_kOhm_gross);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_20_kOhm", "20 kOhm", ref Widerstand_20_kOhm);
+                Erfolg &= SollpruefpunktZuordnen("ÜP_2311_200_kOhm", "200 kOhm", ref Widerstand_200_kOhm);
 
-                return true;
+                return Erfolg;
             }
             catch (Exception)
             {
@@ -1157,9 +1159,8 @@ namespace MeldaTra.PDB.Inspection
             {
 
 
-                // The result of each assignment call is discarded by SollpruefpunkteHolen, so a
-                // point the service does not return keeps its previous or default limits without
-                // stopping the run.
+                // SollpruefpunkteHolen fails if any assignment call fails, so a point the service
+                // does not return stops the run.
                 if (!_client.SollpruefpunktHolen(PruefvariantePDB, Settings.Default.Pruefstatus, Pruefpunktart, Protokollverweis, out GW))
 
                 {
