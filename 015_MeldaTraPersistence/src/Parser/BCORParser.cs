@@ -284,6 +284,8 @@ namespace MeldaTra.Persistence.Parser
                     return value.PersistSimpleArray();
                 else if (type.Equals(typeof(ulong[])))
                     return value.PersistSimpleArray();
+                else if (type.Equals(typeof(DateTime[])))
+                    return value.PersistSimpleArray();
                 else if (type.Equals(typeof(float[])))
                     return value.PersistSimpleArray();
                 else if (type.Equals(typeof(double[])))
