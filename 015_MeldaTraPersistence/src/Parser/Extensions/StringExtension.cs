@@ -28,8 +28,8 @@ namespace MeldaTra.Persistence.Parser.Extensions
 
         public static Object InitSimpleArray(this string value, Type typ)
         {
-            // An empty string still gives one element, which is then converted from "".
-            string[] values = value.SplitArray();
+            // An empty string gives an empty array.
+            string[] values = value.Length == 0 ? new string[0] : value.SplitArray();
             Array typedArray = Array.CreateInstance(typ, values.Length);
             for (int i = 0; i < values.Length; i++)
             {
