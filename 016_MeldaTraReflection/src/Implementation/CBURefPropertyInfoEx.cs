@@ -103,9 +103,9 @@ namespace MeldaTra.Reflection.Implementation
 		{
 			get
 			{
-				// Exact type match only: a MeasSerialize attribute is ignored here, unlike in
-				// AttributSerialize.
-				ABCRPropertyAttributeSerialize abcrProperty = this.FirstOrDefault(a => a.GetType().Equals(typeof(ABCRPropertyAttributeSerialize))
+				// Matches the Serialize attribute and its subtypes, but a MeasSerialize attribute is
+				// ignored here, unlike in AttributSerialize.
+				ABCRPropertyAttributeSerialize abcrProperty = this.FirstOrDefault(a => a is ABCRPropertyAttributeSerialize && !(a is ABCRPropertyAttributeMeasSerialize)
 																			   ) as ABCRPropertyAttributeSerialize;
 
 				// True when there is no plain Serialize attribute.
@@ -117,7 +117,7 @@ namespace MeldaTra.Reflection.Implementation
 		{
 			get
 			{
-				ABCRPropertyAttributeSerialize abcrProperty = this.FirstOrDefault(a => a.GetType().Equals(typeof(ABCRPropertyAttributeSerialize))
+				ABCRPropertyAttributeSerialize abcrProperty = this.FirstOrDefault(a => a is ABCRPropertyAttributeSerialize && !(a is ABCRPropertyAttributeMeasSerialize)
 																			   ) as ABCRPropertyAttributeSerialize;
 
 				// Also true when no plain Serialize attribute exists.
