@@ -7,7 +7,7 @@ namespace MeldaTra.UI.Binding
     /// A ToolStrip item is not a Control and has no DataBindings of its own; implementing
     /// IBindableComponent lets BCUBinding bind to it.
     /// </summary>
-    public class BCUBindableToolStripButton : ToolStripMenuItem, IBindableComponent
+    public class BCUBindableToolStripButton : ToolStripButton, IBindableComponent
     {
         private BindingContext _bindingContext;
         private ControlBindingsCollection _dataBindings;
