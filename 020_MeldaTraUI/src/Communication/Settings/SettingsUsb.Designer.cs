@@ -126,7 +126,7 @@ namespace MeldaTra.UI.Communication.Settings
             cbDataFormats.ValueMember = "Value";
             cbDataFormats.DisplayMember = "Text";
             cbDataFormats.DataSource = UIDataBindingLists.UiListDataFormats(comOptionsSerial.SerialDataFormats);
-            cbDataFormats.SelectedItem = comOptionsSerial.SerialDataFormatDefault;
+            cbDataFormats.SelectedValue = comOptionsSerial.SerialDataFormatDefault;
         }
 
         protected override void Dispose(bool disposing)
