@@ -36,16 +36,17 @@ namespace MeldaTra.UI.Controls.ColorPicker
         private Color GetColorFromBitmap(int x, int y)
         {
             // Points outside the bitmap give Color.Empty, and a click still forwards that.
-            if (x < 0 || x >= _bitmap.Width || y < 0 || y >= _bitmap.Height) return Color.Empty;
+            if (_bitmap == null || x < 0 || x >= _bitmap.Width || y < 0 || y >= _bitmap.Height) return Color.Empty;
             return _bitmap.GetPixel(x, y);
         }
 
         /// <summary>
         /// The bitmap is rebuilt on every resize so that its pixel coordinates match client
-        /// coordinates. It replaces the designer background image.
+        /// coordinates. It replaces the designer background image; an empty size keeps the last one.
         /// </summary>
         private void ColorPickuserDefinedPanel_Resize(object sender, EventArgs e)
         {
+            if (Width < 1 || Height < 1) return;
             _bitmap = CreatBitmap(Width, Height);
             BackgroundImage = _bitmap;
         }
@@ -66,9 +67,9 @@ namespace MeldaTra.UI.Controls.ColorPicker
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 // The width is split into six segments. For example, width 208 gives 208/6 = 34
-                // and step 255/34 = 7, so each segment draws 37 columns. Widths under 6 make the
-                // divisor zero, and the step stays positive only while width/6 is at most 255.
-                int step = 255 / (bitmap.Width / 6);
+                // and step 255/34 = 7, so each segment draws 37 columns. The divisor and the step
+                // are both kept at 1 or more, for very narrow and very wide panels alike.
+                int step = Math.Max(1, 255 / Math.Max(1, bitmap.Width / 6));
                 int linenPos = 0;
 
                 red = 0;
