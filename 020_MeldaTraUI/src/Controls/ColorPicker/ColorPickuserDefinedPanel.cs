@@ -34,7 +34,8 @@ namespace MeldaTra.UI.Controls.ColorPicker
         private void ColorPickuserDefinedPanel_Resize(object sender, EventArgs e)
         {
             // The bitmap always matches the current client size, which the bounds check in the
-            // mouse handler relies on.
+            // mouse handler relies on. An empty size keeps the last bitmap.
+            if (Width < 1 || Height < 1) return;
             _bitmap = CreatBitmap(Width, Height);
             BackgroundImage = _bitmap;
         }
@@ -69,7 +70,8 @@ namespace MeldaTra.UI.Controls.ColorPicker
             {
                 // This is the channel step per column. Example: width 510 gives 510 / 6 = 85 and
                 // 255 / 85 = 3, so the first band takes 86 columns.
-                int stepeWidth = 255 / (myBitmap.Width / 6);
+                int bandWidth = Math.Max(1, myBitmap.Width / 6);
+                int stepeWidth = (255 + bandWidth - 1) / bandWidth;
                 int x = 0;
 
                 for (blue = 0; blue < 256; blue += stepeWidth, x++)
