@@ -76,8 +76,10 @@ namespace MeldaTra.UI.Controls.ComboBoxes
             set
             {
                 _currentXmlFileName = value;
-                // Setting the name reloads the list at once and clears any entries already shown.
-                LoadComboBoxes();
+                // Outside the designer, setting the name reloads the list at once and clears any
+                // entries already shown.
+                if (_appContext != null)
+                    LoadComboBoxes();
             }
         }
 
