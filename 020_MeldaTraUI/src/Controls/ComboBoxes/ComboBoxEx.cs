@@ -33,10 +33,10 @@ namespace MeldaTra.UI.Controls.ComboBoxes
         {
             set
             {
-                // The match uses each item's ToString(), not the display member. For
-                // BCUIComboBoxItem that is "Value Text".
+                // The match uses each item's displayed text, which honours the display member
+                // when one is set.
                 var itemFound =
-                    Items.Cast<object>().Any(obj => obj.ToString() == value);
+                    Items.Cast<object>().Any(obj => GetItemText(obj) == value);
                 if (itemFound)
                     Text = value;
                 else
