@@ -298,6 +298,7 @@ namespace MeldaTra.UI.Controls.Communication.Device.CommunicationSettings
                 InitializeDeviceCommunicationOptionsSettingsUdp(devicePlugIn.DeviceComOptions.Udp);
                 InitializeDeviceCommunicationOptionsSettingsRs232(devicePlugIn.DeviceComOptions.Rs232);
                 InitializeDeviceCommunicationOptionsSettingsUsb(devicePlugIn.DeviceComOptions.Usb);
+                if (!(radInterfaceTypeRs232.Checked && radInterfaceTypeRs232.Enabled) && !(radInterfaceTypeUdp.Checked && radInterfaceTypeUdp.Enabled) && !(radInterfaceTypeUsb.Checked && radInterfaceTypeUsb.Enabled)) CheckFreeRad();
                 deviceSelected = true;
             }
 
@@ -370,7 +371,7 @@ namespace MeldaTra.UI.Controls.Communication.Device.CommunicationSettings
         /// </summary>
         private void CheckFreeRad()
         {
-            // Only disabled buttons trigger this, and it prefers RS232, then USB, then UDP; a
+            // Disabled buttons, or no enabled button being checked, trigger this, and it prefers RS232, then USB, then UDP; a
             // button that is still enabled and already checked is checked again, which raises no
             // CheckedChanged event.
             if (radInterfaceTypeRs232.Enabled) radInterfaceTypeRs232.Checked = true;
