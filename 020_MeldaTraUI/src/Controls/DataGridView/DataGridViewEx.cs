@@ -62,9 +62,9 @@ namespace MeldaTra.UI.Controls.DataGridView
 
         public void AddCheckBoxToColumnHeader(CheckBox ckBox, DataGridViewColumn column)
         {
-            // Row index -1 addresses the header cell. The column's DisplayIndex is passed as the
-            // column index.
-            Rectangle rect = base.GetCellDisplayRectangle(column.DisplayIndex, -1, true);
+            // Row index -1 addresses the header cell. The column's collection Index is passed as
+            // the column index.
+            Rectangle rect = base.GetCellDisplayRectangle(column.Index, -1, true);
             // The 2-pixel offset insets the checkbox inside the header cell's top-left corner.
             Point point = new Point(rect.Location.X + 2, rect.Location.Y + 2);
 
@@ -162,8 +162,8 @@ namespace MeldaTra.UI.Controls.DataGridView
                     // WM_CONTEXTMENU carries the cursor in screen coordinates, X in the low word
                     // and Y in the high word. Casting each word to short keeps negative values
                     // from monitors left of or above the primary one.
-                    short xPos = (short)(int)m.LParam;  // The x position is sign extended.
-                    short yPos = (short)((int)m.LParam >> 16);  // The y position is sign extended.
+                    short xPos = unchecked((short)m.LParam.ToInt64());  // The x position is sign extended.
+                    short yPos = unchecked((short)(m.LParam.ToInt64() >> 16));  // The y position is sign extended.
                     // Only a right-click on the column header band opens the menu. Anywhere else
                     // the message returns here and never reaches the base class.
                     if (this.PointToClient(Control.MousePosition).Y > this.ColumnHeadersHeight)
