@@ -710,7 +710,7 @@ namespace MeldaTra.UI.Controls.DateTime
                     if (! (e.KeyCode.Equals(Keys.Tab)||
                         e.KeyCode.Equals(Keys.ShiftKey)||
                         e.KeyCode.Equals(Keys.Back)||
-                        e.KeyCode.Equals(Keys.Alt)||
+                        e.KeyCode.Equals(Keys.Menu)||
                         e.KeyCode.Equals(Keys.Escape)||
                         e.KeyCode.Equals(Keys.Left)||
                         e.KeyCode.Equals(Keys.Right)||
