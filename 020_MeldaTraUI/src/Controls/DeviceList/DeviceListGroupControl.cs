@@ -54,8 +54,8 @@ namespace MeldaTra.UI.Controls.DeviceList {
         }
 
         protected override void Dispose(bool disposing) {
-            if (disposing && components != null) {
-                components.Dispose();
+            if (disposing) {
+                components?.Dispose();
                 if (_model != null) {
                     ((INotifyCollectionChanged) _model).CollectionChanged -= ModelCollectionChanged;
                     ((INotifyPropertyChanged)_model).PropertyChanged -= ModelPropertyChanged;
