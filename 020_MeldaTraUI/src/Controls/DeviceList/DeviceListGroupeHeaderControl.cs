@@ -308,10 +308,8 @@ namespace MeldaTra.UI.Controls.DeviceList
             pbProgressBar.Visible = true;
             pbProgressBar.BringToFront();
             pbProgressBar.Maximum = e.Max;
-            // Value is only set when Current reaches or passes Max, and it is not clamped here as
-            // it is in the progress handler.
-            if (e.Current >= e.Max)
-                pbProgressBar.Value = e.Current;
+            // Value is always set, and Current is clamped to Max as it is in the progress handler.
+            pbProgressBar.Value = e.Current <= e.Max ? e.Current : e.Max;
             Invalidate();
         }
 
