@@ -56,6 +56,15 @@ namespace MeldaTra.UI.Controls.DeviceSearch
             set
             {
                 _model = value;
+                if (_viewChache != null)
+                {
+                    foreach (var view in _viewChache.Values)
+                    {
+                        panViewHost.Controls.Remove(view);
+                        view.Dispose();
+                    }
+                    _viewChache.Clear();
+                }
                 // Each assignment adds another handler to the new model, and the previous model's
                 // handler is not removed.
                 _model.PropertyChanged += NewDeviceSearchControlPropertyChanged;
@@ -230,7 +239,7 @@ namespace MeldaTra.UI.Controls.DeviceSearch
             DeviceSearchBaseControl viewControl;
             var objType = _viewTypes[listViewItem];
 
-            // Each view type is created once and then reused, so switching items keeps that view's
+            // Each view type is created once per model and then reused, so switching items keeps that view's
             // state.
             if (_viewChache == null) _viewChache = new Dictionary<Type, DeviceSearchBaseControl>();
 
