@@ -27,15 +27,18 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
         }
 
         /// <summary>
-        /// Bindings are added on every assignment of a non-null model; a second assignment adds a
-        /// binding to a property that is already bound. Only the serial flag is bound here; the USB
+        /// Existing bindings are cleared on every assignment, and new ones are added for a non-null
+        /// model. Only the serial flag is bound here; the USB
         /// flag has no checkbox in this view.
         /// </summary>
         public override IBCCDeviceSearchSettings Model
         {
+            get { return _model; }
             set
             {
                 _model = value;
+                cbEthernet.DataBindings.Clear();
+                cbSerial.DataBindings.Clear();
                 if (_model != null)
                 {
                     // OnPropertyChanged writes the new value to the model as soon as the box is
