@@ -47,6 +47,8 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
             set
             {
                 _model = value;
+                numSerialDeviceAddressMin.DataBindings.Clear();
+                numSerialDeviceAddressMax.DataBindings.Clear();
                 if (_model != null)
                 {
                     numSerialDeviceAddressMin.DataBindings.Add("Value", _model, "SerialDeviceAddressMin", true, DataSourceUpdateMode.OnPropertyChanged);
