@@ -119,12 +119,14 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
             _isInitialized = false;
             switch (e.ListChangedType)
             {
-                // Reset only empties the view. The selected rates are kept and no items are
+                // Reset empties the view. The selected rates are kept and the items are
                 // rebuilt.
                 case ListChangedType.Reset:
                     // clean
                     _dictListViewItems.Clear();
                     lvwList.Items.Clear();
+                    ShowDataInitializeData(_model.PresettingSerialBaudRates);
+                    UpdateCheckeState();
                     break;
                 case ListChangedType.ItemAdded:
                 case ListChangedType.ItemDeleted:
