@@ -119,6 +119,8 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
                 case ListChangedType.Reset:
                     _dictListViewItems.Clear();
                     lvwList.Items.Clear();
+                    ShowDataInitializeData(_model.PresettingSerialDataFormats);
+                    UpdateCheckeState();
                     break;
 
                 case ListChangedType.ItemAdded:
