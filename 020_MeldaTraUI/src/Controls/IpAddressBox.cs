@@ -60,6 +60,8 @@ namespace MeldaTra.UI.Controls
         /// </summary>
         protected override void OnTextChanged(EventArgs e)
         {
+            base.OnTextChanged(e);
+
             if (_initialize)
                 return;
 
