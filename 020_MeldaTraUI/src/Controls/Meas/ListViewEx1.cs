@@ -140,13 +140,13 @@ namespace MeldaTra.UI.Controls.Meas
                     // We want to get the point relative to our form.
                     Point pt = this.PointToClient(MousePosition);
 
-                    // The column menu opens only above the first row's top, i.e. over the header,
+                    // The column menu opens only above the first visible row's top, i.e. over the header,
                     // and only when at least one row exists. In every case this message returns
                     // without reaching base.WndProc.
                     if (lvDeviceList.Items.Count == 0)
                         return;
 
-                    if (pt.Y > lvDeviceList.Items[0].Bounds.Top)
+                    if (pt.Y > (lvDeviceList.TopItem ?? lvDeviceList.Items[0]).Bounds.Top)
                         return;
 
                     Point screenPoint = new Point(x, y);
