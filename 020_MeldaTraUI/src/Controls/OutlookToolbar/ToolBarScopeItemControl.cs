@@ -41,6 +41,10 @@ namespace MeldaTra.UI.Controls.OutlookToolbar
                     // be cut off until the next resize.
                     Refresh();
                     break;
+                case "Enabled":
+                    BackColor = SystemColors.Control;
+                    Refresh();
+                    break;
             }
         }
 
