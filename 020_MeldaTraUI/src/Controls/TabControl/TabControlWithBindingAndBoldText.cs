@@ -253,8 +253,11 @@ namespace MeldaTra.UI.Controls.TabControl
             // Only a hot tab needs redrawing; -1 marks that none is hot.
             if (!(_hoverIndex == -1))
             {
-                Rectangle OldHotR = this.GetTabRect(_hoverIndex);
-                this.Invalidate(OldHotR);
+                if (_hoverIndex < this.TabCount)
+                {
+                    Rectangle OldHotR = this.GetTabRect(_hoverIndex);
+                    this.Invalidate(OldHotR);
+                }
                 _hoverIndex = -1;
             }
         }
