@@ -255,7 +255,7 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
         /// </summary>
         private void GetDirectories(TreeNode nodeParent)
         {
-            // When the child count already equals the folder count, nothing is added, so reading
+            // When every folder already has a child node, nothing is added, so reading
             // the same node again does not duplicate children.
             try
             {
@@ -277,11 +277,12 @@ namespace MeldaTra.UI.Controls.TreeViewExplorer
                 folderList.Sort();
 
                 //判斷兩者數量是否相等 若相等則回傳
-                if (folderList.Count == nodeParent.Nodes.Count) return;
+                if (folderList.Count == nodeParent.Nodes.Cast<TreeNode>().Count(n => folderList.Contains(n.Tag as string))) return;
 
-                //（若數量不同）則新增節點到尾端
+                //（若數量不同）則新增尚未存在的節點到尾端
                 foreach (string s in folderList)
                 {
+                    if (nodeParent.Nodes.Cast<TreeNode>().Any(n => s.Equals(n.Tag))) continue;
                     var nodeSubD = new TreeNode();
                     nodeSubD.Tag = s;
                     // Name is the leaf folder name, for example "C:\Users\Public" gives "Public";
