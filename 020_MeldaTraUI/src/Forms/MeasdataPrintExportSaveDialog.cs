@@ -124,6 +124,7 @@ namespace MeldaTra.UI.Forms
             else radCsv.Checked = true;
 
             chkSaveExcelfileAutoNamed.Checked = AppContext.UserSettings.ExportAutoNamedExcelFiles;
+            chkOpenFilesWithExcel.Checked = AppContext.UserSettings.ExportExcelOpenFiles;
             chkSaveFiles.Checked = AppContext.UserSettings.ExportAutoSaveFiles;
             chkSaveProtocolsAutoNamed.Checked = AppContext.UserSettings.ExportAutoNamedSaveFiles;
             // Needs the combo items that UpdateLanguage adds first. The stored index must be 0 or
@@ -141,9 +142,6 @@ namespace MeldaTra.UI.Forms
         private void UpdateControls()
         {
             chkOpenFilesWithExcel.Visible = true;
-            // Each call reloads this checkbox from the stored settings. It therefore holds the
-            // saved value after every control change, not the value last clicked.
-            chkOpenFilesWithExcel.Checked = AppContext.UserSettings.ExportExcelOpenFiles;
             // Auto-naming on save stays editable in the save modes. In the other modes it is
             // greyed out while "save unsaved protocols" is visible and ticked.
             chkSaveProtocolsAutoNamed.Enabled = !(chkSaveFiles.Visible && chkSaveFiles.Checked) || (_exportOptions == ExportOptions.SingleSaveProtocols || _exportOptions == ExportOptions.MultiSaveProtocols);
