@@ -52,13 +52,13 @@ namespace MeldaTra.UI.Forms
             switch (defaultButton)
             {
                 case MessageBoxDefaultButton.Button1:
-                    cmdButton1.Focus();
+                    ActiveControl = cmdButton1;
                     break;
                 case MessageBoxDefaultButton.Button2:
-                    cmdButton2.Focus();
+                    ActiveControl = cmdButton2;
                     break;
                 case MessageBoxDefaultButton.Button3:
-                    cmdButton3.Focus();
+                    ActiveControl = cmdButton3;
                     break;
             }
             // Blocks until a button handler or the window close ends the modal loop.
