@@ -330,13 +330,14 @@ namespace MeldaTra.UI.Forms.Search
         public void InitDefValues()
         {
             // Device types and networks are filled only when nothing is saved; networks also only
-            // while the Ethernet search is active. Ports are always replaced by the detected ones.
+            // while the Ethernet search is active. Ports are filled with the detected ones only when none are saved.
             // Rates and formats are filled only for active searches with empty lists.
             if (DeviceTypesNames.Count == 0)
                 InitAllDevices();
             if (EthernetSearchActiv && EthernetNetworks.Count == 0)
                 InitAllNetworkAdresses();
-            InitAllSerialPorts();
+            if (SerialPorts.Count == 0 && UsbPorts.Count == 0)
+                InitAllSerialPorts();
             InitAllSerialBaudRates();
             InitAllSerialDataformats();
         }
