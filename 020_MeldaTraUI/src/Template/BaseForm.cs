@@ -144,12 +144,18 @@ namespace MeldaTra.UI.Template
     private void ButOkClick(object sender, EventArgs e)
     {
       var OkClicked = OkButtonClicked;
-      OkClicked?.Invoke(this, new System.ComponentModel.CancelEventArgs());
+      var args = new System.ComponentModel.CancelEventArgs();
+      OkClicked?.Invoke(this, args);
+      if (args.Cancel)
+        DialogResult = DialogResult.None;
     }
     private void ButCancelClick(object sender, EventArgs e)
     {
       var CancelClicked = CancelButtonClicked;
-      CancelClicked?.Invoke(this, new System.ComponentModel.CancelEventArgs());
+      var args = new System.ComponentModel.CancelEventArgs();
+      CancelClicked?.Invoke(this, args);
+      if (args.Cancel)
+        DialogResult = DialogResult.None;
     }
     private void ButHelpClick(object sender, EventArgs e)
     {
