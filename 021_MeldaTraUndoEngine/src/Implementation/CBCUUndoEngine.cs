@@ -45,10 +45,12 @@ namespace MeldaTra.UndoEngine.Implementation
         /// <returns>bool success</returns>
         public bool AddUndo(IBCUUndoCommand undo)
         {
-            // Adding an undo does not clear the redo stack, so earlier redo entries stay available
+            // Adding an undo clears the redo stack, because earlier redo entries no longer apply
             // after a new change is recorded.
             _undoStack.Push(undo);
+            _redoStack.Clear();
             FireCanUndoEvent();
+            FireCanRedoEvent();
             return true;
         }
 
