@@ -52,7 +52,9 @@ namespace MeldaTra.Utilities.Collections
 
         protected override void SetItem(int index, T item)
         {
+            T oldItem = this[index];
             AddHandler(item);
+            RemoveHandler(oldItem);
             base.SetItem(index, item);
         }
 
