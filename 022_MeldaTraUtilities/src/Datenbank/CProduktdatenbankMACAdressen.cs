@@ -90,7 +90,8 @@ namespace MeldaTra.Utilities.Datenbank
                 CurrentErrorMessage = String.Format("Prozedur:\r{0}" +
                                                     "\r\rFehler:\r{1}" +
                                                     "\r\rConnection:\r{2}" +
-                                                    "\r\rDetail:\r{3}", _currentFunction, Error.Message, ConnectionString, Error.StackTrace);
+                                                    "\r\rDetail:\r{3}", _currentFunction, Error.Message,
+                                                    cnn != null ? cnn.DataSource + " / " + cnn.Database : "", Error.StackTrace);
 
                 // Set ShowErrorMessages to false for unattended runs so a failure does not block
                 // on a modal dialog.
