@@ -31,9 +31,9 @@ namespace MeldaTra.Utilities.Extemsions
             IList refIlist = (IList)value;
             foreach (object obj in refIlist)
             {
-                // Value types are copied as they are added; reference elements must be ICloneable
-                // or IBCPPersistable, otherwise NotSupportedException is thrown and no copy is
-                // returned.
+                // Value types are copied as they are added and null elements stay null; reference
+                // elements must be ICloneable or IBCPPersistable, otherwise NotSupportedException is
+                // thrown and no copy is returned.
                 if (obj is ValueType)
                     clone.Add(obj);
                 else if (obj is ICloneable)
@@ -47,6 +47,8 @@ namespace MeldaTra.Utilities.Extemsions
                     persistableClone.Persistable = ((IBCPPersistable)obj).Persistable;
                     clone.Add(persistableClone);
                 }
+                else if (obj == null)
+                    clone.Add(null);
                 else
                 {
                     throw new NotSupportedException(obj.GetType().ToString());
@@ -74,6 +76,8 @@ namespace MeldaTra.Utilities.Extemsions
                     clone.Add(obj);
                 else if (obj is ICloneable)
                     clone.Add(((ICloneable)obj).Clone());
+                else if (obj == null)
+                    clone.Add(null);
                 else
                 {
                     throw new NotSupportedException(obj.GetType().ToString());
@@ -101,12 +105,13 @@ namespace MeldaTra.Utilities.Extemsions
             IDictionary refIlist = (IDictionary)value;
             foreach (DictionaryEntry entry in refIlist)
             {
-                // A null value is neither a value type nor ICloneable, so it reaches the throw
-                // branch, where GetType throws NullReferenceException.
+                // A null value is copied as null.
                 if (entry.Value is ValueType)
                     clone.Add(entry.Key, entry.Value);
                 else if (entry.Value is ICloneable)
                     clone.Add(entry.Key, ((ICloneable)entry.Value).Clone());
+                else if (entry.Value == null)
+                    clone.Add(entry.Key, null);
                 else
                 {
                     throw new NotSupportedException(entry.Value.GetType().ToString());
