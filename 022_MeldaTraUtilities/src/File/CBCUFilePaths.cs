@@ -155,10 +155,13 @@ namespace MeldaTra.Utilities.File
                 {
                     // Folder names ending in a dot are renamed with "_", e.g. "C:\data.\x."
                     // becomes "C:\data_\x_".
-                    strPath = strPath.Replace(@".\", @"_\");
-
-                    if (strPath.EndsWith("."))
-                        strPath = strPath.Substring(0, strPath.Length - 1) + "_";
+                    string[] strParts = strPath.Split('\\');
+                    for (int i = 0; i < strParts.Length; i++)
+                    {
+                        if (strParts[i].EndsWith(".") && strParts[i] != "." && strParts[i] != "..")
+                            strParts[i] = strParts[i].Substring(0, strParts[i].Length - 1) + "_";
+                    }
+                    strPath = string.Join(@"\", strParts);
                 }
 
 
