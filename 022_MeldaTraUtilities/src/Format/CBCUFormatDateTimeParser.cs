@@ -25,8 +25,8 @@ namespace MeldaTra.Utilities.Format
             // the date built so far, DateTime.MinValue if nothing was added yet.
             try
             {
-                // A field that fails to parse stays 0, so day or month 0 subtracts one from
-                // MinValue, which throws and is swallowed.
+                // A field that fails to parse stays 0, so building the date throws and is
+                // swallowed.
                 int.TryParse(sDateTime.Substring(0, 2), out day);
                 int.TryParse(sDateTime.Substring(3, 2), out month);
                 int.TryParse(sDateTime.Substring(6, 4), out year);
@@ -35,11 +35,8 @@ namespace MeldaTra.Utilities.Format
                 int.TryParse(sDateTime.Substring(14, 2), out minute);
                 int.TryParse(sDateTime.Substring(17, 2), out second);
 
-                // Components are added as offsets from 01.01.0001, so each subtracts one; days go
-                // first so the day count is not clipped by a later short month.
-                date = date.AddDays(day - 1);
-                date = date.AddMonths(month - 1);
-                date = date.AddYears(year - 1);
+                // The date is built in one step, so a 29 February is not clipped.
+                date = new DateTime(year, month, day);
 
                 date = date.AddHours(hour);
                 date = date.AddMinutes(minute);
@@ -127,10 +124,10 @@ namespace MeldaTra.Utilities.Format
                 }
             }
 
-            // Any result earlier than now, including the MinValue left by a failed parse, is
-            // parsed again freely, first with the invariant culture and then with the current
-            // culture, and that result replaces the earlier one.
-            if (datetime < DateTime.Now)
+            // If no exact format matched, the string is parsed again freely, first with the
+            // invariant culture and then with the current culture, and that result replaces the
+            // MinValue left by the failed parse.
+            if (!isValid)
             {
                 //global culture
                 CultureInfo invCulture = System.Globalization.CultureInfo.InvariantCulture;
