@@ -101,11 +101,13 @@ namespace MeldaTra.Utilities.Validating
                                 }
                                 else  // kein "..." im Segment
                                 {
-                                    // A non-number leaves pgmnr at 0 and selects program 0.
+                                    // A non-number marks the selection invalid.
                                     ok = int.TryParse(segments[i], out pgmnr);
                                     // Only the upper bound is checked; a negative number throws
                                     // and the catch below swallows it.
-                                    if (pgmnr <= _maxProgram)
+                                    if (!ok)
+                                        IsValid = false;
+                                    else if (pgmnr <= _maxProgram)
                                     {
                                         selectedPrograms[pgmnr] = true;
                                     }
@@ -230,7 +232,7 @@ namespace MeldaTra.Utilities.Validating
                 {
                     string startValue = segment.Remove(segment.Length - 1, 1);
                     ok = int.TryParse(startValue, out start); // 1
-                    // Example: "1*" selects 10..19 and, if max allows, 100 up to max.
+                    // Example: "1*" selects 10..19 and, if max allows, 100..199.
                     pgmnrStart = start * 10;           // 10
                     if (pgmnrStart > _maxProgram)
                     {
@@ -246,12 +248,14 @@ namespace MeldaTra.Utilities.Validating
                         for (int i = pgmnrStart; i <= end; i++)
                             selectedPrograms[i] = true;
 
-                        // The second block runs from a tenfold start to max, covering longer
-                        // numbers with the same prefix.
-                        if ((pgmnrStart * 10) < _maxProgram)
+                        // The second block runs from a tenfold start over the next hundred numbers,
+                        // covering longer numbers with the same prefix.
+                        if (start > 0 && (pgmnrStart * 10) < _maxProgram)
                         {
                             pgmnrStart *= 10;
-                            end = _maxProgram;
+                            end = pgmnrStart + 99;
+                            if (end > _maxProgram)
+                                end = _maxProgram;
                             for (int i = pgmnrStart; i <= end; i++)
                                 selectedPrograms[i] = true;
                         }
@@ -268,9 +272,9 @@ namespace MeldaTra.Utilities.Validating
                     IsValid = false;
                     return false;
                 }
-                else if (program.Length == 2 && program[1].Length == 0 && segment.StartsWith("-")) // -7
+                else if (program.Length == 2 && program[0].Length == 0 && segment.StartsWith("-")) // -7
                 {
-                    ok = int.TryParse(program[0], out pgmnrEnd);
+                    ok = int.TryParse(program[1], out pgmnrEnd);
                     if (pgmnrEnd > _maxProgram)
                     {
                         ErrorText += String.Format(rp.GetHelpStringResource("IndividualProgramValidationErrorTextSegmentGreatherThanMaxProgram") + "\n", segment, pgmnrEnd, _maxProgram);
@@ -278,7 +282,7 @@ namespace MeldaTra.Utilities.Validating
                         // invalid.
                         pgmnrEnd = _maxProgram;
                     }
-                    for (int i = 0; i <= pgmnrEnd; i++)
+                    for (int i = 0; ok && i <= pgmnrEnd; i++)
                         selectedPrograms[i] = true;
                 }
                 else if (program.Length == 2 && program[1].Length == 0 && segment.EndsWith("-")) // 7-
