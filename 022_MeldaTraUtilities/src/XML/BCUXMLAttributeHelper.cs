@@ -3,6 +3,7 @@ using System.Xml;
 using System.Collections;
 using System.Windows.Forms;
 using System.Reflection;
+using System.Globalization;
 
 namespace MeldaTra.Utilities.XML
 {
@@ -335,9 +336,9 @@ namespace MeldaTra.Utilities.XML
         /// <param name="value">Attributwert</param>
         public static void SetValue(XmlNode node, string name, DateTime value)
         {
-            // Written with the current culture's default format; GetDateTime reads it back only
-            // under a matching culture.
-            SetValue(node, name, value.ToString());
+            // Written in the culture-independent round-trip format, which GetDateTime reads back
+            // under any culture.
+            SetValue(node, name, value.ToString("o", CultureInfo.InvariantCulture));
         }
 
         /// <summary>
