@@ -257,7 +257,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 						float fOhmValue = CBD2311Pluging.GetOhmValue((float)Convert.ToDouble(sVal[0].Trim(new char[] {' '})),sVal[1]);
 
 						//Programmstart erkannt, erster Wert der Kurve.
-						if (bFirstOfProg || jj > iDALS[ii]) {
+						if (bFirstOfProg || jj == 0) {
 							// Neuen Parameterdatensatz anlegen, ID und Programmdaten hereinkopieren
 							List<Int16> listErrorCodeCyclingCurve = new List<short>();
 							List<float> listOhmValueCyclingCurve = new List<float>();
@@ -287,7 +287,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 							// The curve starts with this first point. The entry number, date and
 							// program number identify it.
 							CBCPCurveDataXY1Y2 dc2311CurveData = new CBCPCurveDataXY1Y2(jj, dtDate, ii, true, true, true, new List<float>() { fTime }, new List<short>() { (short)iMode }, new List<float>() { fOhmValue });
-							dc2311CurveData.CurveType = bCyclingCurve ? EBCPCurveType.Resistance : EBCPCurveType.Cycling;
+							dc2311CurveData.CurveType = bCyclingCurve ? EBCPCurveType.Cycling : EBCPCurveType.Resistance;
 							dc2311CurveData.UnitX = AppContext.UserSettings.MeasurementResistomatUnitX;
 							dc2311CurveData.UnitY = AppContext.UserSettings.MeasurementResistomatUnitY;
 
