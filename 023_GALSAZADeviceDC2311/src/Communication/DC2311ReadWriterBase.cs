@@ -138,9 +138,9 @@ namespace GALSAZA.Device.DC2311.Communication
             }
             var deviceSerial = protocol.Payload.Trim();
             var serialCheck = device.Serial.Trim() == deviceSerial;
-            // The identity data is refreshed even when the serial differs, so the device object
-            // then holds the data of the unit that actually answered.
-            if (protocol.SendCommand("BUID?") && protocol.ErrorCode == EBCCCommunicationErrors.None)
+            // The identity data is refreshed only when the serial matches, so the device object
+            // keeps its own data when a different unit answered.
+            if (serialCheck && protocol.SendCommand("BUID?") && protocol.ErrorCode == EBCCCommunicationErrors.None)
             {
                 UpdateDeviceBuidData(device as CBD2311Device, protocol.Payload);
             }
