@@ -110,15 +110,14 @@ namespace GALSAZA.Device.DC2311.Device {
         /// </summary>
         public bool IsMultiChannelOption { get { return Option == "1"; } }
         /// <summary>
-        /// The setter only ORs the bit in, so assigning false never clears it; clearing requires
-        /// changing SpecialByte1 directly.
+        /// The setter sets the bit for true and clears it for false; the other bits of
+        /// SpecialByte1 are kept.
         /// </summary>
-        public bool IsBlackbox { get { return (SpecialByte1 & 1) > 0; } set { SpecialByte1 |= (byte)(value ? 1 : 0); } }
+        public bool IsBlackbox { get { return (SpecialByte1 & 1) > 0; } set { SpecialByte1 = (byte)(value ? (SpecialByte1 | 1) : (SpecialByte1 & ~1)); } }
         /// <summary>
-        /// Same as IsBlackbox: bit 2 of SpecialByte1, and assigning false leaves an already set bit
-        /// in place.
+        /// Same as IsBlackbox: bit 2 of SpecialByte1, and assigning false clears an already set bit.
         /// </summary>
-        public bool Is24VoltDevice { get { return (SpecialByte1 & 2) > 0; } set { SpecialByte1 |= (byte)(value ? 2 : 0); } }
+        public bool Is24VoltDevice { get { return (SpecialByte1 & 2) > 0; } set { SpecialByte1 = (byte)(value ? (SpecialByte1 | 2) : (SpecialByte1 & ~2)); } }
         public bool IsSupported { get {
                 // VersionAsInt must be at least 202200 for the device to count as supported; the
                 // value set during initialization, taken from "V202203", is meant to satisfy this.
