@@ -166,7 +166,7 @@ namespace GALSAZA.Device.DC2311.Graphen
                 if (model is IBCPMeasParameters)
                 {
                     var mpData = model as IBCPMeasParameters;
-                    var lstCurve = new List<CBCPCurveDataXY1Y2>(mpData.Curves.Count);
+                    var lstCurve = new List<CBCPCurveDataXY1Y2>(mpData.Curves != null ? mpData.Curves.Count : 0);
                     if (mpData.Curves != null && mpData.Curves.Count > 0)
                     {
                         // zuerst die MessKurve auf die aktuelläten Einheiten umrechnen
@@ -393,7 +393,7 @@ namespace GALSAZA.Device.DC2311.Graphen
         {
             // The zoom objects are cast to the type matching the settings; a zoom object of
             // another type yields null from the cast.
-            if (_contextModeSettings is DC2311GraphDeviceZoomSettings)
+            if (_contextModeSettings is DC2311GraphDeviceSettings)
             {
                 var gZoomMain = _contextModeSettings.ZoomMain as DC2311GraphDeviceZoomSettings;
                 var gZoomSecundary = _contextModeSettings.ZoomSecundary as DC2311GraphDeviceZoomSettings;
