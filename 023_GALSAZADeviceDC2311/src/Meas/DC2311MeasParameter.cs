@@ -272,6 +272,7 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             }
             catch
             {
+                text = Resources.UI_NIO;
             }
             finally
             {
