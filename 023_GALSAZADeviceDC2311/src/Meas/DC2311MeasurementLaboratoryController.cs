@@ -153,6 +153,7 @@ namespace GALSAZA.Device.DC2311.Meas
             {
                 if (this.MeasurementCancelled)
                 {
+                    this.MeasurementCancelled = false;
                     MeasLaborResistanceResult.State = EBCDMeasResistanceState.Canceled;
                     return MeasLaborResistanceResult;
                 }
@@ -186,6 +187,7 @@ namespace GALSAZA.Device.DC2311.Meas
                     // an error.
                     if (!bRes)
                     {
+                        this.MeasurementCancelled = false;
                         MeasLaborResistanceResult.State = EBCDMeasResistanceState.Canceled;
                         return MeasLaborResistanceResult;
                     }
@@ -307,6 +309,7 @@ namespace GALSAZA.Device.DC2311.Meas
                 }
             }
 
+            MeasLaborResistanceResult.State = EBCDMeasResistanceState.Ok;
             MeasLaborResistanceResult.ResistanceParams = new CBCPMeasResistanceSingleValue();
             MeasLaborResistanceResult.ResistanceParams.Counter = currentCounter;
             MeasLaborResistanceResult.ResistanceParams.Error = (short)error;
