@@ -182,9 +182,8 @@ namespace GALSAZA.Device.DC2311.Meas
 			int redy = 0;
 			var retOfCounter = 0;
 			var bTotal = int.TryParse(sliceInfo[2], out total);
-			// Field 2 is parsed into both total and redy, so Total and Y1 always get the same
-			// verdict.
-			var bfRedy = int.TryParse(sliceInfo[2], out redy);
+			// Field 2 holds the total verdict and field 3 the Y1 verdict.
+			var bfRedy = int.TryParse(sliceInfo[3], out redy);
 			var bRetOfCounter = int.TryParse(sliceInfo[4], out retOfCounter);
 
 			if (!bTotal || !bfRedy || !bRetOfCounter)
@@ -401,11 +400,11 @@ namespace GALSAZA.Device.DC2311.Meas
 			}
 
 			int status;
-			if (int.TryParse(comProt.Payload, out status))
+			if (int.TryParse(comProt.Payload, System.Globalization.NumberStyles.HexNumber, null, out status))
 			{
-				// The mask is the decimal number 20000000, not a hex value; the device counts as
-				// free only when all of its bits are set.
-				deviceIsFree = (status & 20000000) == 20000000;
+				// The status word comes as hex text; the device counts as free only when the single
+				// status bit 0x20000000 is set.
+				deviceIsFree = (status & 0x20000000) == 0x20000000;
 
 				if (deviceIsFree)
 				{
