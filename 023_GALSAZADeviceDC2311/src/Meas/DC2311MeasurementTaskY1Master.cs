@@ -175,13 +175,17 @@ namespace GALSAZA.Device.DC2311.Meas
 
             // Measurementparameterobjekt für den Y2Kanal
             DC2311MeasParameter newMeasParamY1 = _yChannelRelationTool.GetNewMeasParameterObjektToYRelation(y1Param, 1);
-            // newMeasParamY2 is computed but not given to the slave here.
+            // newMeasParamY2 is given to the slave below.
             DC2311MeasParameter newMeasParamY2 = _yChannelRelationTool.GetNewMeasParameterObjektToYRelation(y1Param, 2);
 
             // und die Ergebnisse den Taskobjekten übergeben
             this.CurrentResultProtocol.Protocol = newMeasParamY1;
             // Clone , da wueste Stack Overflow Exception.
             this.LastResultProtocol = (CBCMMeasuremenProtocol)this.CurrentResultProtocol.Clone();
+
+            var slaveProtocol = CBCMMeasuremenProtocol.CreateResult(this.CurrentResultProtocol.Result, newMeasParamY2);
+            Slave.CurrentResultProtocol = slaveProtocol;
+            Slave.LastResultProtocol = (CBCMMeasuremenProtocol)slaveProtocol.Clone();
 
             return true;
         }
