@@ -146,6 +146,8 @@ namespace SpreadsheetGear
         IInterior Interior { get; }
         double ColumnWidth { get; set; }
         double RowHeight { get; set; }
+        int Row { get; }
+        int Column { get; }
         int RowCount { get; }
         int ColumnCount { get; }
     }
@@ -362,6 +364,9 @@ namespace SpreadsheetGear
             get { return new StandInRange(sheet, this.row + row, col + column, 1, 1); }
         }
 
+        /// <summary>Zero-based index of this range's first row and column.</summary>
+        public int Row { get { return row; } }
+        public int Column { get { return col; } }
         public int RowCount { get { return rows; } }
         public int ColumnCount { get { return cols; } }
 

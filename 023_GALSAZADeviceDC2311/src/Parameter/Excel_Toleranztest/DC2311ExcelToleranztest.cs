@@ -274,10 +274,10 @@ namespace GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest
             // - info about columns for columns pruefmittel, messstrom, sollwert
             // - where does section with measurement equipment and data start
             // - if defined info for column 'Messstrom + Speisespannung'
-            int lineCount = this.worksheet.UsedRange.RowCount;
+            int lineCount = this.worksheet.UsedRange.Row + this.worksheet.UsedRange.RowCount;
             // The loops use zero-based row and column indices, the same indexing used for every
             // Cells access in this class.
-            int columnCount = this.worksheet.UsedRange.ColumnCount;
+            int columnCount = this.worksheet.UsedRange.Column + this.worksheet.UsedRange.ColumnCount;
             for (int line = 0; line < lineCount; line++)
             {
                 for (int column = 0; column < columnCount; column++)
@@ -415,9 +415,9 @@ namespace GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest
             float retVal = float.PositiveInfinity;
 
             SetWorkbookActive(E2311PruefmittelType.Type_TK_U);
-            // The target cell must not be empty, since Value.ToString() is called on it; parsing
+            // An empty target cell gives an empty string and a false result; parsing
             // uses the current culture.
-            bool retBool = float.TryParse(this.worksheet.Cells[row, GetTypeList(E2311PruefmittelType.Type_TK_U).Sollwert].Value.ToString(), out retVal);
+            bool retBool = float.TryParse(Convert.ToString(this.worksheet.Cells[row, GetTypeList(E2311PruefmittelType.Type_TK_U).Sollwert].Value), out retVal);
 
             // targetValue keeps its incoming value when parsing fails.
             if (retBool)
@@ -515,9 +515,9 @@ namespace GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest
         public string GetUnit(E2311PruefmittelType type, int row)
         {
             SetWorkbookActive(type); ;
-            // The unit column is always taken from the resistance layout, whatever type is passed;
+            // The unit column is taken from the layout of the given type;
             // "W" in the cell becomes "Ω".
-            return this.worksheet.Cells[row, this._R_PruefmittelColumnsRows.Einheit].Value.ToString().Replace("W", "Ω");
+            return this.worksheet.Cells[row, GetTypeList(type).Einheit].Value.ToString().Replace("W", "Ω");
         }
         /// <summary>
         /// Returns the annalytical Datastructure for the accesspointes in the PRüfmittel Excel file conaining the details on columns, rows of specified access point
@@ -550,7 +550,7 @@ namespace GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest
                 val = "?";
             }
 
-            var unit = this.worksheet.Cells[row, this._R_PruefmittelColumnsRows.Einheit].Value;
+            var unit = this.worksheet.Cells[row, GetTypeList(type).Einheit].Value;
             // The unit cell must not be empty, since ToString is called on it.
             unit = unit.ToString().Replace("W", "Ω");
 
@@ -663,15 +663,20 @@ namespace GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest
             // A range cell that is not an integer leaves mabeInt at 0, which
             // GetRangeDeviceParameter rejects for known units.
             int.TryParse(mabeVal.ToString(), out mabeInt);
-            // The return values of both lookups are ignored; on failure the codes stay -1 and the
-            // method still returns true.
-            GetRangeDeviceParameter(mabeInt, unit.ToString(), ref mabeUI);
+            // A failed lookup of range or current makes the method return false.
+            if (!GetRangeDeviceParameter(mabeInt, unit.ToString(), ref mabeUI))
+            {
+                return false;
+            }
             mabe = mabeUI;
             // current
             var mestVal = this.worksheet.Cells[row, this._R_PruefmittelColumnsRows.MessstromSpeisespannungSpalte].Value;
             // The current code depends on the range code just found, so the range must be resolved
             // first.
-            GetCurrentDeviceParameter(mestVal.ToString(), mabe, ref mestUI);
+            if (!GetCurrentDeviceParameter(mestVal.ToString(), mabe, ref mestUI))
+            {
+                return false;
+            }
             mest = mestUI;
 
             return true;
@@ -761,9 +766,8 @@ namespace GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest
             SetWorkbookActive(type);
             this.worksheet.Cells[row, column].Value = value;
 
-            // Overwrites the flag, so a later write with false clears an earlier true until the
-            // next save.
-            this.ChangesMade = changesMade;
+            // Only raises the flag, so a later write with false keeps an earlier true.
+            this.ChangesMade = this.ChangesMade || changesMade;
 
             return true;
         }
