@@ -21,9 +21,8 @@ namespace GALSAZA.Device.DC2311.Parameter.Program
             set
             {
                 IsValid = false;
-                // Unparseable text becomes 0 here and is then rejected only if it is infinite or
-                // NaN, so it is accepted as a valid 0.
-                float temp = float.TryParse(value, NumberStyles.Float, NumberFormatInfo.InvariantInfo, out float val) ? val : default(float);
+                // Unparseable text becomes NaN here and is then rejected as invalid below.
+                float temp = float.TryParse(value, NumberStyles.Float, NumberFormatInfo.InvariantInfo, out float val) ? val : float.NaN;
                 // Text such as "Infinity" or "NaN" parses but is marked invalid.
                 IsValid = !(float.IsInfinity(temp) || float.IsNaN(temp) || float.IsNegativeInfinity(temp) || float.IsPositiveInfinity(temp));
                 // An invalid input stores NaN, so the old value is never kept.
