@@ -231,6 +231,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Base {
                     extItemList.Add( item );
                 }
 
+                this.lvExtSettings.Items.Clear();
                 this.lvExtSettings.Items.AddRange( extItemList.ToArray() );
                 extItemList.Clear();
             }
