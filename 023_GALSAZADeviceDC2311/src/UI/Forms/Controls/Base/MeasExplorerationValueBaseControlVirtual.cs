@@ -289,7 +289,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Base
 
                 temp.Text = lstWindowsItems[e.ItemIndex].SubItems[0].Text;
                 temp.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems[1]);
-                temp.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems[2]);
+                temp.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems.Count > 2
+                    ? lstWindowsItems[e.ItemIndex].SubItems[2]
+                    : new ListViewItem.ListViewSubItem());
                 temp.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems.Count > 3
                     ? lstWindowsItems[e.ItemIndex].SubItems[3]
                     : new ListViewItem.ListViewSubItem());
@@ -528,6 +530,8 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Base
             this.lvWindow.VirtualMode = false;
 
             ResetListView();
+
+            lstWindowsItems.Clear();
 
             this.lvWindow.Groups.Clear();
 
