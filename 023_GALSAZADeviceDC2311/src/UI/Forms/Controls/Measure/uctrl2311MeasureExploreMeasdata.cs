@@ -181,6 +181,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Measure
                 // page to adding it again, so the tabs do not flicker.
                 SuspendUpdate.Suspend(this);
                 RemoveAllTabs();
+                IsInInit = true;
                 uctCurvedataTab.ShowValues(values, MeasDataParameter, isUpdate);
                 tabEvaluationObjects.TabPages.Add(this.tabCommon);
             }
