@@ -241,6 +241,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.BasicSettings
 			if (e.Button == MouseButtons.Left && iMouseDown < 0) {
 				iMouseDown = Convert.ToInt16(((Button) sender).Tag);
 				((Button) sender).DoDragDrop(((Button) sender).Tag, (DragDropEffects.Copy | DragDropEffects.Move));
+				iMouseDown = -1;
 			}
 		}
 		#endregion
