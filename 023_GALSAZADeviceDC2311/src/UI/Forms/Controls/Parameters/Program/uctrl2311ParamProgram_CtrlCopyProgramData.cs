@@ -144,10 +144,10 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.Program
                         else
                         {
                             uint uiRes;
-                            // If parsing fails, uiRes is 0. That is below numWzvo.Minimum of 1, so
-                            // assigning it throws ArgumentOutOfRangeException.
-                            uint.TryParse(protocol.Payload, out uiRes);
-                            numWzvo.Value = uiRes;
+                            // A reply that does not parse, or that lies outside numWzvo's range,
+                            // is not assigned, so the spinner keeps its current value.
+                            if (uint.TryParse(protocol.Payload, out uiRes) && uiRes >= numWzvo.Minimum && uiRes <= numWzvo.Maximum)
+                                numWzvo.Value = uiRes;
                             // Setting Value above fires ValueChanged, which enables Accept. It is
                             // disabled again here so that loading the device value does not count
                             // as a user edit.
@@ -282,8 +282,8 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.Program
                                     {
                                         // KANA? returns a comma-separated list; the first field
                                         // governs channel 0 and the second channel 1. A reply with
-                                        // fewer than two fields throws here, and the empty catch
-                                        // below swallows it, so the user sees no message.
+                                        // fewer than two fields throws here, and the catch below
+                                        // shows the exception message.
                                         string[] sPayLoad = protocol.Payload.Split(',');
                                         // The loop covers both ends of the range; for example,
                                         // 2..5 with source 3 writes to programs 2, 4 and 5.
@@ -320,10 +320,11 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.Program
                         }
                         break;
                     case ProgramEditFormMode.ProgramCopy:
-                        // The PRKO! result is neither stored nor checked here. A failure still
-                        // shows up, because the next SendCommand leaves its own ErrorCode, and
-                        // that is checked.
-                        protocol.SendCommand(string.Format("PRKO! {0},{1},{2}", iSrcProg, iTrgtProgFrom, iTrgtProgTo));
+                        // The PRKO! result is checked before any TAWE values are read, and a
+                        // failure leaves the switch.
+                        bAccepted = protocol.SendCommand(string.Format("PRKO! {0},{1},{2}", iSrcProg, iTrgtProgFrom, iTrgtProgTo));
+                        if (IsCommunicationErrorOccured(protocol, bAccepted))
+                            break;
 
                         bAccepted = protocol.SendCommand(string.Format("TAWE? {0},0", iSrcProg));
                         if (!IsCommunicationErrorOccured(protocol, bAccepted))
@@ -467,8 +468,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.Program
                         Resources.CommunicationError, sModeText, sArgs), Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
