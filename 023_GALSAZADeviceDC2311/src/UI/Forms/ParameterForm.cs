@@ -176,6 +176,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                     bool valueValid = false;
                     while (true)
                     {
+                        if (this.StopMeasurement)
+                            break;
+
                         //possible new value
                         if (mestype != EBCDMeasurementTypes.TriggerMessen)
                         {
@@ -218,7 +221,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                             sec = 0;
                             sw.Restart();
                         }
-                        else
+                        else if (sec == 0)
                            sec = (float)(sw.ElapsedMilliseconds) / 1000;
 
 
@@ -285,9 +288,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms
 
                         // Scale the parsed number by its unit so the listed value is in ohms.
                         wert = CBD2311Pluging.GetOhmValue(wert, unit);
-                        // Only the numeric text is appended to the list below; if the reading was
+                        // Only the value in ohms is appended to the list below; if the reading was
                         // not valid, resstr still holds the raw device reply.
-                        resstr = tempstr;
+                        resstr = wert.ToString();
                         lastid = id;
                     }
 
