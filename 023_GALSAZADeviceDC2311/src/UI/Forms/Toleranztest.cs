@@ -1376,7 +1376,8 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                     {
                         int measRange = -1;
                         int wideRange = -1;
-                        this._tolerancetest.Get_R_RangeAndCurrentParameter(row, ref measRange, ref wideRange);
+                        if (!this._tolerancetest.Get_R_RangeAndCurrentParameter(row, ref measRange, ref wideRange))
+                            return false;
 
                         # region Commandos für Widerstandsmessung
 
@@ -1825,10 +1826,16 @@ namespace GALSAZA.Device.DC2311.UI.Forms
             }
 
             // Same decimal separator swap as the resistance reading; a parse failure returns false
-            // with the value left unchanged by TryParse (zero).
+            // with the value set to infinity.
             answer = answer.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
 
-            return Single.TryParse(answer, out value);
+            if (!Single.TryParse(answer, out value))
+            {
+                value = float.PositiveInfinity;
+                return false;
+            }
+
+            return true;
         }
 
         /// <summary>
