@@ -516,15 +516,19 @@ namespace GALSAZA.Device.DC2511
                     {
                         bool measIsRunning = false;
                         result = true;
-                        // Polls STAT? with no pause until the reply starts with "1" or a send
-                        // fails. There is no timeout, so the loop runs as long as the device keeps
-                        // answering something else.
-                        while ((measIsRunning == false) & (result == true))
+                        // Polls STAT? every 300 ms until the reply starts with "1", a send fails,
+                        // or the communication timeout of the device runs out.
+                        Stopwatch sw = Stopwatch.StartNew();
+                        while ((measIsRunning == false) & (result == true) & (sw.ElapsedMilliseconds < device.CommunicationSettings.Timeout))
                         {
                             result = prot.SendCommand("STAT?");
                             if (prot.Payload.StartsWith("1"))
                             {
                                 measIsRunning = true;
+                            }
+                            else
+                            {
+                                Thread.Sleep(300);
                             }
                         }
                         // The outcome of STRT! is not part of the return value.
