@@ -35,9 +35,15 @@ namespace GALSAZA.Device.DC2511.Communication
             port.Handshake = Handshake.None;
             port.Open();
 
-            new XModem(port).XmodemTransmit(dataBytes, dataCount);
-            _stream.Close();
-            port.Close();
+            try
+            {
+                new XModem(port).XmodemTransmit(dataBytes, dataCount);
+            }
+            finally
+            {
+                _stream.Close();
+                port.Close();
+            }
 
             return true;
         }
