@@ -147,6 +147,11 @@ namespace GALSAZA.Device.DC2511.Communication
         return EBCDMeasState.Cancel;
       }
 
+      if (!_readWriteTask.Result)
+      {
+        return EBCDMeasState.ErrorOnGetProductionMeasurement;
+      }
+
       // Ready is returned only when WERT_10 exists and is valid. A read that finished without a
       // valid WERT_10 returns None.
       return measParameter.WERT_10 != null && measParameter.WERT_10.IsValid ? EBCDMeasState.Ready : EBCDMeasState.None;
