@@ -99,6 +99,7 @@ namespace GALSAZA.Device.DC2511.Communication.Protocol
         }
         catch (System.Exception ex)
         {
+          success = false;
         }
 
         if (success)
@@ -117,6 +118,8 @@ namespace GALSAZA.Device.DC2511.Communication.Protocol
             }
             catch (System.Exception ex)
             {
+              success = false;
+              break;
             }
           }
         }
