@@ -289,7 +289,7 @@ namespace GALSAZA.Device.DC2511.Device
                 // threshold, so a device that has not reported a version counts as supported.
                 // Example: "V202200" yields 202200, and a version string that yields 202100 yields
                 // an unsupported device.
-                return VersionSoftware != null ? (int)MeldaTra.Utilities.Format.CBCUFormat.GetNumeric(VersionSoftware) : int.Parse("202200");
+                return !string.IsNullOrEmpty(VersionSoftware) ? (int)MeldaTra.Utilities.Format.CBCUFormat.GetNumeric(VersionSoftware) : int.Parse("202200");
             }
         }
 
