@@ -189,7 +189,9 @@ namespace GALSAZA.Device.DC2511.Graphen
         /// </summary>
         public void AddCurve(IEnumerable<CBCPCurveDataXY1Y2> curveList)
         {
-            _graphEx.AddCurves(curveList);
+            var curves = curveList.ToList();
+            _graphEx.AddCurves(curves);
+            _curveAddedToGraph?.Add(curves);
         }
 
         public void AddPoints(int index, float x, float y)
