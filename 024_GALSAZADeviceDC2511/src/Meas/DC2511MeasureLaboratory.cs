@@ -44,7 +44,7 @@ namespace GALSAZA.Device.DC2511.Meas
 
         public override bool Start(BCRMeasDataAcquisitionDepth measAcquisitionDepth)
         {
-            return Start(measAcquisitionDepth);
+            return Start(measAcquisitionDepth, true);
         }
 
         public override bool Start(BCRMeasDataAcquisitionDepth measAcquisitionDepth, bool deleteAvailableMeasdata)
