@@ -128,11 +128,18 @@ namespace GALSAZA.Device.DC2511.Meas
                 }//alle Kommunikationsfehler der Reihe nach löschen
 
                 errString = "";
-                ExecuteReadCommand(this.Protocol, "MSTA?", out errString);
+                // A failed read has already fired its error event in ExecuteReadCommand.
+                if (!ExecuteReadCommand(this.Protocol, "MSTA?", out errString)) return false;
+                string[] mstaWerte = errString.Split(',');
+                if (mstaWerte.Length < 2)
+                {
+                    this.FireErrorEvent(this.Protocol.ErrorCode);
+                    return false;
+                }
                 // The second field of the MSTA? answer is stored as the old curve counter. If
-                // parsing fails, int.TryParse leaves the counter at zero. An answer without a
-                // comma throws IndexOutOfRangeException.
-                int.TryParse(errString.Split(',')[1], out this.oldCurveCounter);
+                // parsing fails, int.TryParse leaves the counter at zero. A failed read or an
+                // answer without a comma ends Init with an error event.
+                int.TryParse(mstaWerte[1], out this.oldCurveCounter);
             }//alle Kurven auf dem Device löschen, wenn deleteAvailableMeasdata=true
 
             //ReadyMode einschalten
