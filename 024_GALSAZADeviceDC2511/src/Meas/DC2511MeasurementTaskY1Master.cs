@@ -203,7 +203,8 @@ namespace GALSAZA.Device.DC2511.Meas
             // Builds a new parameter object that contains only the generic properties and the
             // Y1-related properties. The Y2 curve data is cleared from it.
             currentMasterProtocoll = _yChannelRelationTool.GetNewMeasParameterObjektToYRelation(dc2511MeasParameter, 1);
-            _yChannelRelationTool.GetNewMeasParameterObjektToYRelation(dc2511MeasParameter, 2);
+            Slave.CurrentResultProtocol = CBCMMeasuremenProtocol.CreateResult(CurrentResultProtocol.Result, _yChannelRelationTool.GetNewMeasParameterObjektToYRelation(dc2511MeasParameter, 2));
+            Slave.LastResultProtocol = (CBCMMeasuremenProtocol)Slave.CurrentResultProtocol.Clone();
             
             // The full two-channel protocol is replaced by the Y1-only copy. Anything reading
             // CurrentResultProtocol after this point sees only Y1 data.
