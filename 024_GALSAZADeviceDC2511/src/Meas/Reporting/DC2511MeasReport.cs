@@ -122,7 +122,6 @@ namespace GALSAZA.Device.DC2511.Meas.Reporting
             {
                 CBCRReportObject tmpReportObject = GetReportdata(t);
                 reportObjects.Add(tmpReportObject);
-                tmpReportObject.Dispose();
             }
 
             reportProtokoll.InitializeReport(caller, reportObjects, tmpOptions);
@@ -130,6 +129,10 @@ namespace GALSAZA.Device.DC2511.Meas.Reporting
             reportProtokoll.Dispose();
             tmpOptions = null;
 
+            foreach (var tmpReportObject in reportObjects)
+            {
+                tmpReportObject.Dispose();
+            }
             reportObjects.Clear();
             reportObjects = null;
 
