@@ -61,7 +61,7 @@ namespace GALSAZA.Device.DC2511.Meas.Sql
         private DataTable CreateMeasDataObject(IBCPMeasParameters sourceProtocol)
         {
             DC2511MeasParameter mParameter = sourceProtocol as DC2511MeasParameter;
-            if(mParameter is null || mParameter.Curves is null)
+            if(mParameter is null || mParameter.Curves is null || mParameter.Curves.Count == 0)
                 return null;
 
             DataTable table = new DataTable();
