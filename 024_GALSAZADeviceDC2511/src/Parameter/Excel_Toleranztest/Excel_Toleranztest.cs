@@ -949,7 +949,7 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
             try
             {
                 worksheet.Cells[row, column].Value = value;
-                ChangesMade = changesMade;
+                ChangesMade = ChangesMade || changesMade;
             }
             catch (Exception)
             {
