@@ -186,6 +186,11 @@ namespace GALSAZA.Device.DC2511.UI.Forms
             // 
             this.numPt100A.DecimalPlaces = 8;
             this.numPt100A.Location = new System.Drawing.Point(23, 48);
+            this.numPt100A.Maximum = new decimal(new int[] {
+            300,
+            0,
+            0,
+            0});
             this.numPt100A.Minimum = new decimal(new int[] {
             20,
             0,
