@@ -125,10 +125,10 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Base
             _relevantValues = values.Where(p => p.Range == _relevantRange && p.ExtSettings == false).ToList();
             _relevantExtSettings = values.Where(p => p.Range == _relevantRange && p.ExtSettings == true).ToList();
 
-            if (_relevantValues.Count > 0)
+            if (_relevantValues.Count > 0 || _relevantExtSettings.Count > 0)
             {
-                // Runs only when normal values exist, so without them the extended list gets no
-                // groups or columns either.
+                // Runs when normal or extended values exist, so both lists get their groups and
+                // columns.
                 ReInitListView();
                 var lvis = new List<ListViewItem>(100);
                 foreach (var v in _relevantValues)
@@ -155,8 +155,8 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Base
             if (_ExtendedSettings)
             {
                 // Only reached when extended rows exist; if the normal list for the range is
-                // empty, Items.Count - 1 is -1 and the indexer throws.
-                var point = lvWindow.Items[lvWindow.Items.Count - 1].Position;
+                // empty, the button is placed from the top of the list.
+                var point = lvWindow.Items.Count > 0 ? lvWindow.Items[lvWindow.Items.Count - 1].Position : Point.Empty;
                 // Places the button 25 pixels below the top of the last normal row.
                 this.cmdExtSettingsShow.Top = point.Y + 25;
                 lvExtSettings.Top = this.cmdExtSettingsShow.Top + this.cmdExtSettingsShow.Height;
