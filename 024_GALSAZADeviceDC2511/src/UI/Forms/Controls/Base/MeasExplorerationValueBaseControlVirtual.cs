@@ -75,10 +75,10 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Base
                 {
                     Text = lstWindowsItems[e.ItemIndex].SubItems[0].Text
                 };
-                // Sub-items 1 and 2 are read without a count check; an item with fewer sub-items
-                // throws here, and the exception is swallowed, leaving e.Item unset for that row.
+                // Sub-item 1 exists for every value type; sub-item 2 is copied only when the cached
+                // item has it, otherwise an empty one is added.
                 _ = item.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems[1]);
-                _ = item.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems[2]);
+                _ = lstWindowsItems[e.ItemIndex].SubItems.Count > 2 ? item.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems[2]) : item.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem());
 
 
                 // Value objects that fill only one or two value columns produce items with fewer
@@ -87,10 +87,11 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Base
                 _ = lstWindowsItems[e.ItemIndex].SubItems.Count > 3 ? item.SubItems.Add(lstWindowsItems[e.ItemIndex].SubItems[3]) : item.SubItems.Add(new System.Windows.Forms.ListViewItem.ListViewSubItem());
 
                 item.Tag = lstWindowsItems[e.ItemIndex].Tag;
+                item.UseItemStyleForSubItems = lstWindowsItems[e.ItemIndex].UseItemStyleForSubItems;
 
-                // The list view receives a clone, so the cached item in lstWindowsItems stays
-                // unchanged by whatever the list view does to the item it is given.
-                e.Item = (System.Windows.Forms.ListViewItem)item.Clone();
+                // The list view receives the new item rather than the cached one; its sub-items are
+                // passed as they are, so owner-drawn sub-items keep their type.
+                e.Item = item;
                 item = null;
             }
             catch (Exception)
@@ -108,7 +109,12 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Base
             _relevantRange = string.Format(this.Filter, this.No.ToString(this.FilterFormat));
             _relevantValues = values.Where(p => (p.Range == _relevantRange) && p.ExtSettings == false).ToList();
 
-            // With no matching values the old groups, columns and VirtualListSize remain in place.
+            // With no matching values the old groups and columns remain in place, but no rows are shown.
+            lstWindowsItems.Clear();
+            if (_relevantValues.Count <= 0)
+            {
+                lvWindow.VirtualListSize = 0;
+            }
             if (_relevantValues.Count > 0)
             {
                 ReInitListView();
