@@ -117,7 +117,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
         private void lvCurves_KeyDown(object sender, KeyEventArgs e) {
             // 46 is the key value of Delete.
             if (e.KeyValue == 46) { // Del
-                if (((ListView)sender).Items.Count > 0) {
+                if (((ListView)sender).Items.Count > 0 && ((ListView)sender).FocusedItem != null) {
                     DeleteCurveAt(((ListView)sender).FocusedItem.Index);
                 }
             }
@@ -499,8 +499,8 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
             chkAutomeasure.Enabled = false;
             Contracts.Enums.EBCDMeasState err = Contracts.Enums.EBCDMeasState.StateNone;
 
-            // Nothing is read when the connection cannot be set up. chkAutomeasure then stays
-            // disabled.
+            // Nothing is read when the connection cannot be set up. The caller then restores
+            // chkAutomeasure through SetControls.
             if (!_laboratoryMode.InitCommunication()) return;
 
             if (chkHistory.Checked) {
@@ -571,6 +571,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
 
         private void cmdRead_Click(object sender, EventArgs e) {
             ReadMeasurement();
+            SetControls();
         }
 
         private void cmdExplore_Click(object sender, EventArgs e) {
@@ -598,7 +599,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
         }
 
         private void tsmRemoveMeasurement_Click(object sender, EventArgs e) {
-            if (lvCurves.Items.Count > 0) DeleteCurveAt(lvCurves.FocusedItem.Index);
+            if (lvCurves.Items.Count > 0 && lvCurves.FocusedItem != null) DeleteCurveAt(lvCurves.FocusedItem.Index);
         }
 
         /// <summary>
@@ -655,6 +656,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
 
         private void tsmReadMeasurement_Click(object sender, EventArgs e) {
             ReadMeasurement();
+            SetControls();
         }
         #endregion
 
