@@ -101,7 +101,10 @@ namespace  GALSAZA.Device.DC2511.UI.Forms
         {
             // Markers are cleared before the new record is loaded, so markers from the previous
             // measurement are not carried over.
-            _graphController.SetMarkerEvent(new MarkerClearEventsArgs());
+            if (_graphController != null)
+            {
+                _graphController.SetMarkerEvent(new MarkerClearEventsArgs());
+            }
             ShowMeasvalues(e.Value);
         }
 
@@ -127,7 +130,8 @@ namespace  GALSAZA.Device.DC2511.UI.Forms
             // Selecting a history entry makes a clone of it the current parameter, so later edits
             // leave the history record itself unchanged. An index outside the history list throws
             // here.
-            if (!_laboratoryMode.MeasParameter.Equals(_laboratoryMode.MeasParameterHistory[historyIndex]))
+            if (_laboratoryMode.MeasParameter == null
+                || !_laboratoryMode.MeasParameter.Equals(_laboratoryMode.MeasParameterHistory[historyIndex]))
             {
                 _laboratoryMode.MeasParameter = (DC2511MeasParameter)_laboratoryMode.MeasParameterHistory[historyIndex].Clone();
             }
@@ -168,11 +172,12 @@ namespace  GALSAZA.Device.DC2511.UI.Forms
                 return;
             }
 
-            // The old controller is disposed before the null check, so a model without
-            // MeasParameter leaves _graphController pointing at a disposed instance.
+            // The old controller is disposed and cleared before the null check, so a model without
+            // MeasParameter leaves no controller.
             if (_graphController != null)
             {
                 _graphController.Dispose();
+                _graphController = null;
             }
 
             // The controller is built only for a DC2511MeasureLaboratory with a current
