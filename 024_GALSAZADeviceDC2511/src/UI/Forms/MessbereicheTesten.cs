@@ -346,8 +346,10 @@ namespace GALSAZA.Device.DC2511.UI.Forms
                 pgrFortschritt.Visible = false;
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                pgrFortschritt.Visible = false;
+                MessageBox.Show(ex.Message);
                 return false;
             }
             finally
