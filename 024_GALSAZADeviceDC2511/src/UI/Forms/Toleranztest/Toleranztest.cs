@@ -1256,7 +1256,13 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Toleranztest
                 }
 
                 //Einstellung AKTIV
-                SetBatteryMeasModuleSettings(treeNodeType, rowAc);
+                if (!SetBatteryMeasModuleSettings(treeNodeType, rowAc))
+                {
+                    ShowEnd();
+                    labResult.Text = string.Format("Ergebnis: {0}","Prüfung mit Fehler beendet!");
+                    labResult.ForeColor = Color.Red;
+                    return false;
+                }
 
                 //Messung
                 if (!Measure(treeNodeType, rowAc))
