@@ -234,7 +234,8 @@ namespace GALSAZA.Device.DC2511.UI.Forms
             // A failed check leaves _SettingsOk false, so the closing guard keeps the dialog open
             // for correction.
             _SettingsOk = GetParametersFromDialog();
-            settings.SaveSettings();
+            if (_SettingsOk)
+                settings.SaveSettings();
         }
 
         #endregion
