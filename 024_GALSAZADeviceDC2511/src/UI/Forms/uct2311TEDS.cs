@@ -128,7 +128,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
 
                             // Rows are keyed by their resource text. Two properties that resolve
                             // to the same text would address the same row.
-                            ledttext = ltext;
+                            ledttext = !string.IsNullOrEmpty(ltext) ? ltext : prop.Name;
 
                             if (!string.IsNullOrEmpty(labeltext) && labeltext != lastLabelLineText)
                             {
@@ -138,8 +138,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
                             }
                             tblTedsData.AddControl(ledttext);
 
-                            // Only the float branch checks for a null data type. A null type
-                            // reaches Equals in the next branch.
+                            // A null data type falls through to the text branch.
                             if (attrs[0].TedsDataType != null && attrs[0].TedsDataType.Equals(typeof(float)))
                             {
                                 float val = (float)_para.RawToFloat(GetValue(prop.Name, 0));
@@ -164,7 +163,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
                                 }
                                 tblTedsData.GetControl(ledttext).NumericDecimalPlaces = 6;
                             }
-                            else if (attrs[0].TedsDataType.Equals(typeof(UInt16)))
+                            else if (attrs[0].TedsDataType != null && attrs[0].TedsDataType.Equals(typeof(UInt16)))
                             {
                                 if (!string.IsNullOrEmpty(TedsValues))
                                 {
