@@ -46,8 +46,8 @@ namespace GALSAZA.Device.DC9306.Graphen
             NotifyPropertyChanged("ZoomMode");
             NotifyPropertyChanged("XMin");
             NotifyPropertyChanged("XMax");
-            NotifyPropertyChanged("YMin");
-            NotifyPropertyChanged("YMax");
+            NotifyPropertyChanged("Y1Min");
+            NotifyPropertyChanged("Y1Max");
         }
 
         public override EBCPGraphZoomMode ZoomMode
