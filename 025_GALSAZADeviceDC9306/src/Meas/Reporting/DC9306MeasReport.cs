@@ -172,7 +172,8 @@ namespace GALSAZA.Device.DC9306.Meas.Reporting
 
       graph.Update();
 
-      reportObjectLocal.Graph = new[] { graph };
+      if (null != prot.Curves || null == reportObject)
+        reportObjectLocal.Graph = new[] { graph };
       return reportObjectLocal;
     }
 
