@@ -73,15 +73,15 @@ namespace GALSAZA.Device.DC9306.UI.Forms.Controls.Base
             // FilterFormat "00" and No 3 give "W03".
             _relevantRange = string.Format(Filter, No.ToString(FilterFormat));
 
-            // Clears items, groups and columns of both lists, so with no matching regular values
-            // the main list stays empty and has no columns.
+            // Clears items, groups and columns of both lists, so with no matching values at all
+            // both lists stay empty and have no columns.
             ResetListView();
             _relevantValues =
                 values.Where(p => p.Range == _relevantRange && !p.ExtSettings).ToList();
             _relevantExtSettings =
                 values.Where(p => p.Range == _relevantRange && p.ExtSettings).ToList();
 
-            if (_relevantValues.Count > 0)
+            if (_relevantValues.Count > 0 || _relevantExtSettings.Count > 0)
             {
                 // Groups must exist before the loop below, because each row looks up its group by
                 // name.
@@ -114,7 +114,9 @@ namespace GALSAZA.Device.DC9306.UI.Forms.Controls.Base
             {
                 // The button goes 25 px below the last regular row, and the extended list starts
                 // right under the button.
-                var firstY = lvWindow.Items[lvWindow.Items.Count - 1].Position;
+                var firstY = lvWindow.Items.Count > 0
+                    ? lvWindow.Items[lvWindow.Items.Count - 1].Position
+                    : Point.Empty;
                 cmdExtSettingsShow.Top = firstY.Y + 25;
                 lvExtSettings.Top = cmdExtSettingsShow.Top + cmdExtSettingsShow.Height;
 
