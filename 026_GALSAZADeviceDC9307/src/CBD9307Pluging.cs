@@ -480,7 +480,7 @@ namespace GALSAZA.Device.DC9307
                 int fwInt;
                 if (!int.TryParse(fwString, out fwInt)) return null;
 
-                if (fwInt > FirmeWareSupportMax && fwInt < FirmeWareSupportMin) return null;
+                if (fwInt > FirmeWareSupportMax || fwInt < FirmeWareSupportMin) return null;
 
                 // The device object is only taken from the service container once the reply has
                 // passed the name and version checks, so a non-matching port never creates one.
@@ -947,11 +947,11 @@ namespace GALSAZA.Device.DC9307
                             }
                         }
                     }
-                    if (optionError)
-                    {
-                        var result2= MessageBox.Show( Properties.Resources.CheckParameterOptionCardMessage1 , Properties.Resources.CheckParameterOptionCardTitle1 , MessageBoxButtons.YesNo, MessageBoxIcon.Warning);;
-                        if (result2 != DialogResult.Yes) return false;
-                    }
+                }
+                if (optionError)
+                {
+                    var result2= MessageBox.Show( Properties.Resources.CheckParameterOptionCardMessage1 , Properties.Resources.CheckParameterOptionCardTitle1 , MessageBoxButtons.YesNo, MessageBoxIcon.Warning);;
+                    if (result2 != DialogResult.Yes) return false;
                 }
             }
             return true;
