@@ -18,7 +18,7 @@ namespace GALSAZA.Device.DC9307.Communication {
 
         /// <summary>
         /// Sends the firmware file to the device over a serial port chosen by the user, using
-        /// XModem; returns false only when the port dialog is cancelled.
+        /// XModem; returns false when the port dialog is cancelled or the transfer fails.
         /// </summary>
         public bool FlashFile(IBCDDevice device, IBCDDevicePlugIn devicePlugin, string fileToFlash) {
             PortSelectionForm frm = new PortSelectionForm();
@@ -41,13 +41,12 @@ namespace GALSAZA.Device.DC9307.Communication {
             port.Open();
             
             XModem xm = new XModem(port);
-            // The transfer result is not evaluated, so true is returned once the transmit call
-            // returns.
-            xm.XmodemTransmit(data, size);
+            // A negative transfer result means the transfer failed or was aborted.
+            int result = xm.XmodemTransmit(data, size);
             fs.Close();
             port.Close();
 
-            return true;
+            return result >= 0;
         }
         #endregion
     }
