@@ -113,12 +113,19 @@ namespace GALSAZA.Device.DC9307.Communication
       if (connected != EBCCCommunicationErrors.None)
         return false;
 
-      // Individual read results are overwritten and not checked; a failed read leaves an empty
-      // payload string for the converter.
+      // Each read result is checked; the first failed read stops the sequence and returns false.
       result = ExecuteReadCommand(protocol, string.Format("HKRX? {0},1", programmNumber), out strHkrx1);
+      if (!result)
+        return false;
       result = ExecuteReadCommand(protocol, string.Format("HRYM? {0},1", programmNumber), out strHrym1);
+      if (!result)
+        return false;
       result = ExecuteReadCommand(protocol, string.Format("HDMI? {0},1", programmNumber), out strHdmi1);
+      if (!result)
+        return false;
       result = ExecuteReadCommand(protocol, string.Format("HDMA? {0},1", programmNumber), out strHdma1);
+      if (!result)
+        return false;
 
       Hkrx1 = converter.ConvertDeviceStringToFloats(strHkrx1);
       Hrym1 = converter.ConvertDeviceStringToFloats(strHrym1);
@@ -126,16 +133,24 @@ namespace GALSAZA.Device.DC9307.Communication
       Hdma1 = converter.ConvertDeviceStringToFloats(strHdma1);
 
       result = ExecuteReadCommand(protocol, string.Format("HKRX? {0},2", programmNumber), out strHkrx2);
+      if (!result)
+        return false;
       result = ExecuteReadCommand(protocol, string.Format("HRYM? {0},2", programmNumber), out strHrym2);
+      if (!result)
+        return false;
       result = ExecuteReadCommand(protocol, string.Format("HDMI? {0},2", programmNumber), out strHdmi2);
+      if (!result)
+        return false;
       result = ExecuteReadCommand(protocol, string.Format("HDMA? {0},2", programmNumber), out strHdma2);
+      if (!result)
+        return false;
 
       Hkrx2 = converter.ConvertDeviceStringToFloats(strHkrx2);
       Hrym2 = converter.ConvertDeviceStringToFloats(strHrym2);
       Hdmi2 = converter.ConvertDeviceStringToFloats(strHdmi2);
       Hdma2 = converter.ConvertDeviceStringToFloats(strHdma2);
 
-      // Returns true once connected, whatever the outcome of the single reads.
+      // Returns true only when all single reads succeeded.
       return true;
     }
 
