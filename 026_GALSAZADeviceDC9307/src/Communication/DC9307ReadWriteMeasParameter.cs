@@ -254,6 +254,13 @@ namespace GALSAZA.Device.DC9307.Communication
                     CTaskWait.Wait(task2);
                 }
 
+                if (cancelToken.IsCancellationRequested)
+                {
+                    if (ProgressForm != null)
+                        EndProgress();
+                    return false;
+                }
+
                 // Any error counted while reading this record or an earlier one marks the record
                 // as WithError. ErrorCounter is reset only once, before the loop.
                 InitializeAfterReadFromDevice(logParams,
