@@ -114,7 +114,7 @@ namespace GALSAZA.Device.DC9307.Communication
 
             // Buid-Command senden wenn Ger√§t erreichbar ist
             commandSuccess = protocol.SendCommand("BUID?");
-            if (commandSuccess &&
+            if (commandIsEqual && commandSuccess &&
                     protocol.ErrorCode == EBCCCommunicationErrors.None)
             {
                 UpdateDeviceBuidData(device as CBD9307Device, protocol.Payload);
