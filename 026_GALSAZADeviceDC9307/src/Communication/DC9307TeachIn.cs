@@ -25,6 +25,7 @@ namespace GALSAZA.Device.DC9307.Communication {
      public bool TeachInSensortestSignal( D9307ParameterProgram programModelOriginal,  D9307ParameterProgram programModelChanged, CBD9307Device device, int channel,
                 NumericUpDown num) {
             var result = false;
+            var changed = false;
             // device is dereferenced here, before the null check inside the try, so a null device
             // throws out of this method instead of being reported in the dialog.
             CBD9307Pluging plugIn = device.AppContext.GetService<CBD9307Pluging>();
@@ -35,6 +36,7 @@ namespace GALSAZA.Device.DC9307.Communication {
                     var retVal = protocol.StartCommunication();
                     if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
+                    changed = true;
                     result = protocol.SendCommand("MEFR! 0");
                     if (!result) throw new Exception(protocol.CurrentCommand);
                     DC9307ReadWriteParameter rw = new DC9307ReadWriteParameter();
@@ -68,8 +70,8 @@ namespace GALSAZA.Device.DC9307.Communication {
                         if (!retVal2) throw new Exception($"Parsing '{payload}'");
 
                         // Assigning to NumericUpDown.Value throws if the value lies outside
-                        // Minimum..Maximum; that exception lands in the catch below and skips
-                        // restoring the original parameters.
+                        // Minimum..Maximum; that exception lands in the catch below, which
+                        // writes the original parameters back.
                         num.Value = (decimal) val;
                     }
                     // Reached whether or not the operator confirmed, so the original parameters
@@ -81,9 +83,16 @@ namespace GALSAZA.Device.DC9307.Communication {
                     if (!result) throw new Exception(protocol.CurrentCommand);
             }
             catch (Exception ex) {
-                // Any exception in the try skips the restore and the MEFR 1 step, so the device
-                // may keep the teach-in parameters and stay stopped.
+                // After an exception the original parameters are written back and measuring is
+                // resumed where the device still answers.
                 MessageBox.Show($"{Properties.Resources.ErrorOccuredWhileTeachInMessage}\n{Properties.Resources.Description}: {protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString())}\n{Properties.Resources.Detail}: {ex.Data}", Properties.Resources.TeachinCalibrationValue, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                if (changed) {
+                    try {
+                        new DC9307ReadWriteParameter().WriteParameterTeachInToDevice(protocol, device, programModelOriginal);
+                        protocol.SendCommand("MEFR! 1");
+                    }
+                    catch (Exception) { }
+                }
             }
             finally {
                 if (protocol != null) protocol.Dispose();
@@ -315,6 +324,7 @@ namespace GALSAZA.Device.DC9307.Communication {
         public bool ReadTeds( D9307ParameterProgram parameterModelOriginal, ref D9307ParameterProgram parameterModelChanged, CBD9307Device device,
             int channel, int richtung) {
             bool result = false;
+            bool cancelled = false;
             CBD9307Pluging plugIn = device.AppContext.GetService<CBD9307Pluging>();
             var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device);
             try {
@@ -401,14 +411,14 @@ namespace GALSAZA.Device.DC9307.Communication {
                     if (yt == "ðáðà") msg = "0";
 
                     // If all three match, the direction cannot be decided and the operator is
-                    // asked until they enter 0, 1 or cancel; an empty answer aborts without
-                    // restoring the original parameters.
+                    // asked until they enter 0, 1 or cancel; an empty answer skips TELE and the
+                    // read back, but the original parameters are still restored.
                     if (xt == "ðáðà" && yt == "ðáðà" && zt == "ðáðà") {
                         msg = "-";
                         while (msg != "0" && msg != "1" && msg != "") {
                             msg = Microsoft.VisualBasic.Interaction.InputBox(Properties.Resources.TedsSelectDirectionMessage,Properties.Resources.TedsSelectDirectionTitle, "0");
                         }
-                        if (msg == "") return false;
+                        cancelled = msg == "";
                     }
                     // Any other value falls back to direction 0.
                     if (msg != "0" && msg != "1") msg = "0";
@@ -417,7 +427,7 @@ namespace GALSAZA.Device.DC9307.Communication {
 
                     // TELE takes the channel minus one. On failure the FSTA status is read to show
                     // a readable reason; the run still continues.
-                    result = protocol.SendCommand($"TELE! {channel-1},{msg}",1);
+                    result = cancelled || protocol.SendCommand($"TELE! {channel-1},{msg}",1);
                     if (!result) {
                         result = protocol.SendCommand("FSTA?");
                         if (result) {
@@ -439,7 +449,7 @@ namespace GALSAZA.Device.DC9307.Communication {
 
                     // The parameters the device now holds are read into the changed model before
                     // the original model is written back.
-                    result = rw.ReadParameterTeachInFromDevice(protocol, device, ref parameterModelChanged);
+                    result = cancelled || rw.ReadParameterTeachInFromDevice(protocol, device, ref parameterModelChanged);
                     if (!result) throw new Exception("ReadParameterTeachInFromDevice parameterModelChanged");
 
                     result = rw.WriteParameterTeachInToDevice(protocol, device, parameterModelOriginal);
@@ -454,7 +464,7 @@ namespace GALSAZA.Device.DC9307.Communication {
             finally {
                 if (protocol != null) protocol.Dispose();
             }
-            return result;
+            return result && !cancelled;
         }
 
         #endregion
