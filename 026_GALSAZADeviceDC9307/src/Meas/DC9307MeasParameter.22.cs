@@ -443,7 +443,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("TRAPEZE", "TYGR_2", "0|1|0|1|0|1", DefValueNotReadFromDevice = "0|0|0|0|0|0")]
         [ABCRPropertyAttributeCommunication("TYGR{0} {1},2", Order = 260, RuleRead = "PB:TYST_2 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Total)]
-        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Statistic, "PI:TYKN_1 IN (1)", "PI:TYKN_1 IN (2)")]
+        [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Statistic, "PI:TYKN_2 IN (1)", "PI:TYKN_2 IN (2)")]
         [Category("TRAPEZE"), Description("27.2 TYGR 2 Trapezfenster Y Grenzen")]
         public virtual float[] TYGR_2
         {
