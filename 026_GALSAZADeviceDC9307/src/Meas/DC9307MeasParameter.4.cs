@@ -194,8 +194,8 @@ namespace GALSAZA.Device.DC9307.Meas
                 // case uses 400 points; otherwise 5000 points. KRVA_LastPointIndex is zero-based,
                 // so for example a last index of 399 gives a count of 400 and triggers the first
                 // limit.
-                if ((BUID.Length > 1 && BUID[2].Contains("(128)") && (KRVA_LastPointIndex + 1) >= 400) ||
-                (BUID.Length > 1 && !BUID[2].Contains("(128)") && (KRVA_LastPointIndex + 1) >= 5000))
+                if ((BUID.Length > 2 && BUID[2].Contains("(128)") && (KRVA_LastPointIndex + 1) >= 400) ||
+                (BUID.Length > 2 && !BUID[2].Contains("(128)") && (KRVA_LastPointIndex + 1) >= 5000))
                     result_.Add(new DC9307MeasValuesObjectIconString()
                     {
                         Range = range_,
