@@ -285,7 +285,7 @@ namespace GALSAZA.Device.DC9307.Meas
         /// <summary>
         /// 41.6 FRER 15 Messerbegnis der frei definierbaren Werte abfragen
         /// </summary>
-        [ABCRPropertyAttributeCommunication("FRER{0} {1},15", IsReadOnly = true, Order = 290)]
+        [ABCRPropertyAttributeCommunication("FRER{0} {1},15", IsReadOnly = true, IsMeasResult = true, Order = 290)]
         [ABCRPropertyAttributeSerialize("COMMON", "FRER_15", "0,NaN,")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth()]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.YdataLine, "", "")]
