@@ -73,11 +73,11 @@ namespace GALSAZA.Device.DC9307.Meas
             return Start(measAcquisitionDepth);
         }
         /// <summary>
-        /// This overload calls itself with the same argument, so it never returns.
+        /// Starts polling without discarding measurement data that is already available.
         /// </summary>
         public override bool Start(BCRMeasDataAcquisitionDepth measAcquisitionDepth)
         {
-            bool result = Start(measAcquisitionDepth);
+            bool result = Start(measAcquisitionDepth, false);
             return result;
         }
 
@@ -256,8 +256,7 @@ namespace GALSAZA.Device.DC9307.Meas
                 if (!boolResultY2)
                     return false;
 
-                // lastPointIndex is set only in logger mode; in curve mode it stays 0, so the data
-                // check below compares against 1.
+                // lastPointIndex follows the number of X values read, in both modes.
                 lastPointIndex = xValues.Count - 1;
             }
             else
@@ -275,16 +274,18 @@ namespace GALSAZA.Device.DC9307.Meas
                     boolResultY2 = ReadKurY2(Protocol, out y2Values);
                     if (!boolResultY2) return false;
                 }
+
+                lastPointIndex = xValues.Count - 1;
             }
 
             // get the degree number
             boolResult = _readWriteParameterTool.ReadMeasResultsParameterFromDevice(Protocol, MeasParameter, FwVersion);
 
             // Data check
-            if ((MeasParameter.KRVA_LastPointIndex + 1 != xValues.Count ||
+            if (MeasParameter.KRVA_LastPointIndex + 1 != xValues.Count ||
                 xValues.Count != lastPointIndex + 1 ||
                 yValues.Count != lastPointIndex + 1 ||
-                boolResultY2) && y2Values.Count != lastPointIndex + 1)
+                (boolResultY2 && y2Values.Count != lastPointIndex + 1))
             {
                 MessageBox.Show(string.Format("{0} [X: {1} | Y1: {2} | Y2: {3} <-> {4}: {5}]", Resources.NumberOfMeasvaluesUnequalMessage,
                     xValues.Count, yValues.Count, y2Values.Count, Resources.Destination, lastPointIndex + 1));
