@@ -168,9 +168,9 @@ namespace GALSAZA.Device.DC9307.Meas
                     if (index > 1)
                     {
                         // Starts two below index, which is the zero-based slot just before the
-                        // chosen one, and stops before slot 0, so slot 0 is never released here.
-                        // With index 4 it checks slots 2 and 1.
-                        for (int i = index - 2; i > 0; i--)
+                        // chosen one, and runs down to slot 0 inclusive.
+                        // With index 4 it checks slots 2, 1 and 0.
+                        for (int i = index - 2; i >= 0; i--)
                         {
                             if (meveFields[i][0] == program)
                             {
