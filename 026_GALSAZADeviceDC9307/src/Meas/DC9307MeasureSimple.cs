@@ -146,10 +146,15 @@ namespace GALSAZA.Device.DC9307.Meas
                 // Reads the device status so the curve counter can be remembered as the baseline
                 // after clearing.
                 executedok = base.ExecuteReadCommand(this.Protocol, "MSTA?", out result);
+                if (!executedok || result == null)
+                {
+                    FireErrorEvent(this.Protocol.ErrorCode);
+                    return false;
+                }
                 var values = result.Split(',');
                 // The second comma field of the MSTA reply is the counter; a non-numeric field
-                // gives 0. A reply without a comma throws here.
-                if (!int.TryParse(values[1], out oldCurveCounter)) oldCurveCounter = 0;
+                // gives 0. A reply without a comma also gives 0.
+                if (values.Length < 2 || !int.TryParse(values[1], out oldCurveCounter)) oldCurveCounter = 0;
             }
             
             // deaktivieren MeasTriggerOut = TriggerOut (für ReadyMode)
@@ -254,10 +259,12 @@ namespace GALSAZA.Device.DC9307.Meas
             if (!y1issuccess) return false;
 
             string resultHead;
-            // An empty argument (program -1) queries the running program; the header is split even
-            // when the read fails.
+            // An empty argument (program -1) queries the running program; a failed or short header
+            // read stops the readout.
             bool headerValue = ExecuteReadCommand(Protocol, string.Format("KANA? {0}", this.CurrentProgramNo == -1 ? "" : this.CurrentProgramNo.ToString()), out resultHead);
+            if (!headerValue || resultHead == null) return false;
             string[] sub = resultHead.Split(',');
+            if (sub.Length < 3) return false;
 
             List<float> y2Values = null;
             var hasY2Values = false;
