@@ -240,7 +240,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
             // Skips the readout when logging is off or the program is not in the selection. Only
             // programs 0 to 128 are considered.
-            if (!MeasDocu.IsActiv || !BCUProgramSelectionValidation.IsProgramActive(Device.ProgramSelection, 0, 128, result.ProgramNo))
+            if (!hasDataLogging || !BCUProgramSelectionValidation.IsProgramActive(Device.ProgramSelection, 0, 128, result.ProgramNo))
             {
                  return CBCMMeasuremenProtocol.CreateResult(EBCMMeasurementProtocolReadingState.WorkingOnNextcommand);
             }
