@@ -424,7 +424,7 @@ namespace GALSAZA.Device.DC9307.Meas
 			)]
 		[ABCRPropertyAttributeMeasDataAcquisitionDepth]
 		[ABCRPropertyAttributeMeasDataYChannelRelation(
-			BCRMeasDataYChannelRelation.Y2
+			BCRMeasDataYChannelRelation.Y1
 		)]
 		[System.ComponentModel.Category("MEASUREMENT")]
 		[System.ComponentModel.Description("43.2 Manuelle Skalierung Display Y1")]
