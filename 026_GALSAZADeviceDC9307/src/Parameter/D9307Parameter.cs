@@ -123,8 +123,8 @@ namespace GALSAZA.Device.DC9307.Parameter
                     {
                     int value = GetValue<int>(string.Format("SPSA_{0}", i.ToString("00")));
                     // Values 54 and 55 are rejected only for firmware below 201202. This loop uses
-                    // the same SPSA keys as the one above, so it runs after it and can add or
-                    // remove the same entry.
+                    // the same SPSA keys as the one above, so it runs after it and keeps an entry
+                    // that the first loop added.
                     if (value >= 54 && value <= 55)
                         {
                         ValidatingProblems.Add(
@@ -133,7 +133,7 @@ namespace GALSAZA.Device.DC9307.Parameter
                             string.Format(Resources.ValidateParameterPlcOutputs, (i + 1),
                                 Resources.UI_UctrlSpsaValue52, Resources.UI_UctrlSpsaValue53));
                         }
-                    else
+                    else if (!(MaxPrograms == 32 && value >= 52 && value <= 53))
                         ValidatingProblems.Remove(string.Format("SPSA_{0}", i.ToString("00")));
                     }
                 }
