@@ -147,6 +147,7 @@ namespace GALSAZA.Device.DC9307.Parameter
             string convertDate;
             string convertPath;
             string logPatharaFile;
+            D9307ParameterProgram _defaultProgram9307 = (D9307ParameterProgram)_defaultParameter9307.Programs[0].Clone();
 
             // The old format has 32 program sections, named "PROGRAM 00" to "PROGRAM 31".
             for (int _pronr = 0; _pronr <= 31; _pronr++)
@@ -155,7 +156,7 @@ namespace GALSAZA.Device.DC9307.Parameter
                 // Every program starts as a clone of default program 0. Fields that the file does
                 // not set therefore keep program 0's defaults rather than the defaults of the
                 // program slot.
-                D9307ParameterProgram _parameterProgram9307 = (D9307ParameterProgram)_defaultParameter9307.Programs[0].Clone();
+                D9307ParameterProgram _parameterProgram9307 = (D9307ParameterProgram)_defaultProgram9307.Clone();
                 _parameterProgram9307.ProgNo = _pronr;
                 CBCRModelReflectionTool reflectionTool = new CBCRModelReflectionTool(_parameterProgram9307);
                 // isWindow is set only by X input modes 7, 8 and 9. It decides how calibration-x
@@ -467,10 +468,9 @@ namespace GALSAZA.Device.DC9307.Parameter
                         if (strResult.Length > 0)
                         {
                             string[] Arr1 = strResult.Split(' ');
-                            // This reads from Arr, the calibration fields, and not from Arr1, the
-                            // incremental line. So Arr[0] is parsed as an int here, even though it
-                            // was parsed as a float above.
-                            bResult = int.TryParse(Arr[0], out iResult);
+                            // The incremental mode is taken from the first field of the
+                            // incremental line.
+                            bResult = int.TryParse(Arr1[0], out iResult);
                             if (iResult == 0)
                             {
                                 _parameterProgram9307.INST_X = true;
