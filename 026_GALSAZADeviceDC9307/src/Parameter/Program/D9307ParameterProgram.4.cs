@@ -201,6 +201,9 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             }
 
             // DcRule: KANA_TAWA.
+            this.ValidatingProblems.Remove("TAWA_X");
+            this.ValidatingProblems.Remove("TAWA_Y1");
+            this.ValidatingProblems.Remove("TAWA_Y2");
             if (iFwVersion < 201401)
             {
                 // With TAWA enabled, the channel may only be 0, 3 or 9.
@@ -663,7 +666,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
                         idx);
                 }
 
-                if (((opndBVal - 99) - idx) >= 0 && ((opndBVal - 99)) <= 10)
+                if (((opndBVal - 99) - idx) >= 0 && ((opndBVal - 99) - idx) <= 10)
                 {
                     this.ValidatingProblems.AddFormat(
                         opndB,
