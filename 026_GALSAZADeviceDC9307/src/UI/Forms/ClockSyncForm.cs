@@ -99,18 +99,17 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
             try
             {
-                // The using block disposes the protocol on every path out, including the early
-                // return and exceptions.
+                // The using block disposes the protocol on every path out, including exceptions.
                 using (
                     IBCCCommunicationProtocol cp = _devicePlugin.GetCommunicationProtocol(
                         _device.CommunicationSettings,
                         (CBCDDeviceBase)_device))
                 {
                     EBCCCommunicationErrors commsuccess = cp.StartCommunication();
-                    // If communication fails to start, the handler returns without showing any
-                    // message, so the user gets neither success nor error feedback.
+                    // If communication fails to start, nothing is sent and the error code is
+                    // shown to the user in the error message.
                     if (commsuccess != EBCCCommunicationErrors.Successfull)
-                        return;
+                        throw new InvalidOperationException(commsuccess.ToString());
 
                     // TIME is sent before DATE, and both are attempted even if the first fails. If
                     // both fail, strError keeps only the DATE error. Example: 9:05:07 is sent as
