@@ -89,8 +89,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
 
             if (_relevantValues.Count > 0)
             {
-                // Groups and columns are rebuilt only when main values exist, so extended items
-                // added later rely on groups registered here too.
+                // Groups and columns are rebuilt when main or extended values exist, so extended
+                // items added later rely on groups registered here too.
                 ReInitListView();
 
                 List<ListViewItem> items = new List<ListViewItem>(100);
@@ -117,6 +117,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
 
                 items.Clear();
             }
+            else if (_relevantExtSettings.Count > 0)
+            {
+                ReInitListView();
+            }
 
             lvWindow.EndUpdate();
 
@@ -126,9 +130,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
             if (_ExtendedSettings)
             {
                 // Only reached when extended settings exist; if _relevantValues was empty,
-                // lvWindow holds no items and indexing the last one throws. The button is placed
+                // lvWindow holds no items and the origin is used. The button is placed
                 // 25 pixels below the last main row's position.
-                Point pt = lvWindow.Items[lvWindow.Items.Count - 1].Position;
+                Point pt = (lvWindow.Items.Count > 0) ? lvWindow.Items[lvWindow.Items.Count - 1].Position : Point.Empty;
 
                 cmdExtSettingsShow.Top = pt.Y + 25;
 
