@@ -57,7 +57,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
                     ListViewItem item = new ListViewItem();
                     item.Text = this.lstWindowsItems[e.ItemIndex].SubItems[0].Text;
                     item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems[1]);
-                    item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems[2]);
+                    item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems.Count > 2 ? this.lstWindowsItems[e.ItemIndex].SubItems[2] : new ListViewItem.ListViewSubItem());
                     item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems.Count > 3 ? this.lstWindowsItems[e.ItemIndex].SubItems[3] : new ListViewItem.ListViewSubItem());
                     item.Tag = this.lstWindowsItems[e.ItemIndex].Tag;
                     e.Item = item;    // the new item itself: Mono's clone of it shows no sub-items (the values)
@@ -80,6 +80,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
                 ReInitListView();
 
                 this.lvWindow.VirtualListSize = _relevantValues.Count;
+                lstWindowsItems.Clear();
                 foreach (var value in _relevantValues)
                 {
                     // no group: a virtual list shows none, and Mono refuses an item in a virtual list's group
