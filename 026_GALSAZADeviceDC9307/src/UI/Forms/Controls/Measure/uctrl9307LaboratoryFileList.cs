@@ -104,7 +104,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 
 		private void lvCurves_KeyDown(Object sender, KeyEventArgs e) {
 			if (e.KeyValue == (Int32)Keys.Delete)
-				if (((ListView)sender).Items.Count > 0) DeleteCurveAt(((ListView)sender).FocusedItem.Index);
+				if (((ListView)sender).Items.Count > 0 && ((ListView)sender).FocusedItem != null) DeleteCurveAt(((ListView)sender).FocusedItem.Index);
 			lvCurves.Focus();
 		}
 
@@ -180,7 +180,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 			this.cmdSave.Enabled = this.lvCurves.Items.Count > 0 && _laboratoryMode.Device != null;
 			this.cboSelectedProgram.Enabled = cmdRead.Enabled;
 			this.chkAutomeasure.Enabled = cmdRead.Enabled;
-			this.cmdOnline.Enabled = cmdRead.Enabled;
+			this.cmdOnline.Enabled = cmdRead.Enabled || _laboratoryMode.IsMeasTriggerModeRunning;
 
 			if (_laboratoryMode.IsMeasTriggerModeRunning) this.cmdOnline.Text = Properties.Resources.StopMeasure;
 			else this.cmdOnline.Text = Properties.Resources.AutoMeasure;
@@ -619,7 +619,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
 		}
 
 		private void tsmRemoveMeasurement_Click(Object sender, EventArgs e) {
-			if (lvCurves.Items.Count > 0) DeleteCurveAt(lvCurves.FocusedItem.Index);
+			if (lvCurves.Items.Count > 0 && lvCurves.FocusedItem != null) DeleteCurveAt(lvCurves.FocusedItem.Index);
 		}
 
 		public void DeleteCurveAt(Int32 index) {
