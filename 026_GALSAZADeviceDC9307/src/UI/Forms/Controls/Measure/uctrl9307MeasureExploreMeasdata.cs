@@ -182,7 +182,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
                 #region Anzeigen der Auswerteobjekte im UI
 
                 // Without data all tabs stay removed.
-                if (MeasDataParameter == null) { return false; }
+                if (MeasDataParameter == null) { SuspendUpdate.Resume(this); IsInInit = false; return false; }
                 
 
                 // All category controls get the same object list and parameter. Each one picks out
