@@ -255,6 +255,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.BasicSettings
                     // iMouseDown as the source number.
                     iMouseDown = Convert.ToInt16(((Button)sender).Tag);
                     ((Button)sender).DoDragDrop(((Button)sender).Tag, (DragDropEffects.Copy | DragDropEffects.Move));
+                    iMouseDown = -1;
                 }
             }
         }
