@@ -108,16 +108,20 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // The lists are rebuilt here so their text follows the current language.
             SuspendLayout();
 
+            bool handlersAttached = _isInitialize;
+            _isInitialize = false;
             cboKANA1.SetDataSource(_kanaMainValueList.ToArray(), "Value", "Text");
             cboKANA2.SetDataSource(_kanaAValueList.ToArray(), "Value", "Text");
 
             // Handlers are attached only on the first call; this method runs again each time
             // Chanel or the language changes, and a second attach would fire each handler twice.
-            if (!_isInitialize)
+            if (!handlersAttached)
             {
                 cboKANA1.SelectedValueChanged += cboKANA1_SelectedValueChanged;
                 cboKANA2.SelectedValueChanged += cboKANA2_SelectedValueChanged;
             }
+            else
+                ShowCurrentChanel();
             _isInitialize = true;
             ResumeLayout();
         }
