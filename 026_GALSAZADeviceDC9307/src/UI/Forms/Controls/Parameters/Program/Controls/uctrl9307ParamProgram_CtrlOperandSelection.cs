@@ -298,7 +298,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
         {
             ContextMenu cmnu = sender as ContextMenu;
             if (cmnu == null) return;
-            RemoveMenueHandlerRecursiv(cmnu.MenuItems);
+            BeginInvoke(new MethodInvoker(delegate { RemoveMenueHandlerRecursiv(cmnu.MenuItems); }));
         }
 
         /// <summary>
