@@ -114,7 +114,7 @@ namespace MeldaTra.Graph.EvalObjects
                 return true;
             else if (graphPane.YAxis.IsVisible && Parent.YChanel == 1)
                 return true;
-            else if ((graphPane.Y2Axis.IsVisible || graphPane.YAxisList[1].IsVisible) && Parent.YChanel == 2)
+            else if ((graphPane.Y2Axis.IsVisible || (graphPane.YAxisList.Count > 1 && graphPane.YAxisList[1].IsVisible)) && Parent.YChanel == 2)
                 return true;
             else
                 return false;
