@@ -125,7 +125,7 @@ public class CBCGChartMarker : BoxObj
         if (graphPane.YAxis.IsVisible && Point.IsY2 == false)
             return true;
 
-        if ((graphPane.Y2Axis.IsVisible || graphPane.YAxisList[1].IsVisible) && Point.IsY2)
+        if ((graphPane.Y2Axis.IsVisible || (graphPane.YAxisList.Count > 1 && graphPane.YAxisList[1].IsVisible)) && Point.IsY2)
             return true;
 
 
