@@ -116,6 +116,18 @@ namespace DigiControl.Tests
             Assert.DoesNotContain("hidden", text);
         }
 
+        [Fact]
+        public void ComLoggerWhoseFileCouldNotBeOpenedIsFinalizedWithoutAnError()
+        {
+            // a port log (CBCCCommunicationProtocolBase.StartCommunication) whose folder is gone: the writer task ends
+            // with the error; the protocol is left without ClosePort, so only the finalizer meets the logger
+            var logger = ProgramStart.Context().GetService<IBCLLogger>("ComLogger");
+            logger.LogFileName = Path.Combine(_dir, "gone", "COMLOG port.comlog");
+            Assert.True(TestSupport.WaitFor(() => TestSupport.Field<System.Threading.Tasks.Task>(logger, "_logTask").IsFaulted));
+            GC.SuppressFinalize(logger);
+            TestSupport.Call(logger, "Finalize");
+        }
+
         private static int FreeTcpPort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
