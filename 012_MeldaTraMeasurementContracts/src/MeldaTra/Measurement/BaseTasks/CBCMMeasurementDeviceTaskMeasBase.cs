@@ -163,8 +163,8 @@ namespace MeldaTra.Measurement.BaseTasks
 					Debug.WriteLine(CBCUFormat.GetFormattedDateTimeWithMs(DateTime.Now) + " RestartSequence  [" + MeasDevice.Serial.ToString() + "]");
 					restartSequence = true;
 					bool wait = true;
-					// Same wait as in SetReady; on stop or cancel the sequence still opens the
-					// port without a bus turn.
+					// Same wait as in SetReady; on stop or cancel the sequence ends without opening
+					// the port.
 					while (wait && !IsStoppingRequested && !CancelTokenSource.IsCancellationRequested)
 					{
 						wait = !_rs485MainDeviceList.CanCommunicate(MeasDevice);
@@ -173,6 +173,8 @@ namespace MeldaTra.Measurement.BaseTasks
 							CSleep.WaitNSeconds(10);
 						}
 					}
+					if (wait)
+						return;
 				}
 				
 				var sw = new Stopwatch();
