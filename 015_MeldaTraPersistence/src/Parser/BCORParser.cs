@@ -60,8 +60,8 @@ namespace MeldaTra.Persistence.Parser
                     return value.InitSimpleArray<DateTime>();
                 else if (type.Equals(typeof(float[])))
                 {
-                    // An empty string yields an empty float array here; the other array branches
-                    // split it into one empty element and pass that to the converter.
+                    // An empty or null string yields an empty float array here; the other array
+                    // branches give an empty array for an empty string.
                     if (string.IsNullOrEmpty(value))
                         return new float[0];
                     else

@@ -61,8 +61,8 @@ namespace MeldaTra.Persistence.Parser.Extensions
             {
                 ExceptionHandlerReady.ShowExeption(err);
 
-                // Any failure is reported and gives an empty string, which reads back as an array
-                // holding one empty element.
+                // Any failure is reported and gives an empty string, which reads back as an empty
+                // array.
                 return "";
             }
 
