@@ -57,8 +57,8 @@ namespace MeldaTra.Reflection.Attribute.Propertys
 		public bool IsCrypt { get; set; }
 		public bool NullAllowed { get; set; }
 		/// <summary>
-		/// IsKAGL and NullAllowed are read only from an exact Serialize attribute, through the info
-		/// wrapper.
+		/// IsKAGL and NullAllowed are read from a Serialize attribute or a subtype other than
+		/// MeasSerialize, through the info wrapper.
 		/// </summary>
 		public bool IsKAGL { get; set; }
 
