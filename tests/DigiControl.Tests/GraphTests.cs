@@ -67,6 +67,23 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void ResetGraphTakesTheEvaluationObjectsOffThePanes()
+        {
+            using (var graph = GraphWithCurve())
+            {
+                graph.GraphExt.EvaluationObjectList.Add(new CBCGEvalWindow { XMin = 0, XMax = 20, YMin = 0, YMax = 10, YChanel = 1, Enabled = true });
+                graph.GraphExt.EndUpdate();
+                Assert.NotEmpty(graph.GraphExt.GraphPane.GraphObjList.OfType<CBCGEvalBase>());
+
+                // the graph controller resets the graph for the next measurement: the window and its
+                // handles are no longer drawn
+                graph.GraphExt.ResetGraph();
+                Assert.All(graph.GraphExt.MasterPane.PaneList, pane =>
+                    Assert.Empty(pane.GraphObjList.Where(o => o is CBCGEvalBase || o is CBCGManipulatePoint)));
+            }
+        }
+
         [Theory]
         [InlineData(EBCGEnvelopeEntryMode.Links, true)]     // the curve runs left to right
         [InlineData(EBCGEnvelopeEntryMode.Rechts, false)]   // entered from the wrong side: its X does not fall
