@@ -303,6 +303,24 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void StationPausedForConfigurationBeforeItsFirstRunStartsAgain()
+        {
+            // the station's task started, then paused for configuration (SetTaskToConfigMode)
+            // before its first run began; the restart (SetTaskToRunMode) must not wait forever
+            var task = _context.GetService<DC9307MeasurementTask>();
+            task.Device = Device();
+            task.BeginMeasurement();
+            Assert.True(task.Start());
+            Assert.True(task.Config());
+            var restart = System.Threading.Tasks.Task.Run(() => task.Start());
+            bool restarted = restart.Wait(5000);
+            task.IsRunning = false;
+            Assert.True(restarted, "Start after Config waits forever");
+            task.Stop();
+            task.Dispose();
+        }
+
+        [Fact]
         public void MeasurementModeWindowClosedDisposesTheCurveDataOfTheSelectedStationsExplorer()
         {
             var list = DeviceList(Device());
