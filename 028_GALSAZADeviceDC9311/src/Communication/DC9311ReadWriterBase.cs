@@ -114,7 +114,7 @@ namespace GALSAZA.Device.DC9311.Communication
 
             // Buid-Command senden wenn Gerät erreichbar ist
             commandSuccess = protocol.SendCommand("BUID?");
-            if (commandSuccess &&
+            if (commandIsEqual && commandSuccess &&
                     protocol.ErrorCode == EBCCCommunicationErrors.None)
             {
                 UpdateDeviceBuidData(device as CBD9311Device, protocol.Payload);
