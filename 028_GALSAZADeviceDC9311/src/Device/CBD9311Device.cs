@@ -267,10 +267,8 @@ public bool IsBlackbox
 {
     // Bit 0 of SpecialByte1 marks the blackbox housing; the other bits are ignored here.
     get { return (this.SpecialByte1 & 0x01) > 0; }
-    // This setter can only set bit 0, never clear it: OR with 0x00 leaves the byte as it was, so
-    // assigning false to a blackbox device keeps it a blackbox. Clearing needs a direct write to
-    // SpecialByte1.
-    set { this.SpecialByte1 = (byte)(this.SpecialByte1 | (value ? 0x01 : 0x00)); }
+    // This setter sets bit 0 for true and clears it for false; the other bits are kept.
+    set { this.SpecialByte1 = (byte)(value ? (this.SpecialByte1 | 0x01) : (this.SpecialByte1 & ~0x01)); }
 }
 
 public bool Is24VoltDevice
@@ -279,9 +277,9 @@ public bool Is24VoltDevice
     // otherwise.
     get { return (this.SpecialByte1 & 0x02) > 0; }
 
-    // Same rule as IsBlackbox but for bit 1: assigning true sets 0x02, assigning false leaves the
-    // bit unchanged. Example: SpecialByte1 = 0x03 stays 0x03 after Is24VoltDevice = false.
-    set { this.SpecialByte1 = (byte)(this.SpecialByte1 | (value ? 0x02 : 0x00)); }
+    // Same rule as IsBlackbox but for bit 1: assigning true sets 0x02, assigning false clears it.
+    // Example: SpecialByte1 = 0x03 becomes 0x01 after Is24VoltDevice = false.
+    set { this.SpecialByte1 = (byte)(value ? (this.SpecialByte1 | 0x02) : (this.SpecialByte1 & ~0x02)); }
 }
 
 ///Erst ab de Geräten die 2017 hergestellt wurden wird die Funktion Ips unterstützt
