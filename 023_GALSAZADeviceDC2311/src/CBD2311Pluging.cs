@@ -1014,11 +1014,10 @@ namespace GALSAZA.Device.DC2311
         }
 
         int iFSTA = 0;
-        if (int.TryParse(protocol.Payload, out iFSTA))
+        if (int.TryParse(protocol.Payload, System.Globalization.NumberStyles.HexNumber, null, out iFSTA))
         {
-          // The mask is the decimal literal 20000000, not a single hexadecimal bit, so the test
-          // only passes when all bits of that value are set in FSTA.
-          const int bitUsbError = 20000000;
+          // FSTA comes as hex text; the USB error is the single status bit 0x20000000.
+          const int bitUsbError = 0x20000000;
           if ((iFSTA & bitUsbError) == bitUsbError)
           {
             return true;
