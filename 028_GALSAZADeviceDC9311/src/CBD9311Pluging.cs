@@ -528,10 +528,10 @@ namespace GALSAZA.Device.DC9311
 				else
 				{
 					var status = 0;
-					var parseOk = int.TryParse(protocol.Payload, out status);
+					var parseOk = int.TryParse(protocol.Payload, System.Globalization.NumberStyles.HexNumber, null, out status);
 					if (parseOk)
 					{
-						usbError = (status & 20000000) == 20000000;
+						usbError = (status & 0x20000000) == 0x20000000;
 						if (usbError) return true;
 					}
 				}
