@@ -666,6 +666,21 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void LaboratoryMeasuresAgainAfterACancel()
+        {
+            long counter = 0;
+            var controller = (DC2311MeasurementLaboratoryController)_plugin.GetLaboratoryController(_device);
+            using (var protocol = _plugin.GetCommunicationProtocol(_device.CommunicationSettings, _device))
+            {
+                controller.CancelResistanceMeasurement();
+                Assert.Equal(EBCDMeasResistanceState.Canceled, controller.GetResistanceValue(true, _device, _plugin, protocol, ref counter).State);
+                var single = controller.GetResistanceValue(true, _device, _plugin, protocol, ref counter);
+                Assert.Equal(EBCDMeasResistanceState.Ok, single.State);
+                Assert.Equal(long.Parse(_station.Query("RESI?").Split(',')[0]), counter);
+            }
+        }
+
+        [Fact]
         public void GraphShowsTheLoggerCurveInTheUnitsOfTheProtocol()
         {
             var part = Logger().Last();
