@@ -269,6 +269,23 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void AnotherUnitAtTheAddressIsNotTakenForTheDevice()
+        {
+            var expected = (CBD2311Device)_plugin.IdentDevice(_device.CommunicationSettings);
+            expected.Serial = "231199";
+            var reader = _station.Context.GetService<GALSAZA.Device.DC2311.Communication.DC2311ReadWriteMeasParameter>();
+            using (var protocol = _plugin.GetCommunicationProtocol(expected.CommunicationSettings, expected))
+            {
+                Assert.Equal(EBCCCommunicationErrors.None, protocol.StartCommunication());
+                string problem;
+                Assert.False(reader.CheckDeviceIsEquals(expected, protocol, out problem));
+                Assert.Contains("231199", problem);
+                Assert.False(reader.CheckDeviceIsEquals(expected, protocol, out problem));
+            }
+            Assert.Equal("231199", expected.Serial);
+        }
+
+        [Fact]
         public void NewParametersWrittenToTheDeviceReadBackAndSurviveTheirFile()
         {
             var parameter = (D2311Parameter)_plugin.GetDeviceParameterObject();
