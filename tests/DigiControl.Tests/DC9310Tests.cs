@@ -772,6 +772,16 @@ namespace DigiControl.Tests
             Assert.Equal(new[] { 100f, 101f, 102f }, meas.KymaFloatValues);
         }
 
+        [Fact]
+        public void OldMeasurementFileKeepsItsDate()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_dir, "datum.bpo");
+            File.WriteAllLines(file, new[] { "[BASIC]", "ProgramNo=2", "Time=05.03.2021 14:07:09", "Result=IO", "UnitX=mm", "UnitY=N" });
+            var meas = Assert.IsType<DC9310MeasParameter>(plugIn.LoadMeasFile(file));
+            Assert.Equal(new DateTime(2021, 3, 5, 14, 7, 9), meas.Info_Date);
+        }
+
 
         #endregion
     }
