@@ -163,6 +163,7 @@ namespace GALSAZA.Device.DC2311.Communication
             else
             {
                 SetProgressError(Resources.DatatransferErrorsOccured, Resources.ErrorWhileWritingDeviceParameter, Resources.Ok);
+                return false;
             }
             return true;
         }
