@@ -355,15 +355,18 @@ namespace GALSAZA.Device.DC9311.Communication
             }
             this.ProgressForm.ShowDialog();
 
-            // This runs after the dialog closes, whatever the task's outcome. The method always
-            // returns true; errors are only shown in the dialog.
+            // This runs after the dialog closes, whatever the task's outcome. The method
+            // returns false when a write failed.
             this.Protocol.SendCommand(@"ABGL! 0");
 
             if (ErrorCounter == 0)
                 ProgressForm.EndProgress();
             else
+            {
                 SetProgressError(Resources.DatatransferErrorsOccured,
                     Resources.ErrorWhileWritingDeviceParameter, Resources.Ok);
+                return false;
+            }
 
             return true;
         }
