@@ -527,6 +527,30 @@ namespace DigiControl.Tests
         }
 
         /// <summary>
+        /// The battery laboratory's online start (its file list starts with the acquisition depth only): the
+        /// measurement parameters are read and the polling for new records runs until it is stopped.
+        /// </summary>
+        [Fact]
+        public void LaboratoryOnlineStartWithTheDepthOnlyRunsUntilStopped()
+        {
+            var laboratory = new DC2511MeasureLaboratory();
+            ((MeldaTra.Factory.Services.CBCFServiceBase)laboratory).Initialize(_context);
+            laboratory.Device = Device();
+            try
+            {
+                Assert.True(laboratory.InitCommunication());
+                Assert.True(WithDialogWatchdog(() => laboratory.Start(MeldaTra.Reflection.Contracts.BCRMeasDataAcquisitionDepth.ResultsOnly)));
+                Assert.True(laboratory.IsMeasTriggerModeRunning);
+            }
+            finally
+            {
+                laboratory.Stop();
+                ((MeldaTra.Factory.Services.CBCFServiceBase)laboratory).Dispose();
+            }
+            Assert.False(laboratory.IsMeasTriggerModeRunning);
+        }
+
+        /// <summary>
         /// The battery laboratory's graph takes a selected record as the graph control does: no message box
         /// (the record holds no mask area), the limits are the user's saved zoom.
         /// </summary>
