@@ -601,6 +601,49 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>
+        /// The tolerance test's workbook: a measured value of a resistance point is saved, then the header data
+        /// of the next point type (PT100) is written and the workbook is let go: the file keeps the value.
+        /// </summary>
+        [Fact]
+        public void ToleranceTestWorkbookKeepsTheSavedValuesWhenTheNextTypeHeaderIsWritten()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "tol2311" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var book = SpreadsheetGear.Factory.GetWorkbook();
+            var sheet = book.Worksheets[0];
+            sheet.Name = "2311_R";
+            var labels = new[] { "S/N", "", "Firmware", "", "Cal-Datum Gerät", "", "", "", "Prüf-Datum", "", "", "", "Inspector", "", "", "", "Raumtemperatur" };
+            for (int c = 0; c < labels.Length; c++)
+                if (labels[c].Length > 0)
+                    sheet.Cells[0, c].Value = labels[c];
+            sheet.Cells[2, 0].Value = "Gerätespezifische Informationen";
+            var header = new[] { "Prüfmittel-Nr", "Sollwert", "Einheit", "Messwerterfassung" };
+            for (int c = 0; c < header.Length; c++)
+                sheet.Cells[3, c].Value = header[c];
+            sheet.Cells[4, 0].Value = "1";
+            sheet.Cells[4, 1].Value = "10";
+            sheet.Cells[4, 2].Value = "W";
+            sheet.CopyAfter(sheet);
+            book.ActiveWorksheet.Name = "2311_PT100";
+            sheet.CopyAfter(book.ActiveWorksheet);
+            book.ActiveWorksheet.Name = "2311_U_tk";
+            book.SaveAs(file, SpreadsheetGear.FileFormat.OpenXMLWorkbook);
+            try
+            {
+                var excel = Activator.CreateInstance(typeof(CBD2311Pluging).Assembly.GetType("GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest.DC2311ExcelToleranztest"), true);
+                Assert.True((bool)Call(excel, "Init", file));
+                Assert.True((bool)Call(excel, "SaveMeasvalue", GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest.E2311PruefmittelType.Type_R, 4, 0, 10.5f));
+                Call(excel, "SetBasicDataIntoExcelDocument", GALSAZA.Device.DC2311.Parameter.Excel_Toleranztest.E2311PruefmittelType.Type_PT100, "Tester", "231101", "01.01.2026", "V1", "23");
+                Call(excel, "Dispose");
+                Assert.True(File.Exists(file));
+                Assert.Equal(10.5, (double)SpreadsheetGear.Factory.GetWorkbook(file).Worksheets["2311_R"].Cells[4, 3].Value, 3);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         #endregion
 
         #region Measurement
