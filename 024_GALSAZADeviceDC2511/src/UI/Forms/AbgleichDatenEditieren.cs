@@ -59,7 +59,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
                 dgvOrders2511.Rows.Add(settings.JustageOrders2511[i]);
 
             // NumericUpDown.Value throws when the value is outside Minimum..Maximum. That range is
-            // 20 to the default maximum of 100 for this field, and 100..300 for numPt100B, so
+            // 20..300 for this field and 100..300 for numPt100B, so
             // stored resistances must stay within it.
             numPt100A.Value = (decimal)settings.JustageRes_0C_Pt100;
             numPt100B.Value = (decimal)settings.JustageRes_100C_Pt100;
