@@ -133,9 +133,17 @@ namespace GALSAZA.Device.DC9311.Meas
                 // read MEAS data counter
                 string result = "";
                 // The second comma-separated field of the MSTA? answer becomes oldCurveCounter;
-                // "3,17" gives 17. A non-numeric field sets it to 0.
+                // "3,17" gives 17. A non-numeric field sets it to 0. A failed read or an answer
+                // without a comma ends Init with an error event.
                 bool functionExecuted = ExecuteReadCommand(Protocol, "MSTA?", out result);
+                if (!functionExecuted) return false;
                 string[] sr = result.Split(',');
+                if (sr.Length < 2)
+                {
+                    FireErrorEvent(Protocol.ErrorCode);
+
+                    return false;
+                }
 
                 bool success = false;
                 success = int.TryParse(sr[1], out oldCurveCounter);
