@@ -47,11 +47,11 @@ namespace GALSAZA.Device.DC9310.Meas.Sql {
         
         /// <summary>
         /// Builds one row per point of the first curve only. It returns null when the protocol is
-        /// not a DC9310MeasParameter or has no curve list.
+        /// not a DC9310MeasParameter or has no curves.
         /// </summary>
         private DataTable CreateMeasDataObject(IBCPMeasParameters sourceProtocol) {
             DC9310MeasParameter params9310 = sourceProtocol as DC9310MeasParameter;
-            if (params9310 == null || params9310.Curves == null) {
+            if (params9310 == null || params9310.Curves == null || params9310.Curves.Count == 0) {
                 return null;
             }
 
