@@ -89,8 +89,6 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
             {
                 CBCRReportObject reportObject = GetReportdata(filename);
                 reportObjects.Add(reportObject);
-                // Resourceensparender
-                reportObject.Dispose();
             }
 
             // The report is initialized with all collected objects and printed in one run.
@@ -99,6 +97,11 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
             report.Dispose();
 
             reportOption = null;
+            // Resourceensparender
+            foreach (var reportObject in reportObjects)
+            {
+                reportObject.Dispose();
+            }
             reportObjects.Clear();
             reportObjects = null;
 
