@@ -115,7 +115,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         {
             // Clears the markers of the previous measurement before another history entry is
             // shown, so none are left on the new curves.
-            _graphController.SetMarkerEvent(new MarkerClearEventsArgs());
+            _graphController?.SetMarkerEvent(new MarkerClearEventsArgs());
             ShowMeasvalues(e.Value);
         }
 
@@ -144,7 +144,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
             // Copies the chosen history entry into MeasParameter as a clone, so later changes to
             // the current measurement do not change the history entry. The copy is skipped when
             // the two are already equal.
-            if (!_laboratoryMode.MeasParameter.Equals(_laboratoryMode.MeasParameterHistory[historyIndex]))
+            if (_laboratoryMode.MeasParameter == null || !_laboratoryMode.MeasParameter.Equals(_laboratoryMode.MeasParameterHistory[historyIndex]))
                 _laboratoryMode.MeasParameter = (DC9307MeasParameter)_laboratoryMode.MeasParameterHistory[historyIndex].Clone();
 
             InitEvaluationGraphController(_laboratoryMode);
@@ -189,7 +189,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms
             // The old controller is disposed before a new one is created, so there is never more
             // than one controller attached to evaluationGraph.
             if (_graphController != null)
+            {
                 _graphController.Dispose();
+                _graphController = null;
+            }
 
             if (((DC9307MeasureLaboratory)model).MeasParameter == null)
                 return;
