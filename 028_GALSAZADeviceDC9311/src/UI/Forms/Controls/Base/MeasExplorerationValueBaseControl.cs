@@ -87,10 +87,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
             _relevantValues = values.Where(p => p.Range == _relevantRange && p.ExtSettings == false).ToList();
             _relevantExtSettings = values.Where(p => p.Range == _relevantRange && p.ExtSettings == true).ToList();
 
-            if (_relevantValues.Count > 0)
+            if (_relevantValues.Count > 0 || _relevantExtSettings.Count > 0)
             {
-                // Groups and columns are rebuilt only when main values exist, so extended items
-                // added later rely on groups registered here too.
+                // Groups and columns are rebuilt when main or extended values exist, so extended
+                // items added later rely on groups registered here too.
                 ReInitListView();
 
                 List<ListViewItem> items = new List<ListViewItem>(100);
@@ -126,9 +126,9 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
             if (_ExtendedSettings)
             {
                 // Only reached when extended settings exist; if _relevantValues was empty,
-                // lvWindow holds no items and indexing the last one throws. The button is placed
-                // 25 pixels below the last main row's position.
-                Point pt = lvWindow.Items[lvWindow.Items.Count - 1].Position;
+                // lvWindow holds no items and the button is placed from the top of the list.
+                // Otherwise it is placed 25 pixels below the last main row's position.
+                Point pt = lvWindow.Items.Count > 0 ? lvWindow.Items[lvWindow.Items.Count - 1].Position : Point.Empty;
 
                 cmdExtSettingsShow.Top = pt.Y + 25;
 
