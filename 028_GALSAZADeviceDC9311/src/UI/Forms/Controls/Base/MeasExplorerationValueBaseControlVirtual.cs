@@ -57,9 +57,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
                     ListViewItem item = new ListViewItem();
                     item.Text = this.lstWindowsItems[e.ItemIndex].SubItems[0].Text;
                     item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems[1]);
-                    item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems[2]);
+                    item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems.Count > 2 ? this.lstWindowsItems[e.ItemIndex].SubItems[2] : new ListViewItem.ListViewSubItem());
                     item.SubItems.Add(this.lstWindowsItems[e.ItemIndex].SubItems.Count > 3 ? this.lstWindowsItems[e.ItemIndex].SubItems[3] : new ListViewItem.ListViewSubItem());
                     item.Tag = this.lstWindowsItems[e.ItemIndex].Tag;
+                    item.UseItemStyleForSubItems = this.lstWindowsItems[e.ItemIndex].UseItemStyleForSubItems;
                     e.Item = item;    // the new item itself: Mono's clone of it shows no sub-items (the values)
                     item = null;
                 }
@@ -75,6 +76,8 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
 
             _relevantRange= string.Format(Filter, No.ToString(FilterFormat));
             _relevantValues = values.Where(p => p.Range == _relevantRange && !p.ExtSettings).ToList();
+            // The rows of an earlier call are dropped, so no stale rows stay in the list.
+            lstWindowsItems.Clear();
             if (_relevantValues.Count > 0)
             {
                 ReInitListView();
@@ -87,6 +90,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
                     AddSubItems(item, value);
                     lstWindowsItems.Add(item);
                 }
+            }
+            else
+            {
+                this.lvWindow.VirtualListSize = 0;
             }
             lvWindow.RetrieveVirtualItem += listView1_RetrieveVirtualItem;    // before EndUpdate: Mono paints the items in it
             lvWindow.EndUpdate();
