@@ -466,6 +466,44 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>
+        /// The tolerance test's workbook (DC2511ExcelToleranztest): a value saved for channel 1, then the basic
+        /// data of channel 2 written; the workbook with the saved value stays when the test ends.
+        /// </summary>
+        [Fact]
+        public void ToleranceTestWorkbookWithASavedValueStaysAfterTheNextChannelsBasicData()
+        {
+            string file = Path.Combine(_dir, "Pruefmittel.xlsx");
+            var book = SpreadsheetGear.Factory.GetWorkbook();
+            var sheet = book.Worksheets[0];
+            string[] labels = { "Inspector", "S/N", "Firmware", "Cal-Datum Gerät", "Prüf-Datum", "Raumtemperatur" };
+            for (int row = 0; row < labels.Length; row++)
+                sheet.Cells[row, 0].Value = labels[row];
+            sheet.Cells[6, 0].Value = "Gerätespezifische Informationen";
+            sheet.Cells[6, 1].Value = "Prüfmittel-Nr";
+            sheet.Cells[6, 2].Value = "Sollwert / tatsächlicher Wert [°C]";
+            sheet.Cells[6, 3].Value = "Messwerterfassung";
+            sheet.Cells[7, 1].Value = "1";
+            sheet.Cells[7, 2].Value = "0";
+            foreach (var name in new[] { "2511_U", "2511_PT100" })
+            {
+                sheet.CopyAfter(sheet);
+                book.ActiveSheet.Name = name;
+            }
+            sheet.Name = "2511_R";
+            book.SaveAs(file, SpreadsheetGear.FileFormat.OpenXMLWorkbook);
+
+            var workbook = Activator.CreateInstance(typeof(CBD2511Pluging).Assembly.GetType("GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest.DC2511ExcelToleranztest"), true);
+            Assert.True((bool)Call(workbook, "Init", file));
+            var pt100 = GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest.E2511PruefmittelType.Type_PT100;
+            Assert.True((bool)Call(workbook, "SaveMeasvalueTemp", pt100, 1, 7, 0, 23.5f));
+            Assert.True((bool)Call(workbook, "SetBasicDataIntoExcelDocument", pt100, 2, "Tester", "251101", "01.01.2026", "V1", "23"));
+            Call(workbook, "Dispose");
+            GC.SuppressFinalize(workbook);
+            Assert.True(File.Exists(file));
+            Assert.Equal("23.5", Convert.ToString(SpreadsheetGear.Factory.GetWorkbook(file).Worksheets["2511_PT100"].Cells[7, 3].Value, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
         [Fact]
         public void SimpleMeasurementStartsAndWaitsForNewValuesOfTheActiveChannels()
         {
@@ -582,6 +620,29 @@ namespace DigiControl.Tests
             for (int channel = 1; channel <= 5; channel++)
                 Assert.Contains(lines, l => l.Contains(string.Format(GALSAZA.Device.DC2511.Properties.Resources.MeasChannelX, channel)));
             Assert.Contains(lines, l => l.StartsWith(GALSAZA.Device.DC2511.Properties.Resources.Result + "|" + record.MeasResult));
+        }
+
+        /// <summary>The battery laboratory's print of saved records (DC2511MeasReport.Print) to the PDF target.</summary>
+        [Fact]
+        public void LaboratoryPrintPutsTheRecordsResultsIntoTheReport()
+        {
+            Assert.True(System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count > 0, "List & Label prints only where a printer is installed");
+            _context.UserSettings.PrinterName = System.Drawing.Printing.PrinterSettings.InstalledPrinters[0];
+            _context.UserSettings.ReportDestination = "PDF";
+            var record = Measured(Device());
+            string file = Path.Combine(_dir, "Lab.meas2511");
+            Assert.True(_context.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>().Save(file, record));
+            string temp = Environment.GetEnvironmentVariable("Temp");
+            Environment.SetEnvironmentVariable("Temp", _dir);
+            try
+            {
+                Assert.True(_context.GetService<GALSAZA.Device.DC2511.Meas.Reporting.DC2511MeasReport>().Print(null, false, file));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("Temp", temp);
+            }
+            Assert.Contains(string.Format(GALSAZA.Device.DC2511.Properties.Resources.MeasChannelX, 1), File.ReadAllText(Path.Combine(_dir, "LL12MeasProtocol.pdf")));
         }
 
         [Fact]
