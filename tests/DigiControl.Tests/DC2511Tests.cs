@@ -645,6 +645,23 @@ namespace DigiControl.Tests
             Assert.Contains(string.Format(GALSAZA.Device.DC2511.Properties.Resources.MeasChannelX, 1), File.ReadAllText(Path.Combine(_dir, "LL12MeasProtocol.pdf")));
         }
 
+        /// <summary>
+        /// The measurement mode with Y1 and Y2 apart: the master's protocol step splits the record it read, and
+        /// the Y2 task (the slave) gets its part as current and last protocol.
+        /// </summary>
+        [Fact]
+        public void SeparateYMeasurementGivesTheY2TaskItsProtocol()
+        {
+            var device = Device();
+            var record = Measured(device);
+            _context.ApplicationSettings.SetReadyBeforeDocumentation = false;
+            var master = (DC2511MeasurementTaskY1Master)_plugIn.GetMeasurementDeviceTask(device, true);
+            master.CurrentResultProtocol = MeldaTra.Measurement.Contracts.CBCMMeasuremenProtocol.CreateResult(MeldaTra.Measurement.Contracts.EBCMMeasurementProtocolReadingState.Result_WithActivLogging, record);
+            Assert.True((bool)Call(master, "ReadProtocolPostTask", null, null));
+            Assert.IsType<DC2511MeasParameter>(master.Slave.CurrentResultProtocol?.Protocol);
+            Assert.IsType<DC2511MeasParameter>(master.Slave.LastResultProtocol?.Protocol);
+        }
+
         [Fact]
         public void MeasurementExportWritesTheWorkbookAndTheStatisticCsv()
         {
