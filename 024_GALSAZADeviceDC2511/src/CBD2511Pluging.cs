@@ -637,7 +637,7 @@ namespace GALSAZA.Device.DC2511
                 int version = 0;
                 // GetNumericStr reduces field 4 to its numeric text before parsing. A version that
                 // does not parse returns null.
-                if (!int.TryParse(CBCUFormat.GetNumericStr(payload[4]), out version) || version > FirmeWareSupportMax && version < FirmeWareSupportMin)
+                if (!int.TryParse(CBCUFormat.GetNumericStr(payload[4]), out version) || version > FirmeWareSupportMax || version < FirmeWareSupportMin)
                 { //firmeware not in supported range
                     return null;
                 }
