@@ -563,7 +563,7 @@ namespace GALSAZA.Device.DC9311
 				version = version.Replace("V", "");
 				if (version.Length > 6) version = version.Remove(6);
 				int versionAsInt;
-				if (!int.TryParse(version, out versionAsInt) || (versionAsInt > FirmeWareSupportMax & versionAsInt < FirmeWareSupportMin))
+				if (!int.TryParse(version, out versionAsInt) || versionAsInt > FirmeWareSupportMax || versionAsInt < FirmeWareSupportMin)
 				{
 					return null;
 				}
