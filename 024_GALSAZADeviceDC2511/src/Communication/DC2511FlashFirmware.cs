@@ -35,9 +35,10 @@ namespace GALSAZA.Device.DC2511.Communication
             port.Handshake = Handshake.None;
             port.Open();
 
+            int result;
             try
             {
-                new XModem(port).XmodemTransmit(dataBytes, dataCount);
+                result = new XModem(port).XmodemTransmit(dataBytes, dataCount);
             }
             finally
             {
@@ -45,7 +46,8 @@ namespace GALSAZA.Device.DC2511.Communication
                 port.Close();
             }
 
-            return true;
+            // A negative transfer result means the transfer failed or was aborted.
+            return result >= 0;
         }
 
         #endregion
