@@ -31,7 +31,7 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
 
     #region Properties
 
-    public virtual IBCCDeviceSearchSettings Model { get; set; }
+    public virtual IBCCDeviceSearchSettings Model { get { return _model; } set { _model = value; } }
 
     #endregion
 
