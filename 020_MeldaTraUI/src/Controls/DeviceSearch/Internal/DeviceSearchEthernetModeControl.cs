@@ -48,15 +48,17 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
         }
 
         /// <summary>
-        /// Assign once per control. A second assignment binds the same properties again, which
-        /// Windows Forms rejects. Each radio button writes its own model flag, and the IP box is
-        /// enabled only while the special-address flag is true.
+        /// A new assignment first clears the earlier bindings. Each radio button writes its own
+        /// model flag, and the IP box is enabled only while the special-address flag is true.
         /// </summary>
         public override IBCCDeviceSearchSettings Model
         {
             set
             {
                 _model = value;
+                radEthernetSearchBroadcast.DataBindings.Clear();
+                radEthernetSearchSpecial.DataBindings.Clear();
+                uctrlIpSpecial.DataBindings.Clear();
                 if (_model != null)
                 {
                     radEthernetSearchBroadcast.DataBindings.Add("Checked", _model, 
