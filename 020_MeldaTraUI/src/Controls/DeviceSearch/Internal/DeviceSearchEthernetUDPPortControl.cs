@@ -47,6 +47,7 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
             set
             {
                 _model = value;
+                numUdpPort.DataBindings.Clear();
                 if (_model != null)
                 {
                     numUdpPort.DataBindings.Add("Value", _model, "EthernetUDPPort", true, DataSourceUpdateMode.OnPropertyChanged);
