@@ -48,6 +48,8 @@ namespace MeldaTra.UI.Controls.DeviceSearch.Internal
             set
             {
                 _model = value;
+                chkOn.DataBindings.Clear();
+                chkOff.DataBindings.Clear();
                 if (_model != null)
                 {
                     chkOn.DataBindings.Add("Checked", _model, "SerialBlockCheckOn", false, DataSourceUpdateMode.OnPropertyChanged);
