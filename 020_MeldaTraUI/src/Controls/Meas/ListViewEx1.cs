@@ -131,11 +131,11 @@ namespace MeldaTra.UI.Controls.Meas
                 case WM_CONTEXTMENU:   // We want to get the message value for a context menu.
 
                     // Get the screen location of the mouse pointer using LParam.
-                    short x = (short)(int)m.LParam;        // x-coordinate of the context menu.
+                    short x = unchecked((short)m.LParam.ToInt64());        // x-coordinate of the context menu.
                     // LParam packs the screen x in its low word and y in its high word. Casting to
                     // short keeps negative coordinates on monitors left of or above the primary
                     // one.
-                    short y = (short)((int)m.LParam >> 16);  // y-coordinate of the context menu.
+                    short y = unchecked((short)(m.LParam.ToInt64() >> 16));  // y-coordinate of the context menu.
 
                     // We want to get the point relative to our form.
                     Point pt = this.PointToClient(MousePosition);
