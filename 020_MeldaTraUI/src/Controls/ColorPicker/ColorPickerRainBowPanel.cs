@@ -67,9 +67,10 @@ namespace MeldaTra.UI.Controls.ColorPicker
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 // The width is split into six segments. For example, width 208 gives 208/6 = 34
-                // and step 255/34 = 7, so each segment draws 37 columns. The divisor and the step
-                // are both kept at 1 or more, for very narrow and very wide panels alike.
-                int step = Math.Max(1, 255 / Math.Max(1, bitmap.Width / 6));
+                // and step 255/34 rounded up = 8, so each segment draws 32 columns and all six fit.
+                // The divisor is kept at 1 or more for very narrow panels.
+                int segment = Math.Max(1, bitmap.Width / 6);
+                int step = (255 + segment - 1) / segment;
                 int linenPos = 0;
 
                 red = 0;
