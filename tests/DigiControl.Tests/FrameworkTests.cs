@@ -115,6 +115,27 @@ namespace DigiControl.Tests
             Assert.False(threshold.UndoInProcess);
         }
 
+        [Fact]
+        public void AChangeMadeAfterAnUndoIsNotOverwrittenByRedo()
+        {
+            var settings = ProgramStart.Settings(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")));
+            typeof(CBCGEvalBase).Assembly.GetType("MeldaTra.Graph.GraphGlobal")
+                                .GetProperty("GraphVisualStyleSettings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, settings);
+            var threshold = new CBCGEvalThreshold { Value = 1f, Min = 0f, Max = 10f };
+            var engine = new CBCUUndoEngine(100);
+
+            // as the graph records it: the old value of a changed property
+            engine.AddUndo(new CBCUUndoCommandPropertyName(threshold, "Min", 0f));
+            threshold.Min = 2f;
+            Assert.True(engine.Undo());
+            engine.AddUndo(new CBCUUndoCommandPropertyName(threshold, "Min", 0f));
+            threshold.Min = 3f;     // the operator enters another value
+
+            Assert.False(engine.CanRedo);
+            Assert.False(engine.Redo());
+            Assert.Equal(3f, threshold.Min);
+        }
+
         public class BehaviorModel
         {
             public int Mode { get; set; }
