@@ -241,6 +241,18 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void SearchSettingsKeepTheSerialPortsTheUserChose()
+        {
+            // as the search dialog opens on saved settings: the ports chosen earlier, then Initialize
+            ProgramStart.Settings(_dir);
+            var model = new DeviceSearchSettingsModel();
+            var chosen = new MeldaTra.Communication.AvaibleComInterfaces.CBCNamedSerialPort("COM7", "USB Serial Port (COM7)");
+            model.SerialPorts.Add(chosen);
+            model.Initialize(ProgramStart.Context());
+            Assert.Equal(new[] { chosen }, model.SerialPorts);
+        }
+
+        [Fact]
         public void SearchSettingsTakeTheUsbFormatsOfAllDeviceTypesAsFormatsTheirFileKnows()
         {
             // as the search dialog on a first start: the attribute defaults, then the presets of the plug-ins
