@@ -176,6 +176,22 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ExportDialogSavesTheOpenWithExcelChoiceTheUserMade()
+        {
+            _context.UserSettings.ExportExcelOpenFiles = false;
+            using (var dialog = new MeasdataPrintExportSaveDialog(MeasdataPrintExportSaveDialog.ExportOptions.MultiExcelExport))
+            {
+                dialog.Show();
+                Field<CheckBox>(dialog, "chkOpenFilesWithExcel").Checked = true;   // the operator ticks "open with Excel"
+                var saveFiles = Field<CheckBox>(dialog, "chkSaveFiles");
+                saveFiles.Checked = !saveFiles.Checked;                             // then changes another option
+                Assert.True(Field<CheckBox>(dialog, "chkOpenFilesWithExcel").Checked);
+                Call(dialog, "butOk_Click", dialog, EventArgs.Empty);
+                Assert.True(_context.UserSettings.ExportExcelOpenFiles);
+            }
+        }
+
+        [Fact]
         public void UsbStickExplorerOpensTheStickFolderInItsTreeAndListsItsFiles()
         {
             // the stick folder as the settings hold their paths (backslashes)
