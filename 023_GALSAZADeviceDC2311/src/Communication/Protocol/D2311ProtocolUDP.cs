@@ -82,8 +82,7 @@ namespace GALSAZA.Device.DC2311.Communication.Protocol
             {
                 Telegram.CreateCommand(command);
                 Port.CurrentWriteAttempts = curWriteAttempt;
-                // An exception from WriteRead is only printed; noError keeps its value from
-                // before, which on the first attempt is true.
+                // An exception from WriteRead is printed and counts as a failed attempt.
                 try
                 {
                     noError = Port.WriteRead(Telegram);
@@ -91,6 +90,7 @@ namespace GALSAZA.Device.DC2311.Communication.Protocol
                 catch (Exception ex)
                 {
                     Debug.Print("noError = Port.WriteRead" + ex.Message);
+                    noError = false;
                 }
                 if (curWriteAttempt > 0)
                     Debug.Print("{0} | WA: {1} {2}", Telegram.DeviceSerial, curWriteAttempt.ToString(), command);
@@ -113,6 +113,8 @@ namespace GALSAZA.Device.DC2311.Communication.Protocol
                         catch (Exception ex)
                         {
                             Debug.Print("noError = Port.Write + Read" + ex.Message);
+                            noError = false;
+                            break;
                         }
                     }
                 }
