@@ -115,12 +115,13 @@ namespace GALSAZA.Device.DC9310.Communication.Protocol
                 this.Port.CurrentWriteAttempts = curWriteAttempt;
                 try
                 {
-                    // Exceptions from WriteRead are only logged; ok keeps its previous value.
+                    // An exception from WriteRead is logged and counts as a failed attempt.
                     ok = this.Port.WriteRead(this.Telegram);
                 }
                 catch (Exception ex)
                 {
                     System.Diagnostics.Debug.Print("noError = Port.WriteRead" + ex.Message);
+                    ok = false;
                 }
                 if (curWriteAttempt > 0)
                     System.Diagnostics.Debug.Print("{0} | WA: {1} {2}", Telegram.DeviceSerial, curWriteAttempt.ToString(), command);
@@ -140,6 +141,7 @@ namespace GALSAZA.Device.DC9310.Communication.Protocol
                         catch (Exception ex)
                         {
                             System.Diagnostics.Debug.Print("noError = Port.Write + Read" + ex.Message);
+                            ok = false;
                         }
                     }
                 }
