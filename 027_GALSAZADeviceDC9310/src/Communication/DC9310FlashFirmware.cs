@@ -52,15 +52,14 @@ namespace GALSAZA.Device.DC9310.Communication
             serialPort.Open();
 
             var xmodem = new XModem(serialPort);
-            // The whole image is handed over in one call with its length.
-            xmodem.XmodemTransmit(bufferFigFile, figFileLong);
+            // The whole image is handed over in one call with its length; a negative result means
+            // the transfer failed or was aborted.
+            int result = xmodem.XmodemTransmit(bufferFigFile, figFileLong);
 
             figFileSteam.Close();
             serialPort.Close();
           
-            // The method returns true once the transfer call returns, whatever the device did with
-            // the data.
-            return true;
+            return result >= 0;
         }
 
         #endregion
