@@ -114,6 +114,8 @@ namespace GALSAZA.Device.DC9311.Communication
             //HDma
             Boolean hdma = ExecuteReadCommand(protocol, String.Format("HDMA? {0}", programmNumber),
                                               out dataHdma);
+            if (!hkrx || !hrym || !hdmi || !hdma)
+                return false;
 
             Hkrx1 = floatValueConverter.ConvertDeviceStringToFloats(dataHkrx);
             Hrym1 = floatValueConverter.ConvertDeviceStringToFloats(dataHrym);
