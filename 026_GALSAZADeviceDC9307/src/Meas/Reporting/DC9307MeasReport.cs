@@ -357,7 +357,7 @@ namespace GALSAZA.Device.DC9307.Meas.Reporting
 
         // The overflow flag uses a limit of 400 points when BUID[2] contains "(128)", and 5000
         // otherwise. Example: 400 points on a "(128)" device counts as overflow.
-        if ((data.BUID.Length > 1 && data.BUID[2].Contains("(128)") && data.KRVA_LastPointIndex + 1 >= 400) || (data.BUID.Length > 1 && data.BUID[2].Contains("(128)") == false && data.KRVA_LastPointIndex + 1 >= 5000))
+        if ((data.BUID.Length > 2 && data.BUID[2].Contains("(128)") && data.KRVA_LastPointIndex + 1 >= 400) || (data.BUID.Length > 2 && data.BUID[2].Contains("(128)") == false && data.KRVA_LastPointIndex + 1 >= 5000))
         {
           cbcrReportLine = cbcrReportSubCategory.Content.Add();                     //Erzeugung einer Eingabezeile im Drucker
           cbcrReportLine.Add($"{Properties.Resources.OverflowCountOfMeasurements}:", Properties.Resources.REP_Yes);
