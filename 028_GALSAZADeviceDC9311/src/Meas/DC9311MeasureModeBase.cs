@@ -86,7 +86,7 @@ namespace GALSAZA.Device.DC9311.Meas
             // Ältere Einträge desselben Programms wieder freigeben
             if (index > 1)
             {
-                for (int i = index - 2; i > 0; i--)
+                for (int i = index - 2; i >= 0; i--)
                 {
                     if (meveFields[i][0] == program && comProt.SendCommand(string.Format("MEVE! {0}", (i + 1))))
                     {
