@@ -37,13 +37,14 @@ namespace GALSAZA.Device.DC9310.Communication
             string payLoad;
             float val;
             bool succeeded = false;
+            bool changed = false;
 
             // create protocol for device
             var plugin = device.AppContext.GetService<CBD9310Pluging>();
             var protocol = plugin.GetCommunicationProtocol(device.CommunicationSettings, device);
             // The sequence is MEFR! 0, write the changed parameters, operator prompt, write the
-            // original parameters, MEFR! 1. An exception skips every remaining step, shows an
-            // error box and falls through to the return.
+            // original parameters, MEFR! 1. An exception shows an error box, then the original
+            // parameters are written back and measuring is resumed.
             try
             {
                 if (device == null)
@@ -55,6 +56,7 @@ namespace GALSAZA.Device.DC9310.Communication
                     throw new Exception("StartCommunication");
 
                 // AREFR AKTIV
+                changed = true;
                 succeeded = protocol.SendCommand("MEFR! 0");
                 if (!succeeded)
                     throw new Exception(protocol.CurrentCommand);
@@ -89,8 +91,8 @@ namespace GALSAZA.Device.DC9310.Communication
                         throw new Exception(string.Format("Parsing '{0}'", payLoad));
 
                     // NumericUpDown throws ArgumentOutOfRangeException for a value outside
-                    // Minimum..Maximum. That exception is caught below, and the original
-                    // parameters are then not written back.
+                    // Minimum..Maximum. That exception is caught below, which writes the original
+                    // parameters back.
                     num.Value = (decimal)val;
                 }
                
@@ -120,6 +122,15 @@ namespace GALSAZA.Device.DC9310.Communication
                     MessageBoxButtons.OK, 
                     MessageBoxIcon.Error, 
                     MessageBoxDefaultButton.Button1);
+                if (changed)
+                {
+                    try
+                    {
+                        new DC9310ReadWriteParameter().WriteParameterTeachInToDevice(protocol, device, programModelOriginal);
+                        protocol.SendCommand("MEFR! 1");
+                    }
+                    catch (Exception) { }
+                }
             }
             finally
             {
