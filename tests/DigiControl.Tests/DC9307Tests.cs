@@ -311,6 +311,23 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ParametersAreNotWrittenToAnotherDeviceAnsweringAtTheAddressOfTheListEntry()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            device.Serial = "654321";
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            // the operator tries again after the message
+            for (int attempt = 0; attempt < 2; attempt++)
+            {
+                bool written = true;
+                Answering(DialogResult.OK, () => written = plugIn.WriteParameterToDevice(device, parameter, true));
+                Assert.False(written);
+                Assert.Equal("654321", device.Serial);
+            }
+        }
+
+        [Fact]
         public void ClockSyncSendsThePcTimeToTheDevice()
         {
             var plugIn = PlugIn();
