@@ -853,6 +853,30 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void LaboratoryOnlineListsTheNextMeasurementWithItsCurve()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            // as the laboratory window's "Online" button starts it
+            var laboratory = plugIn.AppContext.GetService<DC9307MeasureLaboratory>();
+            laboratory.Device = device;
+            int newValues = 0;
+            laboratory.NewMeasValues += (s, e) => Interlocked.Increment(ref newValues);
+            var captions = Answering(DialogResult.OK, () =>
+            {
+                Assert.True(laboratory.InitCommunication());
+                Assert.True(laboratory.Start(BCRMeasDataAcquisitionDepth.All));
+                Query(plugIn, device, "STRT!");
+                WaitFor(() => Volatile.Read(ref newValues) > 0);
+                laboratory.Stop();
+            });
+            Assert.Empty(captions);
+            Assert.NotEmpty(laboratory.MeasParameterHistory);
+            var krva = Query(plugIn, device, "KRVA?").Split(',');
+            Assert.Equal(int.Parse(krva[6]) + 1, laboratory.MeasParameterHistory.Last().Curves[0].X.Count);
+        }
+
+        [Fact]
         public void MeasurementReportAndExcelExportCarryTheMeasurement()
         {
             var plugIn = PlugIn();
