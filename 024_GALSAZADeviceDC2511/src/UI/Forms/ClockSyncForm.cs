@@ -113,14 +113,15 @@ namespace GALSAZA.Device.DC2511.UI.Forms
 
             try
             {
-                // The protocol is disposed at the end of the using block, also on the early return
-                // when communication does not start. That return shows no message.
+                // The protocol is disposed at the end of the using block, also when communication
+                // does not start. That error code is shown in the error message.
                 using (IBCCCommunicationProtocol iBCComProtocol = 
                     this._devicePlugin.GetCommunicationProtocol(this._device.CommunicationSettings, (CBCDDeviceBase)this._device))
                 {
                     // Start communication
-                    if (iBCComProtocol.StartCommunication() != EBCCCommunicationErrors.CommunicationProtocolIsStarted)
-                        return;
+                    EBCCCommunicationErrors startError = iBCComProtocol.StartCommunication();
+                    if (startError != EBCCCommunicationErrors.CommunicationProtocolIsStarted)
+                        throw new InvalidOperationException(startError.ToString());
 
                     // All fields are two-digit, zero-padded. Year is years since 2000, and the
                     // last field is hundredths of a second. Example: day 5, month 3, year 2024,
