@@ -521,7 +521,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
 			ContextMenu cm = (sender as ContextMenu);
 			if (cm == null) return;
 
-			RemoveMenueHandlerRecursiv(cm.MenuItems);
+			BeginInvoke(new MethodInvoker(delegate { RemoveMenueHandlerRecursiv(cm.MenuItems); }));
 		}
 
 		// Hilfsfunktion: Hauptmenü und Unterkategorien rekursiv durchsuchen, Handler entfernen
