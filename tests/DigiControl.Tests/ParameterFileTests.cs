@@ -232,5 +232,32 @@ namespace DigiControl.Tests
             Assert.Equal(new object[] { "Einpressen", true, 2.5f }, new object[] { parameter.Programs[2].PNAM, parameter.Programs[2].TAWA_X, parameter.Programs[2].TAWG_X });
             Assert.Equal(new object[] { "Fuegen", false }, new object[] { parameter.Programs[5].PNAM, parameter.Programs[5].TAWA_X });
         }
+
+        [Fact]
+        public void TheChannelOfA9307ProgramStaysAsSetWhenThePageTakesANewLanguage()
+        {
+            var plugIn = PlugIn("9307");
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            parameter.MaxPrograms = 32;
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, plugIn.GetDeviceObject("201508"));
+                var tabs = (TabControl)Field(control, "tabParameter");
+                tabs.SelectedTab = tabs.TabPages["tabPrograms"];
+                // program 2 gets channel 5 and is opened again
+                Assert.True((bool)Call(control, "SwitchToProgram", 2));
+                parameter.Programs[2].KANA_Y1 = 5;
+                Assert.True((bool)Call(control, "SwitchToProgram", 5));
+                Assert.True((bool)Call(control, "SwitchToProgram", 2));
+                var page = Field(control, "uctrl9307ParamProgramChannelSettings1");
+                var selection = (GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls.uctrl9307ParamProgram_CtrlChannelSettingsSelection)Field(page, "uctrlChannelSelectionY1");
+                Call(page, "UpdateLanguageUI");
+                // channel 5 shows as terminal 3 with sensor 5
+                Assert.Equal(new object[] { 5, 3, 5 }, new object[] { selection.ChanelValue, selection.cboKANA1.SelectedValue, selection.cboKANA2.SelectedValue });
+            }
+        }
     }
 }
