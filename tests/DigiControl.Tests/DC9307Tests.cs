@@ -789,6 +789,25 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ValueListsShowAWindowWithOnlyExtendedSettingsAndAnIntegerValue()
+        {
+            var extended = new GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObjectFloat { Range = "W01", Groupe = "Fenster 1", Titel = "Hysterese", Value = 2.5f, Unit = "N", ExtSettings = true };
+            var count = new GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObjectInt { Range = "W01", Groupe = "Fenster 1", Titel = "Durchtritte", Value = 3 };
+            using (var form = new Form())
+            {
+                var list = new GALSAZA.Device.DC9307.UI.Forms.Controls.Base.MeasExplorerationValueBaseControl { Filter = "W{0}", FilterFormat = "00", No = 1 };
+                var curveList = new GALSAZA.Device.DC9307.UI.Forms.Controls.Base.MeasExplorerationValueBaseControlVirtual { Filter = "W{0}", FilterFormat = "00", No = 1 };
+                form.Controls.Add(list);
+                form.Controls.Add(curveList);
+                form.Show();
+                list.ShowValues(new List<GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObject> { extended });
+                Assert.Equal("Hysterese", ((ListView)Field(list, "lvExtSettings")).Items.Cast<ListViewItem>().Single().Text);
+                curveList.ShowValues(new List<GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObject> { count });
+                Assert.Equal("3", ((ListView)Field(curveList, "lvWindow")).Items[0].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
         public void TriggerTaskReportsANewMeasurementOnTheDevice()
         {
             var plugIn = PlugIn();
