@@ -686,6 +686,22 @@ namespace DigiControl.Tests
             Assert.Single(Directory.GetFiles(Path.Combine(_dir, "Convert"), "9306ConvertedParameter_*"));
         }
 
+        [Fact]
+        public void Import9306GivesAProgramWithoutUnitsTheDefaultUnitsAndNotThoseOfProgram0()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_dir, "old9306.txt");
+            File.WriteAllLines(file, new[] { "[COMMON]", "language=2", "program=1", "[PROGRAM 00]", "name=Einpressen", "units=8 2", "[PROGRAM 01]", "name=Fuegen" });
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            var defaults = new[] { parameter.Programs[0].BEIN_0, parameter.Programs[0].BEIN_1 };
+            var converter = new DC9307ParameterConverter9306(parameter, file);
+            bool ok = false;
+            Answering(DialogResult.OK, () => ok = converter.ConvertParameter());
+            Assert.True(ok);
+            Assert.Equal(new[] { "um", "kN" }, new[] { parameter.Programs[0].BEIN_0, parameter.Programs[0].BEIN_1 });
+            Assert.Equal(defaults, new[] { parameter.Programs[1].BEIN_0, parameter.Programs[1].BEIN_1 });
+        }
+
         #endregion
 
         #region teach-in, references, TEDS, firmware
