@@ -217,8 +217,9 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
 
             graph.Update();
             // The report's graph list is replaced by a single graph holding all curves added so
-            // far.
-            retVal.Graph = new[] { graph };
+            // far; a protocol without curves keeps the graph of an existing report object.
+            if (meas.Curves != null || reportObject == null)
+                retVal.Graph = new[] { graph };
 
             return retVal;
         }
