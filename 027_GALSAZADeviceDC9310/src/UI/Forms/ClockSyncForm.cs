@@ -98,17 +98,15 @@ namespace GALSAZA.Device.DC9310.UI.Forms
             {
                 try
                 {
-                    // The protocol is disposed when the block ends, including on the early return
-                    // and on exceptions.
+                    // The protocol is disposed when the block ends, including on exceptions.
                     using (Core.Communication.Contracts.IBCCCommunicationProtocol protocol =
                       _devicePlugin.GetCommunicationProtocol(_device.CommunicationSettings, (CBCDDeviceBase)_device))
                     {
 
                         Core.Communication.Enums.EBCCCommunicationErrors retval = protocol.StartCommunication();
-                        // A failed start returns silently: neither the error nor the success
-                        // message is shown.
+                        // A failed start is shown with its error code in the error message.
                         if (retval != Core.Communication.Enums.EBCCCommunicationErrors.NONE)
-                            return;
+                            throw new InvalidOperationException(retval.ToString());
 
                         // Time goes first as two-digit fields, e.g. 9:05:03 is sent as "TIME!
                         // 09:05:03".
