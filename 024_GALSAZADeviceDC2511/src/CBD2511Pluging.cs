@@ -516,15 +516,19 @@ namespace GALSAZA.Device.DC2511
                     {
                         bool measIsRunning = false;
                         result = true;
-                        // Polls STAT? with no pause until the reply starts with "1" or a send
-                        // fails. There is no timeout, so the loop runs as long as the device keeps
-                        // answering something else.
-                        while ((measIsRunning == false) & (result == true))
+                        // Polls STAT? every 300 ms until the reply starts with "1", a send fails,
+                        // or the communication timeout of the device runs out.
+                        Stopwatch sw = Stopwatch.StartNew();
+                        while ((measIsRunning == false) & (result == true) & (sw.ElapsedMilliseconds < device.CommunicationSettings.Timeout))
                         {
                             result = prot.SendCommand("STAT?");
                             if (prot.Payload.StartsWith("1"))
                             {
                                 measIsRunning = true;
+                            }
+                            else
+                            {
+                                Thread.Sleep(300);
                             }
                         }
                         // The outcome of STRT! is not part of the return value.
@@ -633,7 +637,7 @@ namespace GALSAZA.Device.DC2511
                 int version = 0;
                 // GetNumericStr reduces field 4 to its numeric text before parsing. A version that
                 // does not parse returns null.
-                if (!int.TryParse(CBCUFormat.GetNumericStr(payload[4]), out version) || version > FirmeWareSupportMax && version < FirmeWareSupportMin)
+                if (!int.TryParse(CBCUFormat.GetNumericStr(payload[4]), out version) || version > FirmeWareSupportMax || version < FirmeWareSupportMin)
                 { //firmeware not in supported range
                     return null;
                 }

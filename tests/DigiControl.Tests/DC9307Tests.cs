@@ -311,6 +311,23 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ParametersAreNotWrittenToAnotherDeviceAnsweringAtTheAddressOfTheListEntry()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            device.Serial = "654321";
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            // the operator tries again after the message
+            for (int attempt = 0; attempt < 2; attempt++)
+            {
+                bool written = true;
+                Answering(DialogResult.OK, () => written = plugIn.WriteParameterToDevice(device, parameter, true));
+                Assert.False(written);
+                Assert.Equal("654321", device.Serial);
+            }
+        }
+
+        [Fact]
         public void ClockSyncSendsThePcTimeToTheDevice()
         {
             var plugIn = PlugIn();
@@ -669,6 +686,22 @@ namespace DigiControl.Tests
             Assert.Single(Directory.GetFiles(Path.Combine(_dir, "Convert"), "9306ConvertedParameter_*"));
         }
 
+        [Fact]
+        public void Import9306GivesAProgramWithoutUnitsTheDefaultUnitsAndNotThoseOfProgram0()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_dir, "old9306.txt");
+            File.WriteAllLines(file, new[] { "[COMMON]", "language=2", "program=1", "[PROGRAM 00]", "name=Einpressen", "units=8 2", "[PROGRAM 01]", "name=Fuegen" });
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            var defaults = new[] { parameter.Programs[0].BEIN_0, parameter.Programs[0].BEIN_1 };
+            var converter = new DC9307ParameterConverter9306(parameter, file);
+            bool ok = false;
+            Answering(DialogResult.OK, () => ok = converter.ConvertParameter());
+            Assert.True(ok);
+            Assert.Equal(new[] { "um", "kN" }, new[] { parameter.Programs[0].BEIN_0, parameter.Programs[0].BEIN_1 });
+            Assert.Equal(defaults, new[] { parameter.Programs[1].BEIN_0, parameter.Programs[1].BEIN_1 });
+        }
+
         #endregion
 
         #region teach-in, references, TEDS, firmware
@@ -772,6 +805,25 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ValueListsShowAWindowWithOnlyExtendedSettingsAndAnIntegerValue()
+        {
+            var extended = new GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObjectFloat { Range = "W01", Groupe = "Fenster 1", Titel = "Hysterese", Value = 2.5f, Unit = "N", ExtSettings = true };
+            var count = new GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObjectInt { Range = "W01", Groupe = "Fenster 1", Titel = "Durchtritte", Value = 3 };
+            using (var form = new Form())
+            {
+                var list = new GALSAZA.Device.DC9307.UI.Forms.Controls.Base.MeasExplorerationValueBaseControl { Filter = "W{0}", FilterFormat = "00", No = 1 };
+                var curveList = new GALSAZA.Device.DC9307.UI.Forms.Controls.Base.MeasExplorerationValueBaseControlVirtual { Filter = "W{0}", FilterFormat = "00", No = 1 };
+                form.Controls.Add(list);
+                form.Controls.Add(curveList);
+                form.Show();
+                list.ShowValues(new List<GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObject> { extended });
+                Assert.Equal("Hysterese", ((ListView)Field(list, "lvExtSettings")).Items.Cast<ListViewItem>().Single().Text);
+                curveList.ShowValues(new List<GALSAZA.Device.DC9307.Meas.Parameter.DC9307MeasValuesObject> { count });
+                Assert.Equal("3", ((ListView)Field(curveList, "lvWindow")).Items[0].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
         public void TriggerTaskReportsANewMeasurementOnTheDevice()
         {
             var plugIn = PlugIn();
@@ -833,6 +885,30 @@ namespace DigiControl.Tests
             CBCMMMeasurementLaborLoggerResult logger = null;
             Answering(DialogResult.OK, () => logger = laboratory.GetCurrentMeasDataLog(device));
             Assert.Equal(int.Parse(Query(plugIn, device, "DSTA?").Split(',')[1]), logger.Params.Length);
+        }
+
+        [Fact]
+        public void LaboratoryOnlineListsTheNextMeasurementWithItsCurve()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            // as the laboratory window's "Online" button starts it
+            var laboratory = plugIn.AppContext.GetService<DC9307MeasureLaboratory>();
+            laboratory.Device = device;
+            int newValues = 0;
+            laboratory.NewMeasValues += (s, e) => Interlocked.Increment(ref newValues);
+            var captions = Answering(DialogResult.OK, () =>
+            {
+                Assert.True(laboratory.InitCommunication());
+                Assert.True(laboratory.Start(BCRMeasDataAcquisitionDepth.All));
+                Query(plugIn, device, "STRT!");
+                WaitFor(() => Volatile.Read(ref newValues) > 0);
+                laboratory.Stop();
+            });
+            Assert.Empty(captions);
+            Assert.NotEmpty(laboratory.MeasParameterHistory);
+            var krva = Query(plugIn, device, "KRVA?").Split(',');
+            Assert.Equal(int.Parse(krva[6]) + 1, laboratory.MeasParameterHistory.Last().Curves[0].X.Count);
         }
 
         [Fact]

@@ -35,11 +35,19 @@ namespace GALSAZA.Device.DC2511.Communication
             port.Handshake = Handshake.None;
             port.Open();
 
-            new XModem(port).XmodemTransmit(dataBytes, dataCount);
-            _stream.Close();
-            port.Close();
+            int result;
+            try
+            {
+                result = new XModem(port).XmodemTransmit(dataBytes, dataCount);
+            }
+            finally
+            {
+                _stream.Close();
+                port.Close();
+            }
 
-            return true;
+            // A negative transfer result means the transfer failed or was aborted.
+            return result >= 0;
         }
 
         #endregion

@@ -131,22 +131,22 @@ namespace MeldaTra.UI.Controls.Meas
                 case WM_CONTEXTMENU:   // We want to get the message value for a context menu.
 
                     // Get the screen location of the mouse pointer using LParam.
-                    short x = (short)(int)m.LParam;        // x-coordinate of the context menu.
+                    short x = unchecked((short)m.LParam.ToInt64());        // x-coordinate of the context menu.
                     // LParam packs the screen x in its low word and y in its high word. Casting to
                     // short keeps negative coordinates on monitors left of or above the primary
                     // one.
-                    short y = (short)((int)m.LParam >> 16);  // y-coordinate of the context menu.
+                    short y = unchecked((short)(m.LParam.ToInt64() >> 16));  // y-coordinate of the context menu.
 
                     // We want to get the point relative to our form.
                     Point pt = this.PointToClient(MousePosition);
 
-                    // The column menu opens only above the first row's top, i.e. over the header,
+                    // The column menu opens only above the first visible row's top, i.e. over the header,
                     // and only when at least one row exists. In every case this message returns
                     // without reaching base.WndProc.
                     if (lvDeviceList.Items.Count == 0)
                         return;
 
-                    if (pt.Y > lvDeviceList.Items[0].Bounds.Top)
+                    if (pt.Y > (lvDeviceList.TopItem ?? lvDeviceList.Items[0]).Bounds.Top)
                         return;
 
                     Point screenPoint = new Point(x, y);

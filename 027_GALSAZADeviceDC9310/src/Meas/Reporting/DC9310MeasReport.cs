@@ -89,8 +89,6 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
             {
                 CBCRReportObject reportObject = GetReportdata(filename);
                 reportObjects.Add(reportObject);
-                // Resourceensparender
-                reportObject.Dispose();
             }
 
             // The report is initialized with all collected objects and printed in one run.
@@ -99,6 +97,11 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
             report.Dispose();
 
             reportOption = null;
+            // Resourceensparender
+            foreach (var reportObject in reportObjects)
+            {
+                reportObject.Dispose();
+            }
             reportObjects.Clear();
             reportObjects = null;
 
@@ -214,8 +217,9 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
 
             graph.Update();
             // The report's graph list is replaced by a single graph holding all curves added so
-            // far.
-            retVal.Graph = new[] { graph };
+            // far; a protocol without curves keeps the graph of an existing report object.
+            if (meas.Curves != null || reportObject == null)
+                retVal.Graph = new[] { graph };
 
             return retVal;
         }

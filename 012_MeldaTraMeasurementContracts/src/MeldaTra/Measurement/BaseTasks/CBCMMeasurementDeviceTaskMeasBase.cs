@@ -163,8 +163,8 @@ namespace MeldaTra.Measurement.BaseTasks
 					Debug.WriteLine(CBCUFormat.GetFormattedDateTimeWithMs(DateTime.Now) + " RestartSequence  [" + MeasDevice.Serial.ToString() + "]");
 					restartSequence = true;
 					bool wait = true;
-					// Same wait as in SetReady; on stop or cancel the sequence still opens the
-					// port without a bus turn.
+					// Same wait as in SetReady; on stop or cancel the sequence ends without opening
+					// the port.
 					while (wait && !IsStoppingRequested && !CancelTokenSource.IsCancellationRequested)
 					{
 						wait = !_rs485MainDeviceList.CanCommunicate(MeasDevice);
@@ -173,6 +173,8 @@ namespace MeldaTra.Measurement.BaseTasks
 							CSleep.WaitNSeconds(10);
 						}
 					}
+					if (wait)
+						return;
 				}
 				
 				var sw = new Stopwatch();
@@ -272,11 +274,15 @@ namespace MeldaTra.Measurement.BaseTasks
 
 							// CurrentResult still holds the Init result from Start when no result
 							// was read, so Init totals also reach the statistics.
-							MeasStatistic.Add(CurrentResult.Total);
+							if (MeasStatistic != null)
+								MeasStatistic.Add(CurrentResult.Total);
 
 						}
 						catch (Exception ex)
 						{
+							Debug.Print($@"{MeasDevice.Serial} | {nameof(DoMainWork)} | Exception: {ex.Message}");
+							FireStateChangedEvent(EBCMMeasurementDeviceState.Error);
+							return;
 						}
 						finally
 						{
