@@ -888,11 +888,13 @@ namespace DigiControl.Tests
         }
 
         [Fact]
-        public void LaboratoryOnlineListsTheNextMeasurementWithItsCurve()
+        public void LaboratoryOnlineListsTheMeasurementOfTheDeviceWithItsCurve()
         {
             var plugIn = PlugIn();
             var device = Ident();
-            // as the laboratory window's "Online" button starts it
+            // a part measured, then the laboratory window's "Online" button starts as it does: the measurement
+            // on the device is read (none measured during the readout)
+            Query(plugIn, device, "STRT!");
             var laboratory = plugIn.AppContext.GetService<DC9307MeasureLaboratory>();
             laboratory.Device = device;
             int newValues = 0;
@@ -901,7 +903,6 @@ namespace DigiControl.Tests
             {
                 Assert.True(laboratory.InitCommunication());
                 Assert.True(laboratory.Start(BCRMeasDataAcquisitionDepth.All));
-                Query(plugIn, device, "STRT!");
                 WaitFor(() => Volatile.Read(ref newValues) > 0);
                 laboratory.Stop();
             });
