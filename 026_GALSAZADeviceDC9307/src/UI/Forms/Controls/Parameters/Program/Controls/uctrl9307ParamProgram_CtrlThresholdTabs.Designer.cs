@@ -243,18 +243,18 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             bindingDictonary.Add(this.uctrlThresholdData4, "Threshold4_UnitBend", "Text", DataSourceUpdateMode.Never, this.uctrlThresholdData4.uctrlAdvanced.labSDSK_FDSKUnit);
 
             bindingDictonary.Add(this.uctrlThresholdData4, "SDYK_4", "Value", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.numSDYK_FDYK);
-            bindingDictonary.Add(this.uctrlThresholdData4, "Threshold4_UnitB", "Text", DataSourceUpdateMode.Never, this.uctrlThresholdData4.uctrlAdvanced.labSDYK_FDYKUnit);
+            bindingDictonary.Add(this.uctrlThresholdData4, "Threshold4_UnitA", "Text", DataSourceUpdateMode.Never, this.uctrlThresholdData4.uctrlAdvanced.labSDYK_FDYKUnit);
 
             bindingDictonary.Add(this.uctrlThresholdData4, "SAAF_4", "Checked", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.chkSAAF_FAAF);
             bindingDictonary.Add(this.uctrlThresholdData4, "SIAF_4", "Checked", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.chkSIAF_FIAF);
 
             bindingDictonary.Add(this.uctrlThresholdData4, "SALF_4", "Checked", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.chkSALF_FALF);
             bindingDictonary.Add(this.uctrlThresholdData4, "SDMA_4", "Value", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.numSDMA_FDMA);
-            bindingDictonary.Add(this.uctrlThresholdData4, "Threshold4_UnitB", "Text", DataSourceUpdateMode.Never, this.uctrlThresholdData4.uctrlAdvanced.labSDMA_FDMAUnit);
+            bindingDictonary.Add(this.uctrlThresholdData4, "Threshold4_UnitA", "Text", DataSourceUpdateMode.Never, this.uctrlThresholdData4.uctrlAdvanced.labSDMA_FDMAUnit);
 
             bindingDictonary.Add(this.uctrlThresholdData4, "SILF_4", "Checked", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.chkSILF_FILF);
             bindingDictonary.Add(this.uctrlThresholdData4, "SDMI_4", "Value", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.numSDMI_FDMI);
-            bindingDictonary.Add(this.uctrlThresholdData4, "Threshold4_UnitB", "Text", DataSourceUpdateMode.Never, this.uctrlThresholdData4.uctrlAdvanced.labSDMI_FDMIUnit);
+            bindingDictonary.Add(this.uctrlThresholdData4, "Threshold4_UnitA", "Text", DataSourceUpdateMode.Never, this.uctrlThresholdData4.uctrlAdvanced.labSDMI_FDMIUnit);
 
             bindingDictonary.Add(this.uctrlThresholdData4, "SMIF_4", "Checked", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.chkSMIF_FMIF);
             bindingDictonary.Add(this.uctrlThresholdData4, "SGRF_4", "Checked", DataSourceUpdateMode.OnPropertyChanged, this.uctrlThresholdData4.uctrlAdvanced.chkSGRF_FGRF);
