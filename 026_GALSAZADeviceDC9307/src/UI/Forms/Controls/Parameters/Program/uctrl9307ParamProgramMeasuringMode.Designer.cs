@@ -80,9 +80,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
             labUPKT = new System.Windows.Forms.Label();
             cboUPKT = new Core.UI.Controls.ComboBoxes.ComboBoxEx();
             panel1 = new System.Windows.Forms.Panel();
-            numTRY1_Value = new MeldaTra.UI.Controls.NumericUpDownEx();
-            numBEY2_Value = new MeldaTra.UI.Controls.NumericUpDownEx();
-            numTRY2_Value = new MeldaTra.UI.Controls.NumericUpDownEx();
+            numTRY1_Value = new Core.UI.Controls.NumericUpDownEx();
+            numBEY2_Value = new Core.UI.Controls.NumericUpDownEx();
+            numTRY2_Value = new Core.UI.Controls.NumericUpDownEx();
             grpMeasurement.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)numSAY2_Value).BeginInit();
             ((System.ComponentModel.ISupportInitialize)numSAY1_Value).BeginInit();
