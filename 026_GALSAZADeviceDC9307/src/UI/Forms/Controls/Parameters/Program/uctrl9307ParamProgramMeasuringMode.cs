@@ -144,6 +144,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
             numSTAX_Value.Enabled = false;
             numSAY1_Value.Enabled = false;
             numSAY2_Value.Enabled = false;
+            numSTAX_Value.Visible = false;
             numSAY1_Value.Visible = false;
             numSAY2_Value.Visible = false;
 
@@ -188,7 +189,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
             numSTOX_Value.Enabled = false;
             numSOY1_Value.Enabled = false;
             numSOY2_Value.Enabled = false;
-            numSTOA_Value.Visible = false;
+            numSTOX_Value.Visible = false;
             numSOY1_Value.Visible = false;
             numSOY2_Value.Visible = false;
             numSTOA_Value.Visible = false;
