@@ -276,6 +276,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
             {
                 MessageBox.Show(string.Format(Properties.Resources.ValueMustnotBeGreatherThanMessage, labTargetFrom.Text, labTargetTo.Text), 
                     Properties.Resources.InvalidValue, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                protocol.Dispose();
                 return;
             }
 
