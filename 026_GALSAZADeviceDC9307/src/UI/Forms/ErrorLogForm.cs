@@ -90,7 +90,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
             chkLogInterfaceData.Enabled = AppContext.ApplicationSettings.IsService;
 
-            cmdClear.Visible = AppContext.ApplicationSettings.IsService;
+            chkLogInterfaceData.Visible = AppContext.ApplicationSettings.IsService;
                         
             this.UpdateLanguage();
         }
@@ -231,8 +231,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
                 AppContext.GetService<IBCPPersistenceProvider>().Save(saveFileDialog.FileName, this._logDataModel);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Resources.FileTypeDigiforceErrorlogFileSaveTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
