@@ -401,9 +401,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         /// </summary>
         private bool Flash()
         {
+            FileStream fs = null;
             try
             {
-                FileStream fs = new FileStream(_flashfile, FileMode.Open, FileAccess.Read);
+                fs = new FileStream(_flashfile, FileMode.Open, FileAccess.Read);
                 // Convert.ToInt32 throws for files of 2 GB or more; the catch below then turns
                 // that into a failed flash.
                 Int32 len = Convert.ToInt32(fs.Length);
@@ -482,6 +483,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms
             }
             finally
             {
+                if (fs != null)
+                    fs.Close();
+                if (_port.IsOpen)
+                    _port.Close();
             }
         }
 
