@@ -714,7 +714,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
             this.chkWHL2.Name = "chkWHL2";
             this.chkWHL2.Size = new System.Drawing.Size(84, 17);
             this.chkWHL2.TabIndex = 14;
-            this.chkWHL2.Tag = "13";
+            this.chkWHL2.Tag = "6";
             this.chkWHL2.Text = "OUT_GPO2";
             this.chkWHL2.UseVisualStyleBackColor = true;
             // 
