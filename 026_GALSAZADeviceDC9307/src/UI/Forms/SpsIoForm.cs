@@ -485,6 +485,14 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         // send is retried on the next pass.
         if (bSetNewProgram)
         {
+          // Shunts changed here go back before the program changes.
+          if (IsDms(kanal[0]) && oldShunX != cboShunX.SelectedIndex)
+            _protocol.SendCommand(string.Format("DMSH! 0,{0}", oldShunX));
+          if (IsDms(kanal[1]) && oldShunY1 != cboShunY1.SelectedIndex)
+            _protocol.SendCommand(string.Format("DMSH! 1,{0}", oldShunY1));
+          if (IsDms(kanal[2]) && oldShunY2 != cboShunY2.SelectedIndex)
+            _protocol.SendCommand(string.Format("DMSH! 2,{0}", oldShunY2));
+
           if (_protocol.SendCommand(string.Format("PRNR! {0}", numProgram.Value)))
           {
             bSetNewProgram = false;
@@ -803,8 +811,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms
           }
         }
       }
-      // After the loop, each shunt the operator changed is set back to the index read at start, so
-      // shunt calibration never outlasts the dialog.
+      // After the loop, each shunt the operator changed is set back to the index read for the
+      // active program, so shunt calibration never outlasts the dialog.
       if (IsDms(kanal[0]))
       {
         if (_protocol.SendCommand("DMSH? 0"))
@@ -921,12 +929,11 @@ namespace GALSAZA.Device.DC9307.UI.Forms
       bool bIN_TARAX = ((s2 & 32) == 32);
       bool bIN_TARAY1 = ((s2 & 64) == 64);
       bool bIN_TARAY2 = ((s2 & 128) == 128);
-      // s3 is a byte, so these masks above 255 are never true and the SWITCH labels always keep
-      // the default color.
-      bool bIN_SW1 = ((s3 & 256) == 256);
-      bool bIN_SW2 = ((s3 & 512) == 512);
-      bool bIN_SW3 = ((s3 & 1024) == 1024);
-      bool bIN_SW4 = ((s3 & 2048) == 2048);
+      // The four SWITCH inputs are the lowest four bits of s3.
+      bool bIN_SW1 = ((s3 & 1) == 1);
+      bool bIN_SW2 = ((s3 & 2) == 2);
+      bool bIN_SW3 = ((s3 & 4) == 4);
+      bool bIN_SW4 = ((s3 & 8) == 8);
 
       if (bIN_PROG0)
         labIN_E0.BackColor = System.Drawing.Color.Yellow;
