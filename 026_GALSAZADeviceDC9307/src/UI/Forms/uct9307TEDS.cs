@@ -109,7 +109,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                     string tedsComboBoxSource = global::GALSAZA.Device.DC9307.Properties.Resources.ResourceManager.GetString(commandAttrs[0].ComboBoxValues, global::GALSAZA.Device.DC9307.Properties.Resources.Culture);
                     string tedsUnit = global::GALSAZA.Device.DC9307.Properties.Resources.ResourceManager.GetString(commandAttrs[0].TedsUnit, global::GALSAZA.Device.DC9307.Properties.Resources.Culture);
 
-                    titleValue = tedsTitle;
+                    titleValue = string.IsNullOrEmpty(tedsTitle) ? pi.Name : tedsTitle;
 
                     // Überschrift einfügen
                     if (!string.IsNullOrEmpty(tedsTitleSeperator) && tedsTitleSeperator != titleSeperator)
@@ -152,7 +152,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
                         this.tblTedsData.GetControl(titleValue).NumericDecimalPlaces = 6;
                     }
-                    else if (commandAttrs[0].TedsDataType.Equals(typeof(ushort)))
+                    else if (commandAttrs[0].TedsDataType != null && commandAttrs[0].TedsDataType.Equals(typeof(ushort)))
                     {
                         if (!string.IsNullOrEmpty(tedsComboBoxSource))
                         {
