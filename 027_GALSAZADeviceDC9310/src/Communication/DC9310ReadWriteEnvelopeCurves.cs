@@ -87,13 +87,13 @@ namespace GALSAZA.Device.DC9310.Communication
       string payLoadYTR;
 
       var bSuccess = ExecuteReadCommand(protocol, "KXWE?", out payLoadXWE);
-      bSuccess = ExecuteReadCommand(protocol, "KYWE?", out payLoadYWE);
-      bSuccess = ExecuteReadCommand(protocol, "KYMI?", out payLoadYMI);
-      bSuccess = ExecuteReadCommand(protocol, "KYMA?", out payLoadYMA);
-      bSuccess = ExecuteReadCommand(protocol, "KYSU?", out payLoadYSU);
-      bSuccess = ExecuteReadCommand(protocol, "KYTR?", out payLoadYTR);
+      bSuccess &= ExecuteReadCommand(protocol, "KYWE?", out payLoadYWE);
+      bSuccess &= ExecuteReadCommand(protocol, "KYMI?", out payLoadYMI);
+      bSuccess &= ExecuteReadCommand(protocol, "KYMA?", out payLoadYMA);
+      bSuccess &= ExecuteReadCommand(protocol, "KYSU?", out payLoadYSU);
+      bSuccess &= ExecuteReadCommand(protocol, "KYTR?", out payLoadYTR);
 
-      return true;
+      return bSuccess;
     }
 
     private bool ExecuteSendDataCommand(IBCCCommunicationProtocol protocol, String command, List<List<byte>> dataToSend)
