@@ -142,6 +142,8 @@ namespace GALSAZA.Device.DC9310.Communication
                 return EBCDMeasState.DeviceAcquisitionError;
             if (ProgressForm.IsCancelled)
                 return EBCDMeasState.DeviceAcquisitionCanceled;
+            if (!_readWriteTask.Result)
+                return EBCDMeasState.DeviceAcquisitionError;
             // A non-empty first curve means curves were read, which is reported as changed
             // results. Otherwise only parameters count as read, including at depths where curves
             // are skipped.
@@ -554,9 +556,9 @@ namespace GALSAZA.Device.DC9310.Communication
                         ProgressIncrementNext();
                         continue;
                     }
-                    // This uses the programNo argument, so with -1 the -1 goes into the command
-                    // even after the device reported a program number.
-                    command = string.Format(attribute.Command, "?", programNo);
+                    // This uses the program number, which with -1 is the one the device
+                    // reported.
+                    command = string.Format(attribute.Command, "?", progNo);
                     bool result = Protocol.SendCommand(command);
                     if (result)
                     {
