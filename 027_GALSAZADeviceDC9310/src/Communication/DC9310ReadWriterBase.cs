@@ -103,9 +103,9 @@ namespace GALSAZA.Device.DC9310.Communication
 
             // aktualisiere IDEN
             success = protocol.SendCommand("IDEN?");
-            if (success && protocol.ErrorCode == EBCCCommunicationErrors.None)
+            if (isOk && success && protocol.ErrorCode == EBCCCommunicationErrors.None)
             {
-                UpdateDeviceIdenData(device as CBD9310Device, splits[1].Trim());
+                UpdateDeviceIdenData(device as CBD9310Device, protocol.Payload);
             }
 
             // Reaching this point means the unit answered, so it counts as online whether or not
