@@ -310,9 +310,12 @@ namespace GALSAZA.Device.DC9310.Communication.Protocol
                         break;
                     }
                 }
+                if (!noError)
+                {
+                    break;
+                }
             }
-            // A failed block does not stop the loop; later blocks are still sent and only the last
-            // block's result is returned.
+            // A failed block stops the loop; later blocks are not sent and false is returned.
             this.Port.StopTimer();
             return noError;
         }
