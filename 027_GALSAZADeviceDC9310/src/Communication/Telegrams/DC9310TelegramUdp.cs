@@ -270,6 +270,7 @@ namespace GALSAZA.Device.DC9310.Communication.Telegrams
 						}
 					}
 				}
+				if (commaCount < 4) decodeStart = etxPos;
 				var tmpDataByteListRecieve = new List<byte>();
 				tmpDataByteListRecieve.AddRange(tmpReceive.GetRange(0, decodeStart));
 				tmpDataByteListRecieve.AddRange(CodeUdpMessage(tmpReceive.GetRange(decodeStart, etxPos - decodeStart), true, 0));
@@ -316,7 +317,7 @@ namespace GALSAZA.Device.DC9310.Communication.Telegrams
 					{
 						beginWalk += payloadSplit[i].Length + 1;
 					}
-					SlstPayload.Add(packageSequenceNr, payload.Substring(beginWalk));
+					SlstPayload.Add(packageSequenceNr, payload.Substring(Math.Min(beginWalk, payload.Length)));
 				}
 				else
 				{
