@@ -268,7 +268,7 @@ namespace GALSAZA.Device.DC9310.Converter
 
             for (int loop1 = 0; loop1 < list.Count; loop1++)
             {
-                ndbyte.Add((long)((double)(((double)list[loop1]) / K + M) - prev));
+                ndbyte.Add((long)((double)(((double)list[loop1]) / K + M)) - prev);
                 prev = (long)((double)(((double)list[loop1]) / K + M));
             }
             int counter = 0;
