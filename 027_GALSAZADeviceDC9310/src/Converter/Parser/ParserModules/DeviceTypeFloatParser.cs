@@ -40,11 +40,12 @@ namespace GALSAZA.Device.DC9310.Converter.Parser.ParserModules
 
       // Drops every character except digits, '.' and '-', so units, spaces and signs such as '+'
       // are removed before any check.
+      string rawValue = deviceValue;
       deviceValue = CBCUFormat.FilterAllowedChars(deviceValue, "1234567890.-");
 
-      // After filtering, these two device replies are reported as NaN with success true, so
-      // callers cannot tell them from a parsed value by the return alone.
-      if (deviceValue == "909090" || deviceValue == "<<<>>>")
+      // These two device replies (the first after filtering, the second as received) are reported
+      // as NaN with success true, so callers cannot tell them from a parsed value by the return alone.
+      if (deviceValue == "909090" || rawValue == "<<<>>>")
       {
         parseValue = (T)(object)float.NaN;
         return true;
