@@ -516,7 +516,7 @@ namespace GALSAZA.Device.DC9310.Device
                 int.TryParse(this.OptionSensoric, out num);
                 // Only bit 0 is combined into the stored text. With "4" stored and value true, the
                 // result is "5".
-                this.OptionSensoric = (num | (value ? 1 : 0)).ToString();
+                this.OptionSensoric = (value ? (num | 1) : (num & ~1)).ToString();
                 NotifyPropertyChangedAspectHolderA.NotifyAspect494.OnSuccess(args);
             }
         }
@@ -544,7 +544,7 @@ namespace GALSAZA.Device.DC9310.Device
                 int.TryParse(this.OptionCommunication, out num);
                 // Only bit 2 (value 4) is combined into the stored text, so the Ethernet and
                 // Profibus bits are kept. For example, "2" with value true becomes "6".
-                this.OptionCommunication = (num | (value ? 4 : 0)).ToString();
+                this.OptionCommunication = (value ? (num | 4) : (num & ~4)).ToString();
                 NotifyPropertyChangedAspectHolderA.NotifyAspect495.OnSuccess(args);
             }
         }
