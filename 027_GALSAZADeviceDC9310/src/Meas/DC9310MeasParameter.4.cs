@@ -875,7 +875,7 @@ namespace GALSAZA.Device.DC9310.Meas
                 }
 
                 // Erste file immer abdrucken
-                if (Curves != null)
+                if (Curves != null && Curves.Count > 0)
                 {
                     sRange = "CURVES";
 
