@@ -63,7 +63,7 @@ namespace GALSAZA.Device.DC9310.Meas
         {
             DC9310MeasSimpleMeasCurve curves;
             // Ich wollte aus Archiven abgelegte ".bpo" Kurve laden, können diese ohne Konvertierung verwet werden.
-            if (Path.GetExtension(filename).ToLower() == ".bpo")
+            if (Path.GetExtension(filename)?.ToLower() == ".bpo")
             {
                 CBD9310Pluging pluging = new CBD9310Pluging();
                 IBCPMeasParameters oldCurves = pluging.LoadOldMeasParameterObjectFromFile(filename);
@@ -107,7 +107,7 @@ namespace GALSAZA.Device.DC9310.Meas
         /// </summary>
         public override void LoadParameter()
         {
-            // A null filename makes Path.GetExtension return null, so ToLower throws here.
+            // A null filename has no extension, so it is passed on to the persistence provider.
             LoadParameter(null);
         }
         private void NummeriereKurven()
