@@ -788,8 +788,8 @@ namespace GALSAZA.Device.DC9310.Meas.Excel
             currentSubCategorie = currentMainCategorie.SubCategories.Add(string.Format("{0} {1}, {2}{3}", Resources.REP_MeasCurveChannel, "X", "Y", ""));
 
             // Only the point count of the first curve drives the loop, and the curve titles are
-            // "1" to "n". A non-null but empty Curves list throws at index 0.
-            if (p.Curves != null)
+            // "1" to "n". A non-null but empty Curves list adds no curve points.
+            if ((p.Curves != null) && (p.Curves.Count > 0))
             {
                 // Curve points
                 for (int i = 1; i <= p.Curves[0].Count; i++)
