@@ -149,7 +149,7 @@ namespace GALSAZA.Device.DC9310.Meas.Sql {
                 evaluationResultsTable.Columns.Add(Replace(rm.GetString("REP_Creator", ci)), params9310.Info_Creator.GetType());
                 evaluationRow[Replace(rm.GetString("REP_Creator", ci))] = params9310.Info_Creator;
             } else {
-                evaluationResultsTable.Columns.Add(Replace(rm.GetString("REP_Creator", ci)), params9310.Info_Creator.GetType());
+                evaluationResultsTable.Columns.Add(Replace(rm.GetString("REP_Creator", ci)), typeof(string));
                 evaluationRow[Replace(rm.GetString("REP_Creator", ci))] = "";
             }
 
@@ -166,15 +166,15 @@ namespace GALSAZA.Device.DC9310.Meas.Sql {
                 evaluationResultsTable.Columns.Add(Replace(rm.GetString("Documentation", ci) + rm.GetString("Remark", ci)), params9310.DocuRemark.GetType());
                 evaluationRow[Replace(rm.GetString("Documentation", ci) + rm.GetString("Remark", ci))] = params9310.DocuRemark;
             } else {
-                evaluationResultsTable.Columns.Add(Replace(rm.GetString("Documentation", ci) + rm.GetString("Remark", ci)), params9310.DocuRemark.GetType());
+                evaluationResultsTable.Columns.Add(Replace(rm.GetString("Documentation", ci) + rm.GetString("Remark", ci)), typeof(string));
                 evaluationRow[Replace(rm.GetString("Documentation", ci) + rm.GetString("Remark", ci))] = "";
             }
 
             if (!string.IsNullOrEmpty(params9310.DocuGroupCaption)) {
-                evaluationResultsTable.Columns.Add(Replace(rm.GetString("Documentation", ci) + rm.GetString("NameInTheGroup", ci)), params9310.DocuRemark.GetType());
+                evaluationResultsTable.Columns.Add(Replace(rm.GetString("Documentation", ci) + rm.GetString("NameInTheGroup", ci)), typeof(string));
                 evaluationRow[Replace(rm.GetString("Documentation", ci) + rm.GetString("NameInTheGroup", ci))] = params9310.DocuGroupCaption;
             } else {
-                evaluationResultsTable.Columns.Add(Replace(rm.GetString("Documentation", ci) + rm.GetString("NameInTheGroup", ci)), params9310.DocuRemark.GetType());
+                evaluationResultsTable.Columns.Add(Replace(rm.GetString("Documentation", ci) + rm.GetString("NameInTheGroup", ci)), typeof(string));
                 evaluationRow[Replace(rm.GetString("Documentation", ci) + rm.GetString("NameInTheGroup", ci))] = "";
             }
             
