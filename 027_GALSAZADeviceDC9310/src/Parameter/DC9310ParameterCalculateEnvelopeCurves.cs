@@ -405,7 +405,8 @@ namespace GALSAZA.Device.DC9310.Parameter
                     wert = wert * -1;
                 _Anzahl_huell_fenst = (int)(wert / 2);
             }
-            _Delta_x_huell_fenst = _Delta_x_huell_fenst * Kx;
+            if (Kx != 0)
+                _Delta_x_huell_fenst = _Delta_x_huell_fenst * Kx;
 
             // Bestimmung der Hüllkurvenpunkte für x-Achsenabschnitte unterschiedlicher Länge
             i = 0;
