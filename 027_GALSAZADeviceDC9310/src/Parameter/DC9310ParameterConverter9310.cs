@@ -110,7 +110,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             Init(ENCRYPT_STRING);
             int i;
             var ats = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(text);
-            var st1 = (char) ats[1];
+            var st1 = ats.Length > 1 ? (char) ats[1] : '\0';
             for (i = 0; i < text.Length; i++)
             {
                 ChrSourceBuffer[i] = text[i] > 127 ? text[i] - 256 : text[i];
