@@ -673,8 +673,8 @@ namespace GALSAZA.Device.DC9310.Parameter
             list.Add(new BCUIComboBoxItem<string>("2NC", Resources.UI_UctrPieiLabel1));
             list.Add(new BCUIComboBoxItem<string>("5NC", Resources.UI_UctrPieiLabel2));
             list.Add(new BCUIComboBoxItem<string>("10NC", Resources.UI_UctrPieiLabel3));
-            list.Add(new BCUIComboBoxItem<string>("2NC", Resources.UI_UctrPieiLabel4));
-            list.Add(new BCUIComboBoxItem<string>("5NC", Resources.UI_UctrPieiLabel5));
+            list.Add(new BCUIComboBoxItem<string>("20NC", Resources.UI_UctrPieiLabel4));
+            list.Add(new BCUIComboBoxItem<string>("50NC", Resources.UI_UctrPieiLabel5));
             list.Add(new BCUIComboBoxItem<string>("100NC", Resources.UI_UctrPieiLabel6));
             list.Add(new BCUIComboBoxItem<string>("200NC", Resources.UI_UctrPieiLabel7));
             list.Add(new BCUIComboBoxItem<string>("400NC", Resources.UI_UctrPieiLabel8));
