@@ -297,8 +297,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
 
         /// <summary>
         /// The problem list is kept between calls. Each check removes its own keys before adding
-        /// again, so the result reflects only the current values. Keys that are never removed here,
-        /// such as STSP_STOP, stay in the list once added. Returns true only when the list is
+        /// again, so the result reflects only the current values. Keys that are never removed here
+        /// stay in the list once added. Returns true only when the list is
         /// empty, including entries left from other sources.
         /// </summary>
         public bool ValidateSettings(int iFwVersion, CBD9310Device device)
@@ -419,9 +419,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
 
             #region Messfunktions und Bezugs-Einstellungen
 
-            // This clears any BZUG problem, including the one the trend check above just added, so
-            // only the Y=F(T) rule below survives.
-            ValidatingProblems.Remove("BZUG");
+            // This clears any BZUG problem, except the one the trend check above adds for the
+            // envelope with block reference.
+            if (!(hkrv1 && GetValue<string>("BZUG").Equals("BLF")))
+                ValidatingProblems.Remove("BZUG");
             if (MeasureFunction == "Y=F(T)")
             {
                 if ((ReferenceSetting == "END") || (ReferenceSetting == "BLF"))
@@ -437,6 +438,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
             }
 
             // Stop must be strictly greater than start. Equal values are reported too.
+            ValidatingProblems.Remove("STSP_STOP");
             if (STSP_STOP <= STSP_START)
             {
                 ValidatingProblems.AddFormat("STSP_STOP", "MEASUREMENT",
