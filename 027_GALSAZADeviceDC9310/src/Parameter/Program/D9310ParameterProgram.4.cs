@@ -293,6 +293,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
                 // Ky is read back from EnvelopeScale, mirroring the setter, so a change to
                 // EnvelopeScale is what appears as Ky in the next header built here.
                 DC9310KRVA.KRVA_Ky = EnvelopeScale;
+                DC9310KRVA.KRVA_Count = KRVA_Count;
+                DC9310KRVA.KRVA_Overcount = KRVA_Overcount;
                 return DC9310KRVA;
             }
         }
