@@ -187,6 +187,8 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Base
             }
 
             this.TabPages.Remove(tp);
+            tp.Controls.Clear();
+            tp.Dispose();
             _dictValueControls.Remove(strTitle);
             _dictValueControlsVirtual.Remove(strTitle);
             _slstTabPages.Remove(iNo);
