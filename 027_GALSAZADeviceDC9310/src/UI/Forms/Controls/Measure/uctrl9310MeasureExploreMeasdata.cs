@@ -122,9 +122,15 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Measure
             // RemoveAllTabs runs before the null check, so a null parameter leaves the control
             // with no tabs.
             RemoveAllTabs();
+            IsInInit = true;
             MeasDataParameter = measData;
 
-            if (MeasDataParameter == null) return false;
+            if (MeasDataParameter == null)
+            {
+                MeldaTra.UI.Utilities.SuspendUpdate.Resume(this);
+                IsInInit = false;
+                return false;
+            }
 
             var allMeaswerte = MeasDataParameter.GetMeasValuesObjects();
 
