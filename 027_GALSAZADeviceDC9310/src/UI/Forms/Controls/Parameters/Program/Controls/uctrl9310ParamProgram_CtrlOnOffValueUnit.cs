@@ -42,9 +42,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
         protected override void UpdateLanguageUI()
         {
             this.SuspendLayout();
-            // Resets the state to index 0. This raises SelectedIndexChanged, which runs
+            // Selects index 0 when no state is selected. This raises SelectedIndexChanged, which runs
             // SetEnabledState again.
-            this.cboState.SelectedIndex = 0;
+            if (this.cboState.SelectedIndex < 0)
+                this.cboState.SelectedIndex = 0;
             this.ResumeLayout();
         }
         private void cboState_SelectedIndexChanged(object sender, EventArgs e)
