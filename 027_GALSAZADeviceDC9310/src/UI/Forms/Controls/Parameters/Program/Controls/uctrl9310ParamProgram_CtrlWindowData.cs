@@ -76,6 +76,8 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
         /// </summary>
         private void cboFtyp_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cboFtyp.SelectedValue == null) return;
+
             cboFaus.Visible = !cboFtyp.SelectedValue.ToString().Contains("BLOCK");
             cboFein.Enabled = !cboFtyp.SelectedValue.ToString().Contains("AUS") && !cboFtyp.SelectedValue.ToString().Contains("ONLINE");
             cboFaus.Enabled = !cboFtyp.SelectedValue.ToString().Contains("AUS") && !cboFtyp.SelectedValue.ToString().Contains("ONLINE");
