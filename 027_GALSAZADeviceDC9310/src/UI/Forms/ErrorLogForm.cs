@@ -185,7 +185,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms
 
                 this.AppContext.GetService<IBCPPersistenceProvider>().Save<DC9310LogParameterLOGD>(openFileDialog.FileName, _logDataModel);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, DC9310Resources.ErrorLogMemory, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void cmdLoad_Click(object sender, EventArgs e)
