@@ -167,11 +167,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms
 
             bool isRebootlSended = false;
             // Network settings are sent only when address, gateway, subnet or UDP port differ from
-            // the clone taken at construction. By operator precedence the IsEthernet check binds
-            // only to the IP address comparison, so a changed gateway, subnet or port enters this
-            // branch without it.
-            if (((CBD9310Device)this._device).IsEthernet && this._deviceOriginal.IpAddress.Address != this._device.IpAddress.Address || ((CBD9310Device)this._deviceOriginal).Gateway.Address != ((CBD9310Device)this._device).Gateway.Address || ((CBD9310Device)this._deviceOriginal).Subnet.Address != ((CBD9310Device)this._device).Subnet.Address ||
-                ((CBD9310Device)this._deviceOriginal).UdpPort != ((CBD9310Device)this._device).UdpPort)
+            // the clone taken at construction. The IsEthernet check applies to all four
+            // comparisons, so non-Ethernet devices never enter this branch.
+            if (((CBD9310Device)this._device).IsEthernet && (this._deviceOriginal.IpAddress.Address != this._device.IpAddress.Address || ((CBD9310Device)this._deviceOriginal).Gateway.Address != ((CBD9310Device)this._device).Gateway.Address || ((CBD9310Device)this._deviceOriginal).Subnet.Address != ((CBD9310Device)this._device).Subnet.Address ||
+                ((CBD9310Device)this._deviceOriginal).UdpPort != ((CBD9310Device)this._device).UdpPort))
             {
                 // The serial is padded to 10 characters; the addresses are sent as hex, followed
                 // by the UDP port.
