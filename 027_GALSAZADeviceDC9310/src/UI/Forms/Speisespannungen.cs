@@ -153,8 +153,9 @@ namespace GALSAZA.Device.DC9310.UI.Forms
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(String.Format("{0}\n\n{1}: {2}", "Fehler beim Einstellen des Gerätes aufgetreten!", Properties.Resources.Error, ex.Message), "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
