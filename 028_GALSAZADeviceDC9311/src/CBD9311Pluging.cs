@@ -554,7 +554,7 @@ namespace GALSAZA.Device.DC9311
 				var payload = protocol.Payload;
 				var identities = payload.Split(',');
 
-				if (identities.Length < 2) return null;
+				if (identities.Length < 3) return null;
 
 				// GeräteTypen feststellen... und mit meinem Gerät abgleichen...
 				if (identities[0].ToUpper() != "Digiforce Typ 9311".ToUpper()) return null;
