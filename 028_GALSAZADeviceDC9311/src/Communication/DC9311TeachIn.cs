@@ -636,10 +636,16 @@ namespace GALSAZA.Device.DC9311.Communication
                             output = Microsoft.VisualBasic.Interaction.InputBox(Resources.TedsSelectDirectionMessage, Resources.TedsSelectDirectionTitle, "0");
                         }
 
-                        // Cancel returns false after MEFR 0 and the changed parameter write,
-                        // without running the restore steps below. Finally still disposes the
-                        // protocol and restores the timeout.
-                        if (output == "") return false;
+                        // Cancel writes the original parameters back, sends MEFR 1 and returns
+                        // false. Finally still disposes the protocol and restores the timeout.
+                        if (output == "")
+                        {
+                            res = readWriteParameter.WriteParameterTeachInToDevice(communicationProtocol, device, parameterModelOriginal);
+                            if (!res) throw new Exception(@"WriteParameterTeachInToDevice parameterModelOriginal");
+                            res = communicationProtocol.SendCommand(@"MEFR! 1", 1);
+                            if (!res) throw new Exception(communicationProtocol.CurrentCommand);
+                            return false;
+                        }
                     }
                 }
 
@@ -835,9 +841,16 @@ namespace GALSAZA.Device.DC9311.Communication
                             output = Microsoft.VisualBasic.Interaction.InputBox(Resources.TedsSelectDirectionMessage, Resources.TedsSelectDirectionTitle, "0");
                         }
 
-                        // Cancel returns false without restoring the original parameters or
-                        // sending MEFR 1.
-                        if (output == "") return false;
+                        // Cancel restores the original parameters, sends MEFR 1 and returns
+                        // false.
+                        if (output == "")
+                        {
+                            res = readWriteParameter.WriteParameterTeachInToDevice(communicationProtocol, device, parameterModelOriginal);
+                            if (!res) throw new Exception(@"WriteParameterTeachInToDevice parameterModelOriginal");
+                            res = communicationProtocol.SendCommand(@"MEFR! 1", 1);
+                            if (!res) throw new Exception(communicationProtocol.CurrentCommand);
+                            return false;
+                        }
                     }
                 }
 
