@@ -40,10 +40,10 @@ namespace GALSAZA.Device.DC9311.Meas
           }
 
           /// <summary>
-          /// Unlike the other FRER entries, this one has no IsMeasResult flag, so it is not marked
-          /// as a measurement result even though it uses the same command, order and defaults.
+          /// Like the other FRER entries, this one has the IsMeasResult flag, so it is marked
+          /// as a measurement result and uses the same command, order and defaults.
           /// </summary>
-          [ABCRPropertyAttributeCommunication("FRER{0} {1},15", IsReadOnly = true, Order = 290)]
+          [ABCRPropertyAttributeCommunication("FRER{0} {1},15", IsReadOnly = true, IsMeasResult = true, Order = 290)]
           [ABCRPropertyAttributeSerialize("COMMON", "FRER_15", "0,Aus,909090.0,0")]
           [ABCRPropertyAttributeMeasDataAcquisitionDepth]
           [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.None, "", "")]
