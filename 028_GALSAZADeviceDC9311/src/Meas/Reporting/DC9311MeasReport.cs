@@ -126,9 +126,8 @@ namespace GALSAZA.Device.DC9311.Meas.Reporting
 				// Daten an die Liste anhängen
 				repobjlist.Add(repobj);
 				
-				// Each report object is added to the list before Dispose is called on it, and the
-				// list is handed to the report afterwards.
-				repobj.Dispose();
+				// Each report object is added to the list and disposed only after the report has
+				// been printed.
 			}
 			
 			// Report aktualisieren
@@ -139,6 +138,9 @@ namespace GALSAZA.Device.DC9311.Meas.Reporting
 			
 			// Report bereinigen
 			BCirep.Dispose();
+			
+			foreach (CBCRReportObject ro in repobjlist)
+				ro.Dispose();
 			
 			BCirepo = null;
 			
