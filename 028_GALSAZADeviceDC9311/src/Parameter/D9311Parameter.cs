@@ -128,9 +128,9 @@ namespace GALSAZA.Device.DC9311.Parameter
         }
 
         /// <summary>
-        /// Rebuilds DeviceUnits only when it is null, putting the user-defined BEIN_0..2 texts in
-        /// slots 0..2. An existing array, such as the constructor's default, keeps its placeholder
-        /// texts. Then recomputes all four unit strings, assigning each only when it changed.
+        /// Creates DeviceUnits when it is null, then puts the user-defined BEIN_0..2 texts in
+        /// slots 0..2, replacing placeholder texts such as the constructor's default.
+        /// Then recomputes all four unit strings, assigning each only when it changed.
         /// </summary>
         public void UpdateModelUnits()
         {
@@ -139,6 +139,9 @@ namespace GALSAZA.Device.DC9311.Parameter
             {
                 DeviceUnits = new string[] { BEIN_0, BEIN_1, BEIN_2, "mm", "N", "kN", "Nm", "Ncm", "grd", "bar", "V", "s", "ms" };
             }
+            DeviceUnits[0] = BEIN_0;
+            DeviceUnits[1] = BEIN_1;
+            DeviceUnits[2] = BEIN_2;
 
             var eHr = GetChanelUnit(0);
 
