@@ -1121,9 +1121,9 @@ namespace GALSAZA.Device.DC9311.Parameter
 
             if (bRet == FALSE) return FALSE;
 
-            // The index of the reduced curve's last point becomes the reference length. On the
-            // first curve this sets the size that later merges compare against.
-            _Lastindex_refwerte = (ende - start);//letztes arrayindex _X_ref
+            // For the first curve, the index of the reduced curve's last point becomes the reference
+            // length. On the first curve this sets the size that later merges compare against.
+            if (_Ref_counter == 1) _Lastindex_refwerte = (ende - start);//letztes arrayindex _X_ref
             // The first accepted curve becomes the reference unchanged, with zero spread; only
             // later curves are averaged in.
             if (_Ref_counter == 1)
