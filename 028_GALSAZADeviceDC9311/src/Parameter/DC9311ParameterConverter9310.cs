@@ -212,6 +212,7 @@ namespace GALSAZA.Device.DC9311.Parameter
             }
 
                 // Ab hier jedes Programm durchgehen!!!
+            D9311ParameterProgram templateProg = (D9311ParameterProgram)this._defaultParameter9311.Programs[0].Clone();
             for (int i = 0; i <= 15; i++)
             {
                     // Every slot is first marked inactive, so slots the old set lacks or holds as
@@ -223,11 +224,9 @@ namespace GALSAZA.Device.DC9311.Parameter
                     continue;
                 }
 
-                // Each program starts as a copy of program 0 of the default set. That set is also
-                // the converted set, so for i > 0 program 0 has already been replaced by the
-                // converted program 0. Later programs therefore inherit its settings wherever
-                // nothing below overwrites them.
-                D9311ParameterProgram prog = (D9311ParameterProgram)this._defaultParameter9311.Programs[0].Clone();                   
+                // Each program starts as a copy of program 0 of the default set, taken before any
+                // program was converted, so no program inherits settings of a converted program.
+                D9311ParameterProgram prog = (D9311ParameterProgram)templateProg.Clone();
 
                 CBCRModelReflectionTool crmpTool = new CBCRModelReflectionTool(prog);
 
@@ -414,10 +413,10 @@ namespace GALSAZA.Device.DC9311.Parameter
                                     prog.PIEI_Y = 4;
                             break;
                         case 50:
-                                    prog.PIEI_Y = 6;
+                                    prog.PIEI_Y = 5;
                             break;
                         case 100:
-                                    prog.PIEI_Y = 7;
+                                    prog.PIEI_Y = 6;
                             break;
                         case 200:
                                     prog.PIEI_Y = 7;
