@@ -347,6 +347,7 @@ namespace GALSAZA.Device.DC9311.Parameter
             }
             // All 16 target programs are first marked inactive. Only those whose section has a
             // PNAM become active again at the end of the loop.
+            D9311ParameterProgram templateProgram = (D9311ParameterProgram)_defaultParameter9311.Programs[0].Clone();
             for (int i = 0; i <= 15; i++)
             {
                 V9310Program = String.Format("PROGRAM{0}", i);
@@ -355,9 +356,9 @@ namespace GALSAZA.Device.DC9311.Parameter
                 rest = iniApi.ReadValue<String>(V9310Program, "PNAM", "", _parameterFile9310);
                 if (rest.Length<=0) continue;
 
-                // The new program is cloned from Programs[0]. Since the default and converted sets
-                // are one object, later passes clone whatever an earlier pass stored at index 0.
-                D9311ParameterProgram p =(D9311ParameterProgram) _defaultParameter9311.Programs[0].Clone();
+                // The new program is cloned from a copy of Programs[0] taken before the loop, so
+                // values stored at index 0 by an earlier pass are not inherited.
+                D9311ParameterProgram p =(D9311ParameterProgram) templateProgram.Clone();
 
                 // The reflection tool writes the switch properties by their built names, for
                 // example FEST_01 or FEAU_02_EL. Those names must match properties of the program.
@@ -518,7 +519,7 @@ namespace GALSAZA.Device.DC9311.Parameter
                     sw_Found = Single.TryParse(productNumber[1], NumberStyles.Float, _nfi, out float_Rest1);
                     if (sw_Found)
                         p.SCHA_1_Value = float_Rest1;
-                    p.SCHA_1_Reference = (productNumber[0] == "ABS" ? 0 : 1);
+                    p.SCHA_1_Reference = (productNumber.Length > 2 && productNumber[2] == "ABS" ? 0 : 1);
                     p.SCHA_1_Level = 1;
                 }
                 rest = iniApi.ReadValue<String>(V9310Program, "SCHB", "", _parameterFile9310);
@@ -529,7 +530,7 @@ namespace GALSAZA.Device.DC9311.Parameter
                     sw_Found = Single.TryParse(productNumber[1], NumberStyles.Float, _nfi, out float_Rest1);
                     if (sw_Found)
                         p.SCHA_2_Value = float_Rest1;
-                    p.SCHA_2_Reference = (productNumber[0] == "ABS" ? 0 : 1);
+                    p.SCHA_2_Reference = (productNumber.Length > 2 && productNumber[2] == "ABS" ? 0 : 1);
                     p.SCHA_2_Level = 1;
                 }
                 // A non-zero INVX/INVY flag negates the calibration bounds read below. The flags
@@ -683,13 +684,13 @@ namespace GALSAZA.Device.DC9311.Parameter
                         // 3, and anything above 20 gives code 4. A missing rating gives 0 and code
                         // 0.
                         float float_W = float_Rest_YDMS__Rating / 1000;
-                        if (float_W <= 0.002)
+                        if (float_W <= 0.002f)
                             p.DMEI_Y = 0;
-                        else if (float_W <= 0.004)
+                        else if (float_W <= 0.004f)
                             p.DMEI_Y = 1;
-                        else if (float_W <= 0.01)
+                        else if (float_W <= 0.01f)
                             p.DMEI_Y = 2;
-                        else if (float_W <= 0.02)
+                        else if (float_W <= 0.02f)
                             p.DMEI_Y = 3;
                         else
                             p.DMEI_Y = 4;
