@@ -269,7 +269,7 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
                 case 7:
                 case 8:
                 case 9:
-                    return GetChanelUnit(Model, 2); //Zeitkanal
+                    return "s"; //Zeitkanal
                 default:
                     throw new NotSupportedException("GetBZUG_YUnit: " + iBZUG);
             }
@@ -289,7 +289,7 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
                     return GetChanelUnit(Model, 1);
                 case 5:
                 case 6: //Zeitkanal
-                    return GetChanelUnit(Model, 2);
+                    return "s";
                 default:
                     throw new NotSupportedException("GetSTAM_Unit: " + iSTAM);
             }
