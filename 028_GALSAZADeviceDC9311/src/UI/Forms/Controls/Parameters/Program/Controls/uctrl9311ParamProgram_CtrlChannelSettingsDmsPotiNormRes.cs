@@ -216,6 +216,8 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
             // requires Device to be assigned first.
             this.cmdScanTeds.Enabled = _device.Online;
             this.cmdShowTedsInfo.Enabled = _device.Online;
+            this.cmdScanTeds.Visible = true;
+            this.cmdShowTedsInfo.Visible = true;
 		}
 
 
