@@ -131,15 +131,16 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
             labTerminal.Text = Resources.Terminal;
             labSensor.Text = Resources.Sensor;
 
+            // Handlers are detached while the lists are rebound, so rebinding does not write into
+            // ChanelValue, and they are subscribed only once when the language is updated again.
+            cboKANA1.SelectedValueChanged -= cboKANA1_SelectedValueChanged;
+            cboKANA2.SelectedValueChanged -= cboKANA2_SelectedValueChanged;
+
             cboKANA1.SetDataSource(_kanaMainValueList.ToArray(), "Value", "Text");
             cboKANA2.SetDataSource(_kanaAValueList.ToArray(), "Value", "Text");
 
-            // Guards against subscribing the handlers twice when the language is updated again.
-            if (!_isInitialize)
-            {
-                cboKANA1.SelectedValueChanged += cboKANA1_SelectedValueChanged;
-                cboKANA2.SelectedValueChanged += cboKANA2_SelectedValueChanged;
-            }
+            cboKANA1.SelectedValueChanged += cboKANA1_SelectedValueChanged;
+            cboKANA2.SelectedValueChanged += cboKANA2_SelectedValueChanged;
 
             _isInitialize = true;
 
