@@ -196,7 +196,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program {
                 #region Start-Mode
 
                 // NumericUpDown X ist sichtbar...
-                numSTAX_Value.Visible = cboSTAM.SelectedIndex > 0;
+                numSTAX_Value.Visible = false;
                 // Start index 0 needs no value, so the caption and unit are hidden there; indexes
                 // 1 to 4 show them.
                 labSTAM_Value.Visible = cboSTAM.SelectedIndex > 0;
@@ -333,6 +333,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program {
                     case 4: // in Bezieung Z (Weg) // Hier wird der Triggerwert des Weges gezeigt
                     case 5:
                         labBZUG_Value.Text = Properties.Resources.UI_UctrMeasuringModeBzugValueText2;
+                        numBEZY_Value.Visible = false;
                         numTRIY_Value.Visible = true;
                         break;
                 }
