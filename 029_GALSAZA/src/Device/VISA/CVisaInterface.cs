@@ -97,6 +97,10 @@ namespace GALSAZA.Device.VISA
             {
                 tmp = false;
             }
+            finally
+            {
+                session.Dispose();
+            }
             return tmp;
         }
 
@@ -136,6 +140,10 @@ namespace GALSAZA.Device.VISA
             catch (Ivi.Visa.VisaException ex)
             {
                 tmp = false;
+            }
+            finally
+            {
+                session.Dispose();
             }
             return tmp;
         }
