@@ -134,6 +134,7 @@ namespace GALSAZA.Devices.DCDevX
                 {
                     IsAvailable = true;
                 }
+                if (!IsAvailable) return IsAvailable;
 
                 ret = SendCommand("SOUR:VDC:RANG AUTO");
                 if (!ret) return ret;
