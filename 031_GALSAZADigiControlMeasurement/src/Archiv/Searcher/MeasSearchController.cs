@@ -94,13 +94,22 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
 
       public void Dispose()
       {
-         // Waiting and disposing happen only for a task that has already completed, so a running
-         // search is neither cancelled nor awaited here.
-         if (_searchTask != null && _searchTask.IsCompleted)
+         // A running search is cancelled. It is not awaited here: its events are invoked on the
+         // window's thread, which would wait on it. Only a completed task is disposed.
+         if (_searchTask != null)
          {
             StopSearch();
-            _searchTask.Wait();
-            _searchTask.Dispose();
+            if (_searchTask.IsCompleted)
+            {
+               try
+               {
+                  _searchTask.Wait();
+               }
+               catch (AggregateException) when (_searchTask.IsCanceled)
+               {
+               }
+               _searchTask.Dispose();
+            }
          }
 
          _selectedFiles?.Clear();
