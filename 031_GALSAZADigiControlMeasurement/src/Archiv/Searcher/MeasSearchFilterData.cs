@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using GALSAZA.DigiControl.Measurement.Forms.Archiv;
 
 namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
@@ -149,13 +150,14 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
 
         /// <summary>
         /// Wildcard to regex: "?" means one character, "*" means any run. Other regex
-        /// metacharacters are not escaped. Example: "AB?1*" becomes "^AB.1.*?$". A null input
+        /// metacharacters are escaped. Example: "AB?1*" becomes "^AB.1.*?$". A null input
         /// throws.
         /// </summary>
         static string RegExConverter(string textToConvert)
         {
-            textToConvert = textToConvert.Replace("?", ".");
-            textToConvert = textToConvert.Replace("*", ".*?");
+            textToConvert = Regex.Escape(textToConvert);
+            textToConvert = textToConvert.Replace("\\?", ".");
+            textToConvert = textToConvert.Replace("\\*", ".*?");
             return "^" + textToConvert + "$";
         }
 

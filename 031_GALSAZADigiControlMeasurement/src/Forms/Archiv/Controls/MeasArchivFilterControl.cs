@@ -240,11 +240,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
 			var searchFilter = new MeasSearchFilterData();
 			
 			searchFilter.FilterMode = _filterMode;
-			// A literal plus sign is escaped for the searcher. For example, "A+B" becomes "A\+B".
-			// Wildcards such as "*" pass through unchanged.
-			searchFilter.ComponentName = txtSearchBauteil.Text.Replace("+", @"\+");
-			searchFilter.ComponentBatch = txtSearchCharge.Text.Replace("+", @"\+");
-			searchFilter.ComponentSerialNo = txtSearchTeileSN.Text.Replace("+", @"\+");
+			// The texts go to the searcher as typed; it escapes them itself.
+			searchFilter.ComponentName = txtSearchBauteil.Text;
+			searchFilter.ComponentBatch = txtSearchCharge.Text;
+			searchFilter.ComponentSerialNo = txtSearchTeileSN.Text;
 
             // An unchecked picker leaves the date bound unset, so that side of the range is open.
             if (dtpDtSearchFrom.Checked)
