@@ -131,7 +131,10 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
                                         // folder, since the group strategy appends "_Group_"
                                         // itself in this mode.
                                         if (dirComponent.EndsWith(@"\_Group_"))
-                                            CheckSearchFiles(dirComponent.Replace(@"\_Group_", ""), filter);
+                                        {
+                                            if (!string.Equals(dirComponent.Replace(@"\_Group_", ""), dirMonDay, StringComparison.OrdinalIgnoreCase))
+                                                CheckSearchFiles(dirComponent.Replace(@"\_Group_", ""), filter);
+                                        }
                                         else
                                             CheckSearchFiles(dirComponent, filter);
                                     }
