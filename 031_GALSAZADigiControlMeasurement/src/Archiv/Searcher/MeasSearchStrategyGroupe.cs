@@ -101,7 +101,8 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
 
                 // The file name is parsed only when a name-based filter is active; otherwise
                 // ProzessGoupeFiles parses it later.
-                bool preFilterExtraction = filter.ComponentBatch != "*" || filter.ComponentSerialNo != "*" || filter.DeviceType != "*";
+                bool preFilterExtraction = filter.ComponentBatch != "*" || filter.ComponentSerialNo != "*" || filter.DeviceType != "*"
+                    || (filter.AdditionalFilterMode == EMeasArchivAdditionalFilterMode.DeviceSerialNo && filter.AdditionalFilterValue != "*");
 
                 if (preFilterExtraction == true)
                 {
