@@ -352,12 +352,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
 					else
 						dtpDtSearchTo.Value = DateTime.Now;
 					break;
-				// The pickers are unchecked but still hold values. The normalization below still
-				// runs on them.
+				// The pickers are unchecked but still hold values. The normalization below is
+				// skipped, because setting Value would check them again.
 				default: //beliebiges Datum
 					dtpDtSearchFrom.Checked = false;
 					dtpDtSearchTo.Checked = false;
-					break;
+					return;
 			}
 
 			// Widens the range to whole days: "from" becomes 00:00:00 and "to" becomes 23:59:59.
