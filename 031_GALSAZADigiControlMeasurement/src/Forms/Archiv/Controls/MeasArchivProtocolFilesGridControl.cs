@@ -32,8 +32,7 @@ public class MeasArchivProtocolFilesGridControl : BaseUserControl
 	{
 		InitializeComponent();
 		// The same list instance is bound in InitGrid and given the sort-state handler on Load;
-		// ProtocolFiles replaces the grid's DataSource but not this field, so later search results
-		// go to a list no longer shown.
+		// ProtocolFiles replaces both the grid's DataSource and this field, moving the handler along.
 		_colVisibleFiles = new SortedBindingList<ArchivMeasProtocolFileSlim>(new List<ArchivMeasProtocolFileSlim>());
 		InitGrid(dgvProtocolFiles, _colVisibleFiles);
 
@@ -61,7 +60,10 @@ public class MeasArchivProtocolFilesGridControl : BaseUserControl
 		set
 		{
 			// A null value is passed straight to the list constructor.
-			dgvProtocolFiles.DataSource = new SortedBindingList<ArchivMeasProtocolFileSlim>(value);
+			_colVisibleFiles.SortingStateEvent -= ColFoundFilesSortingStateEvent;
+			_colVisibleFiles = new SortedBindingList<ArchivMeasProtocolFileSlim>(value);
+			_colVisibleFiles.SortingStateEvent += ColFoundFilesSortingStateEvent;
+			dgvProtocolFiles.DataSource = _colVisibleFiles;
 		}
 	}
 	#endregion properties
@@ -69,6 +71,7 @@ public class MeasArchivProtocolFilesGridControl : BaseUserControl
 	private void MeasArchivProtocolFilesGridControl_Load(object sender, EventArgs e)
 	{
 		dgvProtocolFiles.SelectionChanged += dgvProtocolFiles_SelectionChanged;
+		_colVisibleFiles.SortingStateEvent -= ColFoundFilesSortingStateEvent;
 		_colVisibleFiles.SortingStateEvent += ColFoundFilesSortingStateEvent;
 		dgvProtocolFiles.MouseDoubleClick += dgvProtocolFiles_MouseDoubleClick;
 	}
