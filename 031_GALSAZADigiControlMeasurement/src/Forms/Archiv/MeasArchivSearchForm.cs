@@ -305,11 +305,13 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv
 
         void butResettStoragesPath_Click(object sender, EventArgs e)
         {
-            // Resets to the data folder, plus the archive folder for single protocols.
+            // Resets to the data folder and the default data folder, plus the archive folder for single protocols.
             _controllerProt.CurrentSearchPath = this.AppContext.ApplicationSettings.DirectoryData
+                + ";" + this.AppContext.ApplicationSettings.GetDefaultDataDir()
                 + ";" + this.AppContext.ApplicationSettings.DirectoryArchives;
 
-            _controllerGroup.CurrentSearchPath = this.AppContext.ApplicationSettings.DirectoryData;
+            _controllerGroup.CurrentSearchPath = this.AppContext.ApplicationSettings.DirectoryData
+                + ";" + this.AppContext.ApplicationSettings.GetDefaultDataDir();
 
             _controllerManGroup.CurrentSearchPath = this.AppContext.ApplicationSettings.DirectoryData;
 
