@@ -43,6 +43,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
             {
                 InitUserControl(measProtocol);
             }
+            _currentMeasObject = measProtocol;
 
             if (_measurementExploreDataControl != null)
             {
@@ -62,8 +63,11 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
             if (_measurementExploreDataControl != null)
             {
                 UserControl uco = _measurementExploreDataControl as UserControl;
-                this.panHostDataControl.Controls.Remove(uco);
-                uco.Dispose();
+                if (uco != null)
+                {
+                    this.panHostDataControl.Controls.Remove(uco);
+                    uco.Dispose();
+                }
                 _measurementExploreDataControl = null;
                 _currentMeasObject = null;
             }
