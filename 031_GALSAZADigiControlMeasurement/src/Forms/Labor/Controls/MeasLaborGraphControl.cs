@@ -62,7 +62,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
                 if (Controller.SelectedMeasProtocolsList != null && Controller.SelectedMeasProtocolsList.Count > 0)
                 {
                     if (_currentMainMeasObject == null || !_currentMainMeasObject.Equals(Controller.SelectedMeasProtocolsList[0]))
-                        InitView(Controller.SelectedMeasProtocolsList[0]);
+                        if (!InitView(Controller.SelectedMeasProtocolsList[0]))
+                            return;
 
                     UpdateView(Controller.SelectedMeasProtocolsList);                    
                 }
@@ -97,7 +98,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
             if (Controller.SelectedMeasProtocolsList != null && Controller.SelectedMeasProtocolsList.Count > 0)
             {
                 if (_currentMainMeasObject == null || !_currentMainMeasObject.Equals(Controller.SelectedMeasProtocolsList[0]))
-                    InitView(Controller.SelectedMeasProtocolsList[0]);
+                    if (!InitView(Controller.SelectedMeasProtocolsList[0]))
+                        return;
 
                 UpdateView(Controller.SelectedMeasProtocolsList);
             }
