@@ -380,10 +380,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor
                 }
                 finally
                 {
-                    // The plugin comes from the shared cache in GetPlugin, so disposing it here
-                    // affects every later lookup for the same device type in this run and in later
-                    // calls.
-                    plugIn.Dispose();
+                    // Only an instance that is not held in the shared cache of GetPlugin is
+                    // disposed here, so later lookups for the same device type stay usable.
+                    if (!_dictPlugInsChache.ContainsValue(plugIn)) plugIn.Dispose();
                     plugIn = null;
                 }
             }
@@ -1034,13 +1033,14 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor
         /// </summary>
         internal void RemoveSelectionProtocol()
         {
-            // Iterates over a copy; the selection itself is left unchanged and no selection event
+            // Iterates over a copy; afterwards the selection is emptied and the selection event
             // is raised.
             List<IBCPMeasParameters> measProtocol = SelectedMeasProtocolsList.ToList();
             foreach (IBCPMeasParameters mp in measProtocol)
             {
                 MeasProtocolsList.Remove(mp);
             }
+            UpdateSelectionList(new List<IBCPMeasParameters>());
         }
 
         private bool SaveFiles(bool saveDescriptionAndEditor)
