@@ -133,9 +133,13 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
             }
             else if (e.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
             {
-                // Only the items are cleared; groups and the item dictionary keep their entries,
-                // so later lookups may still find old items.
-                lvChecker.Items.Clear();
+                // The items and the item dictionary are cleared; groups keep their entries and are
+                // reused for the new items.
+                lock (_lvLocker)
+                {
+                    lvChecker.Items.Clear();
+                    _dictLvItems.Clear();
+                }
             }
         }
 
@@ -166,6 +170,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
                     // The item must be in the list before UpdateCheckerListViewItem, because the
                     // combo cell is addressed by lvItem.Index.
                     lvChecker.Items.Add(listViewItem);
+                    // The row may still hold the combo cell of an item shown before a recheck.
+                    lvChecker.UpdateComboBoxCell(listViewItem.Index, LV_SUBITEM_COMBO, checkResultItem.ActionList.MeasCheckActionStringCollection);
 
                     UpdateCheckerListViewItem(listViewItem);
                 }
