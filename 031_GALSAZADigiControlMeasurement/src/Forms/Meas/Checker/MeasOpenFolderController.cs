@@ -408,10 +408,15 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
                         if(resultItem.Device!=null) resultItem.Device.MeasGroupe = EBCPMeasGroupeType.None;
                         break;
                     case MeasCheckActionEnum.RemoveDeviceInThisTask:
-                        //Remove the System Device ID in all tasks
-                        _measuremenToCheck.Groups.RemoveAllDeviceTasks(resultItem.DeviceSystemId);
-                        //set Measurement flag
-                        if(resultItem.Device!=null) resultItem.Device.MeasGroupe = EBCPMeasGroupeType.None;
+                        //Remove only the tasks that assign the device a second time (with their slave)
+                        foreach (IBCMMeasurementGroupeTask grp in _measuremenToCheck.Groups)
+                        {
+                            foreach (var task in grp.MeasTasks.Where(t => t.MeasDeviceKey == resultItem.DeviceSystemId && t.ConfigurationState == EBCMMeasurementTaskConfigurationState.CfgDeviceIsAssignedTwice).ToList())
+                            {
+                                grp.MeasTasks.Remove(task);
+                                if (task is IBCMMeasurementDeviceMasterTask) grp.MeasTasks.Remove(((IBCMMeasurementDeviceMasterTask)task).Slave);
+                            }
+                        }
                         break;
                     case MeasCheckActionEnum.UpdateDeviceWithNewFoundComSettings:
 
