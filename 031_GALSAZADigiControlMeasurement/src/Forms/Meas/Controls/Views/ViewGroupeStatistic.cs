@@ -151,6 +151,14 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                     components.Dispose();
                 }
 
+                // Detach from the task, so it no longer raises redraws on this released view.
+                if (this._groupetask != null)
+                {
+                    this._groupetask.EventChanel -= this.GroupeTaskEventChanel;
+                    this._groupetask.MeasTasks.CollectionChanged -= this.GroupeTaskMeasTasksCollectionChanged;
+                    this._groupetask.MeasTasks.PropertyChanged -= this.TasksPropertyChanged;
+                }
+
                 // Empties the curves, objects and point lists before disposing the chart. The
                 // field is set to null to mark it as released.
                 if (this.ChartGroupeStatistic != null)
@@ -301,6 +309,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
         {
             // The statistic is reset first, then only the counts are redrawn. The labels do not
             // change.
+            if (this._groupetask == null)
+                return;
+
             this._groupetask.ResetStatistik();
             this.UpdateChart();
         }
