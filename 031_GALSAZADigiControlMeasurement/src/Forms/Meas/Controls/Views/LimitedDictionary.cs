@@ -54,6 +54,15 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
             get { return dictionary[key]; }
         }
 
+        public void Clear()
+        {
+            lock (lockEntry)
+            {
+                dictionary.Clear();
+                keys.Clear();
+            }
+        }
+
         public bool ContainsKey(IBCMMeasurementLogEntry key)
         {
             return dictionary.ContainsKey(key);

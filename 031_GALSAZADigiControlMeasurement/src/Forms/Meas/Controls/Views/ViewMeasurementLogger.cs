@@ -160,6 +160,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                 lvLogs.BeginUpdate();
 
                 lvLogs.Items.Clear();
+                _dictCurrentShowEntrys.Clear();
                 AddLogEntry(_measFormControler.Measurement.LogEntrys, lvLogs, false);
 
                 lvLogs.EndUpdate();
@@ -274,7 +275,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                         {
                             var deviceTask = entry as IBCMMeasurementLogEntryDeviceTask;
                             if (deviceTask.DeviceTask.Device == null)
-                                break;
+                                continue;
 
                             entryItem.SubItems.Add(deviceTask.DeviceTask.Device.ToString());
                             entryItem.SubItems.Add(deviceTask.DeviceTask.ToString());
