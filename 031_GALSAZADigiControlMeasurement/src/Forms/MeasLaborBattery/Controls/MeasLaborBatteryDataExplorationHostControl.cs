@@ -41,14 +41,15 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
 		/// </summary>
 		protected bool UpdateView(IBCPMeasParameters measProtocol)
 		{
-			// _currentMeasObject is never assigned a value here, so this test holds every time and
-			// the view is rebuilt on each call.
+			// _currentMeasObject is remembered once a view has been obtained, so the view is rebuilt
+			// only when none exists or the parameter type changes.
 			if (_currentMeasObject == null || _currentMeasObject.GetType() != measProtocol.GetType())
 			{
 				InitUserControl(measProtocol as IBCPMeasParameters);
 			}
 			if (_measurementExploreDataControl != null)
 			{
+				_currentMeasObject = measProtocol;
 				_measurementExploreDataControl.UpdateModel(measProtocol);
 				return true;
 			}
@@ -78,6 +79,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
 			// matching this parameter type.
 			ResetView();
 			_measurementExploreDataControl = Controller.GetMeasurementExploreDataControlToParamsObject(measProtocol);
+			if (_measurementExploreDataControl == null)
+				return;
 
 			_measurementExploreDataControl.GraphMarkerChangedEvent += MeasurementExploreDataControlGraphMarkerChangedEvent;
 			_measurementExploreDataControl.EvaluationObjectSelectedChangedEvent += MeasurementExploreDataControlEvaluationObjectSelectedChangedEvent;
