@@ -25,7 +25,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
     /// <summary>
     /// Hauptobjekt für die Graphanzeige
     /// </summary>
-    ArchivMeasProtocolFileSlim _currentMainMeasObject = null;
+    Core.Parameters.Contracts.IBCPMeasParameters _currentMainMeasObject = null;
 
 
     /// <summary>
@@ -72,7 +72,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
           // The graph is rebuilt only when the first selected protocol changes. Otherwise the
           // existing controller is reused and only its curves are updated.
           if (_currentMainMeasObject == null || !_currentMainMeasObject.Equals(Controller.SelectedMeasProtocolsList[0]))
-            InitView(Controller.SelectedMeasProtocolsList[0]);
+            if (!InitView(Controller.SelectedMeasProtocolsList[0]))
+              return;
           // The list is redrawn on every selection event, so added or removed secondary protocols
           // show up even when the main protocol stays the same.
           UpdateView(Controller.SelectedMeasProtocolsList);
@@ -83,7 +84,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
           // a new graph controller.
           _currentMainMeasObject = null;
           if (_graphController != null)
+          {
             _graphController.Dispose();
+            _graphController = null;
+          }
         }
       }
     }
@@ -115,7 +119,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
       if (Controller.SelectedMeasProtocolsList != null && Controller.SelectedMeasProtocolsList.Count > 0)
       {
         if (_currentMainMeasObject == null || !_currentMainMeasObject.Equals(Controller.SelectedMeasProtocolsList[0]))
-          InitView(Controller.SelectedMeasProtocolsList[0]);
+          if (!InitView(Controller.SelectedMeasProtocolsList[0]))
+            return;
         UpdateView(Controller.SelectedMeasProtocolsList);
         _graphController.UpdateModel(Controller.SelectedMeasProtocolsList[0]);
       }
@@ -135,6 +140,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
       if (_graphController != null)
         _graphController.Dispose();
 
+      _currentMainMeasObject = null;
       // Logging-Graph View
       _graphController = Controller.GetMeasurementGraphControllerToParamsObject(mainProtocol);
       // Returns false when the controller cannot provide a graph controller for this protocol.
@@ -148,6 +154,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
         // The user's graph mode and zoom are set before InitControler, so the graph starts with
         // them.
         _graphController.InitControler(measGraph, mainProtocol);
+        _currentMainMeasObject = mainProtocol;
         return true;
       }
       else
