@@ -219,6 +219,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
                 if (Controller != null)
                 {//first unbind!
                     RemoveBinding();
+                    Controller.ActionEventChanel -= Controller_ActionEventChanel;
                 }
                 
                 base.LaborController = value;
@@ -227,9 +228,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
                 {
                     CreateBindings();
                     _bindings.SetBindings(Controller);
-                    // The handler is added each time a controller is assigned and is never removed
-                    // here. Assigning the same controller again therefore subscribes the handler a
-                    // second time.
+                    // The handler is added each time a controller is assigned; it is removed from
+                    // the previous controller above before the new one is set.
                     Controller.ActionEventChanel += new EventHandler<GALSAZA.DigiControl.Measurement.Forms.Labor.EALaboratoryBaseEventArgs>(
                          Controller_ActionEventChanel);                    
                 }
