@@ -336,9 +336,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery
 				}
 				finally
 				{
-					// This disposes the instance held in the plug-in cache, so later GetPlugin
-					// calls for the same device type return that disposed instance.
-					plugIn.Dispose();
+					// Only an instance not held in the plug-in cache is disposed, so later
+					// GetPlugin calls for the same device type still get a usable instance.
+					if (!_dictPlugInsChache.ContainsValue(plugIn))
+						plugIn.Dispose();
 					plugIn = null;
 				}
 			}
