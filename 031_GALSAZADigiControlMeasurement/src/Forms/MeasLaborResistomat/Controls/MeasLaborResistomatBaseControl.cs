@@ -1,3 +1,4 @@
+using System;
 using MeldaTra.Measurement.Contracts;
 using GALSAZA.DigiControl.Measurement.Forms.Labor;
 
@@ -16,16 +17,23 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
         public MeasLaborResistomatBaseControl()
         {
             InitializeComponent();
+            Disposed += OnControlDisposed;
+        }
+
+        private void OnControlDisposed(object sender, EventArgs e)
+        {
+            var controller = Controller;
+            LaborController = null;
+            if (controller != null)
+                controller.Dispose();
         }
 
         /// <summary>
         /// Hides Control.Dispose rather than overriding it, so it runs only when called through
-        /// this type; it disposes the controller before the control itself.
+        /// this type; the controller is unhooked and disposed by the Disposed handler on every path.
         /// </summary>
         public void Dispose()
         {
-            if (Controller != null)
-                Controller.Dispose();
             base.Dispose(true);
         }
 
