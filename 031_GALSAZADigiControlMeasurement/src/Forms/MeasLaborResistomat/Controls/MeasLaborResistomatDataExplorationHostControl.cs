@@ -62,13 +62,16 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
         {
             if (_measurementExploreDataControl != null)
             {
-                // Assumes the hosted view is a UserControl; a view of another type would make the
-                // Remove and Dispose calls act on null.
+                // Only a UserControl view was placed in the panel, so only such a view is removed
+                // and disposed here.
                 var usrCntrl =
                     _measurementExploreDataControl as System.Windows.Forms.
                     UserControl;
-                panHostDataControl.Controls.Remove(usrCntrl);
-                usrCntrl.Dispose();
+                if (usrCntrl != null)
+                {
+                    panHostDataControl.Controls.Remove(usrCntrl);
+                    usrCntrl.Dispose();
+                }
                 _measurementExploreDataControl = null;
                 _currentMeasObject = null;
             }
