@@ -233,12 +233,15 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
 
         /// <summary>
         /// Runs on MeasThread, blocks in ReadResistanceValue until it returns a type, and then sets
-        /// the button text from that thread.
+        /// the button text on the UI thread.
         /// </summary>
         private EBCDMeasurementTypes ReadMeasurement(ref bool resetDeltaTime, int interval)
         {
             EBCDMeasurementTypes type = Controller.ReadResistanceValue(ref resetDeltaTime, interval);
-            SetButtonText(type);
+            if (InvokeRequired)
+                BeginInvoke(new Action(() => SetButtonText(type)));
+            else
+                SetButtonText(type);
             return type;
         }
         /// <summary>
