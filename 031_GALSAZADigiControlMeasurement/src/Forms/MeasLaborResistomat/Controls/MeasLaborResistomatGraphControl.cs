@@ -59,14 +59,15 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
                 {
                     // The first selected record builds the graph; UpdateView then adds the curves
                     // of any further records.
-                    InitView(Controller.SelectedMeasProtocolsList[0]!);
-                    UpdateView(Controller.SelectedMeasProtocolsList);
+                    if (InitView(Controller.SelectedMeasProtocolsList[0]!))
+                        UpdateView(Controller.SelectedMeasProtocolsList);
                 }
                 else
                 {
-                    // With no selection the graph controller is released, but the field keeps the
-                    // disposed instance, so the marker and highlight handlers still reach it.
+                    // With no selection the graph controller is released and the field is
+                    // cleared, so the marker and highlight handlers no longer reach it.
                     _graphController?.Dispose();
+                    _graphController = null;
                 }
             }
         }
@@ -88,10 +89,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
             {
                 // A new resistance value can arrive after the selection changed; rebuilding the
                 // graph only when the first record differs keeps the existing graph state
-                // otherwise. This line assumes InitView already ran and produced a controller, so
-                // a value arriving first dereferences a null controller.
-                if (!_graphController!.Model!.Equals(Controller.SelectedMeasProtocolsList[0]!))
-                    InitView(Controller.SelectedMeasProtocolsList[0]!);
+                // otherwise. Without a controller yet, the graph is built first.
+                if (_graphController == null || !_graphController.Model!.Equals(Controller.SelectedMeasProtocolsList[0]!))
+                    if (!InitView(Controller.SelectedMeasProtocolsList[0]!))
+                        return;
                 
                 UpdateView(Controller.SelectedMeasProtocolsList);
                 _graphController!.UpdateModel(Controller.SelectedMeasProtocolsList[0]);
