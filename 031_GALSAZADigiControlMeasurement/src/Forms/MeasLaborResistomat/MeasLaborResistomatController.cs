@@ -301,7 +301,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
                 }
                 finally
                 {
-                    plugIn.Dispose();
+                    if (!_dictPlugInsChache.ContainsValue(plugIn)) plugIn.Dispose();
                     plugIn = null;
                 }
             }
@@ -452,7 +452,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
                 {
                     if (_logQueue.Count > 0)
                     {
-                        var cmd = _logQueue.Dequeue();
+                        object cmd;
+                        lock (_logQueue) cmd = _logQueue.Dequeue();
                         if (cmd != null)
                         {
 
@@ -546,9 +547,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
                     Debug.Print(totalTime.ToString());
 
                     sw.Restart();
-                    _logQueue.Enqueue(new EBCMMeasurmentNewResistanceValueEventArgs(result));
+                    lock (_logQueue) _logQueue.Enqueue(new EBCMMeasurmentNewResistanceValueEventArgs(result));
 
-                    _logQueue.Enqueue(new EALaboratoryModeChangedEventArgs(EALaboratoryModeChangedEventArgs.StateChangedArg.ProtocolChanged));
+                    lock (_logQueue) _logQueue.Enqueue(new EALaboratoryModeChangedEventArgs(EALaboratoryModeChangedEventArgs.StateChangedArg.ProtocolChanged));
                     // Blocks the reading until the consumer thread has brought the backlog down to
                     // at most 10 entries, so queued events cannot grow without limit.
                     if (_logQueue.Count > 10)
@@ -577,10 +578,11 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
             if (measType == EBCDMeasurementTypes.Stop) ((CBCDDevicePlugInBase)plugIn).StopResistanceMeasurement(_onlineDevice, tempAccesPort);
             tempAccesPort.ClosePort();
             tempAccesPort.Dispose();
-            // Waits until every queued value has been delivered, so callers see all events before
-            // this method returns.
-            while (_logQueue.Count > 0)
+            // Waits until every queued value has been delivered or the consumer thread has ended,
+            // so callers see all events before this method returns.
+            while (_logQueue.Count > 0 && threadQueue != null && threadQueue.IsAlive)
             {
+                Thread.Sleep(1);
                 
             }
             // The flag is cleared here on every path after the loop, including the error path.
