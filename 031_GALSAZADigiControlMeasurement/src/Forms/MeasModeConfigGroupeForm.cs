@@ -292,7 +292,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms
         {
             // language
             this.SuspendLayout();
-            this.Text = Resources.Properties.Resources.DeviceListSettings;
+            if (_groupeController == null || _measurementGroupeType == EBCPMeasGroupeType.GroupeModeDevices)
+                this.Text = Resources.Properties.Resources.DeviceListSettings;
+            else
+                this.Text = string.Format("{0} - {1} {2}", Resources.Properties.Resources.DeviceListSettings, Resources.Properties.Resources.Groupe, (_measurementGroupeType == EBCPMeasGroupeType.GroupeModeDmc ? "A" : "B"));
 
             grbGroupeConfig.Text = Resources.Properties.Resources.DeviceList;
             grpReadGroup.Text = Resources.Properties.Resources.ReadGroup;
