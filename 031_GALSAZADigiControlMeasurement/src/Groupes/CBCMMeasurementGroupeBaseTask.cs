@@ -259,8 +259,17 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             this.State = EBCMMeasurementGroupeState.Starting;
 
             // The real start runs on a long-running worker. Start returns true before any device
-            // has begun, and a failure in StartAsync does not reach the caller.
-            this.tf.StartNew(() => this.StartAsync());
+            // has begun. A failure in StartAsync does not reach the caller; it is logged and the
+            // groupe goes back to New.
+            this.tf.StartNew(() => this.StartAsync()).ContinueWith(
+                t =>
+                {
+                    this.FireGroupeLoggingEvent(EBCLLogLevel.Warning, t.Exception.GetBaseException().Message);
+                    this.IsStartPending = false;
+                    this.FireStateChangedEvent(EBCMMeasurementGroupeState.New);
+                    this.State = EBCMMeasurementGroupeState.New;
+                },
+                TaskContinuationOptions.OnlyOnFaulted);
 
             return true;
         }
@@ -921,13 +930,13 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
         {
             // The dictionary is keyed by device reference, so the first unchanged task in
             // MeasTasks order wins for each device. Tasks with any pending configuration change
-            // are left out entirely, and a null Device key would throw in ContainsKey.
+            // are left out entirely, and so are tasks without a device.
             Dictionary<IBCDDevice, IBCMMeasurementDeviceTask> dictReturn =
                 new Dictionary<IBCDDevice, IBCMMeasurementDeviceTask>(this.MeasTasks.Count);
 
             foreach (IBCMMeasurementDeviceTask mTask in this.MeasTasks)
             {
-                if (mTask.ConfigurationState == EBCMMeasurementTaskConfigurationState.NoChange)
+                if (mTask.ConfigurationState == EBCMMeasurementTaskConfigurationState.NoChange && mTask.Device != null)
                 {
                     if (dictReturn.ContainsKey(mTask.Device) == false)
                     {
