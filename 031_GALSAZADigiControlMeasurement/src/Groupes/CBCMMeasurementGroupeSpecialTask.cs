@@ -381,6 +381,8 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             // shutdown.
             if(_triggerTaskFirstDevice!=null)
             _triggerTaskFirstDevice.Stop();
+            PollingTriggerTimer.Stop();
+            PollingTriggerTimer.Elapsed -= PollingTriggerTimer_Elapsed;
             return base.Stop();
         }
 
@@ -923,7 +925,8 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
         {
             bool ret = true;
             // currently no protocol is running
-            if (task.CurrentResultProtocol.Result == EBCMMeasurementProtocolReadingState.ProtokolSavedWithError ||
+            if (task.CurrentResultProtocol == null ||
+                task.CurrentResultProtocol.Result == EBCMMeasurementProtocolReadingState.ProtokolSavedWithError ||
                 task.CurrentResultProtocol.Protocol == null) return true;
 
             // A Busy result is not saved yet. This is treated as success so that no saving error
