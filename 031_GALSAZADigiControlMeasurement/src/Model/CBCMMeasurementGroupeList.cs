@@ -25,16 +25,15 @@ namespace GALSAZA.DigiControl.Measurement.Model
           if (task is IBCMMeasurementDeviceSlaveTask)
             continue;
 
-          // The device is found by key in the configured list, but the missing-device test below
-          // uses task.Device, so a task whose Device is set while its key is not configured
-          // reaches device members through a null device.
+          // The device is found by key in the configured list; a task whose key is not configured
+          // is treated as missing its device.
           var device = deviceContainer.FirstOrDefault(d => d.Key == task.MeasDeviceKey);
 
           // Reset first so a state from an earlier check does not survive once the problem is
           // resolved.
           task.ConfigurationState= EBCMMeasurementTaskConfigurationState.Valid;
 
-          if (task.Device == null)
+          if (task.Device == null || device == null)
             task.ConfigurationState = EBCMMeasurementTaskConfigurationState.MissingDevice;
           else if (device.MeasYChanelSeparatelyActive && !(task is IBCMMeasurementDeviceMasterTask))
             task.ConfigurationState = EBCMMeasurementTaskConfigurationState.MissingMasterChannel;
