@@ -688,7 +688,7 @@ namespace GALSAZA.DigiControl.Measurement.UsbStickdata
                             if (split.Length < 5) continue;
 
                             string[] cols = split[4].Split('|');
-                            string[] col_low = split[5].Split('|');
+                            string[] col_low = split.Length > 5 ? split[5].Split('|') : new string[0];
                             // The fourth and fifth fields are sub-lists split at '|'. A row needs
                             // at least 14 and 20 entries in them to count as a header or data row.
                             if (cols.Length >= 14 && col_low.Length >= 20)
