@@ -10,7 +10,7 @@ namespace GALSAZA.Logging
 {
 	public class FileLogger : CBCLLoggerBase
 	{
-		private object _locWriteToFile = new object();
+		private static object _locWriteToFile = new object();
 		private object _locLogBuilder = new object();
 		private string _logPathFileName;
 		private string _logFileVersion = "1";
