@@ -56,6 +56,9 @@ namespace GALSAZA.Persistence.File.Dictonarys
             {
                 if (defaultValue != null && result != null)
                     ExceptionHandlerReady.ShowExeption(ex);
+                try { result = BCORParser.InitializeValueFromString<T>(defaultValue); }
+                catch { result = default(T); }
+                if (result == null) result = default(T);
             }
             return (T) result;
         }
