@@ -112,7 +112,7 @@ namespace GALSAZA.Reporting.Csv
                                 {
                                     // Header cells are written only to a new file. An existing
                                     // file already holds them, so appending must not repeat them.
-                                    sbHead.Append(reportText.Text.ToString());
+                                    sbHead.Append(reportText.Text);
                                     sbHead.Append((char)AppContext.ApplicationSettings.CSVColumnSeparator);
                                 }
                             }
@@ -133,11 +133,10 @@ namespace GALSAZA.Reporting.Csv
                                         sbPosition.Append(reportText.Text.ToString());
                                         break;
                                     default:
-                                        // A null cell gets no separator, so the cells after it
-                                        // shift one column to the left.
-                                        if (reportText.Text == null)
-                                            continue;
-                                        sbPosition.Append(reportText.Text.ToString());
+                                        // A null cell is written empty but keeps its separator,
+                                        // so the cells after it stay in their columns.
+                                        if (reportText.Text != null)
+                                            sbPosition.Append(reportText.Text.ToString());
                                         break;
                                 }
                                 sbPosition.Append((char)AppContext.ApplicationSettings.CSVColumnSeparator);
