@@ -73,6 +73,7 @@ namespace GALSAZA.Reporting.Excel97
             // format.
             if (reportRows > MAX_EXCEL_CELLS)
             {
+                if (!fileName.Contains("*")) return false;
                 goto Start;
             }
 
@@ -131,12 +132,12 @@ namespace GALSAZA.Reporting.Excel97
                             // Same header check as for sub-category names. This one compares the
                             // cell's displayed text with the value that is about to be written.
                             if (!checkEquality && objReportLine.CheckIsEqual && fileName.Contains("*"))
-                                if (!string.IsNullOrEmpty(objCells[rowCounter, colCounter].Text) && !objCells[rowCounter, colCounter].Text.Equals(objText.Text))
+                                if (!string.IsNullOrEmpty(objCells[rowCounter, colCounter].Text) && !objCells[rowCounter, colCounter].Text.Equals(Convert.ToString(objText.Text)))
                                     goto Start;
 
                             if (objReportLine.CheckIsEqual)
                             {
-                                string cleanString = objText.Text.ToString();
+                                string cleanString = Convert.ToString(objText.Text);
                                 objCells[rowCounter, colCounter].HorizontalAlignment = SpreadsheetGear.HAlign.Left;
                                 // A value with a leading zero gets a zero-padded number format as
                                 // wide as its text, so "00123" keeps its zeros with format
@@ -166,9 +167,9 @@ namespace GALSAZA.Reporting.Excel97
                                         break;
 
                                     case "UInt32":
-                                        // Converting to Int32 gives the cell a signed integer.
-                                        // This conversion throws for values above Int32.MaxValue.
-                                        objCells[rowCounter, colCounter].Value = Convert.ToInt32(objText.Text);
+                                        // Converting to Int64 gives the cell a signed integer.
+                                        // Int64 holds every UInt32 value.
+                                        objCells[rowCounter, colCounter].Value = Convert.ToInt64(objText.Text);
                                         objCells[rowCounter, colCounter].NumberFormat = "0";
                                         objCells[rowCounter, colCounter].HorizontalAlignment = SpreadsheetGear.HAlign.Left;
                                         break;
