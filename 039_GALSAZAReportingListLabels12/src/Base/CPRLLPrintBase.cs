@@ -24,6 +24,7 @@ namespace GALSAZA.Reporting.ListLabels12.Base
         /// </summary>
         protected static ListLabel Ll;
         public static bool DruckinstanzAktiv = false;
+        private static readonly object DruckinstanzLock = new object();
         protected DesignerObject LlDesignerObjectZGraf = null;
         protected StringBuilder ExpressionError = new StringBuilder();
         protected IBCRResourcesProvider ResourcesProvider = null;
@@ -41,17 +42,24 @@ namespace GALSAZA.Reporting.ListLabels12.Base
         {
             long lCounter = 1;
             // Spins until the previous report's Print() finally block resets the flag; a report
-            // constructed but never printed keeps the flag set and makes every later constructor
-            // wait forever.
-            while (DruckinstanzAktiv)
+            // constructed but never printed, other than one whose InitDruckBase fails, keeps the
+            // flag set and makes every later constructor wait forever.
+            while (true)
             {
+                lock (DruckinstanzLock)
+                {
+                    if (!DruckinstanzAktiv)
+                    {
+                        // Checked and claimed under one lock, so at most one report instance holds
+                        // the shared static ListLabel between construction and the end of Print().
+                        DruckinstanzAktiv = true;
+                        break;
+                    }
+                }
                 Thread.Sleep(10);
                 Debug.Print($"Warte auf Freigabe DruckinstanzAktiv ({lCounter})...");
                 lCounter++;
             }
-            // Claimed only after the wait, so at most one report instance holds the shared static
-            // ListLabel between construction and the end of Print().
-            DruckinstanzAktiv = true;
             Debug.Print("CPRLLPrintBase");
         }
 
@@ -128,6 +136,8 @@ namespace GALSAZA.Reporting.ListLabels12.Base
 
         internal virtual void InitDruckBase(bool initGrafObject)
         {
+            try
+            {
             PrinterName = AppContext.UserSettings.PrinterName;
             PrintDestination = AppContext.UserSettings.ReportDestination;
 
@@ -231,6 +241,16 @@ namespace GALSAZA.Reporting.ListLabels12.Base
 
             Ll.ExportOptions.Add("Export.Target", PrintDestination);
             LogInformation($"2. InitDruckBase OK:                                  {stpDuration.ElapsedMilliseconds} ms");
+            }
+            catch
+            {
+                // A report whose setup failed never reaches Print(), so its handlers are detached
+                // and the shared engine is released here.
+                if (Ll != null)
+                    CleanUp();
+                DruckinstanzAktiv = false;
+                throw;
+            }
         }
 
         internal virtual void LlDrawPage(object sender, DrawPageEventArgs e)
