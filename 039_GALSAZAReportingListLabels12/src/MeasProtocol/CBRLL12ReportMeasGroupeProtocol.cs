@@ -47,7 +47,7 @@ namespace GALSAZA.Reporting.ListLabels12.MeasProtocol {
             // so Graphen indexes need not match report numbers.
             Graphen = new List<ZedGraphExt>();
             foreach (var varReport in lstObjectToReport) {
-                if (varReport.Graph != null)
+                if (varReport.Graph != null && varReport.Graph.Length > 0)
                     Graphen.Add(varReport.Graph[0]);
             }
 
