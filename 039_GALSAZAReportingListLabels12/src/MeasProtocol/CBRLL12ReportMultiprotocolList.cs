@@ -119,16 +119,16 @@ namespace GALSAZA.Reporting.ListLabels12.MeasProtocol
         private CBRLL12ReportDataList CreatePrintDataList(List<CBCRReportObject> objectToReportList)
         {
             var prnList = new CBRLL12ReportDataList();
-            // The report number increases per main category across all reports, not per report
-            // object. It starts at 0, while the chart lookup subtracts one from it.
-            var repNr = 0;
+            // The report number increases per report object, not per main category. It starts
+            // at 1, and the chart lookup subtracts one from it.
+            var repNr = 1;
             foreach (var objectToReport in objectToReportList)
             {
                 foreach (var mainCat in objectToReport.MainCategories)
                 {
                     AddMainCategories(prnList, mainCat, repNr);
-                    repNr++;
                 }
+                repNr++;
             }
             return prnList;
         }
@@ -357,7 +357,7 @@ namespace GALSAZA.Reporting.ListLabels12.MeasProtocol
 
                     using (Brush br = new SolidBrush(color))
                     {
-                        using (Graphics g = e.Graphics)
+                        Graphics g = e.Graphics;
                         {
                             var rec = e.ClipRectangle;
                             // Display colorRect on graphics.
