@@ -349,8 +349,7 @@ namespace DigiControl.Forms
 
 		/// <summary>
 		/// Writes the target list back into a parameter object and keeps it in _NeueParameter for
-		/// showing or saving. Empty slots are skipped, so an empty row leaves whatever program that
-		/// slot already held in the object.
+		/// showing or saving. An empty row clears the program that slot held in the object.
 		/// </summary>
 		private bool SammleZielparameter()
 		{
@@ -384,6 +383,10 @@ namespace DigiControl.Forms
 							// carries the number of its source slot.
 							dc2311DeviceParams.Programs[i].ProgNo = i;
 						}
+						else
+						{
+							dc2311DeviceParams.Programs[i] = null;
+						}
 					}
 					_NeueParameter = dc2311DeviceParams;
 					break;
@@ -401,6 +404,10 @@ namespace DigiControl.Forms
 							dc9307DeviceParams.ProgramNames[i] = lvwZiel.Items[i+1].SubItems[0].Text;
 							dc9307DeviceParams.Programs[i].PNAM = lvwZiel.Items[i+1].SubItems[0].Text;
 							dc9307DeviceParams.Programs[i].ProgNo = i;
+						}
+						else
+						{
+							dc9307DeviceParams.Programs[i] = null;
 						}
 					}
 					_NeueParameter = dc9307DeviceParams;
@@ -421,6 +428,10 @@ namespace DigiControl.Forms
 							dc9311DeviceParams.Programs[i].PNAM = lvwZiel.Items[i+1].SubItems[0].Text;
 							dc9311DeviceParams.Programs[i].ProgNo = i;
 						}
+						else
+						{
+							dc9311DeviceParams.Programs[i] = null;
+						}
 					}
 					_NeueParameter = dc9311DeviceParams;
 					break;
@@ -439,6 +450,10 @@ namespace DigiControl.Forms
 							dc9310DeviceParams.ProgramNames[i] = lvwZiel.Items[i+1].SubItems[0].Text;
 							dc9310DeviceParams.Programs[i].PNAM = lvwZiel.Items[i + 1].SubItems[0].Text;
 							dc9310DeviceParams.Programs[i].ProgNo = i;
+						}
+						else
+						{
+							dc9310DeviceParams.Programs[i] = null;
 						}
 					}
 					_NeueParameter = dc9310DeviceParams;
