@@ -28,6 +28,7 @@ namespace DigiControl.Forms
         List<IBCDDevicePlugIn> _devs;
         string _timeFormatLongWithMs;
         bool _bIsOpen;
+        bool _bSending;
 
         EBCCCommunicationErrors _InterfaceError;
 
@@ -82,6 +83,11 @@ namespace DigiControl.Forms
 
         void FrmTerminalFormClosing(object sender, FormClosingEventArgs e)
         {
+            if (_bSending)
+            {
+                e.Cancel = true;
+                return;
+            }
            
             // Releases the connection and stores the chosen device and settings so the next
             // opening of the dialog restores them.
@@ -202,7 +208,16 @@ namespace DigiControl.Forms
         void CmdSendCommandClick(object sender, EventArgs e)
         {
             // Sende Einzelkommando
-            _currentProtokoll.SendCommand(txtFreeCommand.Text, numRepetition.IntValue);
+            if (_bSending) return;
+            _bSending = true;
+            try
+            {
+                _currentProtokoll.SendCommand(txtFreeCommand.Text, numRepetition.IntValue);
+            }
+            finally
+            {
+                _bSending = false;
+            }
         }
 
         void CmdDeleteListClick(object sender, EventArgs e)
@@ -221,6 +236,7 @@ namespace DigiControl.Forms
 
         void CmdInterfaceClick(object sender, EventArgs e)
         {
+            if (_bSending) return;
             try
             {
                 if ( _currentProtokoll != null)
