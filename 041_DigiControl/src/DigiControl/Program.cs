@@ -263,8 +263,9 @@ namespace DigiControl
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ExceptionHandlerReady.ShowExeption(ex);
                 return;
             }
             finally
