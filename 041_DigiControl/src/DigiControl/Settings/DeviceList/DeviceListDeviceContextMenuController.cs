@@ -590,10 +590,8 @@ namespace DigiControl.Settings.DeviceList
             else if (ContextDevicePlugin.CheckDeviceIsBatterytest((CBCDDeviceBase)_contextDevice))
             {
                 var fo = new MeasLaborBatteryForm();
-                // The battery form is opened with lab mode settings (false, lab folder) here as
-                // well, just as in MenItemLaborBetriebClick.
-                fo.ShowAsDeviceLaborMode(_contextDevice, false,
-                    _contextDevice.AppContext.ApplicationSettings.DirectoryLaboratory);
+                fo.ShowAsDeviceLaborMode(_contextDevice, true,
+                    _contextDevice.AppContext.ApplicationSettings.DirectoryMeaslog);
                 fo.ShowDialog();
             }
             else
