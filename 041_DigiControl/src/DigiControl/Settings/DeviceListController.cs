@@ -182,9 +182,9 @@ namespace DigiControl.Settings
             DeviceList.Info_Date = DateTime.Now;
             DeviceList.Info_Version_SW = ((IBCFServiceContext)AppContext).Version;
             var savedSuccessfully = Program.AppContext.GetService<IBCPPersistenceProvider>().Save(fileNameWithPath, DeviceList);
-            // IsChanged is cleared whatever Save returned, so a failed save also leaves the list
-            // marked unchanged.
-            DeviceList.IsChanged = false;
+            // IsChanged is cleared only when Save succeeded, so a failed save leaves the list
+            // marked changed.
+            if (savedSuccessfully) DeviceList.IsChanged = false;
             return savedSuccessfully;
         }
 
