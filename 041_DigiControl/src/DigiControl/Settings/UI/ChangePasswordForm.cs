@@ -163,9 +163,16 @@ namespace DigiControl.Settings.UI
                     return;
                 }
 
+                if (txtPwd1.Text != txtPwd2.Text)
+                {
+                    MessageBox.Show(Resources.DLG_PWD_Miss, Resources.DLG_PWD_Titel);
+                    txtPwd2.SelectAll();
+                    txtPwd2.Focus();
+                    return;
+                }
+
                 NewUser = txtAddUser.Text;
-                // txtPwd2 equals txtPwd1 here, because OK is enabled only when the two entries
-                // match.
+                // txtPwd2 equals txtPwd1 here, because the two entries were compared above.
                 NewPassword = txtPwd2.Text;
 
                 this.DialogResult = DialogResult.OK;
