@@ -413,7 +413,7 @@ namespace DigiControl.Settings.UI
                 // are stored.
                 for (int i = 0; i < dgvValuePairs.Rows.Count - 1; i++) //Das -1 ist nötig, da über Mausklick immer eine überflüssige Zeile eingefügt werden wird
                 {
-                    Program.Settings.AppSettingsGlobal.DirectoryArchives += dgvValuePairs.Rows[i].Cells[0].Value.ToString();
+                    Program.Settings.AppSettingsGlobal.DirectoryArchives += Convert.ToString(dgvValuePairs.Rows[i].Cells[0].Value);
                     // Adds a ';' only between entries, never after the last one. The two rows
                     // above become "C:\A;C:\B", the same format that SetValuesToDialog splits on
                     // ';'.
