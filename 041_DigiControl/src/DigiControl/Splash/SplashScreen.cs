@@ -98,6 +98,9 @@ namespace DigiControl.Splash
             // Set the interval for the timer
             this.opacyTimer.Interval = 150;
 
+            // Raise the timer events on the form's UI thread
+            this.opacyTimer.SynchronizingObject = this;
+
             // Start the timer
             this.opacyTimer.Start();
         }
