@@ -181,19 +181,20 @@ namespace DigiControl.Steuerungskommunikation
 		/// </summary>
 		private void OnServerDataRecieved(object sender, EABCCSPSServerDataRecieveEventArgs e)
 		{
+			bool ownsCommand = false;
 			try
 			{
-				_MeasStateRestart = false;
 				if (_commandInProgress)
 				{
-                    // This path returns before the flag is set, but the finally block still runs.
-                    // It then sends a second reply built from e and clears the flag of the command
-                    // that is still in progress.
+                    // This path returns before the flag is set. The finally block then sends no
+                    // further reply and leaves the flag of the running command set.
                     _server.ServerWrite(String.Format("{0}", COMMAND_IN_PROGRESS));
 					return;
 				}
 
                 _commandInProgress = true;
+				ownsCommand = true;
+				_MeasStateRestart = false;
 				_measTask = null;
 				_device = null;
 
@@ -400,13 +401,16 @@ namespace DigiControl.Steuerungskommunikation
 			}
 			catch (Exception x)
 			{
-                // The exception text goes back to the controller after the reply code. ResponseIo
-                // keeps whatever value it had when the exception was thrown.
-                e.ResponseValue = String.Format("{0} [{1}]", SERVER_INTERNAL_ERROR, x.Message);
+                // The exception text goes back to the controller after the reply code
+                // SERVER_INTERNAL_ERROR.
+                e.ResponseIo = SERVER_INTERNAL_ERROR;
+                e.ResponseValue = String.Format("[{0}]", x.Message);
                 return;
 			}
 			finally
 			{
+				if (ownsCommand)
+				{
 				// Antwort an SPS übertragen
                 if (!string.IsNullOrEmpty(e.ResponseValue))
                     _server.ServerWrite(String.Format("{0} {1}", e.ResponseIo, e.ResponseValue));
@@ -415,6 +419,7 @@ namespace DigiControl.Steuerungskommunikation
 				// This is cleared only after the reply has been written, so a command that arrives
 				// while the reply is being written is still rejected.
 				_commandInProgress = false;
+				}
 			}
 		}
 
@@ -554,12 +559,11 @@ namespace DigiControl.Steuerungskommunikation
 								while (task.State != EBCMMeasurementDeviceState.Ready && sw.ElapsedMilliseconds < 2000)
 								{
 									Application.DoEvents();
-									// ready is sampled only inside the loop. If a task is already
-									// Ready before the loop starts, ready stays false and the
-									// whole pause reports NIO.
+									// ready is sampled only inside the loop, so the result is
+									// taken from the task state after the loop.
 									ready = task.State == EBCMMeasurementDeviceState.Ready;
 								}
-								done &= ready;
+								done &= task.State == EBCMMeasurementDeviceState.Ready;
 							}
 							break;
 						}
@@ -592,6 +596,7 @@ namespace DigiControl.Steuerungskommunikation
 										Application.DoEvents();
 										done = task.State == EBCMMeasurementDeviceState.Ready;
 									}
+									done = task.State == EBCMMeasurementDeviceState.Ready;
 								}
 							}
 							break;
@@ -1341,7 +1346,7 @@ namespace DigiControl.Steuerungskommunikation
 
 			filepath = e.GetParametersAsStringStartByParameter2();
             // Quotes are removed so that a path sent as "C:\a b\x.par" can be used as is.
-            // LoadDeviceList does not do this.
+            // LoadDeviceList does the same.
             filepath = filepath.Replace("\"", "");
 
 			if (!CBCUFilePaths.FileExists(filepath))
@@ -1389,6 +1394,7 @@ namespace DigiControl.Steuerungskommunikation
 
 			bool done = false;
 			string filepath = e.GetParametersAsStringStartByParameter1();
+            filepath = filepath.Replace("\"", "");
 
 			if (!CBCUFilePaths.FileExists(filepath))
 			{
