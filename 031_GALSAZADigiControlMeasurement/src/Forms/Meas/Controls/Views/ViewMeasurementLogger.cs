@@ -198,7 +198,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                         entry.Level == EBCLLogLevel.Error && _appContext.ApplicationSettings.MeasmodeErrorLogFileLevel <= 4)
                     {
                         string taskdevice = "";
-                        if (entry is IBCMMeasurementLogEntryDeviceTask)
+                        if (entry is IBCMMeasurementLogEntryDeviceTask && ((IBCMMeasurementLogEntryDeviceTask)entry).DeviceTask.Device != null)
                             taskdevice = ((IBCMMeasurementLogEntryDeviceTask)entry).DeviceTask.Device.ToString();
 
                         // The default DateTime text has no milliseconds, so they are appended
