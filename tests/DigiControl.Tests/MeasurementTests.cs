@@ -656,6 +656,7 @@ namespace DigiControl.Tests
         [InlineData("2023-03-15", "2023-12-31", "*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "b")]
         [InlineData(null, "2023-03-14", "*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "a")]
         [InlineData(null, null, "Na*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "c")]
+        [InlineData(null, null, "W.lle", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "")]
         [InlineData(null, null, "*", "B1", "*", EMeasArchivResultSearchMode.NoFilter, "*", "ac")]
         [InlineData(null, null, "*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "2?2", "b")]
         [InlineData(null, null, "*", "*", "1", EMeasArchivResultSearchMode.NoFilter, "*", "ac")]
