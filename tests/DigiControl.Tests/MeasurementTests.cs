@@ -557,6 +557,31 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void DeviceCheckDropsOnlyTheSecondAssignmentOfAStationInASequence()
+        {
+            var device = Device();
+            var measurement = _context.GetService<CBCMMeasurement>();
+            measurement.Init(DeviceList(device), true);
+            var config = (CBCMMeasurementGroupeBaseConfigController)measurement.Groups.GetGroupe(EBCPMeasGroupeType.GroupeA).Controller;
+            Assert.True(config.AddNewTask(device) && config.AddNewTask(device) && config.ApplyConfiguration());
+            var groupe = measurement.Groups.GetGroupe(EBCPMeasGroupeType.GroupeA);
+            Assert.Equal(2, groupe.MeasTasks.Count);
+            measurement.CheckIOAndTaskConfig(true);
+
+            using (var check = _context.GetService<MeasCheckController>())
+            {
+                check.Init(measurement);
+                check.StartResultBuilder();
+                Assert.True(WaitFor(() => check.CheckIsNotRunning, 60000), "check finished");
+                var twice = check.ResultItems.Single(i => i.Device == device);
+                Assert.Equal(MeasCheckActionEnum.RemoveDeviceInThisTask, twice.SelectedAction);
+                twice.ExecuteSelectedAction = true;
+                check.ExceuteUserAction();
+                Assert.Same(device, groupe.MeasTasks.Single().Device);
+            }
+        }
+
+        [Fact]
         public void UsbStickExplorerListsTheStickFilesWithTheirResultsAndImportsThemByDate()
         {
             // a 9311 stick file: ten header lines (time stamp in line 9), then the table
