@@ -551,10 +551,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
 
                     lock (_logQueue) _logQueue.Enqueue(new EALaboratoryModeChangedEventArgs(EALaboratoryModeChangedEventArgs.StateChangedArg.ProtocolChanged));
                     // Blocks the reading until the consumer thread has brought the backlog down to
-                    // at most 10 entries, so queued events cannot grow without limit.
+                    // at most 10 entries or has ended, so queued events cannot grow without limit.
                     if (_logQueue.Count > 10)
                     {
-                        while (_logQueue.Count > 10)
+                        while (_logQueue.Count > 10 && threadQueue != null && threadQueue.IsAlive)
                         {
                         }
                     }
