@@ -62,8 +62,11 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
 			if (_measurementExploreDataControl != null)
 			{
 				var userControl = _measurementExploreDataControl as UserControl;
-				panHostDataControl.Controls.Remove(userControl);
-				userControl.Dispose();
+				if (userControl != null)
+				{
+					panHostDataControl.Controls.Remove(userControl);
+					userControl.Dispose();
+				}
 				_measurementExploreDataControl = null;
 				_currentMeasObject = null;
 			}
