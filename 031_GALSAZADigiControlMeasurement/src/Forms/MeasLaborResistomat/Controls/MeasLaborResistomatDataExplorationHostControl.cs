@@ -92,11 +92,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
             }
             ResetView();
 
-            // Requires Controller to be set; the returned view must not be null, because its
-            // events are subscribed right away.
+            // Requires Controller to be set; without a view for this protocol nothing is shown.
             _measurementExploreDataControl =
                 Controller.GetMeasurementExploreDataControlToParamsObject(
                     measProtocol);
+            if (_measurementExploreDataControl == null)
+                return;
 
             _measurementExploreDataControl.GraphMarkerChangedEvent +=
                 MeasurementExploreDataControlGraphMarkerChangedEvent;
