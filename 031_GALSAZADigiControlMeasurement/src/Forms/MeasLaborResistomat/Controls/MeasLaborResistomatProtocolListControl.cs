@@ -195,6 +195,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.Controls
                 if (Controller != null)
                 {
                     RemoveBinding();
+                    Controller.ActionEventChanel -= Controller_ActionEventChanel;
                 }
 
                 base.LaborController = value;
