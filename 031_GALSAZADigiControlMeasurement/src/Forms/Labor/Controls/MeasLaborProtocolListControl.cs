@@ -139,6 +139,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
                 if (Controller != null)
                 {
                     RemoveBinding();
+                    Controller.ActionEventChanel -= Controller_ActionEventChanel;
                 }
 
                 // Bindings are removed before the base setter swaps the controller and rebuilt
