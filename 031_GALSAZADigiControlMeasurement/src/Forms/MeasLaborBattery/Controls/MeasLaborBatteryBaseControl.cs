@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using MeldaTra.Graph.Events;
 using MeldaTra.Measurement.Contracts;
@@ -19,15 +20,23 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
 		public MeasLaborBatteryBaseControl()
 		{
 			InitializeComponent();
+			Disposed += OnControlDisposed;
+		}
+
+		private void OnControlDisposed(object sender, EventArgs e)
+		{
+			var controller = Controller;
+			LaborController = null;
+			if (controller != null)
+				controller.Dispose();
 		}
 
 		/// <summary>
-		/// Hides Component.Dispose, so this version runs only when called through this type; it
-		/// needs Controller set, or it throws.
+		/// Hides Component.Dispose, so this version runs only when called through this type; the
+		/// controller is unhooked and disposed by the Disposed handler on every path.
 		/// </summary>
 		public new void Dispose()
 		{
-			Controller.Dispose();
 			base.Dispose(true);
 		}
 
