@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using MeldaTra.UI.Template;
 using MeldaTra.Graph.Events;
@@ -16,15 +17,22 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Labor.Controls
         public MeasLaborBaseControl()
         {
             InitializeComponent();
+            Disposed += OnControlDisposed;
+        }
+
+        private void OnControlDisposed(object sender, EventArgs e)
+        {
+            var controller = Controller;
+            LaborController = null;
+            if (controller != null)
+                controller.Dispose();
         }
 
         /// <summary>
-        /// Disposes the shared controller before the control itself, so the controller must be set
-        /// when this runs.
+        /// The shared controller is unhooked and disposed by the Disposed handler on every path.
         /// </summary>
         public void Dispose()
         {
-            this.Controller.Dispose();
             base.Dispose(true);
         }
 
