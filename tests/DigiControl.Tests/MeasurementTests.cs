@@ -525,6 +525,24 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ResistomatLaboratoryReadingEndsAfterAWindowFailedOnTheValue()
+        {
+            using (var standIn = new DeviceStandInFixture("2311", "231101", "127.0.0.1"))
+            using (var controller = _context.GetService<MeasLaborResistomatController>())
+            {
+                Call(controller, "SetDeviceLaborMode", StandInDevice(standIn), false, _settings.DirectoryLaboratory);
+                Answering(() => Call(controller, "InitNewResistanceMeasurement"));
+                bool seen = false;
+                controller.NewMeasurementValuesAvailableEvent += (s, e) => { seen = true; throw new InvalidOperationException(); };
+                controller.MeasResistanceActive = true;
+                var reading = System.Threading.Tasks.Task.Run(() => Call(controller, "ReadResistanceValue", true, 100));
+                Assert.True(WaitFor(() => seen), "value");
+                Call(controller, "CancelReadResistanceValue");
+                Assert.True(reading.Wait(10000));
+            }
+        }
+
+        [Fact]
         public void DeviceCheckFindsTheStationOnlineAndRemovesTheStationThatDoesNotAnswer()
         {
             var device = Device();
