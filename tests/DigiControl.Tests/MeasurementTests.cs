@@ -600,6 +600,19 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void GroupCheckMarksTheTaskOfAStationMissingFromTheDeviceList()
+        {
+            var device = Device();
+            var measurement = _context.GetService<CBCMMeasurement>();
+            measurement.Init(DeviceList(device), true);
+            var config = (CBCMMeasurementGroupeBaseConfigController)measurement.Groups.GetGroupe(EBCPMeasGroupeType.GroupeAutonom).Controller;
+            Assert.True(config.AddNewTask(device) && config.ApplyConfiguration());
+
+            measurement.Groups.CheckDirtyState(DeviceList());
+            Assert.Equal(MeldaTra.Measurement.Contracts.Enums.EBCMMeasurementTaskConfigurationState.MissingDevice, measurement.Groups.GetAllMeasTasks().Single().ConfigurationState);
+        }
+
+        [Fact]
         public void UsbStickExplorerListsTheStickFilesWithTheirResultsAndImportsThemByDate()
         {
             // a 9311 stick file: ten header lines (time stamp in line 9), then the table
