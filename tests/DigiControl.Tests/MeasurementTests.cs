@@ -642,6 +642,28 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void UsbStickExplorerListsTheTableOfAFileWithARowOfFiveFields()
+        {
+            string stick = Path.Combine(_dir, "stick5");
+            Directory.CreateDirectory(stick);
+            string Row(string first, string result, string value) =>
+                first + ";" + result + ";3;1;" + string.Join("|", Enumerable.Repeat(value, 14)) + ";" + string.Join("|", Enumerable.Repeat(value, 20));
+            File.WriteAllLines(Path.Combine(stick, "Presse.csv"), new[]
+            {
+                "HEADER;9311", "Station;Presse 1", "Serial;123456", "Component;Welle", "Program;Einpressen", "ProgramNo;3", "Batch;B1", "-;-", "-;-",
+                "Time;2024_05_06__07_08_09", Row("Date", "Result", "F"), Row("06.05.2024", "OK", "1.5"),
+                "06.05.2024;NOK;3;1;" + string.Join("|", Enumerable.Repeat("2.5", 14)), Row("06.05.2024", "NOK", "2.5")
+            });
+            using (var explorer = new StickdataExplorer())
+            {
+                explorer.Show();
+                ((CheckBox)Field(explorer, "chkShowTable")).Checked = true;
+                Call(explorer, "ShowPathFiles", stick);
+                Assert.Equal(2, ((IList)Field(explorer, "MessDaten")).Count);
+            }
+        }
+
         #endregion
 
         #region protocol archive
