@@ -103,7 +103,7 @@ namespace GALSAZA.Reporting.Csv
                             // the start.
                             if (appendData && !firstExport && reportLine.CheckIsEqual && fileName.Contains("*"))
                                 if (!(cLine + 1 <= aTabFilePosition.Count && cCol + 1 <= aTabFilePosition[cLine].Length)
-                                    || (!string.IsNullOrEmpty(aTabFilePosition[cLine][cCol]) && !(aTabFilePosition[cLine][cCol].Equals(reportText.Text))))
+                                    || (!string.IsNullOrEmpty(aTabFilePosition[cLine][cCol]) && !(aTabFilePosition[cLine][cCol].Equals(Convert.ToString(reportText.Text)))))
                                     goto tryAgain;
 
                             if (reportLine.CheckIsEqual)
