@@ -126,7 +126,7 @@ namespace GALSAZA.Reporting.Excel97
                             }
 
                             // When Text is null, the value is treated as a string and ends up in
-                            // the default branch, where the cell is skipped.
+                            // the default branch, where the cell is left empty.
                             if (objText.Text != null) _temp = objText.Text.GetType(); else _temp = "".GetType();
 
                             // Same header check as for sub-category names. This one compares the
@@ -176,10 +176,9 @@ namespace GALSAZA.Reporting.Excel97
                                     default:
                                         if (objText.Text == null)
                                         {
-                                            // This continue skips the styling and the colCounter
-                                            // increment, so the next text of the line is written
-                                            // into the same column.
-                                            continue;
+                                            // The cell stays empty but keeps its column, so the
+                                            // next text of the line goes into the next column.
+                                            break;
                                         }
                                         string cleanString2 = objText.Text.ToString();
                                         objCells[rowCounter, colCounter].HorizontalAlignment = SpreadsheetGear.HAlign.Left;
