@@ -87,7 +87,7 @@ namespace GALSAZA.Reporting.ListLabels12.MeasProtocol
             // report list.
             foreach (var item in lstObjectToReport)
             {                
-                if (item.Graph != null)
+                if (item.Graph != null && item.Graph.Length > 0)
                 {
                     // Only the first graph of each report is used. It is enlarged to font size 18
                     // and restyled before being stored for printing.
