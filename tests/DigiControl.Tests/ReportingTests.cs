@@ -131,6 +131,17 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void CsvExportKeepsTheCellsAfterAnEmptyCellInTheirColumns()
+        {
+            var report = new CBCRReportObject();
+            report.MainCategories.Add("Protocol").SubCategories.Add("Details").Content.Add(new CBCRReportLine("Force", null, "kN"));
+            string file = Path.Combine(_dir, "protocol.csv");
+
+            Assert.True(Exporter("ExportCsv", report).Export(file));
+            Assert.Equal(new[] { "Details", "Force;;kN" }, Rows(file));
+        }
+
         [Theory]
         [InlineData("ExportCsv", "csv")]
         [InlineData("ExportExcel97", "xls")]
