@@ -132,6 +132,17 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void Excel97ExportWritesACounterAboveTheSignedIntegerRange()
+        {
+            var report = new CBCRReportObject();
+            report.MainCategories.Add("Protocol").SubCategories.Add("Details").Content.Add(new CBCRReportLine("Cycles", 3000000000u));
+            string file = Path.Combine(_dir, "protocol.xls");
+
+            Assert.True(Exporter("ExportExcel97", report).Export(file));
+            Assert.Equal(new[] { "Details", "Cycles;3000000000" }, Rows(file));
+        }
+
+        [Fact]
         public void CsvExportKeepsTheCellsAfterAnEmptyCellInTheirColumns()
         {
             var report = new CBCRReportObject();
