@@ -732,6 +732,34 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void BackupEditorSavesTheTargetWithoutTheProgramRemovedFromIt()
+        {
+            var context = DC2511Tests.Start(_dir);
+            var plugIn = context.GetService<IBCDDeviceManager>().GetDevice("9311");
+            var target = (GALSAZA.Device.DC9311.Parameter.D9311Parameter)plugIn.GetDeviceParameterObject();
+            target.Programs[3].PNAM = "Nieten";
+            target.Programs[3].IsActive = true;
+            string file = Path.Combine(_dir, "Ziel.para9311");
+            Assert.True(plugIn.SaveDeviceParameterObjectToFile(target, file));
+
+            using (var editor = new Backupeditor(plugIn.GetDeviceObject(""), plugIn.LoadDeviceParameterObjectFromFile(file)))
+            {
+                editor.Show();
+                var to = TestSupport.Field<ListView>(editor, "lvwZiel");
+                Assert.Equal("Nieten", to.Items[4].Text);
+
+                // the row of program 3 selected and removed, then the target saved
+                to.Items[4].Selected = true;
+                TestSupport.Call(editor, "cmdRemove_Click", null, EventArgs.Empty);
+                Dialogs(() => TestSupport.Call(editor, "cmdSave_Click", null, EventArgs.Empty), dialog => ChooseFile(dialog, Path.Combine(_dir, "Neu.para9311")));
+                editor.Close();
+            }
+            var saved = (GALSAZA.Device.DC9311.Parameter.D9311Parameter)plugIn.LoadDeviceParameterObjectFromFile(Path.Combine(_dir, "Neu.para9311"));
+            Assert.NotEqual("Nieten", saved.Programs[3].PNAM);
+            Assert.False(saved.Programs[3].IsActive);
+        }
+
+        [Fact]
         public void FavouritesSavedInUserIniResolveToTheirToolbarScopes()
         {
             var app = ApplicationSettings.LoadSettings(IniFile);
