@@ -204,6 +204,33 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void AddUserRefusesAPasswordChangedAfterItsRepetitionWasTyped()
+        {
+            ProgramSettings();
+            bool refused = false;
+            using (var timer = new Timer { Interval = 100 })
+            using (var dialog = new ChangePasswordForm(true))
+            {
+                timer.Tick += (s, e) =>
+                {
+                    refused |= Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    AnswerMessageBoxes();
+                };
+                timer.Start();
+                dialog.Show();
+                TestSupport.Field<TextBox>(dialog, "txtAddUser").Text = "Anna";
+                TestSupport.Field<TextBox>(dialog, "txtPwd1").Text = "Anna1234";
+                TestSupport.Field<TextBox>(dialog, "txtPwd2").Text = "Anna1234";
+                // the first entry changed again before OK
+                TestSupport.Field<TextBox>(dialog, "txtPwd1").Text = "Anna5678";
+                TestSupport.Call(dialog, "OkButton_Clicked", null, new CancelEventArgs());
+                Assert.True(refused);
+                Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+                Assert.Null(dialog.NewPassword);
+            }
+        }
+
         private static void Select(Control management, ListView list, string name)
         {
             foreach (ListViewItem item in list.Items)
