@@ -428,6 +428,33 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void TerminalClosedDuringARepeatedSendStaysOpenUntilTheSendHasEnded()
+        {
+            PlugIn();
+            using (var closing = new Timer { Interval = 1 })
+            using (var form = new TerminalForm())
+            {
+                form.Show();
+                var settings = Field<MeldaTra.UI.Controls.Communication.Device.CommunicationSettings.SettingsCommunikationInterface>(form, "TerminalDeviceSettings");
+                Assert.True(settings.SetCurrentDevice("9307"));
+                settings.CurrentCommunicationSettings = CBCCSettingsBase.FactoryUDP("", "", 2000, 1, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Any, 0), new IPEndPoint(IPAddress.Any, _standIn.Port));
+                Type(Descendants(settings).OfType<IpAddressBox>().Single(b => b.Visible), "127.0.0.1");
+                Call(form, "CmdInterfaceClick", form, EventArgs.Empty);
+                Field<TextBox>(form, "txtFreeCommand").Text = "SERN?";
+                Field<NumericUpDownEx>(form, "numRepetition").IntValue = 5;
+
+                // the operator closes the terminal while the answers come in
+                closing.Tick += (s, e) => { closing.Stop(); form.Close(); };
+                closing.Start();
+                Call(form, "CmdSendCommandClick", form, EventArgs.Empty);
+                var rows = Field<ListView>(form, "lv_TerminalString").Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text + " " + i.SubItems[4].Text).ToList();
+                Assert.Equal(5, rows.Count(r => r.StartsWith("R <<") && r.Contains(",123456")));
+                Assert.True(form.Visible);
+                form.Close();
+            }
+        }
+
         #endregion
 
         #region rules and error paths
