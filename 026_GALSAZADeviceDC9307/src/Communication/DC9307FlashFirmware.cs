@@ -40,11 +40,15 @@ namespace GALSAZA.Device.DC9307.Communication {
             port.Handshake = Handshake.None;
             port.Open();
             
-            XModem xm = new XModem(port);
-            // A negative transfer result means the transfer failed or was aborted.
-            int result = xm.XmodemTransmit(data, size);
-            fs.Close();
-            port.Close();
+            int result;
+            try {
+                XModem xm = new XModem(port);
+                // A negative transfer result means the transfer failed or was aborted.
+                result = xm.XmodemTransmit(data, size);
+            } finally {
+                fs.Close();
+                port.Close();
+            }
 
             return result >= 0;
         }
