@@ -63,6 +63,10 @@ namespace GALSAZA.Device.VISA
             {
                 tmp= false;
             }
+            finally
+            {
+                session.Dispose();
+            }
             return tmp;
         }
 
