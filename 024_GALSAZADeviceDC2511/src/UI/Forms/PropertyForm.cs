@@ -123,6 +123,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
         {
             // Bindings are released only after the close went through, since FormClosing may still
             // cancel it.
+            _device.PropertyChanged -= DevicePropertyChanged;
             _bindingDictonary.Dispose();
         }
 
