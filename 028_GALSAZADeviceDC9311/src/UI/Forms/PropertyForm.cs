@@ -132,6 +132,9 @@ namespace GALSAZA.Device.DC9311.UI.Forms
 
         private void PropertyFormClosed(object sender, FormClosedEventArgs e)
         {
+            _device.PropertyChanged -= DevicePropertyChanged;
+            _device.MeasDoku.PropertyChanged -= DevicePropertyChanged;
+            _device.MeasDokuY2.PropertyChanged -= DevicePropertyChanged;
             _bindingDictonary.Dispose();
         }
 
