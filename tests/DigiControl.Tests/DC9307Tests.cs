@@ -361,6 +361,19 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void ErrorLogOffersTheInterfaceLogSwitchInServiceMode()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            ((ApplicationSettings)plugIn.AppContext.ApplicationSettings).IsService = true;
+            using (var form = new ErrorLogForm(device, plugIn))
+            {
+                form.Show();
+                Assert.True(((CheckBox)Field(form, "chkLogInterfaceData")).Visible);
+            }
+        }
+
         #endregion
 
         #region program tools
