@@ -448,6 +448,40 @@ namespace DigiControl.Tests
             Assert.Equal("0", Query(plugIn, device, "TEST?"));    // the test mode ends with the window
         }
 
+        [Fact]
+        public void NumericModeSetsAShuntChangedBeforeAProgramChangeBack()
+        {
+            var plugIn = PlugIn();
+            // a stand-in of its own: X is a strain gauge channel with its shunt off there
+            using (var own = new DeviceStandInFixture())
+            {
+                var settings = CBCCSettingsBase.FactoryUDP("", "", 2000, 2, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), own.EndPoint);
+                var device = (CBD9307Device)plugIn.IdentDevice(settings);
+                using (var form = new SpsIoForm(device, plugIn))
+                {
+                    // the operator switches the shunt of X on, then chooses program 2 and closes the window
+                    var step = 0;
+                    using (var timer = new Timer { Interval = 700 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            step++;
+                            if (step == 1)
+                                ((ComboBox)Field(form, "cboShunX")).SelectedIndex = 2;
+                            else if (step == 3)
+                                ((NumericUpDown)Field(form, "numProgram")).Value = 2;
+                            else if (step == 5)
+                                form.Close();
+                        };
+                        timer.Start();
+                        form.Show();
+                        Assert.True(WaitFor(() => form.IsDisposed));
+                    }
+                }
+                Assert.Equal("0", Query(plugIn, device, "DMSH? 0"));
+            }
+        }
+
         #endregion
 
         #region parameters
