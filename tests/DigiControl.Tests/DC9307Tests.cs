@@ -581,6 +581,28 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void MeasuringModePageShowsOnlyTheValueFieldOfTheStartModeChosen()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, plugIn.GetDeviceObject("201508"));
+                Assert.True((bool)Call(control, "SwitchToProgram", 0));
+                Field<TabControl>(control, "tabParameterProgram").SelectedTab = Field<TabPage>(control, "tabProgramMeasModes");
+                // a start mode on X, then one on Y1: only the Y1 value field is left
+                var page = Field(control, "uctrl9307ParamProgramMeasuringMode1");
+                Field<ComboBox>(page, "cboSTAM").SelectedIndex = 1;
+                Field<ComboBox>(page, "cboSTAM").SelectedIndex = 3;
+                Assert.True(Field<Control>(page, "numSAY1_Value").Visible);
+                Assert.False(Field<Control>(page, "numSTAX_Value").Visible);
+            }
+        }
+
+        [Fact]
         public void OnlineProgramEditorOpensAProgramOfTheDeviceWithTheTeachInOfItsChannels()
         {
             var plugIn = PlugIn();
