@@ -51,13 +51,19 @@ namespace GALSAZA.Device.DC9310.Communication
             serialPort.Handshake = Handshake.None;
             serialPort.Open();
 
-            var xmodem = new XModem(serialPort);
-            // The whole image is handed over in one call with its length; a negative result means
-            // the transfer failed or was aborted.
-            int result = xmodem.XmodemTransmit(bufferFigFile, figFileLong);
-
-            figFileSteam.Close();
-            serialPort.Close();
+            int result;
+            try
+            {
+                var xmodem = new XModem(serialPort);
+                // The whole image is handed over in one call with its length; a negative result means
+                // the transfer failed or was aborted.
+                result = xmodem.XmodemTransmit(bufferFigFile, figFileLong);
+            }
+            finally
+            {
+                figFileSteam.Close();
+                serialPort.Close();
+            }
           
             return result >= 0;
         }
