@@ -122,6 +122,7 @@ namespace GALSAZA.Device.DC9310.Communication
                     MessageBoxButtons.OK, 
                     MessageBoxIcon.Error, 
                     MessageBoxDefaultButton.Button1);
+                succeeded = false;
                 if (changed)
                 {
                     try
@@ -141,8 +142,8 @@ namespace GALSAZA.Device.DC9310.Communication
                 }
             }
 
-            // This returns the result of the last send or write step, so an exception raised after
-            // a successful step still yields true.
+            // This returns the result of the last send or write step, and false when any step
+            // raised an exception.
             return succeeded;
         }
         /// <summary>
@@ -248,6 +249,7 @@ namespace GALSAZA.Device.DC9310.Communication
         {
             bool success = false;
             bool succeeded = false;
+            bool changed = false;
             string result = "";
             var val1 = val;
 
@@ -265,6 +267,7 @@ namespace GALSAZA.Device.DC9310.Communication
                     throw new Exception("StartCommunication");
 
                 // AREFR AKTIV
+                changed = true;
                 succeeded = protocol.SendCommand("MEFR! 0", 1);
                 if (!succeeded)
                     throw new Exception(protocol.CurrentCommand);
@@ -323,7 +326,6 @@ namespace GALSAZA.Device.DC9310.Communication
                             throw new Exception(protocol.CurrentCommand);
 
                         result = protocol.Payload;
-                        protocol.Dispose();
                         var parser = new Converter.Parser.ParserModules.DeviceTypeFloatParser();
                         var t = typeof(float);
                         // The KAL answer is comma separated: field 0 holds the lower value and
@@ -339,6 +341,7 @@ namespace GALSAZA.Device.DC9310.Communication
                     }
                     // A fresh protocol is built so the remaining commands run with the restored
                     // timeout.
+                    protocol.Dispose();
                     device.CommunicationSettings.Timeout = tempTimeout; // reset timeout
                     protocol = plugin.GetCommunicationProtocol(device.CommunicationSettings, device);
                     errorCodeStartComm = protocol.StartCommunication();
@@ -373,22 +376,38 @@ namespace GALSAZA.Device.DC9310.Communication
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error,
                     MessageBoxDefaultButton.Button1);
+                succeeded = false;
+                if (changed)
+                {
+                    try
+                    {
+                        new DC9310ReadWriteParameter().WriteParameterTeachInToDevice(protocol, device, programModelOriginal);
+                    }
+                    catch (Exception) { }
+                }
             }
             finally
             {
-                // MEFR! 1 is sent in finally even after an error. An exception thrown here leaves
-                // the method without disposing the protocol and reaches the caller.
-                succeeded = protocol.SendCommand("MEFR! 1", 1);
-                if (!succeeded)
-                    throw new Exception(protocol.CurrentCommand);
-
-                if (protocol != null)
+                // MEFR! 1 is sent in finally even after an error. The protocol is disposed
+                // afterwards, also when the closing command fails.
+                try
                 {
-                    protocol.Dispose();
+                    succeeded = protocol.SendCommand("MEFR! 1", 1) && succeeded;
+                }
+                catch (Exception)
+                {
+                    succeeded = false;
+                }
+                finally
+                {
+                    if (protocol != null)
+                    {
+                        protocol.Dispose();
+                    }
                 }
             }
 
-            // This returns the result of MEFR! 1, not of the teach-in itself.
+            // This returns false when the teach-in or MEFR! 1 failed.
             return succeeded;
         }
 
@@ -519,6 +538,7 @@ namespace GALSAZA.Device.DC9310.Communication
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error,
                     MessageBoxDefaultButton.Button1);
+                succeeded = false;
             }
             finally
             {
