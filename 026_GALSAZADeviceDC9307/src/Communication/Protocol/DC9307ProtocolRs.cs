@@ -248,10 +248,10 @@ namespace GALSAZA.Device.DC9307.Communication.Protocol
                     noError = _telegram.IsACK;
                     _telegram.CreateEotCommand();
                     Port.Write(_telegram);
-                    // A packet that fails all attempts does not stop the loop; the next packet is
-                    // still sent, and only the last packet's result is returned.
                     if (noError) break;
                 }
+                // A packet that fails all attempts stops the loop; later packets are not sent.
+                if (!noError) break;
             }
             Port.StopTimer();
             return noError;
