@@ -175,8 +175,9 @@ namespace GALSAZA.Device.DC2511.Communication.Protocol
     }
 
     /// <summary>
-    /// Sends the entries in blocks of 40. Each command gets its 1-based block number appended, and
-    /// the last block's result is returned. An empty list sends nothing and returns true.
+    /// Sends the entries in blocks of 40. Each command gets its 1-based block number appended; a
+    /// block that is not acknowledged stops the sending and false is returned. An empty list sends
+    /// nothing and returns true.
     /// </summary>
     public override bool SendData(string command, List<List<byte>> dataListBytes)
     {
@@ -217,6 +218,8 @@ namespace GALSAZA.Device.DC2511.Communication.Protocol
           success = _telegram.IsACK;
           if (success) break;
         }
+
+        if (!success) break;
       }
 
       Port.StopTimer();
