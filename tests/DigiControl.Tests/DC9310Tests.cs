@@ -617,6 +617,23 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void TeachInWhoseCalibrationAnswerDoesNotParseWritesTheProgramBackAndReportsFailure()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var program = ((D9310Parameter)plugIn.GetDeviceParameterObject()).Programs[0];
+            var changed = (D9310ParameterProgram)program.Clone();
+            changed.KALX = new[] { 1.5f, float.NaN };     // the device then answers KALX? with no number
+            var teachIn = Service(plugIn, "Communication.DC9310TeachIn");
+            var args = new object[] { program, changed, device, 0, true, 0f };
+            bool ok = true;
+            Answering(DialogResult.OK, () => ok = (bool)Call(teachIn, "TeachInProgramParameterChannelValue", args));
+            Assert.False(ok);
+            Assert.Equal("0,10", Query(plugIn, device, "KALX?"));  // the program's own settings back on the device
+            Assert.Equal("1", Query(plugIn, device, "MEFR?"));     // measuring released again
+        }
+
+        [Fact]
         public void ReferenceCurvesWrittenToAProgramAreReadBack()
         {
             var plugIn = PlugIn();
