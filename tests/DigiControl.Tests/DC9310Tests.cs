@@ -302,6 +302,31 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void DeviceCheckBeforeAJobTakesUpTheIdenDataTheDeviceNowReports()
+        {
+            string iden = "9310,V201508.01,777,15.08.2015,Linie3,0,2" + string.Concat(Enumerable.Repeat(",0", 16));
+            var answers = new Dictionary<string, string> { { "INFO?", "V201508.01,SN777,15.08.2015" }, { "IDEN?", iden } };
+            var plugIn = PlugIn();
+            using (var scripted = new Scripted(answers))
+            {
+                var found = (CBD9310Device)plugIn.IdentDevice(Udp(scripted.EndPoint));
+                answers["IDEN?"] = iden.Replace("Linie3", "Linie4");       // the station was renamed on the device
+                var reader = plugIn.AppContext.GetService<DC9310ReadWriteMeasParameter>();
+                string problem;
+                using (var protocol = plugIn.GetCommunicationProtocol(found.CommunicationSettings, found))
+                {
+                    Assert.Equal(EBCCCommunicationErrors.None, protocol.StartCommunication());
+                    Assert.True(reader.CheckDeviceIsEquals(found, protocol, out problem));
+                    Assert.Equal("Linie4", found.StationName);
+
+                    found.Serial = "111111";    // another device answers at the address of the list entry
+                    Assert.False(reader.CheckDeviceIsEquals(found, protocol, out problem));
+                    Assert.Equal("111111", found.Serial);
+                }
+            }
+        }
+
         private static byte[] Reply(string text, byte end)
         {
             var bytes = new List<byte> { 0x02 };
