@@ -368,6 +368,16 @@ namespace DigiControl.Tests
             Assert.Equal(EBCCCommunicationErrors.CommandNotImplemented, telegram.ErrorCode);
         }
 
+        [Fact]
+        public void CodedTelegramTakesAnAnswerWithoutPayload()
+        {
+            var telegram = new DC9310TelegramUdp("654321") { UseBcc = true, UseCrypt = true };
+            telegram.CreateCommand("PRNR! 9");
+            string id = Encoding.ASCII.GetString(telegram.DataToSend).Split(',')[1];
+            Assert.Equal(EBCCTelegramRecieveState.Complete, telegram.AddAndCheckRecieve(Reply("1," + id + ",0,0", 0x03)));
+            Assert.Equal("", telegram.Payload);
+        }
+
         #endregion
 
         #region parameters
