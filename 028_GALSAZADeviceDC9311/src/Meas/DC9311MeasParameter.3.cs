@@ -635,7 +635,7 @@ namespace GALSAZA.Device.DC9311.Meas
 
 			// CURVES
 			#region CURVES
-			if (Curves != null)
+			if (Curves != null && Curves.Count > 0)
 			{
 				KeyRange = "CURVES";
 				string einheitY1 = EinheitY;
