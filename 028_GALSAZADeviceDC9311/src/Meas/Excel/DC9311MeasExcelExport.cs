@@ -850,11 +850,11 @@ namespace GALSAZA.Device.DC9311.Meas.Excel
             currentMainCategorie = report.MainCategories.Add($"{Properties.Resources.REP_MeasCurveChannel} {"X"}, {"Y"}{""}");
             currentSubCategorie = currentMainCategorie.SubCategories.Add($"{Properties.Resources.REP_MeasCurveChannel} {"X"}, {"Y"}{""}");
 
-            if (parameter.Curves != null)
+            if (parameter.Curves != null && parameter.Curves.Count > 0)
             {
 
                 // Curve lines are looked up under Range "CURVES" with titles 1..n, where n is the
-                // point count of Curves[0]; an empty Curves array would throw here.
+                // point count of Curves[0].
                 for (int i = 1; i <= parameter.Curves[0].Count; i++)
                 {
                     ReportSubCatContent("CURVES", i.ToString("0"));
