@@ -106,7 +106,7 @@ namespace GALSAZA.Device.DC9310.Meas
 				SetValue($"Fenster_0{i}_MinY", float.NaN);
 				SetValue($"Fenster_0{i}_MaxY", float.NaN);
 
-				if (Curves == null)
+				if (Curves == null || Curves.Count == 0)
 					continue;
 				// Fewer than four samples counts as no usable curve; the window keeps its NaN
 				// results.
