@@ -805,6 +805,26 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void MeasurementFileSavedWithoutCurvesGivesTheExcelExport()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var meas = Measure(plugIn, device);
+            meas.Curves.Clear();        // a protocol saved without its curves
+            string file = Path.Combine(_dir, "part.meas9310");
+            Assert.True(plugIn.AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>().Save(file, meas));
+            var loaded = Assert.IsType<DC9310MeasParameter>(plugIn.LoadMeasFile(file));
+            Assert.Empty(loaded.Curves);
+
+            string target = Path.Combine(_dir, "Protokoll");
+            bool ok = false;
+            Assert.Empty(Answering(DialogResult.OK, () => ok = plugIn.ExportMeasdata(loaded, target, false, 1, false, "Pruefer", "Serie 4711")));
+            Assert.True(ok);
+            using (var package = Package.Open(target + ".xlsx", FileMode.Open, FileAccess.Read))
+                Assert.Contains("Serie 4711", string.Concat(package.GetParts().Select(p => new StreamReader(p.GetStream()).ReadToEnd())));
+        }
+
+        [Fact]
         public void OldMeasurementFileIsMergedWithItsCurveAndEnvelope()
         {
             var plugIn = PlugIn();
