@@ -353,6 +353,9 @@ namespace GALSAZA.Device.DC2311.Communication {
 			if (ProgressForm.IsCancelled) {
 				return EBCDMeasState.MeasCanceld;
 			}
+			if (!_readWriteTask.Result) {
+				return EBCDMeasState.ErrorCommunication;
+			}
 			// A download counts as successful only if the first curve holds at least one point.
 			// Parameters alone give MeasNotDone.
 			if (measParameter.Curves != null && measParameter.Curves.Count > 0 && measParameter.Curves[0].Count > 0) {
