@@ -301,6 +301,8 @@ namespace GALSAZA.Device.DC9307.Communication
                 return EBCDMeasState.Error;
             if (ProgressForm.IsCancelled)
                 return EBCDMeasState.Cancelled;
+            if (!_readWriteTask.Result)
+                return EBCDMeasState.Error;
             // Work means at least one curve with at least one point was read. Otherwise the result
             // is Success.
             return measParameter.Curves != null && measParameter.Curves.Count > 0 && measParameter.Curves[0].Count > 0
