@@ -52,7 +52,7 @@ namespace GALSAZA.Device.DC9311.Communication
             MaxProgress = 999;
             ProgressInit(MaxProgress, Properties.Resources.ReadingMeasurementConfiguration,
                 Properties.Resources.ReadingMeasurementConfigurationText);
-            Task.Factory.StartNew(() => ReadMeasurmentParametersAndResultsFromDevice(protocol, CancelToken, measParameter, programNo,
+            var task = Task.Factory.StartNew(() => ReadMeasurmentParametersAndResultsFromDevice(protocol, CancelToken, measParameter, programNo,
                 measDataAcquisitionDepth, device), CancelToken);
             ProgressForm.ShowDialog();
 
@@ -60,6 +60,8 @@ namespace GALSAZA.Device.DC9311.Communication
                 return EBCDMeasState.Error;
             if (ProgressForm.IsCancelled)
                 return EBCDMeasState.Cancelled;
+            if (!task.Result)
+                return EBCDMeasState.Error;
             return measParameter.Curves != null && measParameter.Curves.Count > 0 && measParameter.Curves[0].Count > 0
                 ? EBCDMeasState.Work
                 : EBCDMeasState.Success;
