@@ -327,6 +327,7 @@ namespace GALSAZA.Device.DC9307.Communication.Telegrams
                         }
                     }
                 }
+                if (iKomma < 4) iCnt = posEnd - 1;
 
                 var tempDataByteListRead = new List<byte>();
                 tempDataByteListRead.AddRange(DataByteListRead.GetRange(0, iCnt));
@@ -372,7 +373,7 @@ namespace GALSAZA.Device.DC9307.Communication.Telegrams
                     {
                         hvz += headerEndenAr[i].Length + 1;
                     }
-                    SlstPayload.Add(itemNumber, data.Substring(hvz));
+                    SlstPayload.Add(itemNumber, data.Substring(System.Math.Min(hvz, data.Length)));
                 }
                 else
                 {
