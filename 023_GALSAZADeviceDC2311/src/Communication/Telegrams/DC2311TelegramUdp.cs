@@ -329,6 +329,7 @@ namespace GALSAZA.Device.DC2311.Communication.Telegrams
                         }
                     }
                 }
+                if (iKomma < 4) iCnt = posEnd - 1;
 
                 var tempDataByteListRead = new List<byte>();
                 tempDataByteListRead.AddRange(DataByteListRead.GetRange(0, iCnt));
@@ -374,7 +375,7 @@ namespace GALSAZA.Device.DC2311.Communication.Telegrams
                     {
                         hvz += headerEndenAr[i].Length + 1;
                     }
-                    SlstPayload.Add(itemNumber, data.Substring(hvz));
+                    SlstPayload.Add(itemNumber, data.Substring(System.Math.Min(hvz, data.Length)));
                 }
                 else
                 {
