@@ -247,6 +247,7 @@ namespace GALSAZA.Device.DC2511.Communication.Telegrams
                         }
                     }
                 }
+                if (tempCommaCount < 4) tempOffset = iBccCalcEnd - 1;
                 calcBytes = new List<byte>();
                 calcBytes.AddRange(DataByteListRead.GetRange(0, tempOffset));
                 calcBytes.AddRange(CodeUdpMessage(DataByteListRead.GetRange(tempOffset, iBccCalcEnd - tempOffset - 1),
@@ -302,7 +303,7 @@ namespace GALSAZA.Device.DC2511.Communication.Telegrams
                     {
                         tempStart += curParams[i].Length + 1;
                     }
-                    SlstPayload.Add(telegramCounter, payload.Substring(tempStart));
+                    SlstPayload.Add(telegramCounter, payload.Substring(System.Math.Min(tempStart, payload.Length)));
                 }
                 else
                     SlstPayload.Add(telegramCounter, params_.Payload(4));
