@@ -86,6 +86,7 @@ namespace GALSAZA.Device.DC9307.Communication {
                 // After an exception the original parameters are written back and measuring is
                 // resumed where the device still answers.
                 MessageBox.Show($"{Properties.Resources.ErrorOccuredWhileTeachInMessage}\n{Properties.Resources.Description}: {protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString())}\n{Properties.Resources.Detail}: {ex.Data}", Properties.Resources.TeachinCalibrationValue, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                result = false;
                 if (changed) {
                     try {
                         new DC9307ReadWriteParameter().WriteParameterTeachInToDevice(protocol, device, programModelOriginal);
