@@ -685,7 +685,7 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
                     k = meas.GetValue<float>("FALL_{0}_FeinY", xx1.ToString("00"));
                     line.Add(String.Format("{0} {1}", DC9310FloatFormatter.FormatValue(k), meas.EinheitY));
                     line.Add(String.Format("{0} {1}:", Resources.REP_Exit, "Y"));
-                    k = meas.GetValue<float>("FALL_{0}_FeinY", xx1.ToString("00"));
+                    k = meas.GetValue<float>("FALL_{0}_FausY", xx1.ToString("00"));
                     line.Add(String.Format("{0} {1}", DC9310FloatFormatter.FormatValue(k), meas.EinheitY));
                     line.Add(" ");
                     line.Add(" ");
