@@ -209,6 +209,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Base
             }
 
             this.TabPages.Remove(tab);
+            tab.Dispose();
             // The title is removed from both dictionaries because the caller does not say which
             // kind of control the page holds.
             _dictValueControls.Remove(strTitle);
