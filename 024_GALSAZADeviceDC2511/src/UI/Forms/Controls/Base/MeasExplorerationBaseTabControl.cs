@@ -197,6 +197,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Base
 				}
 			}
             TabPages.Remove(tp);
+            tp.Dispose();
             _dictValueControls.Remove(strTitle);
 			_dictValueControlsVirtual.Remove(strTitle);
 			_slstTabPages.Remove(iNo);
