@@ -172,6 +172,7 @@ namespace GALSAZA.Device.DC9306.UI.Forms.Controls.Base
       }
 
       TabPages.Remove(page);
+      page.Dispose();
       // Both collections are cleared even though TabPages held the page, so the tab number key
       // must be the same one used when the page was added.
       _dictValueControls.Remove(strTitle);
