@@ -223,6 +223,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Base
                 }
             }
             this.TabPages.Remove(tp);
+            tp.Dispose();
             _dictValueControls.Remove(strTitle);
             _dictValueControlsVirtual.Remove(strTitle);
             _slstTabPages.Remove(iNo);
