@@ -221,6 +221,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Base
                     // Removing the page can change the selection. _isInInit keeps that change from
                     // raising a highlight event.
                     this.TabPages.Remove(page);
+                    page.Dispose();
 
                     _dictValueControls.Remove(strTitle);
                     // Both dictionaries are cleared, since a title belongs to only one of them,
