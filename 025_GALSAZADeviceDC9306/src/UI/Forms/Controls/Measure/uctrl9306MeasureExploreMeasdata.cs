@@ -216,13 +216,14 @@ namespace GALSAZA.Device.DC9306.UI.Forms.Controls.Measure
 			// first tab.
 			if (tabEvaluationObjects.SelectedIndex > 0) _selectedTab = tabEvaluationObjects.SelectedIndex;
 			RemoveAllTabs();
+			IsInInit = true;
 
 			MeasDataParameter = measData;
-			// A null parameter leaves both tabs removed and IsInInit still true, so relays stay
-			// muted until the next call resets it.
+			// A null parameter leaves both tabs removed.
 			if (MeasDataParameter == null)
 			{
 				SuspendUpdate.Resume(this);
+				IsInInit = false;
 				return false;
 			}
 
