@@ -174,6 +174,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure {
                 if (tabEvaluationObjects.SelectedIndex < 0) { } else
                     _selectedTab = tabEvaluationObjects.SelectedIndex;
                 RemoveAllTabs();
+                IsInInit = true;
 
                 //Messdatenparameter updaten
                 MeasDataParameter = measData;
