@@ -126,9 +126,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Measure {
             if (tabEvaluationObjects.SelectedIndex >= 0)
                 _selectedTab = tabEvaluationObjects.SelectedIndex;
             RemoveAllTabs();
+            IsInInit = true;
 
             MeasDataParameter = measData;
-            if (MeasDataParameter == null) { return false; }
+            if (MeasDataParameter == null) { SuspendUpdate.Resume(this); IsInInit = false; return false; }
 
             List<DC9311MeasValuesObject> _measValueObjects = MeasDataParameter.GetMeasValuesObjects();
 
