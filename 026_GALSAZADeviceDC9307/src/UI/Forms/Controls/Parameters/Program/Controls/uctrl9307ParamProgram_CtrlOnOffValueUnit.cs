@@ -36,9 +36,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
         protected override void UpdateLanguageUI()
         {
             SuspendLayout();
-            // Every call resets the state to "Aus". A change raises SelectedIndexChanged and so
-            // disables the value fields, but no event fires if the index is already 0.
-            cboState.SelectedIndex = 0;
+            // Selects "Aus" only when no state is selected. A change raises SelectedIndexChanged
+            // and so disables the value fields.
+            if (cboState.SelectedIndex < 0)
+                cboState.SelectedIndex = 0;
 
             ResumeLayout();
         }
