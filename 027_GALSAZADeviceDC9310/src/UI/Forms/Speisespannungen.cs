@@ -89,10 +89,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms
 					int net=-1;
 					int pot=-1;
 					EBCCCommunicationErrors result = protocol.StartCommunication();
-					// If communication does not start, the method returns without sending anything
-					// or showing a message.
+					// If communication does not start, nothing is sent and the error code is shown
+					// in the error message.
 					if (result != EBCCCommunicationErrors.None)
-						return;
+						throw new InvalidOperationException(result.ToString());
 					// Kanal A
 					switch(this.cboKanalA.SelectedIndex)
 					{
