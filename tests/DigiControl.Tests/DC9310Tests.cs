@@ -463,6 +463,19 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ProgramCheckDropsTheStopProblemOnceStopIsAboveStart()
+        {
+            var program = ((D9310Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.STSP_START = 5;
+            program.STSP_STOP = 5;
+            program.ValidateSettings(0, null);
+            Assert.Contains(program.ValidatingProblems, p => p.Key == "STSP_STOP");
+            program.STSP_STOP = 10;
+            program.ValidateSettings(0, null);
+            Assert.DoesNotContain(program.ValidatingProblems, p => p.Key == "STSP_STOP");
+        }
+
+        [Fact]
         public void OldTextParametersAreMergedIntoTheParameterSet()
         {
             var plugIn = PlugIn();
