@@ -476,6 +476,17 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ProgramCheckRefusesTheEnvelopeWithBlockReference()
+        {
+            var program = ((D9310Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.MeasureFunction = "Y=F(X)";
+            program.HKRV_1 = true;
+            program.BZUG = "BLF";
+            Assert.False(program.ValidateSettings(0, null));
+            Assert.Contains(program.ValidatingProblems, p => p.Key == "BZUG");
+        }
+
+        [Fact]
         public void OldTextParametersAreMergedIntoTheParameterSet()
         {
             var plugIn = PlugIn();
