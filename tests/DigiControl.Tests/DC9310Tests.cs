@@ -509,6 +509,16 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void OldTextParametersWithAnEmptyPasswordAreMerged()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_dir, "alt.txt");
+            File.WriteAllLines(file, new[] { "[COMMON]", "DIGI=0,2,12,0,0,0,0", "STAN=Linie 4", "MPAS=" });
+            var loaded = (D9310Parameter)plugIn.LoadDeviceParameterObjectFromFile(file);
+            Assert.Equal(new object[] { "Linie 4", "" }, new object[] { loaded.STAN, loaded.MPAS });
+        }
+
+        [Fact]
         public void ParametersWrittenToTheDeviceAreReadBack()
         {
             var plugIn = PlugIn();
