@@ -859,6 +859,21 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ReportShowsTheWindowExitYNotItsEntryY()
+        {
+            var plugIn = PlugIn();
+            var meas = Measure(plugIn, Ident());
+            meas.FTYP_01 = "DURCH";
+            meas.FALL_01_FeinY = 1.5f;
+            meas.FALL_01_FausY = 7.25f;
+            string file = Path.Combine(_dir, "window.meas9310");
+            Assert.True(plugIn.AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>().Save(file, meas));
+            var report = plugIn.GetReportObjectForPrint(plugIn.LoadMeasFile(file));
+            var texts = report.MainCategories.SelectMany(m => m.SubCategories).SelectMany(s => s.Content).SelectMany(l => l).Select(t => Convert.ToString(t.Text, CultureInfo.InvariantCulture)).ToList();
+            Assert.Contains(GALSAZA.Device.DC9310.Converter.DC9310FloatFormatter.FormatValue(7.25f) + " " + meas.EinheitY, texts);
+        }
+
+        [Fact]
         public void OldMeasurementFileIsMergedWithItsCurveAndEnvelope()
         {
             var plugIn = PlugIn();
