@@ -723,6 +723,21 @@ namespace DigiControl.Tests
             Assert.Equal("1,160,2", Query(plugIn, device, "RFAW? 3"));
         }
 
+        [Fact]
+        public void EnvelopeWithKxZeroTakesTheLimitsAsStepsAsWithKxOne()
+        {
+            var math = new DC9310ParameterCalculateEnvelopeCurves();
+            var x = Enumerable.Range(0, 21).Select(i => (float)i).ToList();
+            var mean = x.Select(_ => 100f).ToList();
+            var delta = x.Select(_ => 2f).ToList();
+            List<PointF> min, max, steps, trendMin, trendMax;
+            Assert.True(math.CalculateEnvelopeDrawing(x, mean, delta, delta, 0, 20, 5, 5, 0, default(MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint),
+                out min, out max, 0, 0, 1, 1, 0, null, null, 0, 0, out trendMin, out trendMax, 201508));
+            Assert.True(math.CalculateEnvelopeDrawing(x, mean, delta, delta, 0, 20, 5, 5, 0, default(MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint),
+                out min, out steps, 0, 0, 0, 1, 0, null, null, 0, 0, out trendMin, out trendMax, 201508));
+            Assert.Equal(max, steps);
+        }
+
         #endregion
 
         #region measurement
