@@ -590,7 +590,7 @@ namespace GALSAZA.Device.DC9311.Parameter
                 if (rest.Length > 0)
                 {
                     // A trailing or embedded "NC" is stripped before parsing, so "100NC" becomes
-                    // 100 and maps to 7. Both 100 and 200 map to 7. A value that is not a number
+                    // 100 and maps to 6. A value that is not a number
                     // parses to 0, matches no case, and leaves PIEI_Y unchanged, although KANA_Y
                     // is still forced to 4.
                     rest = rest.Replace("NC", "");
@@ -615,10 +615,10 @@ namespace GALSAZA.Device.DC9311.Parameter
                             p.PIEI_Y = 4;
                             break;
                         case 50:
-                            p.PIEI_Y = 6;
+                            p.PIEI_Y = 5;
                             break;
                         case 100:
-                            p.PIEI_Y = 7;
+                            p.PIEI_Y = 6;
                             break;
                         case 200:
                             p.PIEI_Y = 7;
