@@ -457,13 +457,13 @@ namespace GALSAZA.Device.DC9311.Parameter
                         // The characteristic value is scaled by 1/1000 and then bucketed. Example:
                         // 3 gives 0.003, so DMEI_Y is 1. The unscaled value still goes to DMNK_Y.
                         float kW = this._parameter9310.Programs[i].YDMS_Kennwert / 1000.0f;
-                        if (kW <= 0.002)
+                        if (kW <= 0.002f)
                                     prog.DMEI_Y = 0;
-                        else if (kW <= 0.004)
+                        else if (kW <= 0.004f)
                                     prog.DMEI_Y = 1;
-                        else if (kW <= 0.01)
+                        else if (kW <= 0.01f)
                                     prog.DMEI_Y = 2;
-                        else if (kW <= 0.02)
+                        else if (kW <= 0.02f)
                                     prog.DMEI_Y = 3;
                         else
                                     prog.DMEI_Y = 4;
