@@ -8,11 +8,14 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
     {
         public static bool UpdateAllUnits(IDC9311UnitModel model)
         {
-            // The unit table is built only once, when it is still null. Its first three entries
-            // come from BEIN_0..BEIN_2 as they are at that moment, and the fixed units follow.
+            // The unit table is built when it is still null. Its first three entries always take
+            // the current BEIN_0..BEIN_2 texts, and the fixed units follow.
             // EINH_X and EINH_Y index into this table: index 3 gives "mm" and index 5 gives "kN".
             if (model.DeviceUnits == null)
                 model.DeviceUnits = new string[] { model.BEIN_0, model.BEIN_1, model.BEIN_2, "mm", "N", "kN", "Nm", "Ncm", "grd", "bar", "V", "s", "ms" };
+            model.DeviceUnits[0] = model.BEIN_0;
+            model.DeviceUnits[1] = model.BEIN_1;
+            model.DeviceUnits[2] = model.BEIN_2;
             
             // X and Y are resolved first because the envelope, threshold and trapezoid steps below
             // read EinheitX and EinheitY. Moving those steps above this one would give them the
