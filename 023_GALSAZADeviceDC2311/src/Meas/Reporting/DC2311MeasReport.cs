@@ -96,14 +96,13 @@ namespace GALSAZA.Device.DC2311.Meas.Reporting
             {
                 CBCRReportObject reportObject = this.GetReportdata(pathfilename[i]);
                 reportObjList.Add(reportObject);
-                // Each object is disposed right after it is added, before the report is
-                // initialized with the list, so the report service receives objects that have
-                // already been disposed.
-                reportObject.Dispose();
+                // Each object is disposed only after the report has been printed.
             }
             reportContent.InitializeReport(caller, reportObjList, options);
             reportContent.Print();
             reportContent.Dispose();
+            foreach (CBCRReportObject reportObject in reportObjList)
+                reportObject.Dispose();
             options = null;
             reportObjList.Clear();
             reportObjList = null;
