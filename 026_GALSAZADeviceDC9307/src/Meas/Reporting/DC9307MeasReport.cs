@@ -75,13 +75,13 @@ namespace GALSAZA.Device.DC9307.Meas.Reporting
         var path = pathfilename[index];
         var cbcrReportObject = this.GetReportdata(path);
         cbcrReportObjectList.Add(cbcrReportObject);
-        // Each report object is disposed right after it is added, before InitializeReport uses the
-        // list.
-        cbcrReportObject.Dispose();
+        // Each report object is disposed only after the report has been printed.
       }
       service.InitializeReport(caller, cbcrReportObjectList, cbcpReportOptions);
       service.Print();
       service.Dispose();
+      foreach (var cbcrReportObject in cbcrReportObjectList)
+        cbcrReportObject.Dispose();
       cbcpReportOptions = (CBCPReportOptions)null;
       cbcrReportObjectList.Clear();
       cbcrReportObjectList = (List<CBCRReportObject>)null;
