@@ -602,7 +602,7 @@ namespace GALSAZA.Device.DC2511
 
         /// <summary>
         /// Asks INFO? and returns null when no instrument answers, when the reply has fewer than
-        /// two fields, or when field 0 does not contain "2511". A null result lets the host offer
+        /// five fields, or when field 0 does not contain "2511". A null result lets the host offer
         /// the connection to other device plug-ins.
         /// </summary>
         public override IBCDDevice IdentDevice(CBCCSettingsBase comSettings)
@@ -624,7 +624,7 @@ namespace GALSAZA.Device.DC2511
                 // firmware version.
                 string[] payload = prot.Payload.Split(',');
 
-                if (payload.Length < 2)
+                if (payload.Length < 5)
                 { //serial do not respond
                     return null;
                 }
