@@ -313,6 +313,15 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void UserDefinedUnitOfAProgramShowsItsName()
+        {
+            var program = ((D9311Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.BEIN_0 = "U/min";
+            program.EINH_X = 0;
+            program.UpdateModelUnits();
+            Assert.Equal("U/min", program.EinheitX);
+        }
+        [Fact]
         public void ParametersSavedToAFileLoadBackWithTheirPrograms()
         {
             var plugIn = PlugIn();
