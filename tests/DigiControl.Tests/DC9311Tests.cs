@@ -321,6 +321,16 @@ namespace DigiControl.Tests
             program.UpdateModelUnits();
             Assert.Equal("U/min", program.EinheitX);
         }
+
+        [Fact]
+        public void StartOnTheTimeChannelGivesTheProgramSecondsAsItsUnit()
+        {
+            var program = ((D9311Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.STAM = 5;
+            program.UpdateModelUnits();
+            Assert.Equal("s", program.STAM_Unit);
+        }
+
         [Fact]
         public void ParametersSavedToAFileLoadBackWithTheirPrograms()
         {
