@@ -402,6 +402,18 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void OldTextParametersOf9310GiveEachProgramOnlyItsOwnSettings()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_standIn.Dir, "old9310programs.txt");
+            File.WriteAllLines(file, new[] { "[PROGRAM0]", "PNAM=Lager", "FILX=10Hz", "[PROGRAM1]", "PNAM=Buchse" });
+            var converter = new DC9311ParameterConverter9310_DC9310((D9311Parameter)plugIn.GetDeviceParameterObject(), file);
+            Assert.True(converter.ConvertParameter(new CBD9311Device()));
+            var p = converter.Get9311Parameter();
+            Assert.Equal(new object[] { "Buchse", 0 }, new object[] { p.Programs[1].PNAM, p.Programs[1].FILT_X });
+        }
+
+        [Fact]
         public void Parameters9310FromTheirFileAreConvertedTo9311()
         {
             var plugIn = PlugIn();
