@@ -414,6 +414,17 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void OldTextSwitchPointOf9310KeepsItsAbsoluteReference()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_standIn.Dir, "old9310switch.txt");
+            File.WriteAllLines(file, new[] { "[PROGRAM0]", "PNAM=Lager", "SCHA=X,5.5,ABS" });
+            var converter = new DC9311ParameterConverter9310_DC9310((D9311Parameter)plugIn.GetDeviceParameterObject(), file);
+            Assert.True(converter.ConvertParameter(new CBD9311Device()));
+            Assert.Equal(0, converter.Get9311Parameter().Programs[0].SCHA_1_Reference);
+        }
+
+        [Fact]
         public void Parameters9310FromTheirFileAreConvertedTo9311()
         {
             var plugIn = PlugIn();
