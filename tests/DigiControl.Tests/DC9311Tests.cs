@@ -444,6 +444,17 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void Parameters9310WithAPiezoRangeGetTheSameRangeIn9311()
+        {
+            var plugIn = PlugIn();
+            var old = (D9310Parameter)plugIn.AppContext.GetService<IBCDDeviceManager>().GetDevice("9310").GetDeviceParameterObject();
+            old.Programs[0].YPIE = "50NC";
+            var converter = new DC9311ParameterConverter9310((D9311Parameter)plugIn.GetDeviceParameterObject(), old);
+            Assert.True(converter.ConvertParameter(new CBD9311Device()));
+            Assert.Equal(5, converter.Get9311Parameter().Programs[0].PIEI_Y);
+        }
+
+        [Fact]
         public void DevicePropertiesShowTheReadDeviceData()
         {
             var plugIn = PlugIn();
