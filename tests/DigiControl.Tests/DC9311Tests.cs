@@ -270,6 +270,28 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ChannelChosenInTheProgramEditorStaysWhenTheLanguageIsUpdated()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;
+            Operate(() => plugIn.ShowEditParameterForm(parameter, plugIn.GetDeviceObject("")), DialogResult.Yes, f =>
+            {
+                var editor = Editor(f);
+                if (editor == null)
+                    return;
+                Assert.True((bool)Call(editor, "SwitchToProgram", 2));
+                Field<TabControl>(editor, "tabParameterProgram").SelectedTab = Field<TabPage>(editor, "tabProgramChannelSettings");
+                var selection = Field<GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.uctrl9311ParamProgramChannelSettings>(editor, "uctrl9311ParamProgramChannelSettings1").uctrlChannelSelectionX;
+                selection.cboKANA1.SelectedValue = 2;
+                selection.cboKANA2.SelectedValue = 3;
+                Assert.Equal(3, selection.ChanelValue);
+                Call(selection, "UpdateLanguageUI");
+                Assert.Equal(3, selection.ChanelValue);
+            });
+        }
+
+        [Fact]
         public void EvaluationPageOfTheProgramEditorTakesTrapezoidToleranceBandAndMemoryInput()
         {
             var plugIn = PlugIn();
