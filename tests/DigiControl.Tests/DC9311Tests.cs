@@ -292,6 +292,26 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ChannelSwitchedFromPiezoToStrainGaugeOffersTedsAgain()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;
+            Operate(() => plugIn.ShowEditParameterForm(parameter, plugIn.GetDeviceObject("")), DialogResult.Yes, f =>
+            {
+                var editor = Editor(f);
+                if (editor == null)
+                    return;
+                Assert.True((bool)Call(editor, "SwitchToProgram", 2));
+                Field<TabControl>(editor, "tabParameterProgram").SelectedTab = Field<TabPage>(editor, "tabProgramChannelSettings");
+                var sensor = Field<GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.uctrl9311ParamProgramChannelSettings>(editor, "uctrl9311ParamProgramChannelSettings1").uctrlChannelSettingsX.uctrlChannelSettingsDmsPotiNormRes1;
+                sensor.SetPiezo();
+                sensor.SetDMS();
+                Assert.True(sensor.cmdScanTeds.Visible);
+            });
+        }
+
+        [Fact]
         public void EvaluationPageOfTheProgramEditorTakesTrapezoidToleranceBandAndMemoryInput()
         {
             var plugIn = PlugIn();
