@@ -685,6 +685,20 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ReferenceLearnedFromTwoCurvesOfDifferentLengthIsTheirMean()
+        {
+            var math = new DC9311ParameterCalculateEnvelopeCurves();
+            var x1 = Enumerable.Range(0, 21).Select(i => (float)i).ToList();
+            var x2 = x1.Take(11).ToList();
+            var first = new MeldaTra.Graph.Curve.CBCGCurveMeasXY(new CBCPCurveDataXY1Y2(1, DateTime.Now, 1, true, true, true, x1, x1.Select(_ => 100f).ToList()), false);
+            var second = new MeldaTra.Graph.Curve.CBCGCurveMeasXY(new CBCPCurveDataXY1Y2(2, DateTime.Now, 1, true, true, true, x2, x2.Select(_ => 110f).ToList()), false);
+            List<float> refX, refY, refMin, refMax;
+            Assert.True(math.CreateReferenceFromCurves(new List<MeldaTra.Graph.Curve.CBCGCurveMeasXY> { first, second }, false, true, MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeEntryMode.ForwardX,
+                MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint.Rb0, out refX, out refY, out refMin, out refMax));
+            Assert.All(refY, y => Assert.Equal(105f, y));
+        }
+
+        [Fact]
         public void LaboratoryReadsTheNewPartWithResultDateUnitsCurveAndPoints()
         {
             var plugIn = PlugIn();
