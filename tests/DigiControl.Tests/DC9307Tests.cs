@@ -361,6 +361,19 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void ErrorLogOffersTheInterfaceLogSwitchInServiceMode()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            ((ApplicationSettings)plugIn.AppContext.ApplicationSettings).IsService = true;
+            using (var form = new ErrorLogForm(device, plugIn))
+            {
+                form.Show();
+                Assert.True(((CheckBox)Field(form, "chkLogInterfaceData")).Visible);
+            }
+        }
+
         #endregion
 
         #region program tools
@@ -433,6 +446,40 @@ namespace DigiControl.Tests
             }
             Assert.Equal("11,0,0,0", Query(plugIn, device, "SPSO?"));
             Assert.Equal("0", Query(plugIn, device, "TEST?"));    // the test mode ends with the window
+        }
+
+        [Fact]
+        public void NumericModeSetsAShuntChangedBeforeAProgramChangeBack()
+        {
+            var plugIn = PlugIn();
+            // a stand-in of its own: X is a strain gauge channel with its shunt off there
+            using (var own = new DeviceStandInFixture())
+            {
+                var settings = CBCCSettingsBase.FactoryUDP("", "", 2000, 2, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), own.EndPoint);
+                var device = (CBD9307Device)plugIn.IdentDevice(settings);
+                using (var form = new SpsIoForm(device, plugIn))
+                {
+                    // the operator switches the shunt of X on, then chooses program 2 and closes the window
+                    var step = 0;
+                    using (var timer = new Timer { Interval = 700 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            step++;
+                            if (step == 1)
+                                ((ComboBox)Field(form, "cboShunX")).SelectedIndex = 2;
+                            else if (step == 3)
+                                ((NumericUpDown)Field(form, "numProgram")).Value = 2;
+                            else if (step == 5)
+                                form.Close();
+                        };
+                        timer.Start();
+                        form.Show();
+                        Assert.True(WaitFor(() => form.IsDisposed));
+                    }
+                }
+                Assert.Equal("0", Query(plugIn, device, "DMSH? 0"));
+            }
         }
 
         #endregion
@@ -530,6 +577,28 @@ namespace DigiControl.Tests
                 Assert.Equal(2, returnPoint.SelectedValue);
                 returnPoint.SelectedValue = 3;
                 Assert.Equal(3, parameter.Programs[0].ReturnPointValue);
+            }
+        }
+
+        [Fact]
+        public void MeasuringModePageShowsOnlyTheValueFieldOfTheStartModeChosen()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, plugIn.GetDeviceObject("201508"));
+                Assert.True((bool)Call(control, "SwitchToProgram", 0));
+                Field<TabControl>(control, "tabParameterProgram").SelectedTab = Field<TabPage>(control, "tabProgramMeasModes");
+                // a start mode on X, then one on Y1: only the Y1 value field is left
+                var page = Field(control, "uctrl9307ParamProgramMeasuringMode1");
+                Field<ComboBox>(page, "cboSTAM").SelectedIndex = 1;
+                Field<ComboBox>(page, "cboSTAM").SelectedIndex = 3;
+                Assert.True(Field<Control>(page, "numSAY1_Value").Visible);
+                Assert.False(Field<Control>(page, "numSTAX_Value").Visible);
             }
         }
 

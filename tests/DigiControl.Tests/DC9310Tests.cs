@@ -302,6 +302,31 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void DeviceCheckBeforeAJobTakesUpTheIdenDataTheDeviceNowReports()
+        {
+            string iden = "9310,V201508.01,777,15.08.2015,Linie3,0,2" + string.Concat(Enumerable.Repeat(",0", 16));
+            var answers = new Dictionary<string, string> { { "INFO?", "V201508.01,SN777,15.08.2015" }, { "IDEN?", iden } };
+            var plugIn = PlugIn();
+            using (var scripted = new Scripted(answers))
+            {
+                var found = (CBD9310Device)plugIn.IdentDevice(Udp(scripted.EndPoint));
+                answers["IDEN?"] = iden.Replace("Linie3", "Linie4");       // the station was renamed on the device
+                var reader = plugIn.AppContext.GetService<DC9310ReadWriteMeasParameter>();
+                string problem;
+                using (var protocol = plugIn.GetCommunicationProtocol(found.CommunicationSettings, found))
+                {
+                    Assert.Equal(EBCCCommunicationErrors.None, protocol.StartCommunication());
+                    Assert.True(reader.CheckDeviceIsEquals(found, protocol, out problem));
+                    Assert.Equal("Linie4", found.StationName);
+
+                    found.Serial = "111111";    // another device answers at the address of the list entry
+                    Assert.False(reader.CheckDeviceIsEquals(found, protocol, out problem));
+                    Assert.Equal("111111", found.Serial);
+                }
+            }
+        }
+
         private static byte[] Reply(string text, byte end)
         {
             var bytes = new List<byte> { 0x02 };
@@ -341,6 +366,16 @@ namespace DigiControl.Tests
             Assert.Equal(EBCCCommunicationErrors.DataFormatError, telegram.ErrorCode);      // the answer to another request
             Assert.Equal(EBCCTelegramRecieveState.Error, telegram.AddAndCheckRecieve(Reply("0," + id + ",2,0,", 0x03)));
             Assert.Equal(EBCCCommunicationErrors.CommandNotImplemented, telegram.ErrorCode);
+        }
+
+        [Fact]
+        public void CodedTelegramTakesAnAnswerWithoutPayload()
+        {
+            var telegram = new DC9310TelegramUdp("654321") { UseBcc = true, UseCrypt = true };
+            telegram.CreateCommand("PRNR! 9");
+            string id = Encoding.ASCII.GetString(telegram.DataToSend).Split(',')[1];
+            Assert.Equal(EBCCTelegramRecieveState.Complete, telegram.AddAndCheckRecieve(Reply("1," + id + ",0,0", 0x03)));
+            Assert.Equal("", telegram.Payload);
         }
 
         #endregion
@@ -428,6 +463,30 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ProgramCheckDropsTheStopProblemOnceStopIsAboveStart()
+        {
+            var program = ((D9310Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.STSP_START = 5;
+            program.STSP_STOP = 5;
+            program.ValidateSettings(0, null);
+            Assert.Contains(program.ValidatingProblems, p => p.Key == "STSP_STOP");
+            program.STSP_STOP = 10;
+            program.ValidateSettings(0, null);
+            Assert.DoesNotContain(program.ValidatingProblems, p => p.Key == "STSP_STOP");
+        }
+
+        [Fact]
+        public void ProgramCheckRefusesTheEnvelopeWithBlockReference()
+        {
+            var program = ((D9310Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.MeasureFunction = "Y=F(X)";
+            program.HKRV_1 = true;
+            program.BZUG = "BLF";
+            Assert.False(program.ValidateSettings(0, null));
+            Assert.Contains(program.ValidatingProblems, p => p.Key == "BZUG");
+        }
+
+        [Fact]
         public void OldTextParametersAreMergedIntoTheParameterSet()
         {
             var plugIn = PlugIn();
@@ -447,6 +506,16 @@ namespace DigiControl.Tests
             IBCPDeviceParameters old = loaded;
             Assert.Single(Answering(DialogResult.OK, () => old = plugIn.LoadDeviceParameterObjectFromFile(file)));
             Assert.Null(old);
+        }
+
+        [Fact]
+        public void OldTextParametersWithAnEmptyPasswordAreMerged()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_dir, "alt.txt");
+            File.WriteAllLines(file, new[] { "[COMMON]", "DIGI=0,2,12,0,0,0,0", "STAN=Linie 4", "MPAS=" });
+            var loaded = (D9310Parameter)plugIn.LoadDeviceParameterObjectFromFile(file);
+            Assert.Equal(new object[] { "Linie 4", "" }, new object[] { loaded.STAN, loaded.MPAS });
         }
 
         [Fact]
@@ -617,6 +686,23 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void TeachInWhoseCalibrationAnswerDoesNotParseWritesTheProgramBackAndReportsFailure()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var program = ((D9310Parameter)plugIn.GetDeviceParameterObject()).Programs[0];
+            var changed = (D9310ParameterProgram)program.Clone();
+            changed.KALX = new[] { 1.5f, float.NaN };     // the device then answers KALX? with no number
+            var teachIn = Service(plugIn, "Communication.DC9310TeachIn");
+            var args = new object[] { program, changed, device, 0, true, 0f };
+            bool ok = true;
+            Answering(DialogResult.OK, () => ok = (bool)Call(teachIn, "TeachInProgramParameterChannelValue", args));
+            Assert.False(ok);
+            Assert.Equal("0,10", Query(plugIn, device, "KALX?"));  // the program's own settings back on the device
+            Assert.Equal("1", Query(plugIn, device, "MEFR?"));     // measuring released again
+        }
+
+        [Fact]
         public void ReferenceCurvesWrittenToAProgramAreReadBack()
         {
             var plugIn = PlugIn();
@@ -635,6 +721,21 @@ namespace DigiControl.Tests
             Assert.Equal(y1, read1);
             Assert.Equal(y2, read2);
             Assert.Equal("1,160,2", Query(plugIn, device, "RFAW? 3"));
+        }
+
+        [Fact]
+        public void EnvelopeWithKxZeroTakesTheLimitsAsStepsAsWithKxOne()
+        {
+            var math = new DC9310ParameterCalculateEnvelopeCurves();
+            var x = Enumerable.Range(0, 21).Select(i => (float)i).ToList();
+            var mean = x.Select(_ => 100f).ToList();
+            var delta = x.Select(_ => 2f).ToList();
+            List<PointF> min, max, steps, trendMin, trendMax;
+            Assert.True(math.CalculateEnvelopeDrawing(x, mean, delta, delta, 0, 20, 5, 5, 0, default(MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint),
+                out min, out max, 0, 0, 1, 1, 0, null, null, 0, 0, out trendMin, out trendMax, 201508));
+            Assert.True(math.CalculateEnvelopeDrawing(x, mean, delta, delta, 0, 20, 5, 5, 0, default(MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint),
+                out min, out steps, 0, 0, 0, 1, 0, null, null, 0, 0, out trendMin, out trendMax, 201508));
+            Assert.Equal(max, steps);
         }
 
         #endregion
@@ -750,6 +851,41 @@ namespace DigiControl.Tests
             Assert.NotNull(report.GraphPicturePath);
             var texts = report.MainCategories.SelectMany(m => m.SubCategories).SelectMany(s => s.Content).SelectMany(l => l).Select(t => Convert.ToString(t.Text, CultureInfo.InvariantCulture)).ToList();
             Assert.Contains(meas.MALL_PieceCount.ToString(), texts);
+        }
+
+        [Fact]
+        public void MeasurementFileSavedWithoutCurvesGivesTheExcelExport()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var meas = Measure(plugIn, device);
+            meas.Curves.Clear();        // a protocol saved without its curves
+            string file = Path.Combine(_dir, "part.meas9310");
+            Assert.True(plugIn.AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>().Save(file, meas));
+            var loaded = Assert.IsType<DC9310MeasParameter>(plugIn.LoadMeasFile(file));
+            Assert.Empty(loaded.Curves);
+
+            string target = Path.Combine(_dir, "Protokoll");
+            bool ok = false;
+            Assert.Empty(Answering(DialogResult.OK, () => ok = plugIn.ExportMeasdata(loaded, target, false, 1, false, "Pruefer", "Serie 4711")));
+            Assert.True(ok);
+            using (var package = Package.Open(target + ".xlsx", FileMode.Open, FileAccess.Read))
+                Assert.Contains("Serie 4711", string.Concat(package.GetParts().Select(p => new StreamReader(p.GetStream()).ReadToEnd())));
+        }
+
+        [Fact]
+        public void ReportShowsTheWindowExitYNotItsEntryY()
+        {
+            var plugIn = PlugIn();
+            var meas = Measure(plugIn, Ident());
+            meas.FTYP_01 = "DURCH";
+            meas.FALL_01_FeinY = 1.5f;
+            meas.FALL_01_FausY = 7.25f;
+            string file = Path.Combine(_dir, "window.meas9310");
+            Assert.True(plugIn.AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>().Save(file, meas));
+            var report = plugIn.GetReportObjectForPrint(plugIn.LoadMeasFile(file));
+            var texts = report.MainCategories.SelectMany(m => m.SubCategories).SelectMany(s => s.Content).SelectMany(l => l).Select(t => Convert.ToString(t.Text, CultureInfo.InvariantCulture)).ToList();
+            Assert.Contains(GALSAZA.Device.DC9310.Converter.DC9310FloatFormatter.FormatValue(7.25f) + " " + meas.EinheitY, texts);
         }
 
         [Fact]

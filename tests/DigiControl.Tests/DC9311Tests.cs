@@ -270,6 +270,48 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ChannelChosenInTheProgramEditorStaysWhenTheLanguageIsUpdated()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;
+            Operate(() => plugIn.ShowEditParameterForm(parameter, plugIn.GetDeviceObject("")), DialogResult.Yes, f =>
+            {
+                var editor = Editor(f);
+                if (editor == null)
+                    return;
+                Assert.True((bool)Call(editor, "SwitchToProgram", 2));
+                Field<TabControl>(editor, "tabParameterProgram").SelectedTab = Field<TabPage>(editor, "tabProgramChannelSettings");
+                var selection = Field<GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.uctrl9311ParamProgramChannelSettings>(editor, "uctrl9311ParamProgramChannelSettings1").uctrlChannelSelectionX;
+                selection.cboKANA1.SelectedValue = 2;
+                selection.cboKANA2.SelectedValue = 3;
+                Assert.Equal(3, selection.ChanelValue);
+                Call(selection, "UpdateLanguageUI");
+                Assert.Equal(3, selection.ChanelValue);
+            });
+        }
+
+        [Fact]
+        public void ChannelSwitchedFromPiezoToStrainGaugeOffersTedsAgain()
+        {
+            var plugIn = PlugIn();
+            var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
+            parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;
+            Operate(() => plugIn.ShowEditParameterForm(parameter, plugIn.GetDeviceObject("")), DialogResult.Yes, f =>
+            {
+                var editor = Editor(f);
+                if (editor == null)
+                    return;
+                Assert.True((bool)Call(editor, "SwitchToProgram", 2));
+                Field<TabControl>(editor, "tabParameterProgram").SelectedTab = Field<TabPage>(editor, "tabProgramChannelSettings");
+                var sensor = Field<GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.uctrl9311ParamProgramChannelSettings>(editor, "uctrl9311ParamProgramChannelSettings1").uctrlChannelSettingsX.uctrlChannelSettingsDmsPotiNormRes1;
+                sensor.SetPiezo();
+                sensor.SetDMS();
+                Assert.True(sensor.cmdScanTeds.Visible);
+            });
+        }
+
+        [Fact]
         public void EvaluationPageOfTheProgramEditorTakesTrapezoidToleranceBandAndMemoryInput()
         {
             var plugIn = PlugIn();
@@ -310,6 +352,25 @@ namespace DigiControl.Tests
                 Call(picker, "MenuItemClick", new MenuItem { Tag = "Start A|100" }, EventArgs.Empty);     // the operator's choice in its menu
                 Assert.Equal(100, parameter.Programs[3].FRDW_01_Operand);
             });
+        }
+
+        [Fact]
+        public void UserDefinedUnitOfAProgramShowsItsName()
+        {
+            var program = ((D9311Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.BEIN_0 = "U/min";
+            program.EINH_X = 0;
+            program.UpdateModelUnits();
+            Assert.Equal("U/min", program.EinheitX);
+        }
+
+        [Fact]
+        public void StartOnTheTimeChannelGivesTheProgramSecondsAsItsUnit()
+        {
+            var program = ((D9311Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.STAM = 5;
+            program.UpdateModelUnits();
+            Assert.Equal("s", program.STAM_Unit);
         }
 
         [Fact]
@@ -383,6 +444,29 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void OldTextParametersOf9310GiveEachProgramOnlyItsOwnSettings()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_standIn.Dir, "old9310programs.txt");
+            File.WriteAllLines(file, new[] { "[PROGRAM0]", "PNAM=Lager", "FILX=10Hz", "[PROGRAM1]", "PNAM=Buchse" });
+            var converter = new DC9311ParameterConverter9310_DC9310((D9311Parameter)plugIn.GetDeviceParameterObject(), file);
+            Assert.True(converter.ConvertParameter(new CBD9311Device()));
+            var p = converter.Get9311Parameter();
+            Assert.Equal(new object[] { "Buchse", 0 }, new object[] { p.Programs[1].PNAM, p.Programs[1].FILT_X });
+        }
+
+        [Fact]
+        public void OldTextSwitchPointOf9310KeepsItsAbsoluteReference()
+        {
+            var plugIn = PlugIn();
+            string file = Path.Combine(_standIn.Dir, "old9310switch.txt");
+            File.WriteAllLines(file, new[] { "[PROGRAM0]", "PNAM=Lager", "SCHA=X,5.5,ABS" });
+            var converter = new DC9311ParameterConverter9310_DC9310((D9311Parameter)plugIn.GetDeviceParameterObject(), file);
+            Assert.True(converter.ConvertParameter(new CBD9311Device()));
+            Assert.Equal(0, converter.Get9311Parameter().Programs[0].SCHA_1_Reference);
+        }
+
+        [Fact]
         public void Parameters9310FromTheirFileAreConvertedTo9311()
         {
             var plugIn = PlugIn();
@@ -399,6 +483,17 @@ namespace DigiControl.Tests
             Assert.True(converter.ConvertParameter(new CBD9311Device()));
             var p = converter.Get9311Parameter();
             Assert.Equal(new object[] { 2, 4, "Kappe" }, new object[] { p.SPRA, p.LCDK, p.Programs[0].PNAM });
+        }
+
+        [Fact]
+        public void Parameters9310WithAPiezoRangeGetTheSameRangeIn9311()
+        {
+            var plugIn = PlugIn();
+            var old = (D9310Parameter)plugIn.AppContext.GetService<IBCDDeviceManager>().GetDevice("9310").GetDeviceParameterObject();
+            old.Programs[0].YPIE = "50NC";
+            var converter = new DC9311ParameterConverter9310((D9311Parameter)plugIn.GetDeviceParameterObject(), old);
+            Assert.True(converter.ConvertParameter(new CBD9311Device()));
+            Assert.Equal(5, converter.Get9311Parameter().Programs[0].PIEI_Y);
         }
 
         [Fact]
@@ -587,6 +682,20 @@ namespace DigiControl.Tests
                 MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint.Rb0, out refX, out refY, out refMin, out refMax));
             Assert.Equal(x, refX);
             Assert.Equal(mean, refY);
+        }
+
+        [Fact]
+        public void ReferenceLearnedFromTwoCurvesOfDifferentLengthIsTheirMean()
+        {
+            var math = new DC9311ParameterCalculateEnvelopeCurves();
+            var x1 = Enumerable.Range(0, 21).Select(i => (float)i).ToList();
+            var x2 = x1.Take(11).ToList();
+            var first = new MeldaTra.Graph.Curve.CBCGCurveMeasXY(new CBCPCurveDataXY1Y2(1, DateTime.Now, 1, true, true, true, x1, x1.Select(_ => 100f).ToList()), false);
+            var second = new MeldaTra.Graph.Curve.CBCGCurveMeasXY(new CBCPCurveDataXY1Y2(2, DateTime.Now, 1, true, true, true, x2, x2.Select(_ => 110f).ToList()), false);
+            List<float> refX, refY, refMin, refMax;
+            Assert.True(math.CreateReferenceFromCurves(new List<MeldaTra.Graph.Curve.CBCGCurveMeasXY> { first, second }, false, true, MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeEntryMode.ForwardX,
+                MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint.Rb0, out refX, out refY, out refMin, out refMax));
+            Assert.All(refY, y => Assert.Equal(105f, y));
         }
 
         [Fact]

@@ -525,6 +525,24 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ResistomatLaboratoryReadingEndsAfterAWindowFailedOnTheValue()
+        {
+            using (var standIn = new DeviceStandInFixture("2311", "231101", "127.0.0.1"))
+            using (var controller = _context.GetService<MeasLaborResistomatController>())
+            {
+                Call(controller, "SetDeviceLaborMode", StandInDevice(standIn), false, _settings.DirectoryLaboratory);
+                Answering(() => Call(controller, "InitNewResistanceMeasurement"));
+                bool seen = false;
+                controller.NewMeasurementValuesAvailableEvent += (s, e) => { seen = true; throw new InvalidOperationException(); };
+                controller.MeasResistanceActive = true;
+                var reading = System.Threading.Tasks.Task.Run(() => Call(controller, "ReadResistanceValue", true, 100));
+                Assert.True(WaitFor(() => seen), "value");
+                Call(controller, "CancelReadResistanceValue");
+                Assert.True(reading.Wait(10000));
+            }
+        }
+
+        [Fact]
         public void DeviceCheckFindsTheStationOnlineAndRemovesTheStationThatDoesNotAnswer()
         {
             var device = Device();
@@ -557,6 +575,44 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void DeviceCheckDropsOnlyTheSecondAssignmentOfAStationInASequence()
+        {
+            var device = Device();
+            var measurement = _context.GetService<CBCMMeasurement>();
+            measurement.Init(DeviceList(device), true);
+            var config = (CBCMMeasurementGroupeBaseConfigController)measurement.Groups.GetGroupe(EBCPMeasGroupeType.GroupeA).Controller;
+            Assert.True(config.AddNewTask(device) && config.AddNewTask(device) && config.ApplyConfiguration());
+            var groupe = measurement.Groups.GetGroupe(EBCPMeasGroupeType.GroupeA);
+            Assert.Equal(2, groupe.MeasTasks.Count);
+            measurement.CheckIOAndTaskConfig(true);
+
+            using (var check = _context.GetService<MeasCheckController>())
+            {
+                check.Init(measurement);
+                check.StartResultBuilder();
+                Assert.True(WaitFor(() => check.CheckIsNotRunning, 60000), "check finished");
+                var twice = check.ResultItems.Single(i => i.Device == device);
+                Assert.Equal(MeasCheckActionEnum.RemoveDeviceInThisTask, twice.SelectedAction);
+                twice.ExecuteSelectedAction = true;
+                check.ExceuteUserAction();
+                Assert.Same(device, groupe.MeasTasks.Single().Device);
+            }
+        }
+
+        [Fact]
+        public void GroupCheckMarksTheTaskOfAStationMissingFromTheDeviceList()
+        {
+            var device = Device();
+            var measurement = _context.GetService<CBCMMeasurement>();
+            measurement.Init(DeviceList(device), true);
+            var config = (CBCMMeasurementGroupeBaseConfigController)measurement.Groups.GetGroupe(EBCPMeasGroupeType.GroupeAutonom).Controller;
+            Assert.True(config.AddNewTask(device) && config.ApplyConfiguration());
+
+            measurement.Groups.CheckDirtyState(DeviceList());
+            Assert.Equal(MeldaTra.Measurement.Contracts.Enums.EBCMMeasurementTaskConfigurationState.MissingDevice, measurement.Groups.GetAllMeasTasks().Single().ConfigurationState);
+        }
+
+        [Fact]
         public void UsbStickExplorerListsTheStickFilesWithTheirResultsAndImportsThemByDate()
         {
             // a 9311 stick file: ten header lines (time stamp in line 9), then the table
@@ -583,6 +639,28 @@ namespace DigiControl.Tests
                 // import: into the stick data folder by year and month of the file
                 Call(explorer, "cmdImport_Click", null, EventArgs.Empty);
                 Assert.True(File.Exists(Path.Combine(_settings.DirectoryUsbStickData, "2024", "05", "Presse.csv")));
+            }
+        }
+
+        [Fact]
+        public void UsbStickExplorerListsTheTableOfAFileWithARowOfFiveFields()
+        {
+            string stick = Path.Combine(_dir, "stick5");
+            Directory.CreateDirectory(stick);
+            string Row(string first, string result, string value) =>
+                first + ";" + result + ";3;1;" + string.Join("|", Enumerable.Repeat(value, 14)) + ";" + string.Join("|", Enumerable.Repeat(value, 20));
+            File.WriteAllLines(Path.Combine(stick, "Presse.csv"), new[]
+            {
+                "HEADER;9311", "Station;Presse 1", "Serial;123456", "Component;Welle", "Program;Einpressen", "ProgramNo;3", "Batch;B1", "-;-", "-;-",
+                "Time;2024_05_06__07_08_09", Row("Date", "Result", "F"), Row("06.05.2024", "OK", "1.5"),
+                "06.05.2024;NOK;3;1;" + string.Join("|", Enumerable.Repeat("2.5", 14)), Row("06.05.2024", "NOK", "2.5")
+            });
+            using (var explorer = new StickdataExplorer())
+            {
+                explorer.Show();
+                ((CheckBox)Field(explorer, "chkShowTable")).Checked = true;
+                Call(explorer, "ShowPathFiles", stick);
+                Assert.Equal(2, ((IList)Field(explorer, "MessDaten")).Count);
             }
         }
 
@@ -656,6 +734,7 @@ namespace DigiControl.Tests
         [InlineData("2023-03-15", "2023-12-31", "*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "b")]
         [InlineData(null, "2023-03-14", "*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "a")]
         [InlineData(null, null, "Na*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "c")]
+        [InlineData(null, null, "W.lle", "*", "*", EMeasArchivResultSearchMode.NoFilter, "*", "")]
         [InlineData(null, null, "*", "B1", "*", EMeasArchivResultSearchMode.NoFilter, "*", "ac")]
         [InlineData(null, null, "*", "*", "*", EMeasArchivResultSearchMode.NoFilter, "2?2", "b")]
         [InlineData(null, null, "*", "*", "1", EMeasArchivResultSearchMode.NoFilter, "*", "ac")]

@@ -212,6 +212,7 @@ namespace GALSAZA.Device.DC9311.Parameter
             }
 
                 // Ab hier jedes Programm durchgehen!!!
+            D9311ParameterProgram templateProg = (D9311ParameterProgram)this._defaultParameter9311.Programs[0].Clone();
             for (int i = 0; i <= 15; i++)
             {
                     // Every slot is first marked inactive, so slots the old set lacks or holds as
@@ -223,11 +224,9 @@ namespace GALSAZA.Device.DC9311.Parameter
                     continue;
                 }
 
-                // Each program starts as a copy of program 0 of the default set. That set is also
-                // the converted set, so for i > 0 program 0 has already been replaced by the
-                // converted program 0. Later programs therefore inherit its settings wherever
-                // nothing below overwrites them.
-                D9311ParameterProgram prog = (D9311ParameterProgram)this._defaultParameter9311.Programs[0].Clone();                   
+                // Each program starts as a copy of program 0 of the default set, taken before any
+                // program was converted, so no program inherits settings of a converted program.
+                D9311ParameterProgram prog = (D9311ParameterProgram)templateProg.Clone();
 
                 CBCRModelReflectionTool crmpTool = new CBCRModelReflectionTool(prog);
 
@@ -414,10 +413,10 @@ namespace GALSAZA.Device.DC9311.Parameter
                                     prog.PIEI_Y = 4;
                             break;
                         case 50:
-                                    prog.PIEI_Y = 6;
+                                    prog.PIEI_Y = 5;
                             break;
                         case 100:
-                                    prog.PIEI_Y = 7;
+                                    prog.PIEI_Y = 6;
                             break;
                         case 200:
                                     prog.PIEI_Y = 7;
@@ -458,13 +457,13 @@ namespace GALSAZA.Device.DC9311.Parameter
                         // The characteristic value is scaled by 1/1000 and then bucketed. Example:
                         // 3 gives 0.003, so DMEI_Y is 1. The unscaled value still goes to DMNK_Y.
                         float kW = this._parameter9310.Programs[i].YDMS_Kennwert / 1000.0f;
-                        if (kW <= 0.002)
+                        if (kW <= 0.002f)
                                     prog.DMEI_Y = 0;
-                        else if (kW <= 0.004)
+                        else if (kW <= 0.004f)
                                     prog.DMEI_Y = 1;
-                        else if (kW <= 0.01)
+                        else if (kW <= 0.01f)
                                     prog.DMEI_Y = 2;
-                        else if (kW <= 0.02)
+                        else if (kW <= 0.02f)
                                     prog.DMEI_Y = 3;
                         else
                                     prog.DMEI_Y = 4;

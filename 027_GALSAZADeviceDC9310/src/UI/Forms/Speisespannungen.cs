@@ -89,10 +89,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms
 					int net=-1;
 					int pot=-1;
 					EBCCCommunicationErrors result = protocol.StartCommunication();
-					// If communication does not start, the method returns without sending anything
-					// or showing a message.
+					// If communication does not start, nothing is sent and the error code is shown
+					// in the error message.
 					if (result != EBCCCommunicationErrors.None)
-						return;
+						throw new InvalidOperationException(result.ToString());
 					// Kanal A
 					switch(this.cboKanalA.SelectedIndex)
 					{
@@ -153,8 +153,9 @@ namespace GALSAZA.Device.DC9310.UI.Forms
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(String.Format("{0}\n\n{1}: {2}", "Fehler beim Einstellen des Gerätes aufgetreten!", Properties.Resources.Error, ex.Message), "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -63,6 +63,10 @@ namespace GALSAZA.Device.VISA
             {
                 tmp= false;
             }
+            finally
+            {
+                session.Dispose();
+            }
             return tmp;
         }
 
@@ -96,6 +100,10 @@ namespace GALSAZA.Device.VISA
             catch (Ivi.Visa.VisaException ex)
             {
                 tmp = false;
+            }
+            finally
+            {
+                session.Dispose();
             }
             return tmp;
         }
@@ -136,6 +144,10 @@ namespace GALSAZA.Device.VISA
             catch (Ivi.Visa.VisaException ex)
             {
                 tmp = false;
+            }
+            finally
+            {
+                session.Dispose();
             }
             return tmp;
         }

@@ -160,6 +160,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                 lvLogs.BeginUpdate();
 
                 lvLogs.Items.Clear();
+                _dictCurrentShowEntrys.Clear();
                 AddLogEntry(_measFormControler.Measurement.LogEntrys, lvLogs, false);
 
                 lvLogs.EndUpdate();
@@ -197,7 +198,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                         entry.Level == EBCLLogLevel.Error && _appContext.ApplicationSettings.MeasmodeErrorLogFileLevel <= 4)
                     {
                         string taskdevice = "";
-                        if (entry is IBCMMeasurementLogEntryDeviceTask)
+                        if (entry is IBCMMeasurementLogEntryDeviceTask && ((IBCMMeasurementLogEntryDeviceTask)entry).DeviceTask.Device != null)
                             taskdevice = ((IBCMMeasurementLogEntryDeviceTask)entry).DeviceTask.Device.ToString();
 
                         // The default DateTime text has no milliseconds, so they are appended
@@ -274,7 +275,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                         {
                             var deviceTask = entry as IBCMMeasurementLogEntryDeviceTask;
                             if (deviceTask.DeviceTask.Device == null)
-                                break;
+                                continue;
 
                             entryItem.SubItems.Add(deviceTask.DeviceTask.Device.ToString());
                             entryItem.SubItems.Add(deviceTask.DeviceTask.ToString());
