@@ -1,4 +1,13 @@
-using System.ComponentModel;using MeldaTra.Communication;using MeldaTra.Parameters.Contracts;using MeldaTra.Reflection.Attribute.Propertys;using MeldaTra.Reflection.Contracts;using GALSAZA.Device.DC9307.Parameter.Program;using PostSharp.Aspects;using PostSharp.ImplementationDetails_c7d704ea;namespace GALSAZA.Device.DC9307.Meas{public partial class DC9307MeasParameter : CBCPMeasParameterBase, IDC9307UnitModel{
+using System.ComponentModel;
+using MeldaTra.Communication;
+using MeldaTra.Parameters.Contracts;
+using MeldaTra.Reflection.Attribute.Propertys;
+using MeldaTra.Reflection.Contracts;
+using GALSAZA.Device.DC9307.Parameter.Program;
+using PostSharp.Aspects;
+using PostSharp.ImplementationDetails_c7d704ea;
+namespace GALSAZA.Device.DC9307.Meas {
+public partial class DC9307MeasParameter : CBCPMeasParameterBase, IDC9307UnitModel {
 #region 26 This channel
 
 /// <summary>
