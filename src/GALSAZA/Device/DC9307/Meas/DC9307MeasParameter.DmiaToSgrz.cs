@@ -15,12 +15,9 @@ namespace GALSAZA.Device.DC9307.Meas
         [System.ComponentModel.Description("30.23 DMIA 02 Mittelwert der Maxima des Drehschalters abfragen")]
         public virtual float DMIA_2
         {
-            // Channel 2 uses FloatReading104 while channel 1 uses FloatReading105, so the slot
-            // numbers run opposite to the channel numbers. Keep each slot unique to one property;
-            // sharing a slot would make two results overwrite each other.
-            get { return this.FloatReading104; }
+            get { return this._DMIA_2; }
 
-            set { this.FloatReading104 = value; }
+            set { this._DMIA_2 = value; }
         }
 
         /// <summary> ATTRIB DMIA_1 </summary> 
@@ -34,9 +31,9 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is read only when DSST_1 is true, so with DSST_1 false the value stays at its
             // last or loaded state ("0" by default).
-            get { return this.FloatReading105; }
+            get { return this._DMIA_1; }
 
-            set { this.FloatReading105 = value; }
+            set { this._DMIA_1 = value; }
         }
 
         /// <summary> ATTRIB DDII_1 </summary> 
@@ -50,9 +47,9 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // The read rule depends on DSST_1, the same condition as the other channel-1
             // rotary-switch results.
-            get { return this.FloatReading106; }
+            get { return this._DDII_1; }
 
-            set { this.FloatReading106 = value; }
+            set { this._DDII_1 = value; }
         }
 
         /// <summary> ATTRIB DDII_2 </summary> 
@@ -66,9 +63,9 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // The read rule depends on DSST_2, so this stays at its last or default value while
             // DSST_2 is false.
-            get { return this.FloatReading107; }
+            get { return this._DDII_2; }
 
-            set { this.FloatReading107 = value; }
+            set { this._DDII_2 = value; }
         }
 
         /// <summary> ATTRIB DDIA_1 </summary> 
@@ -82,9 +79,9 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is read only when DSST_1 is true and saved under ROTARY_SWITCH with a default
             // of "0".
-            get { return this.FloatReading108; }
+            get { return this._DDIA_1; }
 
-            set { this.FloatReading108 = value; }
+            set { this._DDIA_1 = value; }
         }
 
         /// <summary> ATTRIB DDIA_2 </summary> 
@@ -98,9 +95,9 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is read only when DSST_2 is true and saved under ROTARY_SWITCH with a default
             // of "0".
-            get { return this.FloatReading109; }
+            get { return this._DDIA_2; }
 
-            set { this.FloatReading109 = value; }
+            set { this._DDIA_2 = value; }
         }
 
         /// <summary> ATTRIB SWST_1 </summary> 
@@ -114,9 +111,9 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This has no RuleRead, so it is always read. STYP_1 and SGRZ_1 are read only when
             // this flag is true, and their Order values (287, 290) come after this one's 285.
-            get { return this.FlagReading022; }
+            get { return this._SwitchEnabled1; }
 
-            set { this.FlagReading022 = value; }
+            set { this._SwitchEnabled1 = value; }
         }
 
         /// <summary> ATTRIB SWST_2 </summary> 
@@ -129,9 +126,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual bool SwitchEnabled2
         {
             // This is always read. STYP_2 and SGRZ_2 are read only while this flag is true.
-            get { return this.FlagReading023; }
+            get { return this._SwitchEnabled2; }
 
-            set { this.FlagReading023 = value; }
+            set { this._SwitchEnabled2 = value; }
         }
 
         /// <summary> ATTRIB SWST_3 </summary> 
@@ -144,9 +141,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual bool SwitchEnabled3
         {
             // This is always read. STYP_3 and SGRZ_3 are read only while this flag is true.
-            get { return this.FlagReading024; }
+            get { return this._SwitchEnabled3; }
 
-            set { this.FlagReading024 = value; }
+            set { this._SwitchEnabled3 = value; }
         }
 
         /// <summary> ATTRIB SWST_4 </summary> 
@@ -159,9 +156,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual bool SwitchEnabled4
         {
             // This is always read. STYP_4 is read only while this flag is true.
-            get { return this.FlagReading025; }
+            get { return this._SwitchEnabled4; }
 
-            set { this.FlagReading025 = value; }
+            set { this._SwitchEnabled4 = value; }
         }
 
         /// <summary> ATTRIB STYP_1 </summary> 
@@ -175,9 +172,9 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is read only while SWST_1 is true. When SWST_1 is false, the value keeps its
             // last or default "0".
-            get { return this.IntReading089; }
+            get { return this._ScanType1; }
 
-            set { this.IntReading089 = value; }
+            set { this._ScanType1 = value; }
         }
 
         /// <summary> ATTRIB STYP_2 </summary> 
@@ -190,9 +187,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int ScanType2
         {
             // This is read only while SWST_2 is true. The saved default is "0".
-            get { return this.IntReading090; }
+            get { return this._ScanType2; }
 
-            set { this.IntReading090 = value; }
+            set { this._ScanType2 = value; }
         }
 
         /// <summary> ATTRIB STYP_3 </summary> 
@@ -205,9 +202,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int ScanType3
         {
             // This is read only while SWST_3 is true. The saved default is "0".
-            get { return this.IntReading091; }
+            get { return this._ScanType3; }
 
-            set { this.IntReading091 = value; }
+            set { this._ScanType3 = value; }
         }
 
         /// <summary> ATTRIB STYP_4 </summary> 
@@ -220,9 +217,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int ScanType4
         {
             // This is read only while SWST_4 is true. The saved default is "0".
-            get { return this.IntReading092; }
+            get { return this._ScanType4; }
 
-            set { this.IntReading092 = value; }
+            set { this._ScanType4 = value; }
         }
 
         /// <summary> ATTRIB SGRZ_1 </summary> 
@@ -259,9 +256,9 @@ namespace GALSAZA.Device.DC9307.Meas
             // This part carries no communication or serialize attribute, so it is sent, read and
             // saved only as element 0 of the SGRZ_1 array. Changing its backing slot also changes
             // what SGRZ_1 returns.
-            get { return this.FloatReading110; }
+            get { return this._SGRZ_1_Value; }
 
-            set { this.FloatReading110 = value; }
+            set { this._SGRZ_1_Value = value; }
         }
 
         /// <summary> ATTRIB SGRZ_1_Min </summary> 
@@ -270,9 +267,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float SGRZ_1_Min
         {
             // This is element 1 of SGRZ_1 and is transferred and saved only through that array.
-            get { return this.FloatReading111; }
+            get { return this._SGRZ_1_Min; }
 
-            set { this.FloatReading111 = value; }
+            set { this._SGRZ_1_Min = value; }
         }
 
         /// <summary> ATTRIB SGRZ_1_Max </summary> 
@@ -281,9 +278,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float SGRZ_1_Max
         {
             // This is element 2 of SGRZ_1 and is transferred and saved only through that array.
-            get { return this.FloatReading112; }
+            get { return this._SGRZ_1_Max; }
 
-            set { this.FloatReading112 = value; }
+            set { this._SGRZ_1_Max = value; }
         }
 
         /// <summary> ATTRIB SGRZ_2 </summary> 
@@ -316,9 +313,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float SGRZ_2_Value
         {
             // This is element 0 of SGRZ_2 and has no device command or save key of its own.
-            get { return this.FloatReading113; }
+            get { return this._SGRZ_2_Value; }
 
-            set { this.FloatReading113 = value; }
+            set { this._SGRZ_2_Value = value; }
         }
 
         /// <summary> ATTRIB SGRZ_2_Min </summary> 
@@ -327,9 +324,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float SGRZ_2_Min
         {
             // This is element 1 of SGRZ_2 and is transferred and saved only through that array.
-            get { return this.FloatReading114; }
+            get { return this._SGRZ_2_Min; }
 
-            set { this.FloatReading114 = value; }
+            set { this._SGRZ_2_Min = value; }
         }
 
         /// <summary> ATTRIB SGRZ_2_Max </summary> 
@@ -338,9 +335,9 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float SGRZ_2_Max
         {
             // This is element 2 of SGRZ_2 and is transferred and saved only through that array.
-            get { return this.FloatReading115; }
+            get { return this._SGRZ_2_Max; }
 
-            set { this.FloatReading115 = value; }
+            set { this._SGRZ_2_Max = value; }
         }
 
         /// <summary> ATTRIB SGRZ_3 </summary> 

@@ -335,15 +335,15 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int KANA_UNIT
         {
             // KANA_UNIT is not part of the KANA array and carries no communication or serialize
-            // attribute. It is only stored in IntReading013 and raises a notification.
+            // attribute. It is only stored in _KANA_UNIT and raises a notification.
             get
             {
-                return this.IntReading013;
+                return this._KANA_UNIT;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading013 = value;
+                this._KANA_UNIT = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior95.OnSuccess(args);
             }
         }
@@ -364,12 +364,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading014;
+                return this._KANA_X;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading014 = value;
+                this._KANA_X = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior96.OnSuccess(args);
             }
         }
@@ -390,12 +390,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading015;
+                return this._KANA_Y1;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading015 = value;
+                this._KANA_Y1 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior97.OnSuccess(args);
             }
         }
@@ -416,12 +416,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading016;
+                return this._KANA_Y2;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading016 = value;
+                this._KANA_Y2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior98.OnSuccess(args);
             }
         }
@@ -448,12 +448,12 @@ namespace GALSAZA.Device.DC9307.Meas
             // ("aaaa", "bbbb", "cccc") and its own index suffix 0, 1 or 2 in the command.
             get
             {
-                return this.TextReading063;
+                return this._BEIN_0;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.TextReading063 = value;
+                this._BEIN_0 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior99.OnSuccess(args);
             }
         }
@@ -478,12 +478,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.TextReading064;
+                return this._BEIN_1;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.TextReading064 = value;
+                this._BEIN_1 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior100.OnSuccess(args);
             }
         }
@@ -508,12 +508,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.TextReading065;
+                return this._BEIN_2;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.TextReading065 = value;
+                this._BEIN_2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior101.OnSuccess(args);
             }
         }
@@ -540,12 +540,12 @@ namespace GALSAZA.Device.DC9307.Meas
             // 13, 15 or 16. The Y1 and Y2 units apply the same rule to KANA[1] and KANA[2].
             get
             {
-                return this.IntReading017;
+                return this._EINH_X;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading017 = value;
+                this._EINH_X = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior102.OnSuccess(args);
             }
         }
@@ -570,12 +570,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading018;
+                return this._EINH_Y1;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading018 = value;
+                this._EINH_Y1 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior103.OnSuccess(args);
             }
         }
@@ -600,12 +600,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading019;
+                return this._EINH_Y2;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading019 = value;
+                this._EINH_Y2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior104.OnSuccess(args);
             }
         }
@@ -632,12 +632,12 @@ namespace GALSAZA.Device.DC9307.Meas
             // number is written out even when other conditions would skip it.
             get
             {
-                return this.IntReading020;
+                return this._PRNR;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading020 = value;
+                this._PRNR = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior105.OnSuccess(args);
             }
         }
@@ -665,12 +665,12 @@ namespace GALSAZA.Device.DC9307.Meas
             // returns the stored array by reference.
             get
             {
-                return this.TextListReading002;
+                return this._BUID;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.TextListReading002 = value;
+                this._BUID = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior106.OnSuccess(args);
             }
         }
@@ -697,12 +697,12 @@ namespace GALSAZA.Device.DC9307.Meas
             // and defaults to "ProgName" when serialized.
             get
             {
-                return this.TextReading066;
+                return this._PNAM;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.TextReading066 = value;
+                this._PNAM = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior107.OnSuccess(args);
             }
         }
@@ -730,12 +730,12 @@ namespace GALSAZA.Device.DC9307.Meas
             // notification.
             get
             {
-                return this.UIntReading001;
+                return this._EIGE;
             }
             set
             {
                 var args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.UIntReading001 = value;
+                this._EIGE = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior108.OnSuccess(args);
             }
         }

@@ -22,20 +22,14 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.13 FAAF 06 Absolutes Maximum innerhalb eines Rechteckfenster bestimmen; ein / aus")]
         public virtual bool FAAF_06
         {
-            get => FlagReading227;
+            get => _FAAF_06;
             set
             {
                 // The args are built before the backing field is written, and OnSuccess runs only
                 // after the write. Any handler that reads the property during notification
                 // therefore sees the new value.
                 var args = new MethodExecutionArgs(this, null);
-                // The property holds no state of its own. The value lives in the numbered backing
-                // member, and each property maps to exactly one number, 227 to 246 in declaration
-                // order. Reusing a number would make two switches share one value.
-                FlagReading227 = value;
-                // Each setter calls its own numbered behavior, 926 to 945, matching its backing
-                // member offset by 699 (227 → 926). Copying a block without renumbering both would
-                // notify or store under the wrong switch.
+                _FAAF_06 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior926.OnSuccess(args);
             }
         }
@@ -52,13 +46,13 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.13 FAAF 07 Absolutes Maximum innerhalb eines Rechteckfenster bestimmen; ein / aus")]
         public virtual bool FAAF_07
         {
-            get => FlagReading228;
+            get => _FAAF_07;
             set
             {
                 // The notification fires on every set, even when the value is unchanged, because
                 // there is no equality check before the write.
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading228 = value;
+                _FAAF_07 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior927.OnSuccess(args);
             }
         }
@@ -74,11 +68,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.13 FAAF 08 Absolutes Maximum innerhalb eines Rechteckfenster bestimmen; ein / aus")]
         public virtual bool FAAF_08
         {
-            get => FlagReading229;
+            get => _FAAF_08;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading229 = value;
+                _FAAF_08 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior928.OnSuccess(args);
             }
         }
@@ -94,11 +88,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.13 FAAF 09 Absolutes Maximum innerhalb eines Rechteckfenster bestimmen; ein / aus")]
         public virtual bool FAAF_09
         {
-            get => FlagReading230;
+            get => _FAAF_09;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading230 = value;
+                _FAAF_09 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior929.OnSuccess(args);
             }
         }
@@ -115,11 +109,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.13 FAAF 10 Absolutes Maximum innerhalb eines Rechteckfenster bestimmen; ein / aus")]
         public virtual bool FAAF_10
         {
-            get => FlagReading231;
+            get => _FAAF_10;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading231 = value;
+                _FAAF_10 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior930.OnSuccess(args);
             }
         }
@@ -137,11 +131,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 01 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_01
         {
-            get => FlagReading232;
+            get => _FALF_01;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading232 = value;
+                _FALF_01 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior931.OnSuccess(args);
             }
         }
@@ -157,11 +151,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 02 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_02
         {
-            get => FlagReading233;
+            get => _FALF_02;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading233 = value;
+                _FALF_02 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior932.OnSuccess(args);
             }
         }
@@ -177,11 +171,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 03 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_03
         {
-            get => FlagReading234;
+            get => _FALF_03;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading234 = value;
+                _FALF_03 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior933.OnSuccess(args);
             }
         }
@@ -197,11 +191,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 04 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_04
         {
-            get => FlagReading235;
+            get => _FALF_04;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading235 = value;
+                _FALF_04 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior934.OnSuccess(args);
             }
         }
@@ -217,11 +211,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 05 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_05
         {
-            get => FlagReading236;
+            get => _FALF_05;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading236 = value;
+                _FALF_05 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior935.OnSuccess(args);
             }
         }
@@ -238,11 +232,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 06 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_06
         {
-            get => FlagReading237;
+            get => _FALF_06;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading237 = value;
+                _FALF_06 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior936.OnSuccess(args);
             }
         }
@@ -258,11 +252,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 07 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_07
         {
-            get => FlagReading238;
+            get => _FALF_07;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading238 = value;
+                _FALF_07 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior937.OnSuccess(args);
             }
         }
@@ -278,11 +272,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 08 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_08
         {
-            get => FlagReading239;
+            get => _FALF_08;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading239 = value;
+                _FALF_08 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior938.OnSuccess(args);
             }
         }
@@ -298,11 +292,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 09 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_09
         {
-            get => FlagReading240;
+            get => _FALF_09;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading240 = value;
+                _FALF_09 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior939.OnSuccess(args);
             }
         }
@@ -318,11 +312,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.15 FALF 10 Lokales Maximum innerhalb einses Rechteckfenster bestimmen ein / aus")]
         public virtual bool FALF_10
         {
-            get => FlagReading241;
+            get => _FALF_10;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading241 = value;
+                _FALF_10 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior940.OnSuccess(args);
             }
         }
@@ -340,11 +334,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.16 FILF 01 Lokales Minimum innerhalb eines Rechteckfenster bestimmen ein / aus")]
         public virtual bool FILF_01
         {
-            get => FlagReading242;
+            get => _FILF_01;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading242 = value;
+                _FILF_01 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior941.OnSuccess(args);
             }
         }
@@ -360,11 +354,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.16 FILF 02 Lokales Minimum innerhalb eines Rechteckfenster bestimmen ein / aus")]
         public virtual bool FILF_02
         {
-            get => FlagReading243;
+            get => _FILF_02;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading243 = value;
+                _FILF_02 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior942.OnSuccess(args);
             }
         }
@@ -380,11 +374,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.16 FILF 03 Lokales Minimum innerhalb eines Rechteckfenster bestimmen ein / aus")]
         public virtual bool FILF_03
         {
-            get => FlagReading244;
+            get => _FILF_03;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading244 = value;
+                _FILF_03 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior943.OnSuccess(args);
             }
         }
@@ -400,18 +394,17 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.16 FILF 04 Lokales Minimum innerhalb eines Rechteckfenster bestimmen ein / aus")]
         public virtual bool FILF_04
         {
-            get => FlagReading245;
+            get => _FILF_04;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading245 = value;
+                _FILF_04 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior944.OnSuccess(args);
             }
         }
 
         /// <summary>
-        /// Window 5 local minimum switch. It is gated by FEST_05 and follows FKAN_05, and it is the
-        /// last member here, ending at backing number 246 and behavior 945.
+        /// Window 5 local minimum switch. It is gated by FEST_05 and follows FKAN_05.
         /// </summary>
         [ABCRPropertyAttributeCommunication("FILF{0} {1},5", Order = 240, RuleRead = "PB:FEST_05 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FILF_05", "False")]
@@ -421,11 +414,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.16 FILF 05 Lokales Minimum innerhalb eines Rechteckfenster bestimmen ein / aus")]
         public virtual bool FILF_05
         {
-            get => FlagReading246;
+            get => _FILF_05;
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                FlagReading246 = value;
+                _FILF_05 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior945.OnSuccess(args);
             }
         }

@@ -27,7 +27,7 @@ namespace GALSAZA.Device.DC9307.Meas
 			{
 				// Returns the stored reading as is. The device only fills it in when slot 06 is
 				// enabled, so a disabled curve keeps whatever was last assigned.
-				return this.IndexXYReading032;
+				return this._FAUS_06;
 			}
 			set
 			{
@@ -37,7 +37,7 @@ namespace GALSAZA.Device.DC9307.Meas
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// The value must be stored before OnSuccess runs. A listener that reads FAUS_06
 				// from inside the notification would otherwise see the old value.
-				this.IndexXYReading032 = value;
+				this._FAUS_06 = value;
 				// This fires only after the assignment has finished. If the assignment throws, no
 				// change notification is sent.
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1156.OnSuccess(args);
@@ -57,16 +57,14 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// The backing readings go up in declaration order, not curve order. Curve 08 maps
-				// to IndexXYReading033, not to a slot derived from 08.
-				return this.IndexXYReading033;
+				return this._FAUS_08;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Store first, then notify, for the same reason as FAUS_06. Swapping these two
 				// lines would publish a stale value.
-				this.IndexXYReading033 = value;
+				this._FAUS_08 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1157.OnSuccess(args);
 			}
 		}
@@ -84,17 +82,14 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// Curve 10 is backed by IndexXYReading034. When adding or moving a curve, keep
-				// each property tied to its own backing reading, or two curves will overwrite each
-				// other.
-				return this.IndexXYReading034;
+				return this._FAUS_10;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// The value is assigned before the notify call so that observers read the new exit
 				// values.
-				this.IndexXYReading034 = value;
+				this._FAUS_10 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1158.OnSuccess(args);
 			}
 		}
@@ -112,16 +107,14 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// FAUS_01 is declared after FAUS_10, so its backing reading (035) is higher than
-				// curve 10's. Do not renumber these to match the curve index.
-				return this.IndexXYReading035;
+				return this._FAUS_01;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// The assignment comes before OnSuccess, matching every other setter in this
 				// class.
-				this.IndexXYReading035 = value;
+				this._FAUS_01 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1159.OnSuccess(args);
 			}
 		}
@@ -141,13 +134,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			{
 				// Returns the stored exit values for curve 07. It is read only while SlotEnabled07
 				// is true.
-				return this.IndexXYReading036;
+				return this._FAUS_07;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Store, then notify, so the notification reflects the new value.
-				this.IndexXYReading036 = value;
+				this._FAUS_07 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1160.OnSuccess(args);
 			}
 		}
@@ -168,14 +161,14 @@ namespace GALSAZA.Device.DC9307.Meas
 				// The evaluation result is kept as a raw int from the device, with a serialized
 				// default of "0". Its read order is 237, before the exit values and counters at
 				// 240.
-				return this.IntReading177;
+				return this._FBEF_02;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// The value is stored before the notify call so that listeners see the updated
 				// result.
-				this.IntReading177 = value;
+				this._FBEF_02 = value;
 				// Each property uses its own notify behavior, numbered in declaration order.
 				// Reusing another property's behavior would raise the change under the wrong
 				// member.
@@ -196,14 +189,13 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// Curve 03 maps to IntReading178. The mapping follows declaration order.
-				return this.IntReading178;
+				return this._FBEF_03;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading178 = value;
+				this._FBEF_03 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1162.OnSuccess(args);
 			}
 		}
@@ -223,13 +215,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			{
 				// Returns the stored result for curve 04. It is only read while SlotEnabled04 is
 				// true.
-				return this.IntReading179;
+				return this._FBEF_04;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading179 = value;
+				this._FBEF_04 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1163.OnSuccess(args);
 			}
 		}
@@ -248,13 +240,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			get
 			{
 				// Returns the stored result for curve 05.
-				return this.IntReading180;
+				return this._FBEF_05;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading180 = value;
+				this._FBEF_05 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1164.OnSuccess(args);
 			}
 		}
@@ -274,13 +266,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			{
 				// Curve 06 shares its channel rule with FAUS_06 but has its own backing int. The
 				// two values are independent.
-				return this.IntReading181;
+				return this._FBEF_06;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading181 = value;
+				this._FBEF_06 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1165.OnSuccess(args);
 			}
 		}
@@ -299,13 +291,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			get
 			{
 				// Returns the stored result for curve 07.
-				return this.IntReading182;
+				return this._FBEF_07;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading182 = value;
+				this._FBEF_07 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1166.OnSuccess(args);
 			}
 		}
@@ -324,13 +316,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			get
 			{
 				// Returns the stored result for curve 08.
-				return this.IntReading183;
+				return this._FBEF_08;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading183 = value;
+				this._FBEF_08 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1167.OnSuccess(args);
 			}
 		}
@@ -348,14 +340,13 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// Curve 10 is declared before curves 01 and 09, so it takes IntReading184.
-				return this.IntReading184;
+				return this._FBEF_10;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading184 = value;
+				this._FBEF_10 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1168.OnSuccess(args);
 			}
 		}
@@ -373,14 +364,13 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// Curve 01 maps to IntReading185 because of where it is declared.
-				return this.IntReading185;
+				return this._FBEF_01;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading185 = value;
+				this._FBEF_01 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1169.OnSuccess(args);
 			}
 		}
@@ -398,14 +388,13 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// Curve 09 is the last result in declaration order, mapped to IntReading186.
-				return this.IntReading186;
+				return this._FBEF_09;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.IntReading186 = value;
+				this._FBEF_09 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1170.OnSuccess(args);
 			}
 		}
@@ -426,13 +415,13 @@ namespace GALSAZA.Device.DC9307.Meas
 				// The counter is unsigned, so it can never hold a negative value. Its read rule
 				// names FBEW_01 alongside SlotEnabled01, while curves 08 to 10 name
 				// RectangleEvaluationNN.
-				return this.UIntReading034;
+				return this._FNIO_01;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// The counter is stored before notifying so that observers see the updated count.
-				this.UIntReading034 = value;
+				this._FNIO_01 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1171.OnSuccess(args);
 			}
 		}
@@ -450,15 +439,13 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			get
 			{
-				// Curves 10, 09 and 08 are declared in descending order. Their backing readings
-				// still go up (035, 036, 037).
-				return this.UIntReading035;
+				return this._FNIO_10;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.UIntReading035 = value;
+				this._FNIO_10 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1172.OnSuccess(args);
 			}
 		}
@@ -477,13 +464,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			get
 			{
 				// Returns the stored counter for curve 09.
-				return this.UIntReading036;
+				return this._FNIO_09;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.UIntReading036 = value;
+				this._FNIO_09 = value;
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1173.OnSuccess(args);
 			}
 		}
@@ -503,13 +490,13 @@ namespace GALSAZA.Device.DC9307.Meas
 			{
 				// Returns the stored counter for curve 08. It is read under both the
 				// RectangleEvaluation08 and SlotEnabled08 conditions.
-				return this.UIntReading037;
+				return this._FNIO_08;
 			}
 			set
 			{
 				MethodExecutionArgs args = new MethodExecutionArgs(this, null);
 				// Assign first, then notify.
-				this.UIntReading037 = value;
+				this._FNIO_08 = value;
 				// This is the last notify behavior in this part (1174). A new property added here
 				// needs its own behavior, not a reused one.
 				PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior1174.OnSuccess(args);

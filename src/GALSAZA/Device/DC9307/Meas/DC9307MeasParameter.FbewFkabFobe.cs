@@ -20,7 +20,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This returns the stored flag as it is. The slot gate in RuleRead decides whether it
             // is read from the device; the getter does not.
-            get { return FlagReading198; }
+            get { return _RectangleEvaluation07; }
             set
             {
                 // The args carry this instance and no argument list, so a behavior that reads the
@@ -29,7 +29,7 @@ namespace GALSAZA.Device.DC9307.Meas
                 // The backing field is written before the notification so that anything reacting
                 // to OnSuccess already reads the new state. Swapping these two lines would make
                 // listeners see the old value.
-                FlagReading198 = value;
+                _RectangleEvaluation07 = value;
                 // This runs on every assignment, even when the value is unchanged. Each setter has
                 // its own behavior slot, so copying a property means giving it a new
                 // NotifyBehavior number rather than reusing this one.
@@ -47,12 +47,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is window slot 8. The trailing ",8" in the command template is the slot number,
             // and it must match both the RuleRead slot and the FBEW_08 key.
-            get { return FlagReading199; }
+            get { return _RectangleEvaluation08; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // The same ordering rule applies: store first, then notify.
-                FlagReading199 = value;
+                _RectangleEvaluation08 = value;
                 BehaviorCache.NotifyBehavior848.OnSuccess(args);
             }
         }
@@ -67,12 +67,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is window slot 9. The command template, the SlotEnabled09 rule, the channel
             // rules and the serialize key all have to name the same slot.
-            get { return FlagReading200; }
+            get { return _RectangleEvaluation09; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify, so OnSuccess handlers observe the value just set.
-                FlagReading200 = value;
+                _RectangleEvaluation09 = value;
                 BehaviorCache.NotifyBehavior849.OnSuccess(args);
             }
         }
@@ -87,12 +87,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is window slot 10. The template ends in ",10", so the slot suffix is not always
             // one digit.
-            get { return FlagReading201; }
+            get { return _RectangleEvaluation10; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify, as in the other setters.
-                FlagReading201 = value;
+                _RectangleEvaluation10 = value;
                 BehaviorCache.NotifyBehavior850.OnSuccess(args);
             }
         }
@@ -109,14 +109,14 @@ namespace GALSAZA.Device.DC9307.Meas
             // The curve section is an int with a serialized default of "0". A saved file that
             // lacks FKAB_01 therefore loads as 0. Range checks, if any, happen outside this
             // setter, because any int is stored unchanged.
-            get { return IntReading117; }
+            get { return _CurveSection01; }
             set
             {
                 // The args are built before the write, but they hold no value, so building them
                 // first has no effect on what listeners see.
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify, so handlers see the new section number.
-                IntReading117 = value;
+                _CurveSection01 = value;
                 // FKAB entries use Order 240, above FBEW at 236 and FOBE at 238. Where the
                 // communication layer sends by Order, curve sections go after the on/off flag and
                 // after the online mode of the same slot.
@@ -134,12 +134,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is slot 2. It is read from the device only while SlotEnabled02 is True.
             // Otherwise the stored value stays whatever was last set or loaded.
-            get { return IntReading118; }
+            get { return _CurveSection02; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading118 = value;
+                _CurveSection02 = value;
                 BehaviorCache.NotifyBehavior852.OnSuccess(args);
             }
         }
@@ -154,12 +154,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is slot 3. The acquisition depth is MeasStep here, while the FBEW flags use
             // None, so curve sections are tracked per measuring step.
-            get { return IntReading119; }
+            get { return _CurveSection03; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading119 = value;
+                _CurveSection03 = value;
                 BehaviorCache.NotifyBehavior853.OnSuccess(args);
             }
         }
@@ -174,12 +174,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is slot 4. ChannelNumber04 values of 1 and 2 map this setting to the
             // corresponding Y channel relation.
-            get { return IntReading120; }
+            get { return _CurveSection04; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading120 = value;
+                _CurveSection04 = value;
                 BehaviorCache.NotifyBehavior854.OnSuccess(args);
             }
         }
@@ -194,12 +194,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is slot 5. The serialize key FKAB_05 is the name in the saved file, so renaming
             // it would leave files saved earlier loading the default "0".
-            get { return IntReading121; }
+            get { return _CurveSection05; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading121 = value;
+                _CurveSection05 = value;
                 BehaviorCache.NotifyBehavior855.OnSuccess(args);
             }
         }
@@ -214,12 +214,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is slot 6. The device command text is produced from the "FKAB{0} {1},6"
             // template, with the trailing slot fixed.
-            get { return IntReading122; }
+            get { return _CurveSection06; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading122 = value;
+                _CurveSection06 = value;
                 BehaviorCache.NotifyBehavior856.OnSuccess(args);
             }
         }
@@ -233,12 +233,12 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int CurveSection07
         {
             // This is slot 7. It is gated by SlotEnabled07, like RectangleEvaluation07.
-            get { return IntReading123; }
+            get { return _CurveSection07; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading123 = value;
+                _CurveSection07 = value;
                 BehaviorCache.NotifyBehavior857.OnSuccess(args);
             }
         }
@@ -252,12 +252,12 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int CurveSection08
         {
             // This is slot 8. It is gated by SlotEnabled08.
-            get { return IntReading124; }
+            get { return _CurveSection08; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading124 = value;
+                _CurveSection08 = value;
                 BehaviorCache.NotifyBehavior858.OnSuccess(args);
             }
         }
@@ -271,12 +271,12 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int CurveSection09
         {
             // This is slot 9. It is gated by SlotEnabled09.
-            get { return IntReading125; }
+            get { return _CurveSection09; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading125 = value;
+                _CurveSection09 = value;
                 BehaviorCache.NotifyBehavior859.OnSuccess(args);
             }
         }
@@ -291,12 +291,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is slot 10. The template ends in ",10" and the key is FKAB_10, so zero-padding
             // applies only to the key, not to the command.
-            get { return IntReading126; }
+            get { return _CurveSection10; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading126 = value;
+                _CurveSection10 = value;
                 BehaviorCache.NotifyBehavior860.OnSuccess(args);
             }
         }
@@ -312,12 +312,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // The online evaluation mode is an int with a default of "0" and is accepted
             // unchanged. FOBE uses Order 238, between FBEW at 236 and FKAB at 240.
-            get { return IntReading127; }
+            get { return _OnlineEvaluation01; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify, so OnSuccess handlers read the new mode.
-                IntReading127 = value;
+                _OnlineEvaluation01 = value;
                 BehaviorCache.NotifyBehavior861.OnSuccess(args);
             }
         }
@@ -331,12 +331,12 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int OnlineEvaluation02
         {
             // This is slot 2. It is read from the device only while SlotEnabled02 is True.
-            get { return IntReading128; }
+            get { return _OnlineEvaluation02; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading128 = value;
+                _OnlineEvaluation02 = value;
                 BehaviorCache.NotifyBehavior862.OnSuccess(args);
             }
         }
@@ -350,12 +350,12 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int OnlineEvaluation03
         {
             // This is slot 3. It is read only while SlotEnabled03 is True.
-            get { return IntReading129; }
+            get { return _OnlineEvaluation03; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading129 = value;
+                _OnlineEvaluation03 = value;
                 BehaviorCache.NotifyBehavior863.OnSuccess(args);
             }
         }
@@ -369,12 +369,12 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual int OnlineEvaluation04
         {
             // This is slot 4. It is read only while SlotEnabled04 is True.
-            get { return IntReading130; }
+            get { return _OnlineEvaluation04; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading130 = value;
+                _OnlineEvaluation04 = value;
                 BehaviorCache.NotifyBehavior864.OnSuccess(args);
             }
         }
@@ -389,12 +389,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is slot 5. The key FOBE_05 must stay stable so that saved settings reload into
             // this slot.
-            get { return IntReading131; }
+            get { return _OnlineEvaluation05; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
                 // Store before notify.
-                IntReading131 = value;
+                _OnlineEvaluation05 = value;
                 BehaviorCache.NotifyBehavior865.OnSuccess(args);
             }
         }

@@ -28,15 +28,13 @@ namespace GALSAZA.Device.DC9307.Meas
             // the FEST_02 flag for window 2 is set. Otherwise the slot keeps its last value.
             get
             {
-                // FDSK_02 stores its value in the shared FloatReading255 slot, not in its own
-                // field. FDSK_02 to FDSK_10 use the consecutive slots 255 to 263, in window order.
-                return this.FloatReading255;
+                return this._FDSK_02;
             }
             // The setter writes straight into the slot, with no bounds or NaN check. Any float,
             // including the serialized default of "0", is kept as it is.
             set
             {
-                this.FloatReading255 = value;
+                this._FDSK_02 = value;
             }
         }
         /// <summary>
@@ -52,19 +50,16 @@ namespace GALSAZA.Device.DC9307.Meas
         [System.ComponentModel.Description("25.32 FDSK 03 Y Deltawert zur Bestimmung des Knickpunktes innerhalb eines Fensterseinstellen bzw. abfragen")]
         public virtual float FDSK_03
         {
-            // Window 3 reads its value from slot 256. Its read rule depends on FEST_03, and its Y
-            // channel is chosen by FKAN_03 being 1 or 2.
+            // Its read rule depends on FEST_03, and its Y channel is chosen by FKAN_03 being 1 or 2.
             get
             {
-                // The slot number is one more than window 2's slot. Inside the FDSK block, slot =
-                // 253 + window number, for example window 3 → 256.
-                return this.FloatReading256;
+                return this._FDSK_03;
             }
-            // Stores the window 3 delta in slot 256. The serialize attribute writes it under
-            // section "WINDOW" with key "FDSK_03" and a default of "0".
+            // The serialize attribute writes the window 3 delta under section "WINDOW" with key
+            // "FDSK_03" and a default of "0".
             set
             {
-                this.FloatReading256 = value;
+                this._FDSK_03 = value;
             }
         }
         /// <summary>
@@ -82,13 +77,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Window 4 → slot 257 (253 + 4).
-                return this.FloatReading257;
+                return this._FDSK_04;
             }
-            // Stores the window 4 delta in slot 257.
             set
             {
-                this.FloatReading257 = value;
+                this._FDSK_04 = value;
             }
         }
         /// <summary>
@@ -106,13 +99,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Window 5 → slot 258 (253 + 5).
-                return this.FloatReading258;
+                return this._FDSK_05;
             }
-            // Stores the window 5 delta in slot 258.
             set
             {
-                this.FloatReading258 = value;
+                this._FDSK_05 = value;
             }
         }
         /// <summary>
@@ -130,13 +121,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Window 6 → slot 259 (253 + 6).
-                return this.FloatReading259;
+                return this._FDSK_06;
             }
-            // Stores the window 6 delta in slot 259.
             set
             {
-                this.FloatReading259 = value;
+                this._FDSK_06 = value;
             }
         }
         /// <summary>
@@ -154,13 +143,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Window 7 → slot 260 (253 + 7).
-                return this.FloatReading260;
+                return this._FDSK_07;
             }
-            // Stores the window 7 delta in slot 260.
             set
             {
-                this.FloatReading260 = value;
+                this._FDSK_07 = value;
             }
         }
         /// <summary>
@@ -178,13 +165,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Window 8 → slot 261 (253 + 8).
-                return this.FloatReading261;
+                return this._FDSK_08;
             }
-            // Stores the window 8 delta in slot 261.
             set
             {
-                this.FloatReading261 = value;
+                this._FDSK_08 = value;
             }
         }
         /// <summary>
@@ -202,13 +187,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Window 9 → slot 262 (253 + 9).
-                return this.FloatReading262;
+                return this._FDSK_09;
             }
-            // Stores the window 9 delta in slot 262.
             set
             {
-                this.FloatReading262 = value;
+                this._FDSK_09 = value;
             }
         }
         /// <summary>
@@ -229,14 +212,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // from different windows get mixed up.
             get
             {
-                // Window 10 → slot 263 (253 + 10). This is the last FDSK slot. The FMIT results
-                // begin at 264, so moving an FDSK slot upward would collide with FMIT_10.
-                return this.FloatReading263;
+                return this._FDSK_10;
             }
-            // Stores the window 10 delta in slot 263.
             set
             {
-                this.FloatReading263 = value;
+                this._FDSK_10 = value;
             }
         }
 
@@ -258,18 +238,14 @@ namespace GALSAZA.Device.DC9307.Meas
             // has, because FDSK_10 checks only FEST_10.
             get
             {
-                // FMIT_10 reads slot 264, the first slot after the FDSK block, although it is
-                // window 10. The FMIT slots run 264 to 273 in the order 10, 08, 09, 04, 01, 07,
-                // 05, 03, 02, 06, not by window number. Any change to a slot number must be
-                // checked against all ten FMIT properties.
-                return this.FloatReading264;
+                return this._FMIT_10;
             }
             // The communication attribute marks this value as read-only and as a measurement
             // result. The public setter is still needed, so that the device reply and deserialized
             // data can be stored in the shared slot.
             set
             {
-                this.FloatReading264 = value;
+                this._FMIT_10 = value;
             }
         }
         /// <summary>
@@ -290,16 +266,15 @@ namespace GALSAZA.Device.DC9307.Meas
             // declared in this file.
             get
             {
-                // Slot 265 belongs to window 08, not window 09. The command suffix ",8", the
-                // FMIF_08/FEST_08 read rule and the FKAN_08 channel relation must all stay on this
-                // same property.
-                return this.FloatReading265;
+                // The command suffix ",8", the FMIF_08/FEST_08 read rule and the FKAN_08 channel relation
+                // must all stay on this same property.
+                return this._FMIT_08;
             }
-            // Writes the window 08 mean into slot 265. This setter has no range check or
-            // validation, so the device's value is stored exactly as given.
+            // Writes the window 08 mean. This setter has no range check or validation, so the
+            // device's value is stored exactly as given.
             set
             {
-                this.FloatReading265 = value;
+                this._FMIT_08 = value;
             }
         }
         /// <summary>
@@ -317,14 +292,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 266 belongs to window 09. It sits between the slots for windows 08 and 04,
-                // so it cannot be found by adding the window number to a fixed base.
-                return this.FloatReading266;
+                return this._FMIT_09;
             }
-            // Stores the window 09 mean in slot 266.
             set
             {
-                this.FloatReading266 = value;
+                this._FMIT_09 = value;
             }
         }
         /// <summary>
@@ -342,17 +314,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 267 belongs to window 04. Any table that turns a window number into a slot
-                // has to copy the mapping in this file. An arithmetic rule would give the wrong
-                // slot here.
-                return this.FloatReading267;
+                return this._FMIT_04;
             }
-            // The window 04 mean is written here. Because the FMIT slots are not in window order,
-            // the value written is only correct if slot 267 stays paired with the ",4" command
-            // suffix.
             set
             {
-                this.FloatReading267 = value;
+                this._FMIT_04 = value;
             }
         }
         /// <summary>
@@ -373,15 +339,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // 2 for the result.
             get
             {
-                // Slot 268 belongs to window 01, in the middle of the FMIT block. If two
-                // properties pointed at the same FloatReading slot, they would silently overwrite
-                // each other's value.
-                return this.FloatReading268;
+                return this._FMIT_01;
             }
-            // Stores the window 01 mean in slot 268.
             set
             {
-                this.FloatReading268 = value;
+                this._FMIT_01 = value;
             }
         }
         /// <summary>
@@ -401,15 +363,12 @@ namespace GALSAZA.Device.DC9307.Meas
             // slot therefore holds one float at a time, and each new read replaces it.
             get
             {
-                // Slot 269 belongs to window 07. The slot position says nothing about the window.
-                // The window comes from the ",7" suffix in the command and from the
-                // FMIF_07/FEST_07 rule.
-                return this.FloatReading269;
+                // The window comes from the ",7" suffix in the command and from the FMIF_07/FEST_07 rule.
+                return this._FMIT_07;
             }
-            // Stores the window 07 mean in slot 269.
             set
             {
-                this.FloatReading269 = value;
+                this._FMIT_07 = value;
             }
         }
         /// <summary>
@@ -427,13 +386,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 270 belongs to window 05.
-                return this.FloatReading270;
+                return this._FMIT_05;
             }
-            // Stores the window 05 mean in slot 270.
             set
             {
-                this.FloatReading270 = value;
+                this._FMIT_05 = value;
             }
         }
         /// <summary>
@@ -451,13 +408,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 271 belongs to window 03.
-                return this.FloatReading271;
+                return this._FMIT_03;
             }
-            // Stores the window 03 mean in slot 271.
             set
             {
-                this.FloatReading271 = value;
+                this._FMIT_03 = value;
             }
         }
         /// <summary>
@@ -475,13 +430,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 272 belongs to window 02.
-                return this.FloatReading272;
+                return this._FMIT_02;
             }
-            // Stores the window 02 mean in slot 272.
             set
             {
-                this.FloatReading272 = value;
+                this._FMIT_02 = value;
             }
         }
         /// <summary>
@@ -499,14 +452,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 273 belongs to window 06. It is the last FloatReading slot used in this
-                // file. A new property must take a slot that no other property in the class uses.
-                return this.FloatReading273;
+                return this._FMIT_06;
             }
-            // Stores the window 06 mean in slot 273.
             set
             {
-                this.FloatReading273 = value;
+                this._FMIT_06 = value;
             }
         }
         #endregion

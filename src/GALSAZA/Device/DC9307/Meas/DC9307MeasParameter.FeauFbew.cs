@@ -15,10 +15,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Description("FEAU Fenster 7 Ein-/Austritte; Austritt Oben")]
 		public virtual bool FEAU_07_AO
 		{
-			// Window 7 ends at FlagReading167, and window 8 starts at FlagReading168, so the flags
-			// run on without a gap from window to window.
-			get { return this.FlagReading167; }
-			set { this.FlagReading167 = value; }
+			get { return this._FEAU_07_AO; }
+			set { this._FEAU_07_AO = value; }
 		}
 
 		/// <summary>
@@ -68,72 +66,68 @@ namespace GALSAZA.Device.DC9307.Meas
 			}
 		}
 
-		/// <summary>
-		/// Windows 8 to 10 each use eight consecutive flags: window 8 uses 168 to 175, window 9
-		/// uses 176 to 183 and window 10 uses 184 to 191, in EL, ER, EU, EO, AL, AR, AU, AO order.
-		/// </summary>
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Eintritt Links")]
 		public virtual bool FEAU_08_EL
 		{
-			get { return this.FlagReading168; }
-			set { this.FlagReading168 = value; }
+			get { return this._FEAU_08_EL; }
+			set { this._FEAU_08_EL = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Eintritt Rechts")]
 		public virtual bool FEAU_08_ER
 		{
-			get { return this.FlagReading169; }
-			set { this.FlagReading169 = value; }
+			get { return this._FEAU_08_ER; }
+			set { this._FEAU_08_ER = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Eintritt Unten")]
 		public virtual bool FEAU_08_EU
 		{
-			get { return this.FlagReading170; }
-			set { this.FlagReading170 = value; }
+			get { return this._FEAU_08_EU; }
+			set { this._FEAU_08_EU = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Eintritt Oben")]
 		public virtual bool FEAU_08_EO
 		{
-			get { return this.FlagReading171; }
-			set { this.FlagReading171 = value; }
+			get { return this._FEAU_08_EO; }
+			set { this._FEAU_08_EO = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Austritt Links")]
 		public virtual bool FEAU_08_AL
 		{
-			get { return this.FlagReading172; }
-			set { this.FlagReading172 = value; }
+			get { return this._FEAU_08_AL; }
+			set { this._FEAU_08_AL = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Austritt Rechts")]
 		public virtual bool FEAU_08_AR
 		{
-			get { return this.FlagReading173; }
-			set { this.FlagReading173 = value; }
+			get { return this._FEAU_08_AR; }
+			set { this._FEAU_08_AR = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Austritt Unten")]
 		public virtual bool FEAU_08_AU
 		{
-			get { return this.FlagReading174; }
-			set { this.FlagReading174 = value; }
+			get { return this._FEAU_08_AU; }
+			set { this._FEAU_08_AU = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 8 Ein-/Austritte; Austritt Oben")]
 		public virtual bool FEAU_08_AO
 		{
-			get { return this.FlagReading175; }
-			set { this.FlagReading175 = value; }
+			get { return this._FEAU_08_AO; }
+			set { this._FEAU_08_AO = value; }
 		}
 
 		/// <summary>
@@ -172,72 +166,68 @@ namespace GALSAZA.Device.DC9307.Meas
 			}
 		}
 
-		/// <summary>
-		/// Window 9 starts at FlagReading176, which is 168 plus eight; moving any flag here means
-		/// moving the whole block and those of the windows after it.
-		/// </summary>
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Eintritt Links")]
 		public virtual bool FEAU_09_EL
 		{
-			get { return this.FlagReading176; }
-			set { this.FlagReading176 = value; }
+			get { return this._FEAU_09_EL; }
+			set { this._FEAU_09_EL = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Eintritt Rechts")]
 		public virtual bool FEAU_09_ER
 		{
-			get { return this.FlagReading177; }
-			set { this.FlagReading177 = value; }
+			get { return this._FEAU_09_ER; }
+			set { this._FEAU_09_ER = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Eintritt Unten")]
 		public virtual bool FEAU_09_EU
 		{
-			get { return this.FlagReading178; }
-			set { this.FlagReading178 = value; }
+			get { return this._FEAU_09_EU; }
+			set { this._FEAU_09_EU = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Eintritt Oben")]
 		public virtual bool FEAU_09_EO
 		{
-			get { return this.FlagReading179; }
-			set { this.FlagReading179 = value; }
+			get { return this._FEAU_09_EO; }
+			set { this._FEAU_09_EO = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Austritt Links")]
 		public virtual bool FEAU_09_AL
 		{
-			get { return this.FlagReading180; }
-			set { this.FlagReading180 = value; }
+			get { return this._FEAU_09_AL; }
+			set { this._FEAU_09_AL = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Austritt Rechts")]
 		public virtual bool FEAU_09_AR
 		{
-			get { return this.FlagReading181; }
-			set { this.FlagReading181 = value; }
+			get { return this._FEAU_09_AR; }
+			set { this._FEAU_09_AR = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Austritt Unten")]
 		public virtual bool FEAU_09_AU
 		{
-			get { return this.FlagReading182; }
-			set { this.FlagReading182 = value; }
+			get { return this._FEAU_09_AU; }
+			set { this._FEAU_09_AU = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 9 Ein-/Austritte; Austritt Oben")]
 		public virtual bool FEAU_09_AO
 		{
-			get { return this.FlagReading183; }
-			set { this.FlagReading183 = value; }
+			get { return this._FEAU_09_AO; }
+			set { this._FEAU_09_AO = value; }
 		}
 
 		/// <summary>
@@ -276,72 +266,68 @@ namespace GALSAZA.Device.DC9307.Meas
 			}
 		}
 
-		/// <summary>
-		/// Window 10 uses FlagReading184 to 191, the last flags before the FBEW switches start at
-		/// 192.
-		/// </summary>
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Eintritt Links")]
 		public virtual bool FEAU_10_EL
 		{
-			get { return this.FlagReading184; }
-			set { this.FlagReading184 = value; }
+			get { return this._FEAU_10_EL; }
+			set { this._FEAU_10_EL = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Eintritt Rechts")]
 		public virtual bool FEAU_10_ER
 		{
-			get { return this.FlagReading185; }
-			set { this.FlagReading185 = value; }
+			get { return this._FEAU_10_ER; }
+			set { this._FEAU_10_ER = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Eintritt Unten")]
 		public virtual bool FEAU_10_EU
 		{
-			get { return this.FlagReading186; }
-			set { this.FlagReading186 = value; }
+			get { return this._FEAU_10_EU; }
+			set { this._FEAU_10_EU = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Eintritt Oben")]
 		public virtual bool FEAU_10_EO
 		{
-			get { return this.FlagReading187; }
-			set { this.FlagReading187 = value; }
+			get { return this._FEAU_10_EO; }
+			set { this._FEAU_10_EO = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Austritt Links")]
 		public virtual bool FEAU_10_AL
 		{
-			get { return this.FlagReading188; }
-			set { this.FlagReading188 = value; }
+			get { return this._FEAU_10_AL; }
+			set { this._FEAU_10_AL = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Austritt Rechts")]
 		public virtual bool FEAU_10_AR
 		{
-			get { return this.FlagReading189; }
-			set { this.FlagReading189 = value; }
+			get { return this._FEAU_10_AR; }
+			set { this._FEAU_10_AR = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Austritt Unten")]
 		public virtual bool FEAU_10_AU
 		{
-			get { return this.FlagReading190; }
-			set { this.FlagReading190 = value; }
+			get { return this._FEAU_10_AU; }
+			set { this._FEAU_10_AU = value; }
 		}
 
 		[Category("WINDOW")]
 		[Description("FEAU Fenster 10 Ein-/Austritte; Austritt Oben")]
 		public virtual bool FEAU_10_AO
 		{
-			get { return this.FlagReading191; }
-			set { this.FlagReading191 = value; }
+			get { return this._FEAU_10_AO; }
+			set { this._FEAU_10_AO = value; }
 		}
 
 		/// <summary>
@@ -354,10 +340,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Description("25.04 FBEW 01 Rechteckfenster Bewertung ein- / ausschalten")]
 		public virtual bool FBEW_01
 		{
-			// The six evaluation switches take FlagReading192 to 197, one flag per window,
-			// directly after the last FEAU flag.
-			get { return this.FlagReading192; }
-			set { this.FlagReading192 = value; }
+			get { return this._FBEW_01; }
+			set { this._FBEW_01 = value; }
 		}
 
 		/// <summary>
@@ -369,8 +353,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Description("25.04 FBEW 02 Rechteckfenster Bewertung ein- / ausschalten")]
 		public virtual bool FBEW_02
 		{
-			get { return this.FlagReading193; }
-			set { this.FlagReading193 = value; }
+			get { return this._FBEW_02; }
+			set { this._FBEW_02 = value; }
 		}
 
 		[ABCRPropertyAttributeCommunication("FBEW{0} {1},3", Order = 236, RuleRead = "PB:FEST_03 IN (True)"), ABCRPropertyAttributeSerialize("WINDOW", "FBEW_03", "False"), ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Once), ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Group, "PI:FKAN_03 IN (1)", "PI:FKAN_03 IN (2)")]
@@ -378,8 +362,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Description("25.04 FBEW 03 Rechteckfenster Bewertung ein- / ausschalten")]
 		public virtual bool FBEW_03
 		{
-			get { return this.FlagReading194; }
-			set { this.FlagReading194 = value; }
+			get { return this._FBEW_03; }
+			set { this._FBEW_03 = value; }
 		}
 
 		[ABCRPropertyAttributeCommunication("FBEW{0} {1},4", Order = 236, RuleRead = "PB:FEST_04 IN (True)"), ABCRPropertyAttributeSerialize("WINDOW", "FBEW_04", "False"), ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Once), ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Group, "PI:FKAN_04 IN (1)", "PI:FKAN_04 IN (2)")]
@@ -387,8 +371,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Description("25.04 FBEW 04 Rechteckfenster Bewertung ein- / ausschalten")]
 		public virtual bool FBEW_04
 		{
-			get { return this.FlagReading195; }
-			set { this.FlagReading195 = value; }
+			get { return this._FBEW_04; }
+			set { this._FBEW_04 = value; }
 		}
 
 		[ABCRPropertyAttributeCommunication("FBEW{0} {1},5", Order = 236, RuleRead = "PB:FEST_05 IN (True)"), ABCRPropertyAttributeSerialize("WINDOW", "FBEW_05", "False"), ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Once), ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Group, "PI:FKAN_05 IN (1)", "PI:FKAN_05 IN (2)")]
@@ -396,20 +380,17 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Description("25.04 FBEW 05 Rechteckfenster Bewertung ein- / ausschalten")]
 		public virtual bool FBEW_05
 		{
-			get { return this.FlagReading196; }
-			set { this.FlagReading196 = value; }
+			get { return this._FBEW_05; }
+			set { this._FBEW_05 = value; }
 		}
 
-		/// <summary>
-		/// Window 6 is the last switch here; it uses FlagReading197.
-		/// </summary>
 		[ABCRPropertyAttributeCommunication("FBEW{0} {1},6", Order = 236, RuleRead = "PB:FEST_06 IN (True)"), ABCRPropertyAttributeSerialize("WINDOW", "FBEW_06", "False"), ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Once), ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Group, "PI:FKAN_06 IN (1)", "PI:FKAN_06 IN (2)")]
 		[Category("WINDOW")]
 		[Description("25.04 FBEW 06 Rechteckfenster Bewertung ein- / ausschalten")]
 		public virtual bool FBEW_06
 		{
-			get { return this.FlagReading197; }
-			set { this.FlagReading197 = value; }
+			get { return this._FBEW_06; }
+			set { this._FBEW_06 = value; }
 		}
 
 		#endregion 3rd

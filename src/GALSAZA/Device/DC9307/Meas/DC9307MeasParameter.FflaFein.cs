@@ -11,12 +11,6 @@ namespace GALSAZA.Device.DC9307.Meas
     {
         #region K51
 
-        /// <summary>
-        /// FFLA_07 is declared first but is window 7, and its backing field FloatReading274 is the
-        /// lowest in the block. Backing field numbers run in declaration order, not window order,
-        /// so look up the exact field before adding a window or moving a property. Two properties
-        /// sharing a field would overwrite each other.
-        /// </summary>
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 07 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
         [ABCRPropertyAttributeCommunication("FFLA{0} {1},7", IsReadOnly = true, IsMeasResult = true, Order = 240,
             RuleRead = "PB:FFLF_07 IN (True)|PB:SlotEnabled07 IN (True)")]
@@ -25,10 +19,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_07
         {
-            // This shares the FloatReading pool with every other float result, so the index must
-            // stay unique across the whole class.
-            get { return FloatReading274; }
-            set { FloatReading274 = value; }
+            get { return _FFLA_07; }
+            set { _FFLA_07 = value; }
         }
 
         /// <summary>
@@ -43,8 +35,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_01
         {
-            get { return FloatReading275; }
-            set { FloatReading275 = value; }
+            get { return _FFLA_01; }
+            set { _FFLA_01 = value; }
         }
 
         /// <summary>
@@ -59,8 +51,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_10
         {
-            get { return FloatReading276; }
-            set { FloatReading276 = value; }
+            get { return _FFLA_10; }
+            set { _FFLA_10 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 09 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
@@ -71,8 +63,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_09
         {
-            get { return FloatReading277; }
-            set { FloatReading277 = value; }
+            get { return _FFLA_09; }
+            set { _FFLA_09 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 08 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
@@ -83,8 +75,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_08
         {
-            get { return FloatReading278; }
-            set { FloatReading278 = value; }
+            get { return _FFLA_08; }
+            set { _FFLA_08 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 05 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
@@ -95,8 +87,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_05
         {
-            get { return FloatReading279; }
-            set { FloatReading279 = value; }
+            get { return _FFLA_05; }
+            set { _FFLA_05 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 04 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
@@ -107,10 +99,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_04
         {
-            // Backing fields continue without gaps from 274 to 283 for the ten FFLA windows, so
-            // the next free float after this block is taken by the FEIN coordinates at 284.
-            get { return FloatReading280; }
-            set { FloatReading280 = value; }
+            get { return _FFLA_04; }
+            set { _FFLA_04 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 02 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
@@ -121,8 +111,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_02
         {
-            get { return FloatReading281; }
-            set { FloatReading281 = value; }
+            get { return _FFLA_02; }
+            set { _FFLA_02 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 03 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
@@ -133,8 +123,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_03
         {
-            get { return FloatReading282; }
-            set { FloatReading282 = value; }
+            get { return _FFLA_03; }
+            set { _FFLA_03 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.28 FFLA 06 Fläche unterhalb der Kurve innerhalb eines Rechteckfensters abfragen")]
@@ -145,8 +135,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual float FFLA_06
         {
-            get { return FloatReading283; }
-            set { FloatReading283 = value; }
+            get { return _FFLA_06; }
+            set { _FFLA_06 = value; }
         }
 
         /// <summary>
@@ -163,8 +153,8 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // This is the combined value the device fills. The Index, X and Y properties below
             // have their own separate backing fields.
-            get { return IndexXYReading017; }
-            set { IndexXYReading017 = value; }
+            get { return _FEIN_04; }
+            set { _FEIN_04 = value; }
         }
 
         /// <summary>
@@ -175,10 +165,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 04 Index des Kurveneintritts in Rechteckfenster")]
         public virtual int FEIN_04_Index
         {
-            // IntReading167 through 170 hold the four FEIN indices in declaration order (04, 01,
-            // 03, 05), not in window order.
-            get { return IntReading167; }
-            set { IntReading167 = value; }
+            get { return _FEIN_04_Index; }
+            set { _FEIN_04_Index = value; }
         }
 
         /// <summary>
@@ -188,17 +176,15 @@ namespace GALSAZA.Device.DC9307.Meas
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 04 X-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_04_X
         {
-            // X and Y take consecutive float fields for each window: 284/285 for window 4, 286/287
-            // for 1, 288/289 for 3, and 290/291 for 5.
-            get { return FloatReading284; }
-            set { FloatReading284 = value; }
+            get { return _FEIN_04_X; }
+            set { _FEIN_04_X = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 04 Y-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_04_Y
         {
-            get { return FloatReading285; }
-            set { FloatReading285 = value; }
+            get { return _FEIN_04_Y; }
+            set { _FEIN_04_Y = value; }
         }
 
         /// <summary>
@@ -213,8 +199,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual DC9307IndexXYValues FEIN_01
         {
-            get { return IndexXYReading018; }
-            set { IndexXYReading018 = value; }
+            get { return _FEIN_01; }
+            set { _FEIN_01 = value; }
         }
 
         /// <summary>
@@ -224,28 +210,24 @@ namespace GALSAZA.Device.DC9307.Meas
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 01 Index des Kurveneintritts in Rechteckfenster")]
         public virtual int FEIN_01_Index
         {
-            get { return IntReading168; }
-            set { IntReading168 = value; }
+            get { return _FEIN_01_Index; }
+            set { _FEIN_01_Index = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 01 X-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_01_X
         {
-            get { return FloatReading286; }
-            set { FloatReading286 = value; }
+            get { return _FEIN_01_X; }
+            set { _FEIN_01_X = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 01 Y-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_01_Y
         {
-            get { return FloatReading287; }
-            set { FloatReading287 = value; }
+            get { return _FEIN_01_Y; }
+            set { _FEIN_01_Y = value; }
         }
 
-        /// <summary>
-        /// Window 3 entry point uses IndexXYReading019. The IndexXY fields run 017 to 020 in
-        /// declaration order.
-        /// </summary>
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.33 FEIN 03 Kurven Eintrittswerte eines Rechteckfensters abfragen")]
         [ABCRPropertyAttributeCommunication("FEIN{0} {1},3", IsReadOnly = true, IsMeasResult = true, Order = 240,
             RuleRead = "PB:SlotEnabled03 IN (True)")]
@@ -254,35 +236,31 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual DC9307IndexXYValues FEIN_03
         {
-            get { return IndexXYReading019; }
-            set { IndexXYReading019 = value; }
+            get { return _FEIN_03; }
+            set { _FEIN_03 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 03 Index des Kurveneintritts in Rechteckfenster")]
         public virtual int FEIN_03_Index
         {
-            get { return IntReading169; }
-            set { IntReading169 = value; }
+            get { return _FEIN_03_Index; }
+            set { _FEIN_03_Index = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 03 X-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_03_X
         {
-            get { return FloatReading288; }
-            set { FloatReading288 = value; }
+            get { return _FEIN_03_X; }
+            set { _FEIN_03_X = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 03 Y-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_03_Y
         {
-            get { return FloatReading289; }
-            set { FloatReading289 = value; }
+            get { return _FEIN_03_Y; }
+            set { _FEIN_03_Y = value; }
         }
 
-        /// <summary>
-        /// Window 5 entry point is the last IndexXY field used here (020). The related split values
-        /// take IntReading170 and FloatReading290/291.
-        /// </summary>
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("25.33 FEIN 05 Kurven Eintrittswerte eines Rechteckfensters abfragen")]
         [ABCRPropertyAttributeCommunication("FEIN{0} {1},5", IsReadOnly = true, IsMeasResult = true, Order = 240,
             RuleRead = "PB:SlotEnabled05 IN (True)")]
@@ -291,29 +269,29 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourParts)]
         public virtual DC9307IndexXYValues FEIN_05
         {
-            get { return IndexXYReading020; }
-            set { IndexXYReading020 = value; }
+            get { return _FEIN_05; }
+            set { _FEIN_05 = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 05 Index des Kurveneintritts in Rechteckfenster")]
         public virtual int FEIN_05_Index
         {
-            get { return IntReading170; }
-            set { IntReading170 = value; }
+            get { return _FEIN_05_Index; }
+            set { _FEIN_05_Index = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 05 X-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_05_X
         {
-            get { return FloatReading290; }
-            set { FloatReading290 = value; }
+            get { return _FEIN_05_X; }
+            set { _FEIN_05_X = value; }
         }
 
         [System.ComponentModel.Category("WINDOW"), System.ComponentModel.Description("FEIN 05 Y-Koordinate des Kurveneintritts in Rechteckfenster")]
         public virtual float FEIN_05_Y
         {
-            get { return FloatReading291; }
-            set { FloatReading291 = value; }
+            get { return _FEIN_05_Y; }
+            set { _FEIN_05_Y = value; }
         }
         #endregion
     }

@@ -24,10 +24,9 @@ namespace GALSAZA.Device.DC9307.Meas
             // The FFLF switches use Order 238 and the result queries use Order 240. When the
             // framework sorts by Order, the area switch for a window is therefore handled before
             // its results are read. Keep new switches below 240 to preserve that order.
-            get { return FlagReading287; }
-            // The value is stored straight into the shared flag slot FlagReading287 and is not
-            // validated. Whatever reads that slot elsewhere sees this window's area switch.
-            set { FlagReading287 = value; }
+            get { return _FFLF_06; }
+            // The value is stored straight into _FFLF_06 and is not validated.
+            set { _FFLF_06 = value; }
         }
 
         /// <summary>
@@ -41,10 +40,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.20 FFLF 07 Fläche unter Kurve innerhalb eines Rechteckfensters bestimmen ein / aus")]
         public virtual bool FFLF_07
         {
-            // FFLF_07 is backed by FlagReading288. The flag slots run 287 to 291 in window order
-            // 06 to 10, unlike the FKNI float list slots.
-            get { return FlagReading288; }
-            set { FlagReading288 = value; }
+            get { return _FFLF_07; }
+            set { _FFLF_07 = value; }
         }
 
         /// <summary>
@@ -58,9 +55,9 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.20 FFLF 08 Fläche unter Kurve innerhalb eines Rechteckfensters bestimmen ein / aus")]
         public virtual bool FFLF_08
         {
-            // FFLF_08 is backed by FlagReading289. This is read only when SlotEnabled08 is true.
-            get { return FlagReading289; }
-            set { FlagReading289 = value; }
+            // FFLF_08 is read only when SlotEnabled08 is true.
+            get { return _FFLF_08; }
+            set { _FFLF_08 = value; }
         }
 
         /// <summary>
@@ -74,10 +71,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.20 FFLF 09 Fläche unter Kurve innerhalb eines Rechteckfensters bestimmen ein / aus")]
         public virtual bool FFLF_09
         {
-            // FFLF_09 is backed by FlagReading290. The default saved under key FFLF_09 is "False",
-            // so a window starts with area evaluation off.
-            get { return FlagReading290; }
-            set { FlagReading290 = value; }
+            // The default saved under key FFLF_09 is "False", so a window starts with area evaluation
+            // off.
+            get { return _FFLF_09; }
+            set { _FFLF_09 = value; }
         }
 
         /// <summary>
@@ -91,10 +88,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.20 FFLF 10 Fläche unter Kurve innerhalb eines Rechteckfensters bestimmen ein / aus")]
         public virtual bool FFLF_10
         {
-            // FFLF_10 is backed by FlagReading291. The channel conditions accept only channel 1 or
-            // 2 for this window; any other channel number matches neither relation.
-            get { return FlagReading291; }
-            set { FlagReading291 = value; }
+            // The channel conditions of FFLF_10 accept only channel 1 or 2 for this window; any other
+            // channel number matches neither relation.
+            get { return _FFLF_10; }
+            set { _FFLF_10 = value; }
         }
 
         /// <summary>
@@ -108,12 +105,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.25 FKNI 10 Der Knickpunkt innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FKNI_10
         {
-            // FKNI_10 is backed by FloatListReading045, so the FKNI slot numbers do not follow the
-            // window numbers. FKNI_02 uses 046, FKNI_01 uses 047, and window 08 uses 055. Do not
-            // renumber a backing slot to match its window, because every property mapped onto the
-            // old slot number would then read another window's values.
-            get { return FloatListReading045; }
-            set { FloatListReading045 = value; }
+            get { return _FKNI_10; }
+            set { _FKNI_10 = value; }
         }
 
         /// <summary>
@@ -131,8 +124,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // defaults hold a single "0". The float array for a knee point is therefore expected
             // to carry two entries, and a saved value with a different count has to fit whatever
             // parses this key.
-            get { return FloatListReading046; }
-            set { FloatListReading046 = value; }
+            get { return _FKNI_02; }
+            set { _FKNI_02 = value; }
         }
 
         /// <summary>
@@ -150,8 +143,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // refer to window 01. If this window is copied to another number, both clauses, the
             // command suffix, the settings key and the channel conditions must all change
             // together.
-            get { return FloatListReading047; }
-            set { FloatListReading047 = value; }
+            get { return _FKNI_01; }
+            set { _FKNI_01 = value; }
         }
 
         /// <summary>
@@ -165,11 +158,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.25 FKNI 03 Der Knickpunkt innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FKNI_03
         {
-            // FKNI_03 is backed by FloatListReading048. The entry is read-only toward the
-            // instrument and marked as a measurement result, so the setter only fills the slot
-            // from a read-out or from saved settings.
-            get { return FloatListReading048; }
-            set { FloatListReading048 = value; }
+            // FKNI_03 is read-only toward the instrument and marked as a measurement result, so the
+            // setter only fills the value from a read-out or from saved settings.
+            get { return _FKNI_03; }
+            set { _FKNI_03 = value; }
         }
 
         /// <summary>
@@ -183,10 +175,9 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.25 FKNI 04 Der Knickpunkt innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FKNI_04
         {
-            // FKNI_04 is backed by FloatListReading049. It is read per block, as set by the
-            // acquisition depth attribute.
-            get { return FloatListReading049; }
-            set { FloatListReading049 = value; }
+            // FKNI_04 is read per block, as set by the acquisition depth attribute.
+            get { return _FKNI_04; }
+            set { _FKNI_04 = value; }
         }
 
         /// <summary>
@@ -200,10 +191,9 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.25 FKNI 05 Der Knickpunkt innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FKNI_05
         {
-            // FKNI_05 is backed by FloatListReading050. It is read only under FKNF_05 and
-            // SlotEnabled05.
-            get { return FloatListReading050; }
-            set { FloatListReading050 = value; }
+            // FKNI_05 is read only under FKNF_05 and SlotEnabled05.
+            get { return _FKNI_05; }
+            set { _FKNI_05 = value; }
         }
 
         /// <summary>
@@ -217,9 +207,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.25 FKNI 06 Der Knickpunkt innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FKNI_06
         {
-            // FKNI_06 is backed by FloatListReading051.
-            get { return FloatListReading051; }
-            set { FloatListReading051 = value; }
+            get { return _FKNI_06; }
+            set { _FKNI_06 = value; }
         }
 
         /// <summary>
@@ -233,9 +222,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.25 FKNI 07 Der Knickpunkt innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FKNI_07
         {
-            // FKNI_07 is backed by FloatListReading052.
-            get { return FloatListReading052; }
-            set { FloatListReading052 = value; }
+            get { return _FKNI_07; }
+            set { _FKNI_07 = value; }
         }
 
         /// <summary>
@@ -252,8 +240,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // The command template ends in ",9" as a fixed window index. Only {0} and {1} are
             // filled in when the command is sent, so the window number here must match the 09 in
             // the property name, the settings key and the read condition.
-            get { return FloatListReading053; }
-            set { FloatListReading053 = value; }
+            get { return _FKNI_09; }
+            set { _FKNI_09 = value; }
         }
 
         /// <summary>
@@ -267,14 +255,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.21 FMAA 01 Das absolute Maximum innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FMAA_01
         {
-            // FMAA_01 sits between FKNI_09 (053) and FKNI_08 (055) on FloatListReading054. Any new
-            // FMAA window must take a slot that no property in this partial class or its other
-            // parts already uses.
-            get { return FloatListReading054; }
+            get { return _FMAA_01; }
             // FMAA_01's read condition has only the SlotEnabled01 clause and no per-function
             // switch like FKNF or FGRF. The maximum is therefore read whenever window 01 is
             // enabled.
-            set { FloatListReading054 = value; }
+            set { _FMAA_01 = value; }
         }
 
         /// <summary>
@@ -288,10 +273,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.25 FKNI 08 Der Knickpunkt innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FKNI_08
         {
-            // FKNI_08 is backed by FloatListReading055, which comes after FMAA_01's 054 rather
-            // than next to FKNI_09's 053.
-            get { return FloatListReading055; }
-            set { FloatListReading055 = value; }
+            get { return _FKNI_08; }
+            set { _FKNI_08 = value; }
         }
 
         /// <summary>
@@ -305,11 +288,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.26 FGRA 08 Gradient innerhalb eines Rechteckfensters abfragen")]
         public virtual float FGRA_08
         {
-            // FGRA_08 is backed by FloatReading214. The gradient is a single float, unlike the
-            // knee point and maximum, which are two-value arrays. The FGRA slots are also out of
-            // window order: 08 uses 214, 01 uses 215 and 09 uses 216.
-            get { return FloatReading214; }
-            set { FloatReading214 = value; }
+            // The gradient FGRA_08 is a single float, unlike the knee point and maximum, which are
+            // two-value arrays.
+            get { return _FGRA_08; }
+            set { _FGRA_08 = value; }
         }
 
         /// <summary>
@@ -323,10 +305,9 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.26 FGRA 01 Gradient innerhalb eines Rechteckfensters abfragen")]
         public virtual float FGRA_01
         {
-            // FGRA_01 is backed by FloatReading215. It is read under FGRF_01 and SlotEnabled01,
-            // the same pattern FKNI uses with FKNF.
-            get { return FloatReading215; }
-            set { FloatReading215 = value; }
+            // FGRA_01 is read under FGRF_01 and SlotEnabled01, the same pattern FKNI uses with FKNF.
+            get { return _FGRA_01; }
+            set { _FGRA_01 = value; }
         }
 
         /// <summary>
@@ -340,11 +321,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.26 FGRA 09 Gradient innerhalb eines Rechteckfensters abfragen")]
         public virtual float FGRA_09
         {
-            // FGRA_09 is backed by FloatReading216. The settings key FGRA_09 in section WINDOW
-            // must stay unchanged, or previously saved values will no longer load into this
-            // property.
-            get { return FloatReading216; }
-            set { FloatReading216 = value; }
+            // The settings key FGRA_09 in section WINDOW must stay unchanged, or previously saved
+            // values will no longer load into this property.
+            get { return _FGRA_09; }
+            set { _FGRA_09 = value; }
         }
     }
 }

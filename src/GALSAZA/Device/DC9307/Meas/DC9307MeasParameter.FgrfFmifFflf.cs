@@ -36,7 +36,7 @@ namespace GALSAZA.Device.DC9307.Meas
             // never raises a notification.
             get
             {
-                return this.FlagReading267;
+                return this._FGRF_06;
             }
             set
             {
@@ -46,11 +46,7 @@ namespace GALSAZA.Device.DC9307.Meas
                 // The field is assigned before OnSuccess runs, so anything triggered by the
                 // notification already sees the new value. Reversing these two lines would hand
                 // listeners the old value.
-                this.FlagReading267 = value;
-                // Each property has its own behavior slot, NotifyBehavior966 here, and the numbers
-                // run up by one in step with FlagReading267. Copying a property without moving
-                // both numbers would notify under another property's behavior or write another
-                // property's field.
+                this._FGRF_06 = value;
                 BehaviorCache.NotifyBehavior966.OnSuccess(eventInstance);
             }
         }
@@ -69,14 +65,14 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading268;
+                return this._FGRF_07;
             }
             set
             {
                 // The notification fires on every set, also when the value is unchanged, because
                 // the setter does not compare old and new.
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading268 = value;
+                this._FGRF_07 = value;
                 BehaviorCache.NotifyBehavior967.OnSuccess(eventInstance);
             }
         }
@@ -95,12 +91,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading269;
+                return this._FGRF_08;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading269 = value;
+                this._FGRF_08 = value;
                 BehaviorCache.NotifyBehavior968.OnSuccess(eventInstance);
             }
         }
@@ -118,12 +114,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading270;
+                return this._FGRF_09;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading270 = value;
+                this._FGRF_09 = value;
                 BehaviorCache.NotifyBehavior969.OnSuccess(eventInstance);
             }
         }
@@ -142,12 +138,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading271;
+                return this._FGRF_10;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading271 = value;
+                this._FGRF_10 = value;
                 BehaviorCache.NotifyBehavior970.OnSuccess(eventInstance);
             }
         }
@@ -167,14 +163,14 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading272;
+                return this._FMIF_01;
             }
             set
             {
                 // Same ordering as the gradient setters: args first, then the field, then the
                 // notification.
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading272 = value;
+                this._FMIF_01 = value;
                 // NotifyBehavior971 follows straight on from 970 of FGRF_10, so behavior numbers
                 // are continuous across the command groups.
                 BehaviorCache.NotifyBehavior971.OnSuccess(eventInstance);
@@ -191,12 +187,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading273;
+                return this._FMIF_02;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading273 = value;
+                this._FMIF_02 = value;
                 BehaviorCache.NotifyBehavior972.OnSuccess(eventInstance);
             }
         }
@@ -211,12 +207,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading274;
+                return this._FMIF_03;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading274 = value;
+                this._FMIF_03 = value;
                 BehaviorCache.NotifyBehavior973.OnSuccess(eventInstance);
             }
         }
@@ -231,12 +227,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading275;
+                return this._FMIF_04;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading275 = value;
+                this._FMIF_04 = value;
                 BehaviorCache.NotifyBehavior974.OnSuccess(eventInstance);
             }
         }
@@ -255,12 +251,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading276;
+                return this._FMIF_05;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading276 = value;
+                this._FMIF_05 = value;
                 BehaviorCache.NotifyBehavior975.OnSuccess(eventInstance);
             }
         }
@@ -275,12 +271,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading277;
+                return this._FMIF_06;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading277 = value;
+                this._FMIF_06 = value;
                 BehaviorCache.NotifyBehavior976.OnSuccess(eventInstance);
             }
         }
@@ -295,12 +291,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading278;
+                return this._FMIF_07;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading278 = value;
+                this._FMIF_07 = value;
                 BehaviorCache.NotifyBehavior977.OnSuccess(eventInstance);
             }
         }
@@ -315,12 +311,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading279;
+                return this._FMIF_08;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading279 = value;
+                this._FMIF_08 = value;
                 BehaviorCache.NotifyBehavior978.OnSuccess(eventInstance);
             }
         }
@@ -335,20 +331,16 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading280;
+                return this._FMIF_09;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading280 = value;
+                this._FMIF_09 = value;
                 BehaviorCache.NotifyBehavior979.OnSuccess(eventInstance);
             }
         }
 
-        /// <summary>
-        /// Slot 10 of the mean value switch ends the FMIF block with FlagReading281 and
-        /// NotifyBehavior980.
-        /// </summary>
         [ABCRPropertyAttributeCommunication("FMIF{0} {1},10", Order = 238, RuleRead = "PB:SlotEnabled10 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FMIF_10", "False")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Composite)]
@@ -359,12 +351,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading281;
+                return this._FMIF_10;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading281 = value;
+                this._FMIF_10 = value;
                 BehaviorCache.NotifyBehavior980.OnSuccess(eventInstance);
             }
         }
@@ -383,14 +375,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading282;
+                return this._FFLF_01;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading282 = value;
-                // NotifyBehavior981 goes with FlagReading282; keep the two in step if properties
-                // are added or reordered.
+                this._FFLF_01 = value;
                 BehaviorCache.NotifyBehavior981.OnSuccess(eventInstance);
             }
         }
@@ -405,12 +395,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading283;
+                return this._FFLF_02;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading283 = value;
+                this._FFLF_02 = value;
                 BehaviorCache.NotifyBehavior982.OnSuccess(eventInstance);
             }
         }
@@ -425,12 +415,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading284;
+                return this._FFLF_03;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading284 = value;
+                this._FFLF_03 = value;
                 BehaviorCache.NotifyBehavior983.OnSuccess(eventInstance);
             }
         }
@@ -445,20 +435,16 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading285;
+                return this._FFLF_04;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading285 = value;
+                this._FFLF_04 = value;
                 BehaviorCache.NotifyBehavior984.OnSuccess(eventInstance);
             }
         }
 
-        /// <summary>
-        /// Slot 5 of the area switch. With FlagReading286 and NotifyBehavior985 it is the highest
-        /// field and behavior number used here.
-        /// </summary>
         [ABCRPropertyAttributeCommunication("FFLF{0} {1},5", Order = 238, RuleRead = "PB:SlotEnabled05 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FFLF_05", "False")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Composite)]
@@ -469,12 +455,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading286;
+                return this._FFLF_05;
             }
             set
             {
                 var eventInstance = new MethodExecutionArgs(this, null);
-                this.FlagReading286 = value;
+                this._FFLF_05 = value;
                 BehaviorCache.NotifyBehavior985.OnSuccess(eventInstance);
             }
         } 

@@ -45,7 +45,7 @@ namespace GALSAZA.Device.DC9307.Meas
     }
 
     /// <summary>
-    /// Each single limit only passes its value through to a base class reading slot; the array
+    /// Each single limit only passes its value through to its backing field; the array
     /// property above is the member that carries the communication, serialization and channel
     /// attributes for the window.
     /// </summary>
@@ -53,34 +53,32 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 1 Fenstergrenzen; Xmin")]
     public virtual float FGRZ_01_Xmin
     {
-      // Window 1 uses the consecutive slots 174 to 177 for Xmin, Xmax, Ymin and Ymax, and the next
-      // windows continue from 178 onwards, four per window.
-      get { return this.FloatReading174; }
-      set { this.FloatReading174 = value; }
+      get { return this._FGRZ_01_Xmin; }
+      set { this._FGRZ_01_Xmin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 1 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_01_Xmax
     {
-      get { return this.FloatReading175; }
-      set { this.FloatReading175 = value; }
+      get { return this._FGRZ_01_Xmax; }
+      set { this._FGRZ_01_Xmax = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 1 Fenstergrenzen; Ymin")]
     public virtual float FGRZ_01_Ymin
     {
-      get { return this.FloatReading176; }
-      set { this.FloatReading176 = value; }
+      get { return this._FGRZ_01_Ymin; }
+      set { this._FGRZ_01_Ymin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 1 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_01_Ymax
     {
-      get { return this.FloatReading177; }
-      set { this.FloatReading177 = value; }
+      get { return this._FGRZ_01_Ymax; }
+      set { this._FGRZ_01_Ymax = value; }
     }
 
     /// <summary>
@@ -116,33 +114,32 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 2 Fenstergrenzen; Xmin")]
     public virtual float FGRZ_02_Xmin
     {
-      // Window 2 occupies slots 178 to 181, right after window 1.
-      get { return this.FloatReading178; }
-      set { this.FloatReading178 = value; }
+      get { return this._FGRZ_02_Xmin; }
+      set { this._FGRZ_02_Xmin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 2 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_02_Xmax
     {
-      get { return this.FloatReading179; }
-      set { this.FloatReading179 = value; }
+      get { return this._FGRZ_02_Xmax; }
+      set { this._FGRZ_02_Xmax = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 2 Fenstergrenzen; Ymin")]
     public virtual float FGRZ_02_Ymin
     {
-      get { return this.FloatReading180; }
-      set { this.FloatReading180 = value; }
+      get { return this._FGRZ_02_Ymin; }
+      set { this._FGRZ_02_Ymin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 2 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_02_Ymax
     {
-      get { return this.FloatReading181; }
-      set { this.FloatReading181 = value; }
+      get { return this._FGRZ_02_Ymax; }
+      set { this._FGRZ_02_Ymax = value; }
     }
 
     /// <summary>
@@ -177,33 +174,32 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 3 Fenstergrenzen; Xmin")]
     public virtual float FGRZ_03_Xmin
     {
-      // Window 3 starts at slot 182.
-      get { return this.FloatReading182; }
-      set { this.FloatReading182 = value; }
+      get { return this._FGRZ_03_Xmin; }
+      set { this._FGRZ_03_Xmin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 3 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_03_Xmax
     {
-      get { return this.FloatReading183; }
-      set { this.FloatReading183 = value; }
+      get { return this._FGRZ_03_Xmax; }
+      set { this._FGRZ_03_Xmax = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 3 Fenstergrenzen; Ymin")]
     public virtual float FGRZ_03_Ymin
     {
-      get { return this.FloatReading184; }
-      set { this.FloatReading184 = value; }
+      get { return this._FGRZ_03_Ymin; }
+      set { this._FGRZ_03_Ymin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 3 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_03_Ymax
     {
-      get { return this.FloatReading185; }
-      set { this.FloatReading185 = value; }
+      get { return this._FGRZ_03_Ymax; }
+      set { this._FGRZ_03_Ymax = value; }
     }
 
     /// <summary>
@@ -238,33 +234,32 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 4 Fenstergrenzen; Xmin")]
     public virtual float FGRZ_04_Xmin
     {
-      // Window 4 occupies slots 186 to 189.
-      get { return this.FloatReading186; }
-      set { this.FloatReading186 = value; }
+      get { return this._FGRZ_04_Xmin; }
+      set { this._FGRZ_04_Xmin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 4 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_04_Xmax
     {
-      get { return this.FloatReading187; }
-      set { this.FloatReading187 = value; }
+      get { return this._FGRZ_04_Xmax; }
+      set { this._FGRZ_04_Xmax = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 4 Fenstergrenzen; Ymin")]
     public virtual float FGRZ_04_Ymin
     {
-      get { return this.FloatReading188; }
-      set { this.FloatReading188 = value; }
+      get { return this._FGRZ_04_Ymin; }
+      set { this._FGRZ_04_Ymin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 4 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_04_Ymax
     {
-      get { return this.FloatReading189; }
-      set { this.FloatReading189 = value; }
+      get { return this._FGRZ_04_Ymax; }
+      set { this._FGRZ_04_Ymax = value; }
     }
 
     /// <summary>
@@ -299,33 +294,32 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 5 Fenstergrenzen; Xmin")]
     public virtual float FGRZ_05_Xmin
     {
-      // Window 5 starts at slot 190.
-      get { return this.FloatReading190; }
-      set { this.FloatReading190 = value; }
+      get { return this._FGRZ_05_Xmin; }
+      set { this._FGRZ_05_Xmin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 5 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_05_Xmax
     {
-      get { return this.FloatReading191; }
-      set { this.FloatReading191 = value; }
+      get { return this._FGRZ_05_Xmax; }
+      set { this._FGRZ_05_Xmax = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 5 Fenstergrenzen; Ymin")]
     public virtual float FGRZ_05_Ymin
     {
-      get { return this.FloatReading192; }
-      set { this.FloatReading192 = value; }
+      get { return this._FGRZ_05_Ymin; }
+      set { this._FGRZ_05_Ymin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 5 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_05_Ymax
     {
-      get { return this.FloatReading193; }
-      set { this.FloatReading193 = value; }
+      get { return this._FGRZ_05_Ymax; }
+      set { this._FGRZ_05_Ymax = value; }
     }
 
     /// <summary>
@@ -360,33 +354,32 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 6 Fenstergrenzen; Xmin")]
     public virtual float FGRZ_06_Xmin
     {
-      // Window 6 occupies slots 194 to 197.
-      get { return this.FloatReading194; }
-      set { this.FloatReading194 = value; }
+      get { return this._FGRZ_06_Xmin; }
+      set { this._FGRZ_06_Xmin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 6 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_06_Xmax
     {
-      get { return this.FloatReading195; }
-      set { this.FloatReading195 = value; }
+      get { return this._FGRZ_06_Xmax; }
+      set { this._FGRZ_06_Xmax = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 6 Fenstergrenzen; Ymin")]
     public virtual float FGRZ_06_Ymin
     {
-      get { return this.FloatReading196; }
-      set { this.FloatReading196 = value; }
+      get { return this._FGRZ_06_Ymin; }
+      set { this._FGRZ_06_Ymin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 6 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_06_Ymax
     {
-      get { return this.FloatReading197; }
-      set { this.FloatReading197 = value; }
+      get { return this._FGRZ_06_Ymax; }
+      set { this._FGRZ_06_Ymax = value; }
     }
 
     /// <summary>
@@ -421,33 +414,32 @@ namespace GALSAZA.Device.DC9307.Meas
     [Description("FGRZ 7 Fenstergrenzen; Xmin")]
     public virtual float FGRZ_07_Xmin
     {
-      // Window 7 occupies slots 198 to 201, the last of the seven windows.
-      get { return this.FloatReading198; }
-      set { this.FloatReading198 = value; }
+      get { return this._FGRZ_07_Xmin; }
+      set { this._FGRZ_07_Xmin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 7 Fenstergrenzen; Xmax")]
     public virtual float FGRZ_07_Xmax
     {
-      get { return this.FloatReading199; }
-      set { this.FloatReading199 = value; }
+      get { return this._FGRZ_07_Xmax; }
+      set { this._FGRZ_07_Xmax = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 7 Fenstergrenzen; Ymin")]
     public virtual float FGRZ_07_Ymin
     {
-      get { return this.FloatReading200; }
-      set { this.FloatReading200 = value; }
+      get { return this._FGRZ_07_Ymin; }
+      set { this._FGRZ_07_Ymin = value; }
     }
 
     [Category("WINDOW")]
     [Description("FGRZ 7 Fenstergrenzen; Ymax")]
     public virtual float FGRZ_07_Ymax
     {
-      get { return this.FloatReading201; }
-      set { this.FloatReading201 = value; }
+      get { return this._FGRZ_07_Ymax; }
+      set { this._FGRZ_07_Ymax = value; }
     }
 
   }

@@ -55,35 +55,32 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("FGRZ 8 Fenstergrenzen; Xmin")]
         public virtual float FGRZ_08_Xmin
         {
-            // The windows use four consecutive float slots each, so window n starts at 202 + 4 *
-            // (n - 8). For example, window 08 uses 202 to 205 and window 10 uses 210 to 213.
-            // Sharing a slot with another property would make the two overwrite each other.
-            get { return FloatReading202; }
-            set { FloatReading202 = value; }
+            get { return _FGRZ_08_Xmin; }
+            set { _FGRZ_08_Xmin = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 8 Fenstergrenzen; Xmax")]
         public virtual float FGRZ_08_Xmax
         {
-            get { return FloatReading203; }
-            set { FloatReading203 = value; }
+            get { return _FGRZ_08_Xmax; }
+            set { _FGRZ_08_Xmax = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 8 Fenstergrenzen; Ymin")]
         public virtual float FGRZ_08_Ymin
         {
-            get { return FloatReading204; }
-            set { FloatReading204 = value; }
+            get { return _FGRZ_08_Ymin; }
+            set { _FGRZ_08_Ymin = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 8 Fenstergrenzen; Ymax")]
         public virtual float FGRZ_08_Ymax
         {
-            get { return FloatReading205; }
-            set { FloatReading205 = value; }
+            get { return _FGRZ_08_Ymax; }
+            set { _FGRZ_08_Ymax = value; }
         }
 
 
@@ -119,33 +116,32 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("FGRZ 9 Fenstergrenzen; Xmin")]
         public virtual float FGRZ_09_Xmin
         {
-            // Window 09 uses slots 206 to 209, which come directly after window 08.
-            get { return FloatReading206; }
-            set { FloatReading206 = value; }
+            get { return _FGRZ_09_Xmin; }
+            set { _FGRZ_09_Xmin = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 9 Fenstergrenzen; Xmax")]
         public virtual float FGRZ_09_Xmax
         {
-            get { return FloatReading207; }
-            set { FloatReading207 = value; }
+            get { return _FGRZ_09_Xmax; }
+            set { _FGRZ_09_Xmax = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 9 Fenstergrenzen; Ymin")]
         public virtual float FGRZ_09_Ymin
         {
-            get { return FloatReading208; }
-            set { FloatReading208 = value; }
+            get { return _FGRZ_09_Ymin; }
+            set { _FGRZ_09_Ymin = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 9 Fenstergrenzen; Ymax")]
         public virtual float FGRZ_09_Ymax
         {
-            get { return FloatReading209; }
-            set { FloatReading209 = value; }
+            get { return _FGRZ_09_Ymax; }
+            set { _FGRZ_09_Ymax = value; }
         }
 
 
@@ -181,33 +177,32 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("FGRZ 10 Fenstergrenzen; Xmin")]
         public virtual float FGRZ_10_Xmin
         {
-            // Window 10 uses slots 210 to 213, which come directly after window 09.
-            get { return FloatReading210; }
-            set { FloatReading210 = value; }
+            get { return _FGRZ_10_Xmin; }
+            set { _FGRZ_10_Xmin = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 10 Fenstergrenzen; Xmax")]
         public virtual float FGRZ_10_Xmax
         {
-            get { return FloatReading211; }
-            set { FloatReading211 = value; }
+            get { return _FGRZ_10_Xmax; }
+            set { _FGRZ_10_Xmax = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 10 Fenstergrenzen; Ymin")]
         public virtual float FGRZ_10_Ymin
         {
-            get { return FloatReading212; }
-            set { FloatReading212 = value; }
+            get { return _FGRZ_10_Ymin; }
+            set { _FGRZ_10_Ymin = value; }
         }
 
         [Category("WINDOW")]
         [Description("FGRZ 10 Fenstergrenzen; Ymax")]
         public virtual float FGRZ_10_Ymax
         {
-            get { return FloatReading213; }
-            set { FloatReading213 = value; }
+            get { return _FGRZ_10_Ymax; }
+            set { _FGRZ_10_Ymax = value; }
         }
 
         #endregion // 25.02 Rectangular Windows
@@ -255,67 +250,64 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("FEAU Fenster 1 Ein-/Austritte; Eintritt Links")]
         public virtual bool FEAU_01_EL
         {
-            // Each window uses eight consecutive flag slots, starting at 112 + 8 * (n - 1). For
-            // example, window 1 uses 112 to 119, window 2 uses 120 to 127 and window 3 starts at
-            // 128.
-            get { return FlagReading112; }
-            set { FlagReading112 = value; }
+            get { return _FEAU_01_EL; }
+            set { _FEAU_01_EL = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 1 Ein-/Austritte; Eintritt Rechts")]
         public virtual bool FEAU_01_ER
         {
-            get { return FlagReading113; }
-            set { FlagReading113 = value; }
+            get { return _FEAU_01_ER; }
+            set { _FEAU_01_ER = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 1 Ein-/Austritte; Eintritt Unten")]
         public virtual bool FEAU_01_EU
         {
-            get { return FlagReading114; }
-            set { FlagReading114 = value; }
+            get { return _FEAU_01_EU; }
+            set { _FEAU_01_EU = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 1 Ein-/Austritte; Eintritt Oben")]
         public virtual bool FEAU_01_EO
         {
-            get { return FlagReading115; }
-            set { FlagReading115 = value; }
+            get { return _FEAU_01_EO; }
+            set { _FEAU_01_EO = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 1 Ein-/Austritte; Austritt Links")]
         public virtual bool FEAU_01_AL
         {
-            get { return FlagReading116; }
-            set { FlagReading116 = value; }
+            get { return _FEAU_01_AL; }
+            set { _FEAU_01_AL = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 1 Ein-/Austritte; Austritt Rechts")]
         public virtual bool FEAU_01_AR
         {
-            get { return FlagReading117; }
-            set { FlagReading117 = value; }
+            get { return _FEAU_01_AR; }
+            set { _FEAU_01_AR = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 1 Ein-/Austritte; Austritt Unten")]
         public virtual bool FEAU_01_AU
         {
-            get { return FlagReading118; }
-            set { FlagReading118 = value; }
+            get { return _FEAU_01_AU; }
+            set { _FEAU_01_AU = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 1 Ein-/Austritte; Austritt Oben")]
         public virtual bool FEAU_01_AO
         {
-            get { return FlagReading119; }
-            set { FlagReading119 = value; }
+            get { return _FEAU_01_AO; }
+            set { _FEAU_01_AO = value; }
         }
 
 
@@ -355,65 +347,64 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("FEAU Fenster 2 Ein-/Austritte; Eintritt Links")]
         public virtual bool FEAU_02_EL
         {
-            // Window 2 uses flag slots 120 to 127, which come directly after window 1.
-            get { return FlagReading120; }
-            set { FlagReading120 = value; }
+            get { return _FEAU_02_EL; }
+            set { _FEAU_02_EL = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 2 Ein-/Austritte; Eintritt Rechts")]
         public virtual bool FEAU_02_ER
         {
-            get { return FlagReading121; }
-            set { FlagReading121 = value; }
+            get { return _FEAU_02_ER; }
+            set { _FEAU_02_ER = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 2 Ein-/Austritte; Eintritt Unten")]
         public virtual bool FEAU_02_EU
         {
-            get { return FlagReading122; }
-            set { FlagReading122 = value; }
+            get { return _FEAU_02_EU; }
+            set { _FEAU_02_EU = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 2 Ein-/Austritte; Eintritt Oben")]
         public virtual bool FEAU_02_EO
         {
-            get { return FlagReading123; }
-            set { FlagReading123 = value; }
+            get { return _FEAU_02_EO; }
+            set { _FEAU_02_EO = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 2 Ein-/Austritte; Austritt Links")]
         public virtual bool FEAU_02_AL
         {
-            get { return FlagReading124; }
-            set { FlagReading124 = value; }
+            get { return _FEAU_02_AL; }
+            set { _FEAU_02_AL = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 2 Ein-/Austritte; Austritt Rechts")]
         public virtual bool FEAU_02_AR
         {
-            get { return FlagReading125; }
-            set { FlagReading125 = value; }
+            get { return _FEAU_02_AR; }
+            set { _FEAU_02_AR = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 2 Ein-/Austritte; Austritt Unten")]
         public virtual bool FEAU_02_AU
         {
-            get { return FlagReading126; }
-            set { FlagReading126 = value; }
+            get { return _FEAU_02_AU; }
+            set { _FEAU_02_AU = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 2 Ein-/Austritte; Austritt Oben")]
         public virtual bool FEAU_02_AO
         {
-            get { return FlagReading127; }
-            set { FlagReading127 = value; }
+            get { return _FEAU_02_AO; }
+            set { _FEAU_02_AO = value; }
         }
 
 
@@ -453,25 +444,24 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("FEAU Fenster 3 Ein-/Austritte; Eintritt Links")]
         public virtual bool FEAU_03_EL
         {
-            // Window 3 starts at flag slot 128, which comes directly after window 2.
-            get { return FlagReading128; }
-            set { FlagReading128 = value; }
+            get { return _FEAU_03_EL; }
+            set { _FEAU_03_EL = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 3 Ein-/Austritte; Eintritt Rechts")]
         public virtual bool FEAU_03_ER
         {
-            get { return FlagReading129; }
-            set { FlagReading129 = value; }
+            get { return _FEAU_03_ER; }
+            set { _FEAU_03_ER = value; }
         }
 
         [Category("WINDOW")]
         [Description("FEAU Fenster 3 Ein-/Austritte; Eintritt Unten")]
         public virtual bool FEAU_03_EU
         {
-            get { return FlagReading130; }
-            set { FlagReading130 = value; }
+            get { return _FEAU_03_EU; }
+            set { _FEAU_03_EU = value; }
         }
 
         #endregion // 25.03 Entry/Exit Sides

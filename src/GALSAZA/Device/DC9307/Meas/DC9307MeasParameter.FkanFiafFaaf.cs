@@ -20,12 +20,9 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.10 FKAN 06 Welcher Y Kanal wird bewertet für ein Rechteckfenster einstellen")]
         public virtual int ChannelNumber06
         {
-        // Reads straight from the shared numbered backing field. Each property owns its own field
-        // index (162 to 166 for the channel numbers), so two properties on one field would
-        // overwrite each other.
         get
         {
-            return this.IntReading162;
+            return this._ChannelNumber06;
         }
         set
         {
@@ -35,7 +32,7 @@ namespace GALSAZA.Device.DC9307.Meas
             // The value is stored before the notification below fires, so listeners that read the
             // property in their handler see the new value. There is no range check here: any int
             // is accepted and passed on as is.
-            this.IntReading162 = value;
+            this._ChannelNumber06 = value;
             // Each property has its own notify behavior (906 here, counting up by one per
             // property). Reusing another property's behavior would announce the change under the
             // wrong property.
@@ -55,17 +52,16 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.10 FKAN 07 Welcher Y Kanal wird bewertet für ein Rechteckfenster einstellen")]
         public virtual int ChannelNumber07
         {
-        // Backing field 163 belongs only to this window's channel number.
         get
         {
-            return this.IntReading163;
+            return this._ChannelNumber07;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             // Stored first, so the notification below reports the value already in place.
-            this.IntReading163 = value;
+            this._ChannelNumber07 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior907.OnSuccess(args);
         }
         }
@@ -83,14 +79,14 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.IntReading164;
+            return this._ChannelNumber08;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             // Stored before notifying, as in the other setters.
-            this.IntReading164 = value;
+            this._ChannelNumber08 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior908.OnSuccess(args);
         }
         }
@@ -108,14 +104,14 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.IntReading165;
+            return this._ChannelNumber09;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             // Stored before notifying, as in the other setters.
-            this.IntReading165 = value;
+            this._ChannelNumber09 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior909.OnSuccess(args);
         }
         }
@@ -134,14 +130,14 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.IntReading166;
+            return this._ChannelNumber10;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             // Stored before notifying, as in the other setters.
-            this.IntReading166 = value;
+            this._ChannelNumber10 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior910.OnSuccess(args);
         }
         }
@@ -159,18 +155,16 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("25.13 FIAF 01 Absolutes Maximum innerhalb eines Rechteckfenster bestimmen; ein / aus")]
         public virtual bool FIAF_01
         {
-        // The flags use their own run of backing fields, 212 to 226. These are separate from the
-        // int fields, so the indices must not be mixed between the two groups.
         get
         {
-            return this.FlagReading212;
+            return this._FIAF_01;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             // The flag is stored before the notification, so handlers read the new state.
-            this.FlagReading212 = value;
+            this._FIAF_01 = value;
             // The flag behaviors continue the numbering after the channel numbers, from 911
             // upward.
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior911.OnSuccess(args);
@@ -192,13 +186,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading213;
+            return this._FIAF_03;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading213 = value;
+            this._FIAF_03 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior912.OnSuccess(args);
         }
         }
@@ -216,20 +210,20 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading214;
+            return this._FIAF_02;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading214 = value;
+            this._FIAF_02 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior913.OnSuccess(args);
         }
         }
 
         /// <summary>
         /// FAAF group, window 1. It shares its slot rule and channel relation with FIAF_01 but has
-        /// its own command, serialize key and backing field 215.
+        /// its own command, serialize key and backing field.
         /// </summary>
         [ABCRPropertyAttributeCommunication("FAAF{0} {1},1", Order = 240, RuleRead = "PB:SlotEnabled01 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FAAF_01", "False")]
@@ -241,20 +235,19 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading215;
+            return this._FAAF_01;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading215 = value;
+            this._FAAF_01 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior914.OnSuccess(args);
         }
         }
 
         /// <summary>
-        /// Window 10. The FIAF properties from here run from window 10 down to 4, and the backing
-        /// fields still rise by one each (216 upward).
+        /// Window 10. The FIAF properties from here run from window 10 down to 4.
         /// </summary>
         [ABCRPropertyAttributeCommunication("FIAF{0} {1},10", Order = 240, RuleRead = "PB:SlotEnabled10 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FIAF_10", "False")]
@@ -266,13 +259,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading216;
+            return this._FIAF_10;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading216 = value;
+            this._FIAF_10 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior915.OnSuccess(args);
         }
         }
@@ -290,13 +283,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading217;
+            return this._FIAF_09;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading217 = value;
+            this._FIAF_09 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior916.OnSuccess(args);
         }
         }
@@ -314,13 +307,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading218;
+            return this._FIAF_08;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading218 = value;
+            this._FIAF_08 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior917.OnSuccess(args);
         }
         }
@@ -338,13 +331,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading219;
+            return this._FIAF_07;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading219 = value;
+            this._FIAF_07 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior918.OnSuccess(args);
         }
         }
@@ -362,21 +355,17 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading220;
+            return this._FIAF_06;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading220 = value;
+            this._FIAF_06 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior919.OnSuccess(args);
         }
         }
 
-        /// <summary>
-        /// Window 4. It uses backing field 221, even though window 5 follows it and window 6 came
-        /// before.
-        /// </summary>
         [ABCRPropertyAttributeCommunication("FIAF{0} {1},4", Order = 240, RuleRead = "PB:SlotEnabled04 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FIAF_04", "False")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = MeldaTra.Reflection.Contracts.BCRMeasDataAcquisitionDepth.Final)]
@@ -387,13 +376,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading221;
+            return this._FIAF_04;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading221 = value;
+            this._FIAF_04 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior920.OnSuccess(args);
         }
         }
@@ -411,19 +400,19 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading222;
+            return this._FIAF_05;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading222 = value;
+            this._FIAF_05 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior921.OnSuccess(args);
         }
         }
 
         /// <summary>
-        /// FAAF group continued, windows 2 to 5 in ascending order, on backing fields 223 to 226.
+        /// FAAF group continued, windows 2 to 5 in ascending order.
         /// </summary>
         [ABCRPropertyAttributeCommunication("FAAF{0} {1},2", Order = 240, RuleRead = "PB:SlotEnabled02 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FAAF_02", "False")]
@@ -435,13 +424,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading223;
+            return this._FAAF_02;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading223 = value;
+            this._FAAF_02 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior922.OnSuccess(args);
         }
         }
@@ -459,13 +448,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading224;
+            return this._FAAF_03;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading224 = value;
+            this._FAAF_03 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior923.OnSuccess(args);
         }
         }
@@ -483,13 +472,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading225;
+            return this._FAAF_04;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
-            this.FlagReading225 = value;
+            this._FAAF_04 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior924.OnSuccess(args);
         }
         }
@@ -508,14 +497,14 @@ namespace GALSAZA.Device.DC9307.Meas
         {
         get
         {
-            return this.FlagReading226;
+            return this._FAAF_05;
         }
         set
         {
             // Built before the store and passed to the change notification.
             MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             // Stored before notifying, as in the other setters.
-            this.FlagReading226 = value;
+            this._FAAF_05 = value;
             PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior925.OnSuccess(args);
         }
         }

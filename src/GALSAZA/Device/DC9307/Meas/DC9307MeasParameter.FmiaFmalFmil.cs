@@ -28,11 +28,7 @@ namespace GALSAZA.Device.DC9307.Meas
             // plotted under different slots.
             get
             {
-                // FMIA_04 to FMIA_10 use the consecutive shared readings FloatListReading068 to
-                // FloatListReading074. Slot 04 takes 068, so slot n takes 064 + n (slot 10 gives
-                // 074). Any slot pointing at another property's reading would make the two
-                // overwrite each other.
-                return this.FloatListReading068;
+                return this._FMIA_04;
             }
             // The setter is public even though the command is marked IsReadOnly. The measurement
             // result reaches the property through this setter after it is read while SlotEnabled04
@@ -41,7 +37,7 @@ namespace GALSAZA.Device.DC9307.Meas
             {
                 // The array is stored as given, with no length, null or range check. Whatever the
                 // caller passes becomes the shared reading, empty or null arrays included.
-                this.FloatListReading068 = value;
+                this._FMIA_04 = value;
             }
         }
 
@@ -62,14 +58,13 @@ namespace GALSAZA.Device.DC9307.Meas
             // overlaid on channel 1 or 2 according to ChannelNumber05.
             get
             {
-                // Slot 05 maps to FloatListReading069, following 064 + n.
-                return this.FloatListReading069;
+                return this._FMIA_05;
             }
             set
             {
                 // This writes the same reading that the getter returns, so a value set here is
                 // what display and serialization see for FMIA_05.
-                this.FloatListReading069 = value;
+                this._FMIA_05 = value;
             }
         }
 
@@ -88,15 +83,13 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 06 maps to FloatListReading070. It stays one past slot 05 so the FMIA block
-                // keeps its consecutive readings.
-                return this.FloatListReading070;
+                return this._FMIA_06;
             }
             set
             {
                 // The value is stored unchanged, and the serialized default "0|0" is declared on
                 // the attribute rather than applied here.
-                this.FloatListReading070 = value;
+                this._FMIA_06 = value;
             }
         }
 
@@ -115,12 +108,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 07 maps to FloatListReading071.
-                return this.FloatListReading071;
+                return this._FMIA_07;
             }
             set
             {
-                this.FloatListReading071 = value;
+                this._FMIA_07 = value;
             }
         }
 
@@ -139,12 +131,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 08 maps to FloatListReading072.
-                return this.FloatListReading072;
+                return this._FMIA_08;
             }
             set
             {
-                this.FloatListReading072 = value;
+                this._FMIA_08 = value;
             }
         }
 
@@ -163,12 +154,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 09 maps to FloatListReading073.
-                return this.FloatListReading073;
+                return this._FMIA_09;
             }
             set
             {
-                this.FloatListReading073 = value;
+                this._FMIA_09 = value;
             }
         }
 
@@ -190,13 +180,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // shift them.
             get
             {
-                // Slot 10 maps to FloatListReading074, closing the FMIA range. The next reading,
-                // 075, already belongs to FMAL_01.
-                return this.FloatListReading074;
+                return this._FMIA_10;
             }
             set
             {
-                this.FloatListReading074 = value;
+                this._FMIA_10 = value;
             }
         }
 
@@ -213,22 +201,16 @@ namespace GALSAZA.Device.DC9307.Meas
         [System.ComponentModel.Description("25.23 FMAL 01 Das lokale Maximum innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FMAL_01
         {
-            // The local-maximum block starts again at slot 01 but continues the reading numbers.
-            // FMAL slot n uses FloatListReading(074 + n), so slot 01 gives 075 and slot 10 gives
-            // 084.
+            // The local-maximum block starts again at slot 01.
             get
             {
-                // FloatListReading075 follows straight after FMIA_10's 074. Inserting a reading
-                // between the blocks would shift every FMAL and FMIL mapping.
-                return this.FloatListReading075;
+                return this._FMAL_01;
             }
             // The FMAL setters follow the same rule as FMIA. They are gated by the matching
             // SlotEnabled flag and store the array unchanged.
             set
             {
-                // Storing into 075 is seen by anything else reading FloatListReading075 from the
-                // base class.
-                this.FloatListReading075 = value;
+                this._FMAL_01 = value;
             }
         }
 
@@ -249,12 +231,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // so both readings follow one slot's settings.
             get
             {
-                // Slot 02 maps to FloatListReading076, which is 074 + 2.
-                return this.FloatListReading076;
+                return this._FMAL_02;
             }
             set
             {
-                this.FloatListReading076 = value;
+                this._FMAL_02 = value;
             }
         }
 
@@ -273,12 +254,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 03 maps to FloatListReading077.
-                return this.FloatListReading077;
+                return this._FMAL_03;
             }
             set
             {
-                this.FloatListReading077 = value;
+                this._FMAL_03 = value;
             }
         }
 
@@ -299,12 +279,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // both readings together.
             get
             {
-                // Slot 04 maps to FloatListReading078.
-                return this.FloatListReading078;
+                return this._FMAL_04;
             }
             set
             {
-                this.FloatListReading078 = value;
+                this._FMAL_04 = value;
             }
         }
 
@@ -323,12 +302,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 05 maps to FloatListReading079.
-                return this.FloatListReading079;
+                return this._FMAL_05;
             }
             set
             {
-                this.FloatListReading079 = value;
+                this._FMAL_05 = value;
             }
         }
 
@@ -347,12 +325,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 06 maps to FloatListReading080.
-                return this.FloatListReading080;
+                return this._FMAL_06;
             }
             set
             {
-                this.FloatListReading080 = value;
+                this._FMAL_06 = value;
             }
         }
 
@@ -371,12 +348,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 07 maps to FloatListReading081.
-                return this.FloatListReading081;
+                return this._FMAL_07;
             }
             set
             {
-                this.FloatListReading081 = value;
+                this._FMAL_07 = value;
             }
         }
 
@@ -395,12 +371,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 08 maps to FloatListReading082.
-                return this.FloatListReading082;
+                return this._FMAL_08;
             }
             set
             {
-                this.FloatListReading082 = value;
+                this._FMAL_08 = value;
             }
         }
 
@@ -419,12 +394,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // Slot 09 maps to FloatListReading083.
-                return this.FloatListReading083;
+                return this._FMAL_09;
             }
             set
             {
-                this.FloatListReading083 = value;
+                this._FMAL_09 = value;
             }
         }
 
@@ -445,13 +419,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // not fixed by this value.
             get
             {
-                // Slot 10 maps to FloatListReading084, closing the FMAL range. FMIL_01 continues
-                // at 085.
-                return this.FloatListReading084;
+                return this._FMAL_10;
             }
             set
             {
-                this.FloatListReading084 = value;
+                this._FMAL_10 = value;
             }
         }
 
@@ -468,19 +440,17 @@ namespace GALSAZA.Device.DC9307.Meas
         [System.ComponentModel.Description("25.24 FMIL 01 Das lokale Minimum innerhalb eines Rechteckfensters abfragen")]
         public virtual float[] FMIL_01
         {
-            // The local-minimum block again starts at slot 01. FMIL slot n uses
-            // FloatListReading(084 + n), so slot 01 gives 085 and slot 02 gives 086.
+            // The local-minimum block again starts at slot 01.
             get
             {
-                // FloatListReading085 follows straight after FMAL_10's 084.
-                return this.FloatListReading085;
+                return this._FMIL_01;
             }
             // The setter is read only while SlotEnabled01 is True, and ChannelNumber01 picks the
             // overlay channel, 1 or 2. These are the same rules as FMAL_01.
             set
             {
-                // The array is stored as given and is shared through FloatListReading085.
-                this.FloatListReading085 = value;
+                // The array is stored as given.
+                this._FMIL_01 = value;
             }
         }
 
@@ -501,15 +471,13 @@ namespace GALSAZA.Device.DC9307.Meas
             // 02.
             get
             {
-                // Slot 02 maps to FloatListReading086, the highest reading used here. Adding
-                // FMIL_03 would need 087 to stay in sequence.
-                return this.FloatListReading086;
+                return this._FMIL_02;
             }
             set
             {
                 // Storing here replaces the FMIL_02 reading for slot 02 as a whole, and no part of
                 // the previous array is kept.
-                this.FloatListReading086 = value;
+                this._FMIL_02 = value;
             }
         }
 

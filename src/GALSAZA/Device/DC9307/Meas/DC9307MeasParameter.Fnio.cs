@@ -21,11 +21,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // FNIO_07 alone gates its read on RectangleEvaluation07 rather than FBEW_07, as the
             // other counters do, so renaming either flag means checking this rule separately.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 07 NIO-Zähler eines Rechteckfensters abfragen -> Get")]
-            get { return UIntReading038; }
+            get { return _FNIO_07; }
             // The counter is read-only towards the instrument, so this setter only fills
-            // UIntReading038 from a reply or a reloaded file and never sends a write command.
+            // _FNIO_07 from a reply or a reloaded file and never sends a write command.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 07 NIO-Zähler eines Rechteckfensters abfragen -> Set")]
-            set { UIntReading038 = value; }
+            set { _FNIO_07 = value; }
         }
 
         /// <summary>
@@ -39,15 +39,12 @@ namespace GALSAZA.Device.DC9307.Meas
 		[System.ComponentModel.Category("WINDOW")]
 		[System.ComponentModel.Description("25.12 FNIO 06 NIO-Zähler eines Rechteckfensters abfragen")]
         virtual public uint FNIO_06 {
-            // FNIO_06 maps to UIntReading039: the storage slots run upward while the window
-            // numbers run downward, so a new window needs a free reading slot, not the next window
-            // number.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 06 NIO-Zähler eines Rechteckfensters abfragen -> Get")]
-            get { return UIntReading039; }
+            get { return _FNIO_06; }
             // Only stores the value locally; IsReadOnly keeps this property out of any command
             // sent to the device.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 06 NIO-Zähler eines Rechteckfensters abfragen -> Set")]
-            set { UIntReading039 = value; }
+            set { _FNIO_06 = value; }
         }
 
         /// <summary>
@@ -64,10 +61,10 @@ namespace GALSAZA.Device.DC9307.Meas
             // The command template ends in ",5", which fixes the window index sent with FNIO; the
             // property name and the index must change together.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 05 NIO-Zähler eines Rechteckfensters abfragen -> Get")]
-            get { return UIntReading040; }
-            // Stores into UIntReading040, which no other property in this file uses.
+            get { return _FNIO_05; }
+            // Stores into _FNIO_05, which no other property in this file uses.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 05 NIO-Zähler eines Rechteckfensters abfragen -> Set")]
-            set { UIntReading040 = value; }
+            set { _FNIO_05 = value; }
         }
 
         /// <summary>
@@ -84,11 +81,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // Order 240 is shared by all FNIO counters, so their read sequence among themselves is
             // left to the framework.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 04 NIO-Zähler eines Rechteckfensters abfragen -> Get")]
-            get { return UIntReading041; }
-            // Stores into UIntReading041; the serialized default "0" is what a reload yields when
+            get { return _FNIO_04; }
+            // Stores into _FNIO_04; the serialized default "0" is what a reload yields when
             // the WINDOW entry is missing.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 04 NIO-Zähler eines Rechteckfensters abfragen -> Set")]
-            set { UIntReading041 = value; }
+            set { _FNIO_04 = value; }
         }
 
         /// <summary>
@@ -102,13 +99,11 @@ namespace GALSAZA.Device.DC9307.Meas
 		[System.ComponentModel.Category("WINDOW")]
 		[System.ComponentModel.Description("25.12 FNIO 02 NIO-Zähler eines Rechteckfensters abfragen")]
         virtual public uint FNIO_02 {
-            // Window 02 is declared before window 03 yet maps to the lower slot UIntReading042, so
-            // declaration order does not follow window order.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 02 NIO-Zähler eines Rechteckfensters abfragen -> Get")]
-            get { return UIntReading042; }
-            // Stores into UIntReading042; as a uint the counter cannot hold a negative reply.
+            get { return _FNIO_02; }
+            // Stores into _FNIO_02; as a uint the counter cannot hold a negative reply.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 02 NIO-Zähler eines Rechteckfensters abfragen -> Set")]
-            set { UIntReading042 = value; }
+            set { _FNIO_02 = value; }
         }
 
         /// <summary>
@@ -125,10 +120,10 @@ namespace GALSAZA.Device.DC9307.Meas
             // The Y-channel relation picks the second Y channel when ChannelNumber03 is 1 or 2;
             // other channel numbers match neither rule.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 03 NIO-Zähler eines Rechteckfensters abfragen -> Get")]
-            get { return UIntReading043; }
-            // Stores into UIntReading043, the last counter slot used here.
+            get { return _FNIO_03; }
+            // Stores into _FNIO_03.
             [MeldaTra.Aop.Aspects.Logging.Log(EntryText="DC9307MeasParameter:25.12 FNIO 03 NIO-Zähler eines Rechteckfensters abfragen -> Set")]
-            set { UIntReading043 = value; }
+            set { _FNIO_03 = value; }
         }
 
 

@@ -23,16 +23,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // FRER_26 reads and writes its own slot, FrerValuesReading018. The property
-                // numbers do not follow the slot numbers, so when moving or adding FRER entries,
-                // keep each property on its existing slot, or stored and read results end up under
-                // the wrong command index.
-                return FrerValuesReading018;
+                return _FRER_26;
             }
 
             set
             {
-                FrerValuesReading018 = value;
+                _FRER_26 = value;
             }
         }
         #endregion
@@ -51,14 +47,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // FRER_25 is mapped to FrerValuesReading019. Each FRER property keeps a slot of
-                // its own, and no two properties share one.
-                return FrerValuesReading019;
+                return _FRER_25;
             }
 
             set
             {
-                FrerValuesReading019 = value;
+                _FRER_25 = value;
             }
         }
         #endregion
@@ -77,14 +71,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // FRER_12 uses slot 020. The order follows the declaration order, not the command
-                // index.
-                return FrerValuesReading020;
+                return _FRER_12;
             }
 
             set
             {
-                FrerValuesReading020 = value;
+                _FRER_12 = value;
             }
         }
         #endregion
@@ -103,12 +95,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading021;
+                return _FRER_23;
             }
 
             set
             {
-                FrerValuesReading021 = value;
+                _FRER_23 = value;
             }
         }
         #endregion
@@ -127,12 +119,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading022;
+                return _FRER_13;
             }
 
             set
             {
-                FrerValuesReading022 = value;
+                _FRER_13 = value;
             }
         }
         #endregion
@@ -151,12 +143,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading023;
+                return _FRER_21;
             }
 
             set
             {
-                FrerValuesReading023 = value;
+                _FRER_21 = value;
             }
         }
         #endregion
@@ -175,12 +167,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading024;
+                return _FRER_20;
             }
 
             set
             {
-                FrerValuesReading024 = value;
+                _FRER_20 = value;
             }
         }
         #endregion
@@ -199,12 +191,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading025;
+                return _FRER_19;
             }
 
             set
             {
-                FrerValuesReading025 = value;
+                _FRER_19 = value;
             }
         }
         #endregion
@@ -223,12 +215,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading026;
+                return _FRER_18;
             }
 
             set
             {
-                FrerValuesReading026 = value;
+                _FRER_18 = value;
             }
         }
         #endregion
@@ -247,12 +239,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading027;
+                return _FRER_17;
             }
 
             set
             {
-                FrerValuesReading027 = value;
+                _FRER_17 = value;
             }
         }
         #endregion
@@ -271,12 +263,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return FrerValuesReading028;
+                return _FRER_16;
             }
 
             set
             {
-                FrerValuesReading028 = value;
+                _FRER_16 = value;
             }
         }
         #endregion
@@ -295,13 +287,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // FRER_15 is backed by FrerValuesReading029.
-                return FrerValuesReading029;
+                return _FRER_15;
             }
 
             set
             {
-                FrerValuesReading029 = value;
+                _FRER_15 = value;
             }
         }
         #endregion
@@ -320,13 +311,12 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                // FRER_24 uses the last FRER slot in this group, FrerValuesReading030.
-                return FrerValuesReading030;
+                return _FRER_24;
             }
 
             set
             {
-                FrerValuesReading030 = value;
+                _FRER_24 = value;
             }
         }
         #endregion
@@ -353,12 +343,12 @@ namespace GALSAZA.Device.DC9307.Meas
                 // HKST_1 switches envelope 1. The HKGR_1 and HKDE_1 communication attributes carry
                 // the read rule "PB:HKST_1 IN (True)", so their values depend on this flag being
                 // True.
-                return FlagReading010;
+                return _HKST_1;
             }
 
             set
             {
-                FlagReading010 = value;
+                _HKST_1 = value;
             }
         }
         #endregion
@@ -379,12 +369,12 @@ namespace GALSAZA.Device.DC9307.Meas
             {
                 // HKST_2 is the switch that the HKGR_2 and HKDE_2 read rules test with "PB:HKST_2
                 // IN (True)".
-                return FlagReading011;
+                return _HKST_2;
             }
 
             set
             {
-                FlagReading011 = value;
+                _HKST_2 = value;
             }
         }
         #endregion
@@ -438,12 +428,12 @@ namespace GALSAZA.Device.DC9307.Meas
                 // This is the backing slot for the X start of envelope 1. The HKGR_1 array
                 // property reads and writes through this property, so both views always show the
                 // same value.
-                return FloatReading029;
+                return _HKGR_1_Xstart;
             }
 
             set
             {
-                FloatReading029 = value;
+                _HKGR_1_Xstart = value;
             }
         }
         #endregion
@@ -460,12 +450,12 @@ namespace GALSAZA.Device.DC9307.Meas
             {
                 // This is the backing slot for the X end of envelope 1, shared with element 1 of
                 // HKGR_1.
-                return FloatReading030;
+                return _HKGR_1_Xend;
             }
 
             set
             {
-                FloatReading030 = value;
+                _HKGR_1_Xend = value;
             }
         }
         #endregion
@@ -512,12 +502,12 @@ namespace GALSAZA.Device.DC9307.Meas
             get
             {
                 // This is the X start of envelope 2, shared with element 0 of HKGR_2.
-                return FloatReading031;
+                return _HKGR_2_Xstart;
             }
 
             set
             {
-                FloatReading031 = value;
+                _HKGR_2_Xstart = value;
             }
         }
         #endregion
@@ -533,12 +523,12 @@ namespace GALSAZA.Device.DC9307.Meas
             get
             {
                 // This is the X end of envelope 2, shared with element 1 of HKGR_2.
-                return FloatReading032;
+                return _HKGR_2_Xend;
             }
 
             set
             {
-                FloatReading032 = value;
+                _HKGR_2_Xend = value;
             }
         }
         #endregion
@@ -586,12 +576,12 @@ namespace GALSAZA.Device.DC9307.Meas
             get
             {
                 // This is the min delta of envelope 1, shared with element 0 of HKDE_1.
-                return FloatReading033;
+                return _HKDE_1_DeltaYmin;
             }
 
             set
             {
-                FloatReading033 = value;
+                _HKDE_1_DeltaYmin = value;
             }
         }
         #endregion
@@ -607,12 +597,12 @@ namespace GALSAZA.Device.DC9307.Meas
             get
             {
                 // This is the max delta of envelope 1, shared with element 1 of HKDE_1.
-                return FloatReading034;
+                return _HKDE_1_DeltaYmax;
             }
 
             set
             {
-                FloatReading034 = value;
+                _HKDE_1_DeltaYmax = value;
             }
         }
         #endregion

@@ -29,7 +29,7 @@ namespace GALSAZA.Device.DC9307.Meas
                 return result;
             }
             // Each assignment goes through MABW_6_Operand, MABW_6_Min and MABW_6_Max, so
-            // FloatReading059 to FloatReading061 receive the values in that order.
+            // _MABW_6_Operand to _MABW_6_Max receive the values in that order.
             set
             {
                 // The setter reads indexes 0 to 2 without a length check: a null array throws
@@ -46,17 +46,17 @@ namespace GALSAZA.Device.DC9307.Meas
         /// MABW 6
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 6")]
-        public virtual float MABW_6_Operand { get => FloatReading059; set => FloatReading059 = value; }
+        public virtual float MABW_6_Operand { get => _MABW_6_Operand; set => _MABW_6_Operand = value; }
         /// <summary>
         /// MABW 6
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 6")]
-        public virtual float MABW_6_Min { get => FloatReading060; set => FloatReading060 = value; }
+        public virtual float MABW_6_Min { get => _MABW_6_Min; set => _MABW_6_Min = value; }
         /// <summary>
         /// MABW 6
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 6")]
-        public virtual float MABW_6_Max { get => FloatReading061; set => FloatReading061 = value; }
+        public virtual float MABW_6_Max { get => _MABW_6_Max; set => _MABW_6_Max = value; }
         #endregion
 
         #region Mathematische Bewertungsfunktion
@@ -74,7 +74,7 @@ namespace GALSAZA.Device.DC9307.Meas
             // 0.
             get
             {
-                // The elements are copied from FloatReading062 to FloatReading064, so the array is
+                // The elements are copied from _MABW_5_Operand to _MABW_5_Max, so the array is
                 // a snapshot and later changes to those readings do not reach an array already
                 // handed out.
                 float[] result = new float[] { MABW_5_Operand, MABW_5_Min, MABW_5_Max };
@@ -93,17 +93,17 @@ namespace GALSAZA.Device.DC9307.Meas
         /// MABW 5
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 5")]
-        public virtual float MABW_5_Operand { get => FloatReading062; set => FloatReading062 = value; }
+        public virtual float MABW_5_Operand { get => _MABW_5_Operand; set => _MABW_5_Operand = value; }
         /// <summary>
         /// MABW 5
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 5")]
-        public virtual float MABW_5_Min { get => FloatReading063; set => FloatReading063 = value; }
+        public virtual float MABW_5_Min { get => _MABW_5_Min; set => _MABW_5_Min = value; }
         /// <summary>
         /// MABW 5
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 5")]
-        public virtual float MABW_5_Max { get => FloatReading064; set => FloatReading064 = value; }
+        public virtual float MABW_5_Max { get => _MABW_5_Max; set => _MABW_5_Max = value; }
         #endregion
 
         #region Mathematische Bewertungsfunktion
@@ -121,7 +121,7 @@ namespace GALSAZA.Device.DC9307.Meas
             // editing either one changes the other.
             get
             {
-                // The elements are copied from FloatReading065 to FloatReading067 in the order
+                // The elements are copied from _MABW_4_Operand to _MABW_4_Max in the order
                 // operand, min, max, matching the serialize default "0|0|0".
                 float[] result = new float[] { MABW_4_Operand, MABW_4_Min, MABW_4_Max };
                 return result;
@@ -141,17 +141,17 @@ namespace GALSAZA.Device.DC9307.Meas
         /// MABW 4
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 4")]
-        public virtual float MABW_4_Operand { get => FloatReading065; set => FloatReading065 = value; }
+        public virtual float MABW_4_Operand { get => _MABW_4_Operand; set => _MABW_4_Operand = value; }
         /// <summary>
         /// MABW 4
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 4")]
-        public virtual float MABW_4_Min { get => FloatReading066; set => FloatReading066 = value; }
+        public virtual float MABW_4_Min { get => _MABW_4_Min; set => _MABW_4_Min = value; }
         /// <summary>
         /// MABW 4
         /// </summary>
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("MABW 4")]
-        public virtual float MABW_4_Max { get => FloatReading067; set => FloatReading067 = value; }
+        public virtual float MABW_4_Max { get => _MABW_4_Max; set => _MABW_4_Max = value; }
         #endregion
 
         #region Mathematische Bewertungsfunktion
@@ -164,7 +164,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 06 Ergebnis einer mathematischen Bewertung abfragen")]
-        public virtual float[] MABF_6 { get => FloatListReading001; set => FloatListReading001 = value; }
+        public virtual float[] MABF_6 { get => _MABF_6; set => _MABF_6 = value; }
 
         /// <summary>
         /// 31.5 MABF 02 Ergebnis einer mathematischen Bewertung abfragen
@@ -174,7 +174,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 02 Ergebnis einer mathematischen Bewertung abfragen")]
-        public virtual float[] MABF_2 { get => FloatListReading002; set => FloatListReading002 = value; }
+        public virtual float[] MABF_2 { get => _MABF_2; set => _MABF_2 = value; }
 
         /// <summary>
         /// 31.5 MABF 03 Ergebnis einer mathematischen Bewertung abfragen
@@ -184,7 +184,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 03 Ergebnis einer mathematischen Bewertung abfragen")]
-        public virtual float[] MABF_3 { get => FloatListReading003; set => FloatListReading003 = value; }
+        public virtual float[] MABF_3 { get => _MABF_3; set => _MABF_3 = value; }
 
         /// <summary>
         /// 31.5 MABF 05 Ergebnis einer mathematischen Bewertung abfragen
@@ -194,7 +194,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 05 Ergebnis einer mathematischen Bewertung abfragen")]
-        public virtual float[] MABF_5 { get => FloatListReading004; set => FloatListReading004 = value; }
+        public virtual float[] MABF_5 { get => _MABF_5; set => _MABF_5 = value; }
 
         /// <summary>
         /// 31.5 MABF 04 Ergebnis einer mathematischen Bewertung abfragen
@@ -204,7 +204,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.5 MABF 04 Ergebnis einer mathematischen Bewertung abfragen")]
-        public virtual float[] MABF_4 { get => FloatListReading005; set => FloatListReading005 = value; }
+        public virtual float[] MABF_4 { get => _MABF_4; set => _MABF_4 = value; }
         #endregion
 
         #region Mathematische Formeln
@@ -217,7 +217,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_01 { get => FloatListReading006; set => FloatListReading006 = value; }
+        public virtual float[] MAZW_01 { get => _MAZW_01; set => _MAZW_01 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -227,7 +227,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_08 { get => FloatListReading007; set => FloatListReading007 = value; }
+        public virtual float[] MAZW_08 { get => _MAZW_08; set => _MAZW_08 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -237,7 +237,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_10 { get => FloatListReading008; set => FloatListReading008 = value; }
+        public virtual float[] MAZW_10 { get => _MAZW_10; set => _MAZW_10 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -247,7 +247,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_07 { get => FloatListReading009; set => FloatListReading009 = value; }
+        public virtual float[] MAZW_07 { get => _MAZW_07; set => _MAZW_07 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -257,7 +257,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_06 { get => FloatListReading010; set => FloatListReading010 = value; }
+        public virtual float[] MAZW_06 { get => _MAZW_06; set => _MAZW_06 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -267,7 +267,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_05 { get => FloatListReading011; set => FloatListReading011 = value; }
+        public virtual float[] MAZW_05 { get => _MAZW_05; set => _MAZW_05 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -277,7 +277,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_04 { get => FloatListReading012; set => FloatListReading012 = value; }
+        public virtual float[] MAZW_04 { get => _MAZW_04; set => _MAZW_04 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -287,7 +287,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_09 { get => FloatListReading013; set => FloatListReading013 = value; }
+        public virtual float[] MAZW_09 { get => _MAZW_09; set => _MAZW_09 = value; }
 
         /// <summary>
         /// 31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln
@@ -297,7 +297,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Unknown)]
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Unknown)]
         [System.ComponentModel.Category("MATHEMATICAL"), System.ComponentModel.Description("31.7 MAZW Abfragen der Werte von Operanten und Speicher der Formeln")]
-        public virtual float[] MAZW_03 { get => FloatListReading014; set => FloatListReading014 = value; }
+        public virtual float[] MAZW_03 { get => _MAZW_03; set => _MAZW_03 = value; }
         #endregion
     }
 }

@@ -33,11 +33,11 @@ namespace GALSAZA.Device.DC9307.Meas
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 X-Min / Xmax Abstand Minima (Xmin)")]
-        public virtual float DXGI_2_Xmin { get { return FloatReading091; } set { FloatReading091 = value; } }
+        public virtual float DXGI_2_Xmin { get { return _DXGI_2_Xmin; } set { _DXGI_2_Xmin = value; } }
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 X-Min / Xmax Abstand Minima (Xmax)")]
-        public virtual float DXGI_2_Xmax { get { return FloatReading092; } set { FloatReading092 = value; } }
+        public virtual float DXGI_2_Xmax { get { return _DXGI_2_Xmax; } set { _DXGI_2_Xmax = value; } }
 
         [ABCRPropertyAttributeCommunication("DYGI{0} {1},1", Order = 250, RuleRead = "PB:DSST_1 IN (True)")]
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DYGI_1", "0|1", DefValueNotReadFromDevice = "0|0")]
@@ -57,11 +57,11 @@ namespace GALSAZA.Device.DC9307.Meas
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Y-Min / Ymax Grenzen Minima (Ymin)")]
-        public virtual float DYGI_1_Ymin { get { return FloatReading093; } set { FloatReading093 = value; } }
+        public virtual float DYGI_1_Ymin { get { return _DYGI_1_Ymin; } set { _DYGI_1_Ymin = value; } }
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Y-Min / Ymax Grenzen Minima (Ymax)")]
-        public virtual float DYGI_1_Ymax { get { return FloatReading094; } set { FloatReading094 = value; } }
+        public virtual float DYGI_1_Ymax { get { return _DYGI_1_Ymax; } set { _DYGI_1_Ymax = value; } }
 
         [ABCRPropertyAttributeCommunication("DYDA{0} {1},1", Order = 250, RuleRead = "PB:DSST_1 IN (True)")]
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DYDA_1", "0.5", DefValueNotReadFromDevice = "0")]
@@ -69,7 +69,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Delta Y Grenze Maxima")]
-        public virtual float DYDA_1 { get { return FloatReading095; } set { FloatReading095 = value; } }
+        public virtual float DYDA_1 { get { return _DYDA_1; } set { _DYDA_1 = value; } }
 
         [ABCRPropertyAttributeCommunication("DYGA{0} {1},1", Order = 250, RuleRead = "PB:DSST_1 IN (True)")]
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DYGA_1", "2|3", DefValueNotReadFromDevice = "0|0")]
@@ -89,11 +89,11 @@ namespace GALSAZA.Device.DC9307.Meas
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Y-Min / Ymax Grenzen Maxima (Ymin)")]
-        public virtual float DYGA_1_Ymin { get { return FloatReading096; } set { FloatReading096 = value; } }
+        public virtual float DYGA_1_Ymin { get { return _DYGA_1_Ymin; } set { _DYGA_1_Ymin = value; } }
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Y-Min / Ymax Grenzen Maxima (Ymax)")]
-        public virtual float DYGA_1_Ymax { get { return FloatReading097; } set { FloatReading097 = value; } }
+        public virtual float DYGA_1_Ymax { get { return _DYGA_1_Ymax; } set { _DYGA_1_Ymax = value; } }
 
         [ABCRPropertyAttributeCommunication("DYGA{0} {1},2", Order = 250, RuleRead = "PB:DSST_2 IN (True)")]
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DYGA_2", "2|3", DefValueNotReadFromDevice = "0|0")]
@@ -113,11 +113,11 @@ namespace GALSAZA.Device.DC9307.Meas
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Y-Min / Ymax Grenzen Maxima (Ymin)")]
-        public virtual float DYGA_2_Ymin { get { return FloatReading098; } set { FloatReading098 = value; } }
+        public virtual float DYGA_2_Ymin { get { return _DYGA_2_Ymin; } set { _DYGA_2_Ymin = value; } }
 
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Y-Min / Ymax Grenzen Maxima (Ymax)")]
-        public virtual float DYGA_2_Ymax { get { return FloatReading099; } set { FloatReading099 = value; } }
+        public virtual float DYGA_2_Ymax { get { return _DYGA_2_Ymax; } set { _DYGA_2_Ymax = value; } }
 
         [ABCRPropertyAttributeCommunication("DYDI{0} {1},1", Order = 250, RuleRead = "PB:DSST_1 IN (True)")]
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DYDI_1", "0.5", DefValueNotReadFromDevice = "0")]
@@ -125,7 +125,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Delta Y Grenze Minima")]
-        public virtual float DYDI_1 { get { return FloatReading100; } set { FloatReading100 = value; } }
+        public virtual float DYDI_1 { get { return _DYDI_1; } set { _DYDI_1 = value; } }
 
         [ABCRPropertyAttributeCommunication("DYDI{0} {1},2", Order = 250, RuleRead = "PB:DSST_2 IN (True)")]
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DYDI_2", "0.5", DefValueNotReadFromDevice = "0")]
@@ -133,7 +133,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Delta Y Grenze Minima")]
-        public virtual float DYDI_2 { get { return FloatReading101; } set { FloatReading101 = value; } }
+        public virtual float DYDI_2 { get { return _DYDI_2; } set { _DYDI_2 = value; } }
 
         #endregion
 
@@ -145,7 +145,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DMII_1", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DMII 01 Mittelwert der Minima des Drehschalters abfragen")]
-        public virtual float DMII_1 { get { return this.FloatReading102; } set { this.FloatReading102 = value; } }
+        public virtual float DMII_1 { get { return this._DMII_1; } set { this._DMII_1 = value; } }
 
         [ABCRPropertyAttributeCommunication("DMII{0} {1},2", IsReadOnly = true, IsMeasResult = true, Order = 250, RuleRead = "PB:DSST_2 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.AccrossRegion)]
@@ -153,7 +153,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DMII_2", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DMII 02 Mittelwert der Minima des Drehschalters abfragen")]
-        public virtual float DMII_2 { get { return this.FloatReading103; } set { this.FloatReading103 = value; } }
+        public virtual float DMII_2 { get { return this._DMII_2; } set { this._DMII_2 = value; } }
 
         [ABCRPropertyAttributeCommunication("DBEF{0} {1},1", IsReadOnly = true, IsMeasResult = true, Order = 250, RuleRead = "PB:DSST_1 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.AccrossRegion)]
@@ -161,7 +161,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DBEF_1", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DBEF 01 Bewertungsergebnis des Drehschalters abfragen")]
-        public virtual int DBEF_1 { get { return this.IntReading083; } set { this.IntReading083 = value; } }
+        public virtual int DBEF_1 { get { return this._DBEF_1; } set { this._DBEF_1 = value; } }
 
         [ABCRPropertyAttributeCommunication("DBEF{0} {1},2", IsReadOnly = true, IsMeasResult = true, Order = 250, RuleRead = "PB:DSST_2 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.AccrossRegion)]
@@ -169,7 +169,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DBEF_2", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DBEF 02 Bewertungsergebnis des Drehschalters abfragen")]
-        public virtual int DBEF_2 { get { return this.IntReading084; } set { this.IntReading084 = value; } }
+        public virtual int DBEF_2 { get { return this._DBEF_2; } set { this._DBEF_2 = value; } }
 
         [ABCRPropertyAttributeCommunication("DANI{0} {1},1", IsReadOnly = true, IsMeasResult = true, Order = 250, RuleRead = "PB:DSST_1 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.AccrossRegion)]
@@ -177,7 +177,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DANI_1", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DANI 01 Anzahl der Minima des Drehschalters abfragen")]
-        public virtual int DANI_1 { get { return this.IntReading085; } set { this.IntReading085 = value; } }
+        public virtual int DANI_1 { get { return this._DANI_1; } set { this._DANI_1 = value; } }
 
         [ABCRPropertyAttributeCommunication("DANI{0} {1},2", IsReadOnly = true, IsMeasResult = true, Order = 250, RuleRead = "PB:DSST_2 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.AccrossRegion)]
@@ -185,7 +185,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DANI_2", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DANI 02 Anzahl der Minima des Drehschalters abfragen")]
-        public virtual int DANI_2 { get { return this.IntReading086; } set { this.IntReading086 = value; } }
+        public virtual int DANI_2 { get { return this._DANI_2; } set { this._DANI_2 = value; } }
 
         [ABCRPropertyAttributeCommunication("DANA{0} {1},1", IsReadOnly = true, IsMeasResult = true, Order = 250, RuleRead = "PB:DSST_1 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.AccrossRegion)]
@@ -193,7 +193,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DANA_1", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DANA 01 Anzahl der Maxima des Drehschalters abfragen")]
-        public virtual int DANA_1 { get { return this.IntReading087; } set { this.IntReading087 = value; } }
+        public virtual int DANA_1 { get { return this._DANA_1; } set { this._DANA_1 = value; } }
 
         [ABCRPropertyAttributeCommunication("DANA{0} {1},2", IsReadOnly = true, IsMeasResult = true, Order = 250, RuleRead = "PB:DSST_2 IN (True)")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.AccrossRegion)]
@@ -201,7 +201,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeSerialize("ROTARY_SWITCH", "DANA_2", "0")]
         [Category("ROTARY_SWITCH")]
         [Description("DANA 02 Anzahl der Maxima des Drehschalters abfragen")]
-        public virtual int DANA_2 { get { return this.IntReading088; } set { this.IntReading088 = value; } }
+        public virtual int DANA_2 { get { return this._DANA_2; } set { this._DANA_2 = value; } }
 
         #endregion
     }

@@ -20,7 +20,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Durchlaufrichtung")]
-        public virtual int DDUR_2 { get { return IntReading078; } set {  IntReading078 = value; } }
+        public virtual int DDUR_2 { get { return _DDUR_2; } set {  _DDUR_2 = value; } }
 
         /// <summary>
         /// Drehschalter 1 Durchlaufrichtung
@@ -31,7 +31,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Durchlaufrichtung")]
-        public virtual int DDUR_1 { get { return IntReading079; } set {  IntReading079 = value; } }
+        public virtual int DDUR_1 { get { return _DDUR_1; } set {  _DDUR_1 = value; } }
 
         /// <summary>
         /// Drehschalter 1 Anzahl Minima
@@ -42,7 +42,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Anzahl Minima")]
-        public virtual int DAGI_1 { get { return IntReading080; } set {  IntReading080 = value; } }
+        public virtual int DAGI_1 { get { return _DAGI_1; } set {  _DAGI_1 = value; } }
 
         /// <summary>
         /// Drehschalter 2 Anzahl Minima
@@ -53,7 +53,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Anzahl Minima")]
-        public virtual int DAGI_2 { get { return IntReading081; } set {  IntReading081 = value; } }
+        public virtual int DAGI_2 { get { return _DAGI_2; } set {  _DAGI_2 = value; } }
 
         /// <summary>
         /// Drehschalter Element 2 Bewertung Ein / Aus
@@ -64,7 +64,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter Element 2 Bewertung Ein / Aus")]
-        public virtual bool DBEW_2 { get { return FlagReading020; } set {  FlagReading020 = value; } }
+        public virtual bool DBEW_2 { get { return _DBEW_2; } set {  _DBEW_2 = value; } }
 
         /// <summary>
         /// Drehschalter Element 1 Bewertung Ein / Aus
@@ -75,7 +75,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter Element 1 Bewertung Ein / Aus")]
-        public virtual bool DBEW_1 { get { return FlagReading021; } set {  FlagReading021 = value; } }
+        public virtual bool DBEW_1 { get { return _DBEW_1; } set {  _DBEW_1 = value; } }
 
         /// <summary>
         /// Drehschalter Element 2 Kurvenabschnitt
@@ -86,7 +86,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter Element 2 Kurvenabschnitt")]
-        public virtual int DKAB_2 { get { return IntReading082; } set {  IntReading082 = value; } }
+        public virtual int DKAB_2 { get { return _DKAB_2; } set {  _DKAB_2 = value; } }
 
         /// <summary>
         /// Drehschalter 1 Hysterese
@@ -97,7 +97,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Hysterese")]
-        public virtual float DYHY_1 { get { return FloatReading084; } set {  FloatReading084 = value; } }
+        public virtual float DYHY_1 { get { return _DYHY_1; } set {  _DYHY_1 = value; } }
 
         /// <summary>
         /// Drehschalter 2 Maxima Koordinaten X
@@ -108,7 +108,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "", "")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Maxima Koordinaten X")]
-        public virtual float[] DAXK_2 { get { return FloatListReading018; } set {  FloatListReading018 = value; } }
+        public virtual float[] DAXK_2 { get { return _DAXK_2; } set {  _DAXK_2 = value; } }
 
         /// <summary>
         /// Drehschalter 2 Minima Koordinaten Y
@@ -119,7 +119,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Minima Koordinaten Y")]
-        public virtual float[] DIYK_2 { get { return FloatListReading019; } set {  FloatListReading019 = value; } }
+        public virtual float[] DIYK_2 { get { return _DIYK_2; } set {  _DIYK_2 = value; } }
 
         /// <summary>
         /// Drehschalter 2 Minima Koordinaten X
@@ -130,7 +130,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "", "")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Minima Koordinaten X")]
-        public virtual float[] DIXK_2 { get { return FloatListReading020; } set { FloatListReading020 = value; } }
+        public virtual float[] DIXK_2 { get { return _DIXK_2; } set { _DIXK_2 = value; } }
 
         /// <summary>
         /// Drehschalter 1 Maxima Koordinaten Y
@@ -141,7 +141,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Maxima Koordinaten Y")]
-        public virtual float[] DAYK_1 { get { return FloatListReading021; } set {  FloatListReading021 = value; } }
+        public virtual float[] DAYK_1 { get { return _DAYK_1; } set {  _DAYK_1 = value; } }
 
         /// <summary>
         /// Drehschalter 1 Maxima Koordinaten X
@@ -152,7 +152,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "", "")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Maxima Koordinaten X")]
-        public virtual float[] DAXK_1 { get { return FloatListReading022; } set {  FloatListReading022 = value; } }
+        public virtual float[] DAXK_1 { get { return _DAXK_1; } set {  _DAXK_1 = value; } }
 
         /// <summary>
         /// Drehschalter 1 Minima Koordinaten Y
@@ -163,7 +163,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_1 IN (1)", "PI:DKAN_1 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 Minima Koordinaten Y")]
-        public virtual float[] DIYK_1 { get { return FloatListReading023; } set {  FloatListReading023 = value; } }
+        public virtual float[] DIYK_1 { get { return _DIYK_1; } set {  _DIYK_1 = value; } }
 
         /// <summary>
         /// Drehschalter 2 Hysterese
@@ -174,7 +174,7 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Hysterese")]
-        public virtual float DYHY_2 { get { return FloatReading085; } set {  FloatReading085 = value; } }
+        public virtual float DYHY_2 { get { return _DYHY_2; } set {  _DYHY_2 = value; } }
 
         /// <summary>
         /// Drehschalter 1 X-Min / Xmax Abstand Minima
@@ -222,14 +222,14 @@ namespace GALSAZA.Device.DC9307.Meas
         /// </summary>
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 X-Min Abstand Minima")]
-        public virtual float DXGI_1_Xmin { get { return FloatReading086; } set {  FloatReading086 = value; } }
+        public virtual float DXGI_1_Xmin { get { return _DXGI_1_Xmin; } set {  _DXGI_1_Xmin = value; } }
 
         /// <summary>
         /// Drehschalter 1 X-Max Abstand Minima
         /// </summary>
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 1 X-Max Abstand Minima")]
-        public virtual float DXGI_1_Xmax { get { return FloatReading087; } set {  FloatReading087 = value; } }
+        public virtual float DXGI_1_Xmax { get { return _DXGI_1_Xmax; } set {  _DXGI_1_Xmax = value; } }
 
         /// <summary>
         /// Drehschalter 2 Y-Min / Ymax Grenzen Minima
@@ -279,14 +279,14 @@ namespace GALSAZA.Device.DC9307.Meas
         /// </summary>
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Y-Min Grenze Minima")]
-        public virtual float DYGI_2_Ymin { get { return FloatReading088; } set {  FloatReading088 = value; } }
+        public virtual float DYGI_2_Ymin { get { return _DYGI_2_Ymin; } set {  _DYGI_2_Ymin = value; } }
 
         /// <summary>
         /// Drehschalter 2 Y-Max Grenze Minima
         /// </summary>
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Y-Max Grenze Minima")]
-        public virtual float DYGI_2_Ymax { get { return FloatReading089; } set {  FloatReading089 = value; } }
+        public virtual float DYGI_2_Ymax { get { return _DYGI_2_Ymax; } set {  _DYGI_2_Ymax = value; } }
 
         /// <summary>
         /// Drehschalter 2 Delta Y Grenze Maxima
@@ -297,6 +297,6 @@ namespace GALSAZA.Device.DC9307.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(BCRMeasDataYChannelRelation.Secondary, "PI:DKAN_2 IN (1)", "PI:DKAN_2 IN (2)")]
         [Category("ROTARY_SWITCH")]
         [Description("Drehschalter 2 Delta Y Grenze Maxima")]
-        public virtual float DYDA_2 { get { return FloatReading090; } set {  FloatReading090 = value; } }
+        public virtual float DYDA_2 { get { return _DYDA_2; } set {  _DYDA_2 = value; } }
     }
 }

@@ -25,11 +25,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.21 SBEF 03 Bewertungsergebnis einer Schwelle abfragen")]
         public virtual int SBEF_3
         {
-            // The evaluation results take slots in falling order, with threshold 3 on
-            // IntReading102, threshold 2 on 103 and threshold 1 on 104. Any property for threshold
-            // 4 would need a slot that none of these three already uses.
-            get => IntReading102;
-            set => IntReading102 = value;
+            get => _SBEF_3;
+            set => _SBEF_3 = value;
         }
 
         /// <summary>
@@ -48,8 +45,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // All three SBEF entries share Order 286, which places them before the 290 group. They
             // are also the only entries here with Low acquisition depth, while all the others are
             // High.
-            get => IntReading103;
-            set => IntReading103 = value;
+            get => _SBEF_2;
+            set => _SBEF_2 = value;
         }
 
         /// <summary>
@@ -69,8 +66,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // for 2. A threshold is counted under a channel only when that threshold is enabled,
             // and the relation type means one rule applies. A YChannel value other than 1 or 2
             // matches neither rule.
-            get => IntReading104;
-            set => IntReading104 = value;
+            get => _SBEF_1;
+            set => _SBEF_1 = value;
         }
 
         /// <summary>
@@ -86,12 +83,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.22 SNIO 03 NIO-Zähler einer Schwelle abfragen")]
         public virtual uint SNIO_3
         {
-            // SNIO_3 is backed by UIntReading026, SNIO_1 by 027, SNIO_4 by 028 and SNIO_2 by 029,
-            // so the slot order does not follow the threshold order. Keep each pairing when adding
-            // or moving a counter, because a swapped backing field would put one threshold's fail
-            // count under another threshold's name.
-            get => UIntReading026;
-            set => UIntReading026 = value;
+            get => _SNIO_3;
+            set => _SNIO_3 = value;
         }
 
         /// <summary>
@@ -111,8 +104,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // result the way the evaluation and crossing values are. The setter still exists so
             // that communication and deserialization can store the value even though the property
             // is read-only toward the device.
-            get => UIntReading027;
-            set => UIntReading027 = value;
+            get => _SNIO_1;
+            set => _SNIO_1 = value;
         }
 
         /// <summary>
@@ -131,8 +124,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // In the command text "SNIO{0} {1},4", the trailing 4 is the threshold number. It must
             // match the 4 in SwitchEnabled4 and YChannel4, or the wrong threshold is polled and
             // the value is then filed under this one.
-            get => UIntReading028;
-            set => UIntReading028 = value;
+            get => _SNIO_4;
+            set => _SNIO_4 = value;
         }
 
         /// <summary>
@@ -148,8 +141,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.22 SNIO 02 NIO-Zähler einer Schwelle abfragen")]
         public virtual uint SNIO_2
         {
-            get => UIntReading029;
-            set => UIntReading029 = value;
+            get => _SNIO_2;
+            set => _SNIO_2 = value;
         }
 
         /// <summary>
@@ -166,11 +159,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.23 SDKO 01 Durchtrittskoordinaten der Kurve durch eine Schwelle abfragen")]
         public virtual DC9307IndexXYValues SDKO_1
         {
-            // The crossing coordinates use IndexXYReading005 to 008, but threshold 4 sits on 007
-            // and threshold 3 on 008. Check this pairing before renumbering, since the property
-            // name and the command index both say which threshold the value belongs to.
-            get => IndexXYReading005;
-            set => IndexXYReading005 = value;
+            get => _SDKO_1;
+            set => _SDKO_1 = value;
         }
 
         /// <summary>
@@ -190,8 +180,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // The SDKO default is "0,0,0", which has three comma separated fields, while SMAA and
             // SMIA use "0|0". The serialized text format depends on the value type, so copying a
             // default between property kinds would not parse the same way.
-            get => IndexXYReading006;
-            set => IndexXYReading006 = value;
+            get => _SDKO_2;
+            set => _SDKO_2 = value;
         }
 
         /// <summary>
@@ -211,8 +201,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // Every SDKO entry uses Order 290, the same as SNIO, SMAA and SMIA. Their relative
             // read order therefore comes from whatever breaks ties in the ordering, not from this
             // value.
-            get => IndexXYReading007;
-            set => IndexXYReading007 = value;
+            get => _SDKO_4;
+            set => _SDKO_4 = value;
         }
 
         /// <summary>
@@ -232,8 +222,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // The crossing coordinate type is DC9307IndexXYValues. This getter and setter pass the
             // stored instance straight through without copying it, so anything that changes the
             // object changes this stored reading.
-            get => IndexXYReading008;
-            set => IndexXYReading008 = value;
+            get => _SDKO_3;
+            set => _SDKO_3 = value;
         }
 
         /// <summary>
@@ -254,8 +244,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // than the SDKO and SNIO rules. With another scan type the array is not read and keeps
             // its earlier or default content, which the serialize default gives as two zeros
             // written "0|0".
-            get => FloatListReading025;
-            set => FloatListReading025 = value;
+            get => _SMAA_1;
+            set => _SMAA_1 = value;
         }
 
         /// <summary>
@@ -275,8 +265,8 @@ namespace GALSAZA.Device.DC9307.Meas
             // The extra ScanType2 condition in RuleRead comes from the threshold's own settings,
             // so an enabled threshold can still have no maximum read. Callers should not take the
             // two zero default as a measured maximum.
-            get => FloatListReading026;
-            set => FloatListReading026 = value;
+            get => _SMAA_2;
+            set => _SMAA_2 = value;
         }
 
         /// <summary>
@@ -295,8 +285,8 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // Maximum and minimum for the same threshold use matching RuleRead and channel rules.
             // If one changes, change its twin too, or the pair stops showing up together.
-            get => FloatListReading027;
-            set => FloatListReading027 = value;
+            get => _SMAA_3;
+            set => _SMAA_3 = value;
         }
 
         /// <summary>
@@ -313,11 +303,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.24 SMAA 04 Absolutes Maximum innerhalb einer Y-Schwelle abfragen")]
         public virtual float[] SMAA_4
         {
-            // The float list slots run from 025 to 031 in maximum-then-minimum order. Threshold 4
-            // has a maximum here but no minimum is shown, so FloatListReading032 is not used by
-            // this part.
-            get => FloatListReading028;
-            set => FloatListReading028 = value;
+            get => _SMAA_4;
+            set => _SMAA_4 = value;
         }
 
         /// <summary>
@@ -334,10 +321,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.25 SMIA 03 Absolutes Minimum innerhalb einer Y-Schwelle abfragen")]
         public virtual float[] SMIA_3
         {
-            // The SMIA properties take slots in the opposite order of their thresholds: threshold
-            // 3 on 029, 2 on 030 and 1 on 031. Name and slot have to be kept together by hand.
-            get => FloatListReading029;
-            set => FloatListReading029 = value;
+            get => _SMIA_3;
+            set => _SMIA_3 = value;
         }
 
         /// <summary>
@@ -356,8 +341,8 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // SMIA for threshold 2 is read under the same ScanType2 IN (1) condition as SMAA_2, so
             // both ends of the range are either read together or skipped together.
-            get => FloatListReading030;
-            set => FloatListReading030 = value;
+            get => _SMIA_2;
+            set => _SMIA_2 = value;
         }
 
         /// <summary>
@@ -376,8 +361,8 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // Like the maximum, this minimum has a default of "0|0" and is not marked as a
             // measurement result, unlike SBEF and SDKO.
-            get => FloatListReading031;
-            set => FloatListReading031 = value;
+            get => _SMIA_1;
+            set => _SMIA_1 = value;
         }
 
         #endregion

@@ -27,11 +27,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [CategoryAttribute("THRESHOLD")]
         public virtual Boolean SDUB_1
         {
-            // The getter returns FlagReading038 with no conversion, so the device value, the file
+            // The getter returns _SDUB_1 with no conversion, so the device value, the file
             // value and the bound value are the same Boolean.
             get
             {
-                return this.FlagReading038;
+                return this._SDUB_1;
             }
             set
             {
@@ -47,7 +47,7 @@ namespace GALSAZA.Device.DC9307.Meas
                 // The backing field must be written before the notify call. Listeners that re-read
                 // SDUB_1 during the notification must see the new value. There is no equality
                 // check, so assigning the same value still reaches the notify call.
-                this.FlagReading038 = value;
+                this._SDUB_1 = value;
                 // Each property has its own NotifyBehavior member, numbered 507 to 525 in
                 // declaration order here. Reusing a number from another property would route this
                 // notification through the wrong behaviour.
@@ -78,7 +78,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading039;
+                return this._SDUB_2;
             }
             set
             {
@@ -87,9 +87,9 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                // FlagReading039 is the only storage for SDUB_2. Sharing it with another property
+                // _SDUB_2 is the only storage for SDUB_2. Sharing it with another property
                 // would make two thresholds change together.
-                this.FlagReading039 = value;
+                this._SDUB_2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior508.OnSuccess(args);
 
 
@@ -116,7 +116,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading040;
+                return this._SDUB_3;
             }
             set
             {
@@ -125,7 +125,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading040 = value;
+                this._SDUB_3 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior509.OnSuccess(args);
 
 
@@ -152,7 +152,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading041;
+                return this._SDUB_4;
             }
             set
             {
@@ -161,7 +161,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading041 = value;
+                this._SDUB_4 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior510.OnSuccess(args);
 
 
@@ -192,7 +192,7 @@ namespace GALSAZA.Device.DC9307.Meas
             // Any integer written here is stored and sent as is.
             get
             {
-                return this.IntReading097;
+                return this._YChannel1;
             }
             set
             {
@@ -201,10 +201,10 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                // IntReading097 belongs only to YChannel1. The Boolean flags of the same threshold
+                // _YChannel1 belongs only to YChannel1. The Boolean flags of the same threshold
                 // read this property's value through the "PI:YChannel1" rules, not through this
                 // field.
-                this.IntReading097 = value;
+                this._YChannel1 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior511.OnSuccess(args);
 
 
@@ -232,7 +232,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading098;
+                return this._YChannel2;
             }
             set
             {
@@ -241,7 +241,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading098 = value;
+                this._YChannel2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior512.OnSuccess(args);
 
 
@@ -269,7 +269,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading099;
+                return this._YChannel3;
             }
             set
             {
@@ -278,7 +278,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.IntReading099 = value;
+                this._YChannel3 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior513.OnSuccess(args);
 
 
@@ -305,7 +305,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.IntReading100;
+                return this._YChannel4;
             }
             set
             {
@@ -314,9 +314,9 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                // IntReading100 is written before NotifyBehavior514 runs, so a handler sees the
+                // _YChannel4 is written before NotifyBehavior514 runs, so a handler sees the
                 // new channel number.
-                this.IntReading100 = value;
+                this._YChannel4 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior514.OnSuccess(args);
 
 
@@ -342,11 +342,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [CategoryAttribute("THRESHOLD")]
         public virtual Boolean SAAF_1
         {
-            // The getter returns FlagReading042, which stores only SAAF_1. Each threshold flag
-            // group continues the FlagReading numbering without gaps.
+            // The getter returns _SAAF_1, which stores only SAAF_1.
             get
             {
-                return this.FlagReading042;
+                return this._SAAF_1;
             }
             set
             {
@@ -355,7 +354,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading042 = value;
+                this._SAAF_1 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior515.OnSuccess(args);
 
 
@@ -382,7 +381,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading043;
+                return this._SAAF_2;
             }
             set
             {
@@ -391,7 +390,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading043 = value;
+                this._SAAF_2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior516.OnSuccess(args);
 
 
@@ -418,7 +417,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading044;
+                return this._SAAF_3;
             }
             set
             {
@@ -427,7 +426,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading044 = value;
+                this._SAAF_3 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior517.OnSuccess(args);
 
 
@@ -453,7 +452,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading045;
+                return this._SAAF_4;
             }
             set
             {
@@ -462,7 +461,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading045 = value;
+                this._SAAF_4 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior518.OnSuccess(args);
 
 
@@ -488,10 +487,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [CategoryAttribute("THRESHOLD")]
         public virtual Boolean SIAF_1
         {
-            // The getter returns FlagReading046 with no conversion.
+            // The getter returns _SIAF_1 with no conversion.
             get
             {
-                return this.FlagReading046;
+                return this._SIAF_1;
             }
             set
             {
@@ -500,7 +499,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading046 = value;
+                this._SIAF_1 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior519.OnSuccess(args);
 
 
@@ -527,7 +526,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading047;
+                return this._SIAF_2;
             }
             set
             {
@@ -536,7 +535,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading047 = value;
+                this._SIAF_2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior520.OnSuccess(args);
 
 
@@ -563,7 +562,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading048;
+                return this._SIAF_3;
             }
             set
             {
@@ -572,7 +571,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading048 = value;
+                this._SIAF_3 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior521.OnSuccess(args);
 
 
@@ -598,7 +597,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading049;
+                return this._SIAF_4;
             }
             set
             {
@@ -607,7 +606,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading049 = value;
+                this._SIAF_4 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior522.OnSuccess(args);
 
 
@@ -633,10 +632,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [CategoryAttribute("THRESHOLD")]
         public virtual Boolean SALF_1
         {
-            // The getter returns FlagReading050, which is unique to SALF_1.
+            // The getter returns _SALF_1, which is unique to SALF_1.
             get
             {
-                return this.FlagReading050;
+                return this._SALF_1;
             }
             set
             {
@@ -645,7 +644,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading050 = value;
+                this._SALF_1 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior523.OnSuccess(args);
 
 
@@ -672,7 +671,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading051;
+                return this._SALF_2;
             }
             set
             {
@@ -681,7 +680,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                this.FlagReading051 = value;
+                this._SALF_2 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior524.OnSuccess(args);
 
 
@@ -708,7 +707,7 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             get
             {
-                return this.FlagReading052;
+                return this._SALF_3;
             }
             set
             {
@@ -717,9 +716,9 @@ namespace GALSAZA.Device.DC9307.Meas
 
 
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
-                // FlagReading052 is written before NotifyBehavior525 runs, so change handlers see
+                // _SALF_3 is written before NotifyBehavior525 runs, so change handlers see
                 // the new local maximum flag.
-                this.FlagReading052 = value;
+                this._SALF_3 = value;
                 PostSharp.ImplementationDetails_c7d704ea.BehaviorCache.NotifyBehavior525.OnSuccess(args);
 
 

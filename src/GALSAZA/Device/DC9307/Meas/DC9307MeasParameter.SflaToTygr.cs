@@ -20,17 +20,14 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("THRESHOLD"), Description("26.30 SFLA 02 Fläche innerhalb einer Y-Schwelle abfragen")]
         public virtual float SFLA_2
         {
-            // Each property maps onto one fixed FloatReading slot; two properties sharing a slot
-            // would overwrite each other, so keep the slot numbers unique when adding or moving
-            // properties.
-            get { return this.FloatReading143; }
+            get { return this._SFLA_2; }
             set
             {
 
                 // The setter stores without range checks. Values come from the device, because the
                 // communication attribute marks SFLA as read-only, and the read is only issued
                 // when the switch, scan type and SFLF flag of channel 2 all match the rule.
-                this.FloatReading143 = value;
+                this._SFLA_2 = value;
             }
         }
 
@@ -44,13 +41,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("THRESHOLD"), Description("26.30 SFLA 04 Fläche innerhalb einer Y-Schwelle abfragen")]
         public virtual float SFLA_4
         {
-            // Reading number 4 sits before number 1 in slot order (144 versus 145); the slot, not
-            // the suffix, decides the storage.
-            get { return this.FloatReading144; }
+            get { return this._SFLA_4; }
             set
             {
 
-                this.FloatReading144 = value;
+                this._SFLA_4 = value;
             }
         }
 
@@ -64,11 +59,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("THRESHOLD"), Description("26.30 SFLA 01 Fläche innerhalb einer Y-Schwelle abfragen")]
         public virtual float SFLA_1
         {
-            get { return this.FloatReading145; }
+            get { return this._SFLA_1; }
             set
             {
 
-                this.FloatReading145 = value;
+                this._SFLA_1 = value;
             }
         }
 
@@ -85,11 +80,11 @@ namespace GALSAZA.Device.DC9307.Meas
             // Read only when SGRF_2, the switch and scan type of channel 2 match the read rule;
             // otherwise the value keeps whatever was last stored, starting at the serialized
             // default 0.
-            get { return this.FloatReading146; }
+            get { return this._SGRA_2; }
             set
             {
 
-                this.FloatReading146 = value;
+                this._SGRA_2 = value;
             }
         }
 
@@ -103,11 +98,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("THRESHOLD"), Description("26.31 SGRA 01 Gradient innerhalb einer Y-Schwelle abfragen")]
         public virtual float SGRA_1
         {
-            get { return this.FloatReading147; }
+            get { return this._SGRA_1; }
             set
             {
 
-                this.FloatReading147 = value;
+                this._SGRA_1 = value;
             }
         }
 
@@ -121,11 +116,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("THRESHOLD"), Description("26.31 SGRA 03 Gradient innerhalb einer Y-Schwelle abfragen")]
         public virtual float SGRA_3
         {
-            get { return this.FloatReading148; }
+            get { return this._SGRA_3; }
             set
             {
 
-                this.FloatReading148 = value;
+                this._SGRA_3 = value;
             }
         }
 
@@ -139,11 +134,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("THRESHOLD"), Description("26.31 SGRA 04 Gradient innerhalb einer Y-Schwelle abfragen")]
         public virtual float SGRA_4
         {
-            get { return this.FloatReading149; }
+            get { return this._SGRA_4; }
             set
             {
 
-                this.FloatReading149 = value;
+                this._SGRA_4 = value;
             }
         }
 
@@ -159,11 +154,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // The switch flag is not stored with measurement data (NoSave), but TXGR_1 is only
             // read from the device while this flag is true.
-            get { return this.FlagReading074; }
+            get { return this._TXST_1; }
             set
             {
 
-                this.FlagReading074 = value;
+                this._TXST_1 = value;
             }
         }
 
@@ -179,11 +174,11 @@ namespace GALSAZA.Device.DC9307.Meas
         {
             // Gates the device read of the second X trapezoid limits in the same way TXST_1 gates
             // TXGR_1.
-            get { return this.FlagReading075; }
+            get { return this._TXST_2; }
             set
             {
 
-                this.FlagReading075 = value;
+                this._TXST_2 = value;
             }
         }
 
@@ -238,11 +233,11 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float TXGR_1_Xmin
         {
             // Element 0 of TXGR_1; changing it directly is visible in the next TXGR_1 read.
-            get { return this.FloatReading150; }
+            get { return this._TXGR_1_Xmin; }
             set
             {
 
-                this.FloatReading150 = value;
+                this._TXGR_1_Xmin = value;
             }
         }
 
@@ -252,11 +247,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TXGR Trapezfenster X1; Xmax")]
         public virtual float TXGR_1_Xmax
         {
-            get { return this.FloatReading151; }
+            get { return this._TXGR_1_Xmax; }
             set
             {
 
-                this.FloatReading151 = value;
+                this._TXGR_1_Xmax = value;
             }
         }
 
@@ -266,11 +261,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TXGR Trapezfenster X1; Ymax Links")]
         public virtual float TXGR_1_Ymax_L
         {
-            get { return this.FloatReading152; }
+            get { return this._TXGR_1_Ymax_L; }
             set
             {
 
-                this.FloatReading152 = value;
+                this._TXGR_1_Ymax_L = value;
             }
         }
 
@@ -280,11 +275,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TXGR Trapezfenster X1; Ymax Rechts")]
         public virtual float TXGR_1_Ymax_R
         {
-            get { return this.FloatReading153; }
+            get { return this._TXGR_1_Ymax_R; }
             set
             {
 
-                this.FloatReading153 = value;
+                this._TXGR_1_Ymax_R = value;
             }
         }
 
@@ -294,11 +289,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TXGR Trapezfenster X1; Ymin Links")]
         public virtual float TXGR_1_Ymin_L
         {
-            get { return this.FloatReading154; }
+            get { return this._TXGR_1_Ymin_L; }
             set
             {
 
-                this.FloatReading154 = value;
+                this._TXGR_1_Ymin_L = value;
             }
         }
 
@@ -308,11 +303,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TXGR Trapezfenster X1; Ymin Rechts")]
         public virtual float TXGR_1_Ymin_R
         {
-            get { return this.FloatReading155; }
+            get { return this._TXGR_1_Ymin_R; }
             set
             {
 
-                this.FloatReading155 = value;
+                this._TXGR_1_Ymin_R = value;
             }
         }
 
@@ -360,11 +355,11 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float TYGR_1_Ymin
         {
             // Element 0 of TYGR_1.
-            get { return this.FloatReading156; }
+            get { return this._TYGR_1_Ymin; }
             set
             {
 
-                this.FloatReading156 = value;
+                this._TYGR_1_Ymin = value;
             }
         }
 
@@ -374,11 +369,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster X1; Xmax")]
         public virtual float TYGR_1_Ymax
         {
-            get { return this.FloatReading157; }
+            get { return this._TYGR_1_Ymax; }
             set
             {
 
-                this.FloatReading157 = value;
+                this._TYGR_1_Ymax = value;
             }
         }
 
@@ -388,11 +383,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster Y1; Xmin Oben")]
         public virtual float TYGR_1_Xmin_O
         {
-            get { return this.FloatReading158; }
+            get { return this._TYGR_1_Xmin_O; }
             set
             {
 
-                this.FloatReading158 = value;
+                this._TYGR_1_Xmin_O = value;
             }
         }
 
@@ -400,11 +395,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster Y1; Xmax Oben")]
         public virtual float TYGR_1_Xmax_O
         {
-            get { return this.FloatReading159; }
+            get { return this._TYGR_1_Xmax_O; }
             set
             {
 
-                this.FloatReading159 = value;
+                this._TYGR_1_Xmax_O = value;
             }
         }
 
@@ -414,11 +409,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster Y1; Xmin Unten")]
         public virtual float TYGR_1_Xmin_U
         {
-            get { return this.FloatReading160; }
+            get { return this._TYGR_1_Xmin_U; }
             set
             {
 
-                this.FloatReading160 = value;
+                this._TYGR_1_Xmin_U = value;
             }
         }
 
@@ -429,11 +424,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster Y1; Xmax Unten")]
         public virtual float TYGR_1_Xmax_U
         {
-            get { return this.FloatReading161; }
+            get { return this._TYGR_1_Xmax_U; }
             set
             {
 
-                this.FloatReading161 = value;
+                this._TYGR_1_Xmax_U = value;
             }
         }
 
@@ -477,11 +472,11 @@ namespace GALSAZA.Device.DC9307.Meas
         public virtual float TYGR_2_Ymin
         {
             // Element 0 of TYGR_2.
-            get { return this.FloatReading162; }
+            get { return this._TYGR_2_Ymin; }
             set
             {
 
-                this.FloatReading162 = value;
+                this._TYGR_2_Ymin = value;
             }
         }
 
@@ -491,11 +486,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster X2; Xmax")]
         public virtual float TYGR_2_Ymax
         {
-            get { return this.FloatReading163; }
+            get { return this._TYGR_2_Ymax; }
             set
             {
 
-                this.FloatReading163 = value;
+                this._TYGR_2_Ymax = value;
             }
         }
 
@@ -505,11 +500,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster Y2; Xmin Oben")]
         public virtual float TYGR_2_Xmin_O
         {
-            get { return this.FloatReading164; }
+            get { return this._TYGR_2_Xmin_O; }
             set
             {
 
-                this.FloatReading164 = value;
+                this._TYGR_2_Xmin_O = value;
             }
         }
 
@@ -519,11 +514,11 @@ namespace GALSAZA.Device.DC9307.Meas
         [Category("TRAPEZE"), Description("TYGR Trapezfenster Y2; XmaxOben")]
         public virtual float TYGR_2_Xmax_O
         {
-            get { return this.FloatReading165; }
+            get { return this._TYGR_2_Xmax_O; }
             set
             {
 
-                this.FloatReading165 = value;
+                this._TYGR_2_Xmax_O = value;
             }
         }
     }

@@ -19,24 +19,24 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("SGRZ 3 Schwellengrenzen")]
         public virtual float SGRZ_3_Value
         {
-            get { return FloatReading116; }
-            set { FloatReading116 = value; }
+            get { return _SGRZ_3_Value; }
+            set { _SGRZ_3_Value = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SGRZ 3 Schwellengrenzen")]
         public virtual float SGRZ_3_Min
         {
-            get { return FloatReading117; }
-            set { FloatReading117 = value; }
+            get { return _SGRZ_3_Min; }
+            set { _SGRZ_3_Min = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SGRZ 3 Schwellengrenzen")]
         public virtual float SGRZ_3_Max
         {
-            get { return FloatReading118; }
-            set { FloatReading118 = value; }
+            get { return _SGRZ_3_Max; }
+            set { _SGRZ_3_Max = value; }
         }
 
         /// <summary>
@@ -74,31 +74,31 @@ namespace GALSAZA.Device.DC9307.Meas
         }
 
         /// <summary>
-        /// Value, Min and Max of threshold 4 are backed by FloatReading119 to FloatReading121, one
-        /// after another.
+        /// Value, Min and Max of threshold 4 are backed by _SGRZ_4_Value, _SGRZ_4_Min and
+        /// _SGRZ_4_Max.
         /// </summary>
         [Category("THRESHOLD")]
         [Description("SGRZ 4 Schwellengrenzen")]
         public virtual float SGRZ_4_Value
         {
-            get { return FloatReading119; }
-            set { FloatReading119 = value; }
+            get { return _SGRZ_4_Value; }
+            set { _SGRZ_4_Value = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SGRZ 4 Schwellengrenzen")]
         public virtual float SGRZ_4_Min
         {
-            get { return FloatReading120; }
-            set { FloatReading120 = value; }
+            get { return _SGRZ_4_Min; }
+            set { _SGRZ_4_Min = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SGRZ 4 Schwellengrenzen")]
         public virtual float SGRZ_4_Max
         {
-            get { return FloatReading121; }
-            set { FloatReading121 = value; }
+            get { return _SGRZ_4_Max; }
+            set { _SGRZ_4_Max = value; }
         }
 
         /// <summary>
@@ -138,16 +138,16 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("SDUR 1 Schwellendurchlauf Links - Rechts, Unten - Oben")]
         public virtual bool SDUR_1_LrUo
         {
-            get { return FlagReading026; }
-            set { FlagReading026 = value; }
+            get { return _SDUR_1_LrUo; }
+            set { _SDUR_1_LrUo = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SDUR 1 Schwellendurchlauf Rechts - Links, Oben - Unten")]
         public virtual bool SDUR_1_RlOu
         {
-            get { return FlagReading027; }
-            set { FlagReading027 = value; }
+            get { return _SDUR_1_RlOu; }
+            set { _SDUR_1_RlOu = value; }
         }
 
         /// <summary>
@@ -179,16 +179,16 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("SDUR 2 Schwellendurchlauf Links - Rechts, Unten - Oben")]
         public virtual bool SDUR_2_LrUo
         {
-            get { return FlagReading028; }
-            set { FlagReading028 = value; }
+            get { return _SDUR_2_LrUo; }
+            set { _SDUR_2_LrUo = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SDUR 2 Schwellendurchlauf Rechts - Links, Oben - Unten")]
         public virtual bool SDUR_2_RlOu
         {
-            get { return FlagReading029; }
-            set { FlagReading029 = value; }
+            get { return _SDUR_2_RlOu; }
+            set { _SDUR_2_RlOu = value; }
         }
 
         /// <summary>
@@ -220,16 +220,16 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("SDUR 3 Schwellendurchlauf Links - Rechts, Unten - Oben")]
         public virtual bool SDUR_3_LrUo
         {
-            get { return FlagReading030; }
-            set { FlagReading030 = value; }
+            get { return _SDUR_3_LrUo; }
+            set { _SDUR_3_LrUo = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SDUR 3 Schwellendurchlauf Rechts - Links, Oben - Unten")]
         public virtual bool SDUR_3_RlOu
         {
-            get { return FlagReading031; }
-            set { FlagReading031 = value; }
+            get { return _SDUR_3_RlOu; }
+            set { _SDUR_3_RlOu = value; }
         }
 
         /// <summary>
@@ -257,24 +257,20 @@ namespace GALSAZA.Device.DC9307.Meas
             }
         }
 
-        /// <summary>
-        /// The direction flags of thresholds 1 to 4 take FlagReading026 to FlagReading033, two per
-        /// threshold in order. The SBEW flags continue at FlagReading034.
-        /// </summary>
         [Category("THRESHOLD")]
         [Description("SDUR 4 Schwellendurchlauf Links - Rechts, Unten - Oben")]
         public virtual bool SDUR_4_LrUo
         {
-            get { return FlagReading032; }
-            set { FlagReading032 = value; }
+            get { return _SDUR_4_LrUo; }
+            set { _SDUR_4_LrUo = value; }
         }
 
         [Category("THRESHOLD")]
         [Description("SDUR 4 Schwellendurchlauf Rechts - Links, Oben - Unten")]
         public virtual bool SDUR_4_RlOu
         {
-            get { return FlagReading033; }
-            set { FlagReading033 = value; }
+            get { return _SDUR_4_RlOu; }
+            set { _SDUR_4_RlOu = value; }
         }
 
         /// <summary>
@@ -292,8 +288,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.05 SBEW 1 Schwellenbewertung ein- / ausschalten")]
         public virtual bool SBEW_1
         {
-            get { return FlagReading034; }
-            set { FlagReading034 = value; }
+            get { return _SBEW_1; }
+            set { _SBEW_1 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("SBEW{0} {1},2", Order = 285, RuleRead = "PB:SWST_2 IN (True)")]
@@ -306,8 +302,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.05 SBEW 2 Schwellenbewertung ein- / ausschalten")]
         public virtual bool SBEW_2
         {
-            get { return FlagReading035; }
-            set { FlagReading035 = value; }
+            get { return _SBEW_2; }
+            set { _SBEW_2 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("SBEW{0} {1},3", Order = 285, RuleRead = "PB:SWST_3 IN (True)")]
@@ -320,8 +316,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.05 SBEW 3 Schwellenbewertung ein- / ausschalten")]
         public virtual bool SBEW_3
         {
-            get { return FlagReading036; }
-            set { FlagReading036 = value; }
+            get { return _SBEW_3; }
+            set { _SBEW_3 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("SBEW{0} {1},4", Order = 285, RuleRead = "PB:SWST_4 IN (True)")]
@@ -334,8 +330,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.05 SBEW 4 Schwellenbewertung ein- / ausschalten")]
         public virtual bool SBEW_4
         {
-            get { return FlagReading037; }
-            set { FlagReading037 = value; }
+            get { return _SBEW_4; }
+            set { _SBEW_4 = value; }
         }
 
         /// <summary>
@@ -352,8 +348,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.06 SKAB 1 Kurvenabschnitt über den eine Schwelle bewertet wird")]
         public virtual int SKAB_1
         {
-            get { return IntReading093; }
-            set { IntReading093 = value; }
+            get { return _SKAB_1; }
+            set { _SKAB_1 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("SKAB{0} {1},2", Order = 290, RuleRead = "PB:SWST_2 IN (True)")]
@@ -366,8 +362,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.06 SKAB 2 Kurvenabschnitt über den eine Schwelle bewertet wird")]
         public virtual int SKAB_2
         {
-            get { return IntReading094; }
-            set { IntReading094 = value; }
+            get { return _SKAB_2; }
+            set { _SKAB_2 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("SKAB{0} {1},3", Order = 290, RuleRead = "PB:SWST_3 IN (True)")]
@@ -380,15 +376,10 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.06 SKAB 3 Kurvenabschnitt über den eine Schwelle bewertet wird")]
         public virtual int SKAB_3
         {
-            get { return IntReading095; }
-            set { IntReading095 = value; }
+            get { return _SKAB_3; }
+            set { _SKAB_3 = value; }
         }
 
-        /// <summary>
-        /// The SKAB values of thresholds 1 to 4 take IntReading093 to IntReading096. A new
-        /// threshold setting must not reuse these readings, or two properties would share one
-        /// stored value.
-        /// </summary>
         [ABCRPropertyAttributeCommunication("SKAB{0} {1},4", Order = 290, RuleRead = "PB:SWST_4 IN (True)")]
         [ABCRPropertyAttributeSerialize("THRESHOLD", "SKAB_4", "0")]
         [ABCRPropertyAttributeMeasDataAcquisitionDepth(MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.TestObject)]
@@ -399,8 +390,8 @@ namespace GALSAZA.Device.DC9307.Meas
         [Description("26.06 SKAB 4 Kurvenabschnitt über den eine Schwelle bewertet wird")]
         public virtual int SKAB_4
         {
-            get { return IntReading096; }
-            set { IntReading096 = value; }
+            get { return _SKAB_4; }
+            set { _SKAB_4 = value; }
         }
         #endregion
 

@@ -32,8 +32,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// TYKA_2 is read from the device only while TYST_2 is true (RuleRead "PB:TYST_2 IN
 			// (True)"); with the Y window switched off, the stored default "0" stays in place.
-			get { return this.IntReading105; }
-			set { this.IntReading105 = value; }
+			get { return this._TYKA_2; }
+			set { this._TYKA_2 = value; }
 		}
 
 		/// <summary>27.5 TYKA 1 Kurvenabschnitt bei dem ein Trapezfenster X bewertet</summary>
@@ -47,8 +47,8 @@ namespace GALSAZA.Device.DC9307.Meas
 			// The trailing ",1" in the command template selects window 1 of the Y pair. Reading
 			// depends on TYST_1, so the index in the name, the command suffix and the read rule
 			// must change together.
-			get { return this.IntReading106; }
-			set { this.IntReading106 = value; }
+			get { return this._TYKA_1; }
+			set { this._TYKA_1 = value; }
 		}
 
 		/// <summary>27.5 TXKA 1 Kurvenabschnitt bei dem ein Trapezfenster X bewertet</summary>
@@ -61,8 +61,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// X window properties gate on TXST_1/TXST_2, which are not declared alongside them.
 			// The read rule depends on those members existing under exactly these names.
-			get { return this.IntReading107; }
-			set { this.IntReading107 = value; }
+			get { return this._TXKA_1; }
+			set { this._TXKA_1 = value; }
 		}
 
 		/// <summary>27.5 TXKA 2 Kurvenabschnitt bei dem ein Trapezfenster X bewertet</summary>
@@ -76,8 +76,8 @@ namespace GALSAZA.Device.DC9307.Meas
 			// All four curve section properties share Order 260. Their reads therefore come after
 			// the Y switches at Order 255, so the RuleRead gate sees the freshly read switch
 			// state.
-			get { return this.IntReading108; }
-			set { this.IntReading108 = value; }
+			get { return this._TXKA_2; }
+			set { this._TXKA_2 = value; }
 		}
 
 		/// <summary>27.6 TXDU 1 Nur erster Durchlauf bewerten für ein Trapezfenster X</summary>
@@ -90,8 +90,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// The serialized default is the text "False" rather than "0", because the stored value
 			// is parsed back into a Boolean.
-			get { return this.FlagReading096; }
-			set { this.FlagReading096 = value; }
+			get { return this._TXDU_1; }
+			set { this._TXDU_1 = value; }
 		}
 
 		/// <summary>27.6 TYDU 2 Nur erster Durchlauf bewerten für ein Trapezfenster X</summary>
@@ -104,8 +104,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// The Y channel relation is bound to TYKN_2, so the value is assigned to Y channel 1
 			// or 2 according to the channel that TYKN_2 currently holds.
-			get { return this.FlagReading097; }
-			set { this.FlagReading097 = value; }
+			get { return this._TYDU_2; }
+			set { this._TYDU_2 = value; }
 		}
 
 		/// <summary>27.6 TYDU 1 Nur erster Durchlauf bewerten für ein Trapezfenster X</summary>
@@ -116,11 +116,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Category("TRAPEZE"), Description("27.6 TYDU 1 Nur erster Durchlauf bewerten für ein Trapezfenster X")]
 		public virtual Boolean TYDU_1
 		{
-			// The backing fields are numbered by declaration order, not by window; TYDU_1 uses
-			// FlagReading098 while TYDU_2 uses FlagReading097. Moving a property to another
-			// FlagReading slot changes which stored value it reads.
-			get { return this.FlagReading098; }
-			set { this.FlagReading098 = value; }
+			get { return this._TYDU_1; }
+			set { this._TYDU_1 = value; }
 		}
 
 		/// <summary>27.6 TXDU 2 Nur erster Durchlauf bewerten für ein Trapezfenster X</summary>
@@ -133,8 +130,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// Window 2 is gated by TXST_2 and related to TXKN_2. Copying window 1 without
 			// adjusting both the rule and the relation would bind it to the wrong switch.
-			get { return this.FlagReading099; }
-			set { this.FlagReading099 = value; }
+			get { return this._TXDU_2; }
+			set { this._TXDU_2 = value; }
 		}
 
 		/// <summary>27.7 TXKN 1 Y-Kanal bei dem ein Trapezfenster X bewertet wird</summary>
@@ -149,8 +146,8 @@ namespace GALSAZA.Device.DC9307.Meas
 			// value was never fetched is reported as 0, not channel 1. The channel relation
 			// expressions only match 1 or 2, so a 0 leaves the value unassigned to either Y
 			// channel.
-			get { return this.IntReading109; }
-			set { this.IntReading109 = value; }
+			get { return this._TXKN_1; }
+			set { this._TXKN_1 = value; }
 		}
 
 		/// <summary>27.7 TYKN 2 Y-Kanal bei dem ein Trapezfenster X bewertet wird</summary>
@@ -164,8 +161,8 @@ namespace GALSAZA.Device.DC9307.Meas
 			// This property is both a value and the key of its own channel relation ("PI:TYKN_2 IN
 			// (1)"). Changing its type away from Int32 breaks the PI: comparisons that other TY*_2
 			// properties use.
-			get { return this.IntReading110; }
-			set { this.IntReading110 = value; }
+			get { return this._TYKN_2; }
+			set { this._TYKN_2 = value; }
 		}
 
 		/// <summary>27.7 TYKN 1 Y-Kanal bei dem ein Trapezfenster X bewertet wird</summary>
@@ -178,8 +175,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// Other Y window 1 properties resolve their Y channel through this value. If it is not
 			// 1 or 2, none of them falls into a channel.
-			get { return this.IntReading111; }
-			set { this.IntReading111 = value; }
+			get { return this._TYKN_1; }
+			set { this._TYKN_1 = value; }
 		}
 
 		/// <summary>27.7 TXKN 2 Y-Kanal bei dem ein Trapezfenster X bewertet wird</summary>
@@ -192,8 +189,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// The allowed channel values 1 and 2 are fixed by the relation expressions, not by the
 			// property type. Int32 itself accepts anything.
-			get { return this.IntReading112; }
-			set { this.IntReading112 = value; }
+			get { return this._TXKN_2; }
+			set { this._TXKN_2 = value; }
 		}
 		#endregion
 
@@ -209,10 +206,10 @@ namespace GALSAZA.Device.DC9307.Meas
 			// The switches use Order 255, lower than the 260 of the dependent properties, so they
 			// are handled first. Raising it above 260 would evaluate the TYST read rules against a
 			// stale value.
-			get { return this.FlagReading100; }
+			get { return this._TYST_1; }
 			// Acquisition depth No keeps the switch out of per-channel measurement data, even
 			// though it still carries a channel relation.
-			set { this.FlagReading100 = value; }
+			set { this._TYST_1 = value; }
 		}
 
 		/// <summary>28.1 TYST 2 Trapezfenster Y ein- / ausschalten</summary>
@@ -225,8 +222,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// TYST_2 has no RuleRead of its own, so it is always read. It is the gate for every
 			// property of Y window 2.
-			get { return this.FlagReading101; }
-			set { this.FlagReading101 = value; }
+			get { return this._TYST_2; }
+			set { this._TYST_2 = value; }
 		}
 
 		#region MessWerte
@@ -241,10 +238,10 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// The verdict is IsReadOnly and IsMeasResult, so it is only queried from the device,
 			// never sent. The setter exists so the framework can store the value it read.
-			get { return this.IntReading113; }
+			get { return this._TXBF_1; }
 			// Order 257 places the verdict after the switches (255) but before the counter and
 			// entry values (260).
-			set { this.IntReading113 = value; }
+			set { this._TXBF_1 = value; }
 		}
 
 		/// <summary>27.8 TXBF 02 Bewertungsergebnis eines X-Trapezfensters abfragen</summary>
@@ -257,8 +254,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// Acquisition depth No keeps the verdict as a single value, unlike TXNI and TXEI,
 			// which are acquired per channel.
-			get { return this.IntReading114; }
-			set { this.IntReading114 = value; }
+			get { return this._TXBF_2; }
+			set { this._TXBF_2 = value; }
 		}
 
 		/// <summary>27.9 TXNI 01 NIO-Zähler einer X-Trapezfensters abfragen</summary>
@@ -271,8 +268,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// The fail counter is unsigned, and its serialized default "0" must parse as UInt32. A
 			// negative stored text would fail to load.
-			get { return this.UIntReading030; }
-			set { this.UIntReading030 = value; }
+			get { return this._TXNI_1; }
+			set { this._TXNI_1 = value; }
 		}
 
 		/// <summary>27.9 TXNI 02 NIO-Zähler einer X-Trapezfensters abfragen</summary>
@@ -283,10 +280,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Category("TRAPEZE"), Description("27.9 TXNI 02 NIO-Zähler einer X-Trapezfensters abfragen")]
 		public virtual UInt32 TXNI_2
 		{
-			// This uses a separate UIntReading slot from the Int32 fields; the numbering is
-			// independent of IntReading.
-			get { return this.UIntReading031; }
-			set { this.UIntReading031 = value; }
+			get { return this._TXNI_2; }
+			set { this._TXNI_2 = value; }
 		}
 
 		/// <summary>27.10 TXEI 01 Kurveneintrittswerte eines X-Trapezfensters abfragen</summary>
@@ -299,8 +294,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		{
 			// Entry values are a composite DC9307IndexXYValues. The default "0,0,0" is three comma
 			// separated parts, so the stored text must keep that shape to be parsed back.
-			get { return this.IndexXYReading009; }
-			set { this.IndexXYReading009 = value; }
+			get { return this._TXEI_1; }
+			set { this._TXEI_1 = value; }
 		}
 
 		/// <summary>27.10 TXEI 02 Kurveneintrittswerte eines X-Trapezfensters abfragen</summary>
@@ -311,10 +306,8 @@ namespace GALSAZA.Device.DC9307.Meas
 		[Category("TRAPEZE"), Description("27.10 TXEI 02 Kurveneintrittswerte eines X-Trapezfensters abfragen")]
 		public virtual DC9307IndexXYValues TXEI_2
 		{
-			// Window 2 uses IndexXYReading010, next to window 1's 009. Each window needs its own
-			// slot, or reading one would overwrite the other.
-			get { return this.IndexXYReading010; }
-			set { this.IndexXYReading010 = value; }
+			get { return this._TXEI_2; }
+			set { this._TXEI_2 = value; }
 		}
 		#endregion
 		#endregion
