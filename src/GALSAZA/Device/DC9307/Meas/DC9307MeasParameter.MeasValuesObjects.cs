@@ -2073,14 +2073,14 @@ namespace GALSAZA.Device.DC9307.Meas
                     if (y2Channel_)
                     {
                         //Auswerteergebnis
-                        int dummy = GetValue<int>("HKBF_{0}", buid_);
+                        int evalResult_ = GetValue<int>("HKBF_{0}", buid_);
                         result_.Add(new DC9307MeasValuesObjectIconString()
                         {
                             Range = editkey_,
                             Groupe = Resources.REP_Evaluation,
                             Titel = Resources.REP_EvalResult,
-                            Value = (dummy == 1 ? Resources.REP_Ok : Resources.REP_Nok) + (y2Channel_ ? "" : " *"),
-                            Icon = dummy == 1 ? Resources.SmileyGreen : Resources.SmileyRed
+                            Value = (evalResult_ == 1 ? Resources.REP_Ok : Resources.REP_Nok) + (y2Channel_ ? "" : " *"),
+                            Icon = evalResult_ == 1 ? Resources.SmileyGreen : Resources.SmileyRed
                         });
 
                         //NIO Quote
@@ -2283,14 +2283,14 @@ namespace GALSAZA.Device.DC9307.Meas
                     if (y2Channel_)
                     {
                         //Auswerteergebnis
-                        int dummy = GetValue<int>("SBEF_{0}", buid_);
+                        int evalResult_ = GetValue<int>("SBEF_{0}", buid_);
                         result_.Add(new DC9307MeasValuesObjectIconString()
                         {
                             Range = editkey_,
                             Groupe = Resources.REP_Evaluation,
                             Titel = Resources.REP_EvalResult,
-                            Value = (dummy == 1 ? Resources.REP_Ok : Resources.REP_Nok) + (y2Channel_ ? "" : " *"),
-                            Icon = dummy == 1 ? Resources.SmileyGreen : Resources.SmileyRed
+                            Value = (evalResult_ == 1 ? Resources.REP_Ok : Resources.REP_Nok) + (y2Channel_ ? "" : " *"),
+                            Icon = evalResult_ == 1 ? Resources.SmileyGreen : Resources.SmileyRed
                         });
 
                         //NIO Quote
@@ -2727,31 +2727,31 @@ namespace GALSAZA.Device.DC9307.Meas
                     if (y2Channel_)
                     {
                         //Auswerteergebnis
-                        int dummy = GetValue<int>("DBEF_{0}", buid_);
+                        int evalResult_ = GetValue<int>("DBEF_{0}", buid_);
                         result_.Add(new DC9307MeasValuesObjectIconString()
                         {
                             Range = editkey_,
                             Groupe = Resources.REP_Evaluation,
                             Titel = Resources.REP_EvalResult,
-                            Value = (dummy == 1 ? Resources.REP_Ok : Resources.REP_Nok) + (y2Channel_ ? "" : " *"),
-                            Icon = dummy == 1 ? Resources.SmileyGreen : Resources.SmileyRed
+                            Value = (evalResult_ == 1 ? Resources.REP_Ok : Resources.REP_Nok) + (y2Channel_ ? "" : " *"),
+                            Icon = evalResult_ == 1 ? Resources.SmileyGreen : Resources.SmileyRed
                         });
                     }
-                    int dummy2 = GetValue<int>("DANI_{0}", buid_);
+                    int extremaCount_ = GetValue<int>("DANI_{0}", buid_);
                     result_.Add(new DC9307MeasValuesObjectInt()
                     {
                         Range = editkey_,
                         Groupe = Resources.REP_Evaluation,
                         Titel = Resources.REP_NumberOfMinimums,
-                        Value = dummy2
+                        Value = extremaCount_
                     });
-                    dummy2 = GetValue<int>("DANA_{0}", buid_);
+                    extremaCount_ = GetValue<int>("DANA_{0}", buid_);
                     result_.Add(new DC9307MeasValuesObjectInt()
                     {
                         Range = editkey_,
                         Groupe = Resources.REP_Evaluation,
                         Titel = Resources.REP_NumberOfMaximums,
-                        Value = dummy2
+                        Value = extremaCount_
                     });
                     x_ = GetValue<float>("DMII_{0}", buid_);
                     result_.Add(new DC9307MeasValuesObjectFloat()
@@ -2790,22 +2790,22 @@ namespace GALSAZA.Device.DC9307.Meas
                         Unit = u
                     });
                     //Minima
-                    dummy2 = GetValue<int>("DANI_{0}", buid_);
-                    if (dummy2 > 0)
+                    extremaCount_ = GetValue<int>("DANI_{0}", buid_);
+                    if (extremaCount_ > 0)
                     {
-                        float[] xk_dummy_ = GetValue<float[]>("DIXK_{0}", buid_);
-                        float[] yk_dummy_ = GetValue<float[]>("DIYK_{0}", buid_);
+                        float[] xk_ = GetValue<float[]>("DIXK_{0}", buid_);
+                        float[] yk_ = GetValue<float[]>("DIYK_{0}", buid_);
                         // Extremum points are listed only when both coordinate arrays exist and
                         // each holds exactly the reported count. A mismatch drops the whole list
                         // instead of listing a partial one.
-                        if (xk_dummy_ != null && yk_dummy_ != null && xk_dummy_.Length == dummy2 && yk_dummy_.Length == dummy2)
+                        if (xk_ != null && yk_ != null && xk_.Length == extremaCount_ && yk_.Length == extremaCount_)
                         {
-                            for (int y = 0; y < dummy2; y++)
+                            for (int y = 0; y < extremaCount_; y++)
                             {
                                 markerPoint = new CBCGChartMarkerPoint
                                 {
-                                    X = xk_dummy_[y],
-                                    Y = yk_dummy_[y],
+                                    X = xk_[y],
+                                    Y = yk_[y],
                                     IsY2 = Y2_Kanal3_8
                                 };
                                 result_.Add(new DC9307MeasValuesObjectXY
@@ -2813,8 +2813,8 @@ namespace GALSAZA.Device.DC9307.Meas
                                     Range = editkey_,
                                     Groupe = Resources.MeasValuesMinimaMaxima,
                                     Titel = string.Format("{0} {1}", Resources.MeasMinima, y + 1),
-                                    ValueX = xk_dummy_[y],
-                                    ValueY = yk_dummy_[y],
+                                    ValueX = xk_[y],
+                                    ValueY = yk_[y],
                                     UnitX = EinheitX,
                                     UnitY = u,
                                     GraphMarkers = new[] { markerPoint }
@@ -2823,19 +2823,19 @@ namespace GALSAZA.Device.DC9307.Meas
                         }
                     }
                     //Maxima
-                    dummy2 = GetValue<int>("DANA_{0}", buid_);
-                    if (dummy2 > 0)
+                    extremaCount_ = GetValue<int>("DANA_{0}", buid_);
+                    if (extremaCount_ > 0)
                     {
-                        float[] xk_dummy_ = GetValue<float[]>("DAXK_{0}", buid_);
-                        float[] yk_dummy_ = GetValue<float[]>("DAYK_{0}", buid_);
-                        if (xk_dummy_ != null && yk_dummy_ != null && xk_dummy_.Length == dummy2 && yk_dummy_.Length == dummy2)
+                        float[] xk_ = GetValue<float[]>("DAXK_{0}", buid_);
+                        float[] yk_ = GetValue<float[]>("DAYK_{0}", buid_);
+                        if (xk_ != null && yk_ != null && xk_.Length == extremaCount_ && yk_.Length == extremaCount_)
                         {
-                            for (int y = 0; y < dummy2; y++)
+                            for (int y = 0; y < extremaCount_; y++)
                             {
                                 markerPoint = new CBCGChartMarkerPoint
                                 {
-                                    X = xk_dummy_[y],
-                                    Y = yk_dummy_[y],
+                                    X = xk_[y],
+                                    Y = yk_[y],
                                     IsY2 = Y2_Kanal3_8
                                 };
                                 result_.Add(new DC9307MeasValuesObjectXY
@@ -2843,8 +2843,8 @@ namespace GALSAZA.Device.DC9307.Meas
                                     Range = editkey_,
                                     Groupe = Resources.MeasValuesMinimaMaxima,
                                     Titel = string.Format("{0} {1}", Resources.MeasMaxima, y + 1),
-                                    ValueX = xk_dummy_[y],
-                                    ValueY = yk_dummy_[y],
+                                    ValueX = xk_[y],
+                                    ValueY = yk_[y],
                                     UnitX = EinheitX,
                                     UnitY = u,
                                     GraphMarkers = new[] { markerPoint }
