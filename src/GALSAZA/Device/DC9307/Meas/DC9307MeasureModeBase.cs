@@ -706,8 +706,7 @@ namespace GALSAZA.Device.DC9307.Meas
         public bool ExecuteReadCommand(IBCCCommunicationProtocol protocol, string command, out string payLoad)
         {
             payLoad = string.Empty;
-            bool boolResult = protocol.SendCommand(command);
-            if (!boolResult)
+            if (!protocol.SendCommand(command))
             {
                 FireErrorEvent(protocol.ErrorCode);
                 return false;
