@@ -363,7 +363,7 @@ namespace GALSAZA.Device.DC9307.Meas
             else
             {
                 if (MeasParameter.DADA != null)
-                    MeasParameter.Info_Date = MeasParameter.DADA.Time; // #513: Using logged date as measurment timestamp
+                    MeasParameter.Info_Date = MeasParameter.DADA.Time; // Using logged date as measurment timestamp
 
                 MeasParameter.ReadOutDuration = MeasdataDuration;
                 MeasParameter.Info_Ident = "9307";
