@@ -285,8 +285,8 @@ namespace GALSAZA.Device.DC9307.Communication
             this._strbSendBuilder.Append(testString);
 
 
-            bool protokol = false;
-            protokol = protocol.SendCommand(this._strbSendBuilder.ToString());
+            bool sent = false;
+            sent = protocol.SendCommand(this._strbSendBuilder.ToString());
 
             // No channel found
             if (protocol.ErrorCode == EBCCCommunicationErrors.SendNoChannel)
@@ -304,10 +304,10 @@ namespace GALSAZA.Device.DC9307.Communication
 
             this._strbSendBuilder.Clear();
             this._strbSendBuilder.Append(readData);
-            protokol = protocol.SendCommand(this._strbSendBuilder.ToString());
+            sent = protocol.SendCommand(this._strbSendBuilder.ToString());
 
             // No channel found
-            if ((protokol == false) && ((protocol.ErrorCode == EBCCCommunicationErrors.SendNoChannel) || (protocol.ErrorCode == EBCCCommunicationErrors.ReceiverNoChannel)))
+            if ((sent == false) && ((protocol.ErrorCode == EBCCCommunicationErrors.SendNoChannel) || (protocol.ErrorCode == EBCCCommunicationErrors.ReceiverNoChannel)))
             {
                 if (this.ProgressForm != null)
                     this.SetProgressError(Resources.ErrorMessageNoTedsConnected);
@@ -318,7 +318,7 @@ namespace GALSAZA.Device.DC9307.Communication
             }
 
             // Test teds
-            if (protokol == false)
+            if (sent == false)
             {
                 this.SetProgressError(protocol.ErrorCode);
             }
@@ -347,7 +347,7 @@ namespace GALSAZA.Device.DC9307.Communication
                 }
             }
 
-            return protokol;
+            return sent;
         }
 
         internal bool WriteTedsParameterToDevice(IBCCCommunicationProtocol protocol, CBD9307Device device, int kanal, Para_9307_TEDS_Parameter parameter)
@@ -742,10 +742,10 @@ namespace GALSAZA.Device.DC9307.Communication
 
                 var commandString = String.Format(attributCom.Command, "?");
                 //Communication
-                var protocol = this.Protocol.SendCommand(commandString);
+                var sent = this.Protocol.SendCommand(commandString);
 
                 //Value to Property setzen
-                if (protocol)
+                if (sent)
                 {
                     var setPropOk = SetReadValueToProperty(_parameter, propEx, Protocol.Payload);
 
@@ -820,9 +820,9 @@ namespace GALSAZA.Device.DC9307.Communication
 
                     var commandString = String.Format(propEx.AttributCom.Command, "?", iPartyNr);
                     //Communication
-                    var protocol = this.Protocol.SendCommand(commandString);
+                    var sent = this.Protocol.SendCommand(commandString);
                     //Value to Property setzen
-                    if (protocol)
+                    if (sent)
                     {
                         var setPropOk = SetReadValueToProperty(prog, propEx, Protocol.Payload);
                         if (!setPropOk)
@@ -898,10 +898,10 @@ namespace GALSAZA.Device.DC9307.Communication
 
                 var commandString = string.Format("PNAM? {0}", iPartyNr);
                 //Communication
-                var protocol = this.Protocol.SendCommand(commandString);
+                var sent = this.Protocol.SendCommand(commandString);
 
                 //Value to Property setzen
-                if (protocol)
+                if (sent)
                 {
                     // The literal "ProgName" is the name the device reports for an untouched
                     // program slot. Any other answer marks the program as changed and queues it to
@@ -934,10 +934,10 @@ namespace GALSAZA.Device.DC9307.Communication
 
                 var commandString = string.Format("PNAM? {0}", iPartyNr);
                 //Communication
-                var protocol = this.Protocol.SendCommand(commandString);
+                var sent = this.Protocol.SendCommand(commandString);
 
                 //Value to Property setzen
-                if (protocol)
+                if (sent)
                 {
                     result.Add(iPartyNr, this.Protocol.Payload);
                 }
@@ -1249,8 +1249,8 @@ namespace GALSAZA.Device.DC9307.Communication
 
                 AppendWriteValueFromProperty(_parameterProgram, propEx, _strbSendBuilder);
 
-                var protocol = this.Protocol.SendCommand(_strbSendBuilder.ToString());
-                if (!protocol)
+                var sent = this.Protocol.SendCommand(_strbSendBuilder.ToString());
+                if (!sent)
                 {
                     this.SetProgressError(this.Protocol.ErrorCode);
                 }
@@ -1309,9 +1309,9 @@ namespace GALSAZA.Device.DC9307.Communication
 
                 var commandString = string.Format(propEx.AttributCom.Command, "?", _parameterProgram.ProgNo);
                 //Communication
-                var protocol = this.Protocol.SendCommand(commandString);
+                var sent = this.Protocol.SendCommand(commandString);
                 //Value to Property setzen
-                if (protocol)
+                if (sent)
                 {
                     var setPropOk = SetReadValueToProperty(_parameterProgram, propEx, Protocol.Payload);
                     if (!setPropOk)
@@ -1375,8 +1375,8 @@ namespace GALSAZA.Device.DC9307.Communication
                 AppendWriteValueFromProperty(_parameter, propEx, this._strbSendBuilder);
 
                 //Communication
-                var protocol = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
-                if (!protocol)
+                var sent = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
+                if (!sent)
                 {
                     // Failed MENU commands are ignored and not counted as transfer errors.
                     if (!this._strbSendBuilder.ToString().StartsWith("MENU"))
@@ -1436,8 +1436,8 @@ namespace GALSAZA.Device.DC9307.Communication
                         this.AppendWriteValueFromProperty(prog, propEx, this._strbSendBuilder);
 
                         //Communication
-                        var protocol = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
-                        if (!protocol)
+                        var sent = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
+                        if (!sent)
                         {
                             this.SetProgressError(this.Protocol.ErrorCode);
                         }
@@ -1446,9 +1446,9 @@ namespace GALSAZA.Device.DC9307.Communication
                     {
                         var value = this.GetWriteDataFromProperty(prog, propEx);
 
-                        var protocol = this.Protocol.SendData(this._strbSendBuilder.ToString(), value);
+                        var sent = this.Protocol.SendData(this._strbSendBuilder.ToString(), value);
 
-                        if (!protocol)
+                        if (!sent)
                         {
                             this.SetProgressError(this.Protocol.ErrorCode);
                         }
