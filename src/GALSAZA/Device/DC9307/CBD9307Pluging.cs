@@ -950,8 +950,8 @@ namespace GALSAZA.Device.DC9307
                 }
                 if (optionError)
                 {
-                    var result2= MessageBox.Show( Properties.Resources.CheckParameterOptionCardMessage1 , Properties.Resources.CheckParameterOptionCardTitle1 , MessageBoxButtons.YesNo, MessageBoxIcon.Warning);;
-                    if (result2 != DialogResult.Yes) return false;
+                    var result= MessageBox.Show( Properties.Resources.CheckParameterOptionCardMessage1 , Properties.Resources.CheckParameterOptionCardTitle1 , MessageBoxButtons.YesNo, MessageBoxIcon.Warning);;
+                    if (result != DialogResult.Yes) return false;
                 }
             }
             return true;
@@ -1151,8 +1151,8 @@ namespace GALSAZA.Device.DC9307
         /// <remarks></remarks>
         public override bool ShowDeviceSpsIoForm(IBCDDevice device)
         {
-            var formParameter = new SpsIoForm(device, this);
-            formParameter.ShowDialog();
+            var formSpsIo = new SpsIoForm(device, this);
+            formSpsIo.ShowDialog();
 
             return true;
 
@@ -1215,8 +1215,8 @@ namespace GALSAZA.Device.DC9307
         /// <remarks></remarks>
         public override bool ShowClockSyncForm(IBCDDevice device)
         {
-            var formErrorLog = new ClockSyncForm(device, this);
-            formErrorLog.ShowDialog();
+            var formClockSync = new ClockSyncForm(device, this);
+            formClockSync.ShowDialog();
 
             return true;
         }
@@ -1519,9 +1519,9 @@ namespace GALSAZA.Device.DC9307
         
         public override IBCPProtocolFileContentData ReadProtocolFileContentData(string filename)
         {
-            var obj = new DC9307ProtocolFileContentData();
-            obj.ReadData(filename);
-            return obj;
+            var contentData = new DC9307ProtocolFileContentData();
+            contentData.ReadData(filename);
+            return contentData;
         }
 
         #endregion
