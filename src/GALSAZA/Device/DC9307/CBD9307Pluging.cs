@@ -176,7 +176,7 @@ namespace GALSAZA.Device.DC9307
                             string message = 
                                 string.Format(GALSAZA.Device.DC9307.Properties.Resources.ErrorDetectedDeviceMessage, device.Serial, protocol.Payload.Trim()); 
 
-                            var diaRes = MessageBox.Show(message, GALSAZA.Device.DC9307.Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(message, GALSAZA.Device.DC9307.Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         return false;
                     }
@@ -673,8 +673,7 @@ namespace GALSAZA.Device.DC9307
               deviceId = string.Format("[{0}]",((D9307Parameter)parameter).Buid_Serial) ;
             }
             save.FileName = string.Format(@"{0}_{1}{2}.{3}", sDateTime, "Backup", deviceId, filter.FileDefaultExt);
-            DialogResult temp = save.ShowDialog();
-            if (temp == DialogResult.Cancel) return false;
+            if (save.ShowDialog() == DialogResult.Cancel) return false;
             #endregion
 
             return this.SaveDeviceParameterObjectToFile(parameter, save.FileName);
@@ -707,9 +706,7 @@ namespace GALSAZA.Device.DC9307
                 DefaultExt = filter.FileDefaultExt,
                 InitialDirectory = AppContext.ApplicationSettings.DirectoryParam
             };
-            DialogResult res = open.ShowDialog();
-
-            if (res == DialogResult.Cancel) return null;
+            if (open.ShowDialog() == DialogResult.Cancel) return null;
             return LoadDeviceParameterObjectFromFile(open.FileName);
         }  
 
@@ -731,9 +728,7 @@ namespace GALSAZA.Device.DC9307
             string sMax = pproviderIni.ReadValue<string>("PROGRAMS", "MAXCOUNT", "32", fileNameWithPath);
             int maxProg = 32;
             int.TryParse(sMax, out maxProg);
-            D9307Parameter paraTemp = D9307Parameter.CreateNewParameterObject(AppContext, maxProg);
-
-            return paraTemp;
+            return D9307Parameter.CreateNewParameterObject(AppContext, maxProg);
         }
 
         /// <summary>
@@ -843,7 +838,7 @@ namespace GALSAZA.Device.DC9307
             using (var protocol = this.GetCommunicationProtocol(device.CommunicationSettings, thisDevice))
                 using (var dc9307ReadWriteParameter = AppContext.GetService<DC9307ReadWriteParameter>())
                 {
-                    bool ok = dc9307ReadWriteParameter.ReadParameterProgramOnlyFromDevice(protocol,thisDevice, parameter,progNo);
+                    dc9307ReadWriteParameter.ReadParameterProgramOnlyFromDevice(protocol,thisDevice, parameter,progNo);
                 }
             return parameter.Programs[progNo];
 
