@@ -189,16 +189,16 @@ namespace GALSAZA.Device.DC9307.Communication
                         if (!commandSuccess || protocol.ErrorCode != EBCCCommunicationErrors.None)
                             return false;
                         // Ethernet/IP Antwort: 12,Konfigurationsmethode: 1=intern, 2=statisch,IP-Adresse,Subnet Mask,Gateway-IP
-                        string[] tmp = protocol.Payload.Split(new char[] { ',' });
+                        string[] ethernetIpFields = protocol.Payload.Split(new char[] { ',' });
                         // Answers with fewer than five fields leave the stored Ethernet/IP values
                         // unchanged without reporting a failure.
-                        if (tmp.Length >= 5)
+                        if (ethernetIpFields.Length >= 5)
                         {
-                            ((CBD9307Device)device).EtherNetIpVersion = tmp[0];
-                            ((CBD9307Device)device).EtherNetIpConfiguration = tmp[1];
-                            ((CBD9307Device)device).EtherNetIpAddress = tmp[2];
-                            ((CBD9307Device)device).EtherNetIpSubnetMask = tmp[3];
-                            ((CBD9307Device)device).EtherNetIpGatewayIp = tmp[4];
+                            ((CBD9307Device)device).EtherNetIpVersion = ethernetIpFields[0];
+                            ((CBD9307Device)device).EtherNetIpConfiguration = ethernetIpFields[1];
+                            ((CBD9307Device)device).EtherNetIpAddress = ethernetIpFields[2];
+                            ((CBD9307Device)device).EtherNetIpSubnetMask = ethernetIpFields[3];
+                            ((CBD9307Device)device).EtherNetIpGatewayIp = ethernetIpFields[4];
                         }
                         break;
                     case "3":
@@ -206,16 +206,16 @@ namespace GALSAZA.Device.DC9307.Communication
                         if (!commandSuccess || protocol.ErrorCode != EBCCCommunicationErrors.None)
                             return false;
                         // PROFINET-Antwort: 12, Device Name, IP-Adresse, Subnet Mask, Gateway-IP
-                        string[] tmpPn = protocol.Payload.Split(new char[] { ',' });
+                        string[] profinetFields = protocol.Payload.Split(new char[] { ',' });
                         // Answers with fewer than five fields leave the stored PROFINET values
                         // unchanged without reporting a failure.
-                        if (tmpPn.Length >= 5)
+                        if (profinetFields.Length >= 5)
                         {
-                            ((CBD9307Device)device).ProfinetVersion = tmpPn[0];
-                            ((CBD9307Device)device).ProfinetDeviceName = tmpPn[1];
-                            ((CBD9307Device)device).ProfinetIpAddress = tmpPn[2];
-                            ((CBD9307Device)device).ProfinetSubnetMask = tmpPn[3];
-                            ((CBD9307Device)device).ProfinetGatewayIp = tmpPn[4];
+                            ((CBD9307Device)device).ProfinetVersion = profinetFields[0];
+                            ((CBD9307Device)device).ProfinetDeviceName = profinetFields[1];
+                            ((CBD9307Device)device).ProfinetIpAddress = profinetFields[2];
+                            ((CBD9307Device)device).ProfinetSubnetMask = profinetFields[3];
+                            ((CBD9307Device)device).ProfinetGatewayIp = profinetFields[4];
                         }
                         break;
                 }
@@ -305,37 +305,37 @@ namespace GALSAZA.Device.DC9307.Communication
 
             #endregion
             // BUID-Antwort: Type,Serial,Version,VTPGOption,Calber,CalberOption,MAC,IP,Subnet,Gateway,Add-Port,Station-ID,EthernetMaster,Event-Counter,3,0,0,0,0,0
-            var tmp = buidPayLoad.Split(new char[] { ',' });
+            var buidFields = buidPayLoad.Split(new char[] { ',' });
             // BUID answers with fewer than 22 comma-separated fields leave the device unchanged
             // and return false; indices up to 21 are read below.
-            if (tmp.Length < 22)
+            if (buidFields.Length < 22)
                 return false;
-            device.Serial = tmp[1].TrimEnd();
-            device.VersionSoftware = tmp[2];
+            device.Serial = buidFields[1].TrimEnd();
+            device.VersionSoftware = buidFields[2];
             device.Is128Version = device.VersionSoftware.EndsWith("128)");
             // The version field must carry six digits starting at index 1; Substring throws if it
             // is shorter and Int32.Parse throws if they are not digits, so a malformed BUID answer
             // raises instead of returning false.
             device.VersionAsInt = Int32.Parse(device.VersionSoftware.Substring(1, 6));
-            device.VersionBoot = tmp[3];
-            device.IdentificationFieldbus = tmp[4];
-            device.VersionFieldbus = (tmp[6] != "0") ? tmp[5] : "---";
-            device.Option = tmp[6];
-            device.CalibrationDate = tmp[7];
-            device.CalibrationDateOption = (tmp[4] != "0") ? tmp[8] : "---";
-            device.MacAddress = tmp[9];
-            device.IpAddress = tmp[10].ToIPAddress();
-            device.Subnet = tmp[11].ToIPAddress();
-            device.Gateway = tmp[12].ToIPAddress();
-            device.UdpPort = int.Parse(tmp[13]);
-            device.StationName = tmp[14];
-            device.EthernetMaster = System.Net.IPAddress.Parse(tmp[15]);
-            device.Kommunikationszaehler = int.Parse(tmp[16]);
-            device.SpecialByte1 = byte.Parse(tmp[17]);
-            device.SpecialByte2 = byte.Parse(tmp[18]);
-            device.SpecialByte3 = byte.Parse(tmp[19]);
-            device.SpecialByte4 = byte.Parse(tmp[20]);
-            device.SpecialByte5 = byte.Parse(tmp[21]);
+            device.VersionBoot = buidFields[3];
+            device.IdentificationFieldbus = buidFields[4];
+            device.VersionFieldbus = (buidFields[6] != "0") ? buidFields[5] : "---";
+            device.Option = buidFields[6];
+            device.CalibrationDate = buidFields[7];
+            device.CalibrationDateOption = (buidFields[4] != "0") ? buidFields[8] : "---";
+            device.MacAddress = buidFields[9];
+            device.IpAddress = buidFields[10].ToIPAddress();
+            device.Subnet = buidFields[11].ToIPAddress();
+            device.Gateway = buidFields[12].ToIPAddress();
+            device.UdpPort = int.Parse(buidFields[13]);
+            device.StationName = buidFields[14];
+            device.EthernetMaster = System.Net.IPAddress.Parse(buidFields[15]);
+            device.Kommunikationszaehler = int.Parse(buidFields[16]);
+            device.SpecialByte1 = byte.Parse(buidFields[17]);
+            device.SpecialByte2 = byte.Parse(buidFields[18]);
+            device.SpecialByte3 = byte.Parse(buidFields[19]);
+            device.SpecialByte4 = byte.Parse(buidFields[20]);
+            device.SpecialByte5 = byte.Parse(buidFields[21]);
 
             return true;
         }
@@ -347,15 +347,15 @@ namespace GALSAZA.Device.DC9307.Communication
 
             #endregion
             // HOST-Antwort: 1,0.0.0.0,1,192.168.111.100,0,0.0.0.0
-            var tmp = hostPayload.Split(new char[] { ',' });
-            if (tmp.Length < 6)
+            var hostFields = hostPayload.Split(new char[] { ',' });
+            if (hostFields.Length < 6)
                 return false;
-            device.HostIpLimit1 = (tmp[0] == "1");
-            device.HostLimitIpAddress1 = tmp[1].ToIPAddress();
-            device.HostIpLimit2 = (tmp[2] == "1");
-            device.HostLimitIpAddress2 = tmp[3].ToIPAddress();
-            device.HostIpLimit3 = (tmp[4] == "1");
-            device.HostLimitIpAddress3 = tmp[5].ToIPAddress();
+            device.HostIpLimit1 = (hostFields[0] == "1");
+            device.HostLimitIpAddress1 = hostFields[1].ToIPAddress();
+            device.HostIpLimit2 = (hostFields[2] == "1");
+            device.HostLimitIpAddress2 = hostFields[3].ToIPAddress();
+            device.HostIpLimit3 = (hostFields[4] == "1");
+            device.HostLimitIpAddress3 = hostFields[5].ToIPAddress();
             return true;
         }
 
