@@ -33,8 +33,8 @@ namespace GALSAZA.Device.DC9307.Communication {
             try {
                     if (device == null) throw new Exception("device is null");
 
-                    var retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    var startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     changed = true;
                     result = protocol.SendCommand("MEFR! 0");
@@ -65,9 +65,9 @@ namespace GALSAZA.Device.DC9307.Communication {
                         float val;
                         // The device answers with invariant culture numbers, so parsing must not
                         // use the UI culture.
-                        bool retVal2 = float.TryParse(payload, NumberStyles.Float,
+                        bool parsed = float.TryParse(payload, NumberStyles.Float,
                             NumberFormatInfo.InvariantInfo, out val);
-                        if (!retVal2) throw new Exception($"Parsing '{payload}'");
+                        if (!parsed) throw new Exception($"Parsing '{payload}'");
 
                         // Assigning to NumericUpDown.Value throws if the value lies outside
                         // Minimum..Maximum; that exception lands in the catch below, which
@@ -115,8 +115,8 @@ namespace GALSAZA.Device.DC9307.Communication {
                 string payload;
                     if (device == null) throw new Exception("device is null");
 
-                    var retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    var startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     retval = protocol.SendCommand("MEFR! 0",1);
                     if (!retval) throw new Exception(protocol.CurrentCommand);
@@ -151,7 +151,7 @@ namespace GALSAZA.Device.DC9307.Communication {
         /// value was read and parsed into val; val is left unchanged otherwise.
         /// </summary>
         public bool TeachInProgramChannelValue( D9307ParameterProgram programModelOriginal,  D9307ParameterProgram programModelChanged, CBD9307Device device, int channel, bool upper, ref float val) {
-            bool val2 = false;
+            bool valueRead = false;
             bool result = false;
             string payload = "";
             var plugIn = device.AppContext.GetService<CBD9307Pluging>();
@@ -159,8 +159,8 @@ namespace GALSAZA.Device.DC9307.Communication {
             try {
                     if (device == null) throw new Exception("device is null");
 
-                    var retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    var startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     result = protocol.SendCommand("MEFR! 0",1);
                     if (!result) throw new Exception(protocol.CurrentCommand);
@@ -182,8 +182,8 @@ namespace GALSAZA.Device.DC9307.Communication {
                     device.CommunicationSettings.Timeout = 3000;
                     protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device);
 
-                    retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     var kana = programModelChanged.GetValue<int>($"KANA_{(channel == 0 ? "X" : $"Y{channel}")}");
                     // The KANA value selects the sensor specific preparation command sent before
@@ -216,19 +216,19 @@ namespace GALSAZA.Device.DC9307.Communication {
                         device.CommunicationSettings.Timeout = originalTimeout;
                         protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device);
 
-                        retVal = protocol.StartCommunication();
-                        if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                        startState = protocol.StartCommunication();
+                        if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
 
-                        float val3;
-                        bool retVal2 = float.TryParse(payload, NumberStyles.Float, NumberFormatInfo.InvariantInfo, out val3);
-                        if (!retVal2) throw new Exception($"Parsing '{payload}'");
+                        float parsedValue;
+                        bool parsed = float.TryParse(payload, NumberStyles.Float, NumberFormatInfo.InvariantInfo, out parsedValue);
+                        if (!parsed) throw new Exception($"Parsing '{payload}'");
 
-                        if (retVal2) {
-                            val = val3;
-                            val2 = true;
+                        if (parsed) {
+                            val = parsedValue;
+                            valueRead = true;
                         }
-                        else val2 = false;
+                        else valueRead = false;
                     }
 
                     // Runs whether or not the operator pressed OK, so PIKZ is set back to 1.
@@ -248,7 +248,7 @@ namespace GALSAZA.Device.DC9307.Communication {
             finally {
                 if (protocol != null) protocol.Dispose();
             }
-            return val2;
+            return valueRead;
         }
 
         /// <summary>
@@ -262,8 +262,8 @@ namespace GALSAZA.Device.DC9307.Communication {
             try {
                     if (device == null) throw new Exception("device is null");
 
-                    var retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    var startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     retval = protocol.SendCommand("MEFR! 0", 1);
                     if (!retval) throw new Exception(protocol.CurrentCommand);
@@ -276,8 +276,8 @@ namespace GALSAZA.Device.DC9307.Communication {
                     device.CommunicationSettings.Timeout = 3000;
                     protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device);
 
-                    retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
 
                     retval = protocol.SendCommand($"ELSD! {channel}");
@@ -287,8 +287,8 @@ namespace GALSAZA.Device.DC9307.Communication {
                     device.CommunicationSettings.Timeout = originalTimeout;
                     protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device);
 
-                    retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
 
                     retval = protocol.SendCommand($"EPAR? {channel}", 1);
@@ -331,8 +331,8 @@ namespace GALSAZA.Device.DC9307.Communication {
             try {
                     if (device == null) throw new Exception("device is null");
 
-                    var retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    var startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     DC9307ReadWriteParameter rw = new DC9307ReadWriteParameter();
                     Para_9307_TEDS parTeds = new Para_9307_TEDS();
@@ -361,8 +361,8 @@ namespace GALSAZA.Device.DC9307.Communication {
                     device.CommunicationSettings.Timeout = 5000;
                     protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device);
 
-                    retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     string msg = "-";
                     result = protocol.SendCommand($"ABGL! 1");
@@ -445,8 +445,8 @@ namespace GALSAZA.Device.DC9307.Communication {
                     device.CommunicationSettings.Timeout = originalTimeout;
                     protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device);
 
-                    retVal = protocol.StartCommunication();
-                    if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
+                    startState = protocol.StartCommunication();
+                    if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) throw new Exception("StartCommunication");
 
                     // The parameters the device now holds are read into the changed model before
                     // the original model is written back.
