@@ -38,8 +38,8 @@ namespace GALSAZA.Device.DC9307.Communication {
             List<List<byte>> strYValY2ToSend;
             converter.ConvertPointsToDeviceByteList(refencePointsY2, out strXValY2ToSend, out strYValY2ToSend);
 
-            var retVal = protocol.StartCommunication();
-            if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) return false;
+            var startState = protocol.StartCommunication();
+            if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) return false;
 
             var command = $"RFAW! {programmNumber},{(showReferencCurve ? "1" : "0")},{refencePointsY1.Count},{refencePointsY2.Count}";
             var success = protocol.SendCommand(command);
@@ -74,8 +74,8 @@ namespace GALSAZA.Device.DC9307.Communication {
             refencePointsY1 = null;
             refencePointsY2 = null;
 
-            var retVal = protocol.StartCommunication();
-            if (retVal != Core.Communication.Enums.EBCCCommunicationErrors.None) return false;
+            var startState = protocol.StartCommunication();
+            if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) return false;
 
             string jsonReferenceComposite;
             // The RFAW answer is read to keep the command sequence complete, but its payload is
