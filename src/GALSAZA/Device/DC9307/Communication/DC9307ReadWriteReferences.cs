@@ -112,8 +112,7 @@ namespace GALSAZA.Device.DC9307.Communication {
         #region helper
 
         private bool ExecuteSendDataCommand(IBCCCommunicationProtocol protocol, string command, List<List<byte>> dataToSend) {
-            var success = protocol.SendData(command, dataToSend);
-            return success;
+            return protocol.SendData(command, dataToSend);
         }
 
         /// <summary>
