@@ -48,8 +48,8 @@ namespace GALSAZA.Device.DC9307.Communication
 
       // Conversion happens before the connection starts, so bad input fails without talking to the
       // device.
-      var connected = protocol.StartCommunication();
-      if (connected != EBCCCommunicationErrors.None)
+      var startState = protocol.StartCommunication();
+      if (startState != EBCCCommunicationErrors.None)
         return false;
 
       // RFAW! announces the program, the display flag and both point counts; the following data
@@ -108,9 +108,9 @@ namespace GALSAZA.Device.DC9307.Communication
 
       bool result;
 
-      var connected = protocol.StartCommunication();
+      var startState = protocol.StartCommunication();
 
-      if (connected != EBCCCommunicationErrors.None)
+      if (startState != EBCCCommunicationErrors.None)
         return false;
 
       // Each read result is checked; the first failed read stops the sequence and returns false.
