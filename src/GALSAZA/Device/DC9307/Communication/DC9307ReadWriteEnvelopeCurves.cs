@@ -158,8 +158,7 @@ namespace GALSAZA.Device.DC9307.Communication
 
     private bool ExecuteSendDataCommand(IBCCCommunicationProtocol protocol, string command, List<List<byte>> dataToSend)
     {
-      var isSend = protocol.SendData(command, dataToSend);
-      return isSend;
+      return protocol.SendData(command, dataToSend);
     }
 
     /// <summary>
