@@ -699,7 +699,7 @@ namespace GALSAZA.Device.DC9307.Communication
 
         private bool DoReadMeasResultsFromDevice(DC9307MeasParameter measParameter)
         {
-            IBCRPropertyInfoEx d = null;
+            IBCRPropertyInfoEx propEx = null;
             string cmd;
             ABCRPropertyAttributeCommunication attributeCom = null;
             var shouldResd = false;
@@ -755,10 +755,10 @@ namespace GALSAZA.Device.DC9307.Communication
                     {
                         // Komplette Information in Variable packen
                         iCurrentIndex = _lstProbertyInfoExMeasResult.IndexOf(pinfo);
-                        d = _lstProbertyInfoExMeasResult[iCurrentIndex];
+                        propEx = _lstProbertyInfoExMeasResult[iCurrentIndex];
                         // Lies die Daten des Gerätes in PropertyInfo ein
 
-                        readOk = SetReadValueToProperty(measParameter, d, Protocol.Payload);
+                        readOk = SetReadValueToProperty(measParameter, propEx, Protocol.Payload);
                         if (!readOk)
                         {
                             SetProgressError(EBCCCommunicationErrors.WriteReadError);
@@ -793,7 +793,7 @@ namespace GALSAZA.Device.DC9307.Communication
         private void DoReadMeasLoggerFromDevice(int programNo, int dataSetNo, DC9307MeasParameter measParameter,
             IEnumerable<IBCRPropertyInfoEx> lstPropertysToResdFormDevice)
         {
-            IBCRPropertyInfoEx d = null;
+            IBCRPropertyInfoEx propEx = null;
             ABCRPropertyAttributeCommunication attributeCom = null;
             var iCurrentIndex = 0;
             var shouldResd = false;
@@ -849,7 +849,7 @@ namespace GALSAZA.Device.DC9307.Communication
                 }
                 // Komplette Information in Variable packen
                 iCurrentIndex = lstPropertysToResdFormDevice.ToList().IndexOf(pinfo);
-                d = lstPropertysToResdFormDevice.Where((p, i) => i == iCurrentIndex).ElementAt(0);
+                propEx = lstPropertysToResdFormDevice.Where((p, i) => i == iCurrentIndex).ElementAt(0);
 
                 cmd = string.Empty;
                 if (attributeCom.IsMeasloggerChannel)
@@ -872,7 +872,7 @@ namespace GALSAZA.Device.DC9307.Communication
                 if (cOk)
                 {
                     // Lies die Daten des Gerätes in PropertyInfo ein
-                    readOk = SetReadValueToProperty(measParameter, d, Protocol.Payload);
+                    readOk = SetReadValueToProperty(measParameter, propEx, Protocol.Payload);
                     if (!readOk)
                     {
                         SetProgressError(EBCCCommunicationErrors.WriteReadError);
