@@ -804,10 +804,7 @@ namespace GALSAZA.Device.DC9307.Communication
 
             if (programNo == -1)
             {
-                var testcmd = "PRNR?";
-                var testcOk = Protocol.SendCommand(testcmd);
-
-                if (testcOk)
+                if (Protocol.SendCommand("PRNR?"))
                 {
                     // die aktuelle Programmnummer ist bekannt
                     var parsOk = int.TryParse(Protocol.Payload, out var tmpiProgNo);
