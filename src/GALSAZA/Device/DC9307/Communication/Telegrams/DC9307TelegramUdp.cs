@@ -108,12 +108,12 @@ namespace GALSAZA.Device.DC9307.Communication.Telegrams
             //  für Encoding und Decoding eindeutige Werte garantieren
             var useEncodeInvert = !encode;
             var encoder = new List<byte>(3);
-            byte num;
+            byte keyIndex;
 
-            for (num = 0; num < 3; num++)
+            for (keyIndex = 0; keyIndex < 3; keyIndex++)
             {
-                encoder.AddRange(Encoder.GetBytes(DeviceSerial.Substring(5 - num, 1)));
-                encoder[num] += 63;
+                encoder.AddRange(Encoder.GetBytes(DeviceSerial.Substring(5 - keyIndex, 1)));
+                encoder[keyIndex] += 63;
             }
 
             // Encodiert bzw. decodiert die Nutzlast
@@ -368,12 +368,12 @@ namespace GALSAZA.Device.DC9307.Communication.Telegrams
                     var payloadLength = data.Length;
                     data = DataByteListRead.PayloadCleared(1, payloadLength);
                     var headerEndenAr = data.Split(new char[] { ',' });
-                    var hvz = 0;
+                    var headerLength = 0;
                     for (var i = 0; i < 4; i++)
                     {
-                        hvz += headerEndenAr[i].Length + 1;
+                        headerLength += headerEndenAr[i].Length + 1;
                     }
-                    SlstPayload.Add(itemNumber, data.Substring(System.Math.Min(hvz, data.Length)));
+                    SlstPayload.Add(itemNumber, data.Substring(System.Math.Min(headerLength, data.Length)));
                 }
                 else
                 {
