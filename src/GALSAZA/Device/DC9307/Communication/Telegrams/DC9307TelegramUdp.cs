@@ -316,7 +316,7 @@ namespace GALSAZA.Device.DC9307.Communication.Telegrams
                 var iKomma = 0;
                 for (var j = 0; j < DataByteListRead.Count; j++)
                 {
-                    if (DataByteListRead[j] == 44)
+                    if (DataByteListRead[j] == (byte)EBCCControlChars.KOMMA)
                     {
                         iKomma += 1;
                         iCnt = j;
