@@ -20,8 +20,8 @@ namespace GALSAZA.Device.DC9307.Report
 {
     internal class DC9307PrintParameter : CBCFServiceBase
     {
-        private CBCRReportMainCategory main1;
-        private CBCRReportSubCategory sub1;
+        private CBCRReportMainCategory currentMainCategory;
+        private CBCRReportSubCategory currentSubCategory;
         private CBCRReportObject prnObj;
 
         internal bool PrintParameter(Control caller, IBCPDeviceParameters parameter, bool designer, bool preselect, string pathfilename)
@@ -1039,56 +1039,56 @@ namespace GALSAZA.Device.DC9307.Report
         /// </summary>
         private void GetWindowEntriesExits(int window, ref string entries, ref string exits)
         {
-            bool b = false;
+            bool sideEnabled = false;
             entries = string.Empty;
             exits = string.Empty;
 
-            b = GetValue<bool>("FEAU_{0}_EL", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_EL", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Left;
             }
-            b = GetValue<bool>("FEAU_{0}_ER", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_ER", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Right;
             }
-            b = GetValue<bool>("FEAU_{0}_EU", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_EU", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Lower;
             }
-            b = GetValue<bool>("FEAU_{0}_EO", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_EO", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Upper;
             }
             if (entries == string.Empty) entries = Resources._OPTION_OFF_;
 
-            b = GetValue<bool>("FEAU_{0}_AL", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_AL", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Left;
             }
-            b = GetValue<bool>("FEAU_{0}_AR", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_AR", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Right;
             }
-            b = GetValue<bool>("FEAU_{0}_AU", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_AU", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Lower;
             }
-            b = GetValue<bool>("FEAU_{0}_AO", window.ToString("00"));
-            if (b)
+            sideEnabled = GetValue<bool>("FEAU_{0}_AO", window.ToString("00"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Upper;
@@ -1101,32 +1101,32 @@ namespace GALSAZA.Device.DC9307.Report
         /// </summary>
         private void GetTrapezWindowXEntriesExits(int window, ref string entries, ref string exits)
         {
-            bool b = false;
+            bool sideEnabled = false;
             entries = string.Empty;
             exits = string.Empty;
 
-            b = GetValue<bool>("TXEA_{0}_EL", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TXEA_{0}_EL", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Left;
             }
-            b = GetValue<bool>("TXEA_{0}_ER", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TXEA_{0}_ER", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Right;
             }
             if (entries == string.Empty) entries = Resources._OPTION_OFF_;
 
-            b = GetValue<bool>("TXEA_{0}_AL", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TXEA_{0}_AL", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Left;
             }
-            b = GetValue<bool>("TXEA_{0}_AR", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TXEA_{0}_AR", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Right;
@@ -1139,32 +1139,32 @@ namespace GALSAZA.Device.DC9307.Report
         /// </summary>
         private void GetTrapezWindowYEntriesExits(int window, ref string entries, ref string exits)
         {
-            bool b = false;
+            bool sideEnabled = false;
             entries = string.Empty;
             exits = string.Empty;
 
-            b = GetValue<bool>("TYEA_{0}_EU", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TYEA_{0}_EU", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Lower;
             }
-            b = GetValue<bool>("TYEA_{0}_EO", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TYEA_{0}_EO", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (entries.Length > 0) entries += ", ";
                 entries += Resources.REP_Upper;
             }
             if (entries == string.Empty) entries = Resources._OPTION_OFF_;
 
-            b = GetValue<bool>("TYEA_{0}_AU", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TYEA_{0}_AU", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Lower;
             }
-            b = GetValue<bool>("TYEA_{0}_AO", window.ToString("0"));
-            if (b)
+            sideEnabled = GetValue<bool>("TYEA_{0}_AO", window.ToString("0"));
+            if (sideEnabled)
             {
                 if (exits.Length > 0) exits += ", ";
                 exits += Resources.REP_Upper;
@@ -1179,20 +1179,20 @@ namespace GALSAZA.Device.DC9307.Report
             // A new main category starts only when the name differs from the current one, so rows
             // must be added grouped by main; going back to an earlier name opens a second category
             // with the same title instead of reusing the first.
-            if (main1 == null || main1.ToString() != main)
+            if (currentMainCategory == null || currentMainCategory.ToString() != main)
             {
-                main1 = prnObj.MainCategories.Add(main);
+                currentMainCategory = prnObj.MainCategories.Add(main);
             }
             // The subcategory is compared by name only, not by its parent. Two main categories
             // that use the same subcategory text in a row, such as each program's first channel,
-            // start a new main but keep the old sub1, and the row lands under the previous main's
+            // start a new main but keep the old subcategory, and the row lands under the previous main's
             // subcategory.
-            if (sub1 == null || sub1.ToString() != category)
+            if (currentSubCategory == null || currentSubCategory.ToString() != category)
             {
-                sub1 = main1.SubCategories.Add(category);
+                currentSubCategory = currentMainCategory.SubCategories.Add(category);
             }
 
-            CBCRReportLine line = sub1.Content.Add();
+            CBCRReportLine line = currentSubCategory.Content.Add();
             line.Add(content);
             line.Add(data1);
             line.Add(data2);
@@ -1201,16 +1201,16 @@ namespace GALSAZA.Device.DC9307.Report
 
         private void AddLine(string main, string category, string content, string data1, string data2)
         {
-            if (main1 == null || main1.ToString() != main)
+            if (currentMainCategory == null || currentMainCategory.ToString() != main)
             {
-                main1 = prnObj.MainCategories.Add(main);
+                currentMainCategory = prnObj.MainCategories.Add(main);
             }
-            if (sub1 == null || sub1.ToString() != category)
+            if (currentSubCategory == null || currentSubCategory.ToString() != category)
             {
-                sub1 = main1.SubCategories.Add(category);
+                currentSubCategory = currentMainCategory.SubCategories.Add(category);
             }
 
-            CBCRReportLine line = sub1.Content.Add();
+            CBCRReportLine line = currentSubCategory.Content.Add();
             line.Add(content);
             line.Add(data1);
             line.Add(data2);
@@ -1218,16 +1218,16 @@ namespace GALSAZA.Device.DC9307.Report
 
         private void AddLine(string main, string category, string content, string data)
         {
-            if (main1 == null || main1.ToString() != main)
+            if (currentMainCategory == null || currentMainCategory.ToString() != main)
             {
-                main1 = prnObj.MainCategories.Add(main);
+                currentMainCategory = prnObj.MainCategories.Add(main);
             }
-            if (sub1 == null || sub1.ToString() != category)
+            if (currentSubCategory == null || currentSubCategory.ToString() != category)
             {
-                sub1 = main1.SubCategories.Add(category);
+                currentSubCategory = currentMainCategory.SubCategories.Add(category);
             }
 
-            CBCRReportLine line = sub1.Content.Add();
+            CBCRReportLine line = currentSubCategory.Content.Add();
             line.Add(content);
             line.Add(data);
         }
@@ -1240,19 +1240,19 @@ namespace GALSAZA.Device.DC9307.Report
         /// </summary>
         private void AddLine(string main, string[] category, string content, params string[] data)
         {
-            if (main1 == null || main1.ToString() != main)
+            if (currentMainCategory == null || currentMainCategory.ToString() != main)
             {
-                main1 = prnObj.MainCategories.Add(main);
+                currentMainCategory = prnObj.MainCategories.Add(main);
             }
-            if (sub1 == null || sub1.ToString() != category[0])
+            if (currentSubCategory == null || currentSubCategory.ToString() != category[0])
             {
-                sub1 = main1.SubCategories.Add(category[0]);
-                if (category.Length > 1) sub1.SubCategoryTexte.Add(category[1]);
-                if (category.Length > 2) sub1.SubCategoryTexte.Add(category[2]);
-                if (category.Length > 3) sub1.SubCategoryTexte.Add(category[3]);
+                currentSubCategory = currentMainCategory.SubCategories.Add(category[0]);
+                if (category.Length > 1) currentSubCategory.SubCategoryTexte.Add(category[1]);
+                if (category.Length > 2) currentSubCategory.SubCategoryTexte.Add(category[2]);
+                if (category.Length > 3) currentSubCategory.SubCategoryTexte.Add(category[3]);
             }
 
-            CBCRReportLine line = sub1.Content.Add();
+            CBCRReportLine line = currentSubCategory.Content.Add();
             line.Add(content);
             line.Add(data[0]);
             if (data.Length > 1) line.Add(data[1]);
@@ -1264,16 +1264,16 @@ namespace GALSAZA.Device.DC9307.Report
         /// </summary>
         private void AddLine(string main, string category, string data1)
         {
-            if (main1 == null || main1.ToString() != main)
+            if (currentMainCategory == null || currentMainCategory.ToString() != main)
             {
-                main1 = prnObj.MainCategories.Add(main);
+                currentMainCategory = prnObj.MainCategories.Add(main);
             }
-            if (sub1 == null || sub1.ToString() != category)
+            if (currentSubCategory == null || currentSubCategory.ToString() != category)
             {
-                sub1 = main1.SubCategories.Add(category);
+                currentSubCategory = currentMainCategory.SubCategories.Add(category);
             }
 
-            CBCRReportLine line = sub1.Content.Add();
+            CBCRReportLine line = currentSubCategory.Content.Add();
             line.Add(data1);
         }
 
