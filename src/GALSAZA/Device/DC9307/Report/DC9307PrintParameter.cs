@@ -35,8 +35,7 @@ namespace GALSAZA.Device.DC9307.Report
             {
                 ReportParameterPreselection rpp = new ReportParameterPreselection(dc9307Parameter);
 
-                DialogResult dr = rpp.ShowDialog();
-                if (dr == DialogResult.Cancel)
+                if (rpp.ShowDialog() == DialogResult.Cancel)
                     return false;
             }
             // the report (one at a time) is claimed only when the print goes ahead
