@@ -110,9 +110,9 @@ namespace GALSAZA.Device.DC9307.Graphen
                 {
                     // The curves are cloned so that setting Activ and removing them later touch
                     // only the chart's copies, not the model's list.
-                    List<CBCPCurveDataXY1Y2> clnList = null;
+                    List<CBCPCurveDataXY1Y2> oldestCurves = null;
                     if (meas.Curves!=null && meas.Curves.Count>0)
-                        clnList = (List<CBCPCurveDataXY1Y2>)meas.Curves.CloneGenericList();
+                        oldestCurves = (List<CBCPCurveDataXY1Y2>)meas.Curves.CloneGenericList();
                     // In family mode earlier curves stay on the chart and only the list is
                     // trimmed. In single mode nothing is removed here, so each call appends
                     // another list to _curveAddedToGraph and the graph.
@@ -122,10 +122,10 @@ namespace GALSAZA.Device.DC9307.Graphen
                     }
                     // Only lists holding at least one non-null curve are tracked and drawn; an
                     // empty or all-null list is neither stored nor added.
-                    if (clnList != null && clnList.Count > 0)
+                    if (oldestCurves != null && oldestCurves.Count > 0)
                     {
                         var hasCurve = false;
-                        foreach (var curve in clnList)
+                        foreach (var curve in oldestCurves)
                             if (curve != null)
                             {
                                 curve.Activ = true;
@@ -133,8 +133,8 @@ namespace GALSAZA.Device.DC9307.Graphen
                             }
                         if (hasCurve)
                         {
-                            _curveAddedToGraph.Add(clnList);
-                            _graphEx.AddCurves(clnList);
+                            _curveAddedToGraph.Add(oldestCurves);
+                            _graphEx.AddCurves(oldestCurves);
                         }
                     }
                 }
@@ -155,9 +155,9 @@ namespace GALSAZA.Device.DC9307.Graphen
             // more than this setting.
             while (_curveAddedToGraph.Count > maxCount)
             {
-                var clnList = _curveAddedToGraph[0];
-                _graphEx.RemoveCurves(clnList);
-                _curveAddedToGraph.Remove(clnList);                           
+                var oldestCurves = _curveAddedToGraph[0];
+                _graphEx.RemoveCurves(oldestCurves);
+                _curveAddedToGraph.Remove(oldestCurves);                           
             }
             // Families that stay on the chart are only marked inactive; the newly added family is
             // the only one set active.
