@@ -397,9 +397,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
             int fromProgramNo = e.Value[0];
             int toProgramNo = e.Value[1];
 
-            D9307Parameter temp = _viewModelParameters as D9307Parameter;
-            D9307ParameterProgram fromProgram = temp.Programs[fromProgramNo];
-            D9307ParameterProgram toProgram = temp.Programs[toProgramNo];
+            D9307Parameter parameters = _viewModelParameters as D9307Parameter;
+            D9307ParameterProgram fromProgram = parameters.Programs[fromProgramNo];
+            D9307ParameterProgram toProgram = parameters.Programs[toProgramNo];
 
             // The clone replaces the local reference only. It is written back to the array below,
             // so the old target object is dropped, not overwritten.
@@ -408,8 +408,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
             toProgram.ProgNo = toProgramNo;
             // The overview names come from ProgramNames, so the copied name must be set there as
             // well as in the program itself.
-            temp.ProgramNames[toProgramNo] = fromProgram.PNAM;
-            temp.Programs[toProgramNo] = toProgram;
+            parameters.ProgramNames[toProgramNo] = fromProgram.PNAM;
+            parameters.Programs[toProgramNo] = toProgram;
 
             D9307Parameter temporiginl = _viewModelParametersOriginal;
             // The original snapshot gets its own clone, so the copy counts as unchanged and later
@@ -439,23 +439,23 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
         /// </summary>
         public void Initialize(object viewModelParameters, IBCDDevice device)
 		{
-            D9307Parameter tempparam = viewModelParameters as D9307Parameter;
+            D9307Parameter parameters = viewModelParameters as D9307Parameter;
             // FELD 0 means no fieldbus, so the Profibus tab is removed. Otherwise the fieldbus
             // type is passed to the Profibus control.
-            if (tempparam.FELD == 0)
+            if (parameters.FELD == 0)
             {
                 tabParameter.TabPages.Remove(tabProfibus);
             }
             else
             {
-                uctrl9307ParamBasicSettingsProfibus1.SetFieldbusType(tempparam.FELD);
+                uctrl9307ParamBasicSettingsProfibus1.SetFieldbusType(parameters.FELD);
             }
 
 			_viewModelParameters = viewModelParameters;
 
 		    // The snapshot must be taken before any binding or PropertyChanged subscription, so it
 		    // holds the loaded state and not edited values.
-		    CopyModel(tempparam, ref _viewModelParametersOriginal);
+		    CopyModel(parameters, ref _viewModelParametersOriginal);
 			_device = device;
 			// Remembers the program the instrument used on entry; leaving a program switches the
 			// online device back to it.
@@ -567,14 +567,14 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
                 if (_ActiveProgram < 0 || (_viewModelCurrentProgram as D9307ParameterProgram).ASKA && e.PropertyName.StartsWith("MSKA"))
                     return;
                 // Parameter nur setzen, wenn die entsprechenden Eigenschaften sich unterscheiden
-                Object oPropertyValue1 = (_viewModelCurrentProgram as D9307ParameterProgram).GetValue<Object>(e.PropertyName);
+                Object currentValue = (_viewModelCurrentProgram as D9307ParameterProgram).GetValue<Object>(e.PropertyName);
                 // The comparison is made against the snapshot in _viewModelParametersOriginal, so
                 // a value edited back to its loaded state does not mark the program as changed.
-                Object oPropertyValue2 = _viewModelParametersOriginal.Programs[_ActiveProgram].GetValue<Object>(e.PropertyName);
+                Object originalValue = _viewModelParametersOriginal.Programs[_ActiveProgram].GetValue<Object>(e.PropertyName);
 
                 // Nichts machen, wenn die Eigenschaften sich nicht unterscheiden
-                if (!(oPropertyValue1 != null && oPropertyValue2 != null && !oPropertyValue1.Equals(oPropertyValue2)) ||
-                        oPropertyValue1.GetType() == typeof(MeldaTra.Graph.EvalObjects.Envelope.CBCGGraphEnvelopeEditChanel))
+                if (!(currentValue != null && originalValue != null && !currentValue.Equals(originalValue)) ||
+                        currentValue.GetType() == typeof(MeldaTra.Graph.EvalObjects.Envelope.CBCGGraphEnvelopeEditChanel))
                     return;
 
                 (_viewModelCurrentProgram as D9307ParameterProgram).IsChanged = true;
@@ -781,7 +781,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
 
 			if ( program == null )
             {
-                D9307ParameterProgram temp = null;
+                D9307ParameterProgram newProgram = null;
                 // Online, the program is read from the device. Offline, program 0 of the plug-in's
                 // default parameter object is used as a template.
                 if (this.DeviceIsOnline())
@@ -790,7 +790,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
                     if (plugin == null)
                         throw new NotSupportedException(_devPlugIn.GetType().ToString());
 
-                    temp = plugin.ReadProgramFromDevice(_device, programNo) as D9307ParameterProgram;
+                    newProgram = plugin.ReadProgramFromDevice(_device, programNo) as D9307ParameterProgram;
                 }
                 else
                 {
@@ -799,20 +799,20 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
                     {
                         // The template program is stored itself, not a copy, so edits to it also
                         // reach that default object.
-                        temp = original.Programs[0];
+                        newProgram = original.Programs[0];
                     }
                 }
                 // Returns false when the program cannot be read; the caller then does not open the
                 // program.
-                if (temp == null)
+                if (newProgram == null)
                     return false;
 
                 // The original snapshot gets a clone first, so the new program starts with no
                 // changes.
-                _viewModelParametersOriginal.Programs[programNo] = (D9307ParameterProgram)temp.Clone();
+                _viewModelParametersOriginal.Programs[programNo] = (D9307ParameterProgram)newProgram.Clone();
 
-				param.Programs[programNo] = temp;
-				param.ProgramNames[programNo] = temp.PNAM;
+				param.Programs[programNo] = newProgram;
+				param.ProgramNames[programNo] = newProgram.PNAM;
                 // ProgNo is overwritten because the template or device program may carry another
                 // number.
                 param.Programs[programNo].ProgNo = programNo;
