@@ -411,10 +411,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
             parameters.ProgramNames[toProgramNo] = fromProgram.PNAM;
             parameters.Programs[toProgramNo] = toProgram;
 
-            D9307Parameter temporiginl = _viewModelParametersOriginal;
             // The original snapshot gets its own clone, so the copy counts as unchanged and later
             // edits to the target are compared against the copied state.
-            temporiginl.Programs[toProgramNo] = (D9307ParameterProgram)toProgram.Clone(); // Programm im Original-Programm
+            _viewModelParametersOriginal.Programs[toProgramNo] = (D9307ParameterProgram)toProgram.Clone(); // Programm im Original-Programm
         }
 
 
