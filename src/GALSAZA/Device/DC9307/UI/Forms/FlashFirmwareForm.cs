@@ -431,14 +431,14 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                 // Waits for the bootloader to send a "C" before the XModem transfer starts.
                 // Received text is read in chunks, so the "C" may arrive together with other
                 // characters.
-                Boolean b = true;
-                while (b)
+                Boolean waitingForStart = true;
+                while (waitingForStart)
                 {
                     if (_port.BytesToRead > 0)
                     {
-                        String s = _port.ReadExisting();
-                        if (s.Contains("C"))
-                            b = false;
+                        String received = _port.ReadExisting();
+                        if (received.Contains("C"))
+                            waitingForStart = false;
                     }
 
                     // Nach 5 Sekunden passiert noch nichts:
@@ -467,12 +467,12 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
                 XModem xm = new XModem(_port);
                 xm.ProcessStep += xm_ProcessStep;
-                int err = xm.XmodemTransmit(data, len);
+                int transmitResult = xm.XmodemTransmit(data, len);
                 fs.Close();
                 _port.Close();
                 // XmodemTransmit results of 1 or more count as success; 0 and negative values
                 // count as failure.
-                if (err >= 1)
+                if (transmitResult >= 1)
                     return true;
                 else
                     return false;
