@@ -201,7 +201,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
       bool a1 = false;
       bool a2 = false;
       bool a3 = false;
-      bool s2 = false;
+      bool channelY2Off = false;
       string[] kanal = new string[3];
       int oldShunX = 0;
       int oldShunY1 = 0;
@@ -281,7 +281,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         a2 = kanal[1] == "6" | kanal[1] == "7" | kanal[1] == "8" | kanal[1] == "12";
         a3 = kanal[2] == "6" | kanal[2] == "7" | kanal[2] == "8" | kanal[2] == "12";
         // Type 16 on the third channel hides the Y2 group and skips its SKAL? query.
-        s2 = kanal[2] == "16";
+        channelY2Off = kanal[2] == "16";
       }
       else
       {
@@ -352,7 +352,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         }
       }
 
-      grpChannelY2.Visible = !s2;
+      grpChannelY2.Visible = !channelY2Off;
 
       cboShunX.Visible = IsDms(kanal[0]);
       labShunX.Visible = IsDms(kanal[0]);
@@ -461,7 +461,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         if (QuitWhileError())
           return;
       }
-      if (!s2)
+      if (!channelY2Off)
       {
         if (ShowTare(kanal[2]))
         {
@@ -780,11 +780,11 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         {
           if (_protocol.SendCommand("DMSH? 0"))
           {
-            int vR1 = Convert.ToInt16(_protocol.Payload);
+            int deviceShunt = Convert.ToInt16(_protocol.Payload);
 
             // The device is written only when its shunt index differs from the combo box, so the
             // combo index must match the device numbering: 0 means off.
-            if (vR1 != cboShunX.SelectedIndex)
+            if (deviceShunt != cboShunX.SelectedIndex)
               _protocol.SendCommand(string.Format("DMSH! 0,{0}", cboShunX.SelectedIndex));
           }
         }
@@ -793,9 +793,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         {
           if (_protocol.SendCommand("DMSH? 1"))
           {
-            int vR2 = Convert.ToInt16(_protocol.Payload);
+            int deviceShunt = Convert.ToInt16(_protocol.Payload);
 
-            if (vR2 != cboShunY1.SelectedIndex)
+            if (deviceShunt != cboShunY1.SelectedIndex)
               _protocol.SendCommand(string.Format("DMSH! 1,{0}", cboShunY1.SelectedIndex));
           }
         }
@@ -804,9 +804,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         {
           if (_protocol.SendCommand("DMSH? 2"))
           {
-            int vR3 = Convert.ToInt16(_protocol.Payload);
+            int deviceShunt = Convert.ToInt16(_protocol.Payload);
 
-            if (vR3 != cboShunY2.SelectedIndex)
+            if (deviceShunt != cboShunY2.SelectedIndex)
               _protocol.SendCommand(string.Format("DMSH! 2,{0}", cboShunY2.SelectedIndex));
           }
         }
@@ -817,7 +817,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
       {
         if (_protocol.SendCommand("DMSH? 0"))
         {
-          int vR4 = Convert.ToInt16(_protocol.Payload);
+          int deviceShunt = Convert.ToInt16(_protocol.Payload);
 
           if (oldShunX != cboShunX.SelectedIndex)
             _protocol.SendCommand(string.Format("DMSH! 0,{0}", oldShunX));
@@ -828,7 +828,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
       {
         if (_protocol.SendCommand("DMSH? 1"))
         {
-          int vR5 = Convert.ToInt16(_protocol.Payload);
+          int deviceShunt = Convert.ToInt16(_protocol.Payload);
 
           if (oldShunY1 != cboShunY1.SelectedIndex)
             _protocol.SendCommand(string.Format("DMSH! 1,{0}", oldShunY1));
@@ -839,7 +839,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
       {
         if (_protocol.SendCommand("DMSH? 2"))
         {
-          int vR6 = Convert.ToInt16(_protocol.Payload);
+          int deviceShunt = Convert.ToInt16(_protocol.Payload);
 
           if (oldShunY2 != cboShunY2.SelectedIndex)
             _protocol.SendCommand(string.Format("DMSH! 2,{0}", oldShunY2));
