@@ -391,8 +391,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         if (_protocol.SendCommand("DMSH? 0"))
         {
           // The reply is used directly as the combo index; a value outside 0 to 5 throws.
-          int sr1s = Convert.ToInt16(_protocol.Payload);
-          oldShunX = sr1s;
+          oldShunX = Convert.ToInt16(_protocol.Payload);
           cboShunX.SelectedIndex = oldShunX;
         }
       }
@@ -402,8 +401,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         //für Kanal Y1
         if (_protocol.SendCommand("DMSH? 1"))
         {
-          int sr2s = Convert.ToInt16(_protocol.Payload);
-          oldShunY1 = sr2s;
+          oldShunY1 = Convert.ToInt16(_protocol.Payload);
           cboShunY1.SelectedIndex = oldShunY1;
         }
       }
@@ -413,8 +411,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
         //für Kanal Y2
         if (_protocol.SendCommand("DMSH? 2"))
         {
-          int sr3s = Convert.ToInt16(_protocol.Payload);
-          oldShunY2 = sr3s;
+          oldShunY2 = Convert.ToInt16(_protocol.Payload);
           cboShunY2.SelectedIndex = oldShunY2;
         }
       }
