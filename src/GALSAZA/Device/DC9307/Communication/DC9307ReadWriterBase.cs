@@ -81,7 +81,7 @@ namespace GALSAZA.Device.DC9307.Communication
             {
                 // A protocol error takes precedence; the mismatch text from CheckDeviceIsEquals is
                 // reported only when the protocol itself reported no error.
-                if (protocol.ErrorCode != 0)
+                if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                     this.SetProgressError(protocol.ErrorCode);
                 else
                     this.SetProgressError(checkProblem);

@@ -159,7 +159,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
                     InitCommunication();
                     if (protocol == null) break;
                     protocol.SendCommand("WZVO?");
-                    if (protocol.ErrorCode != 0)
+                    if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                     {
                         MessageBox.Show(protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         iError++;
@@ -183,7 +183,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
                         cmdWzvaAccept.Enabled = false;
                     }
                     protocol.SendCommand("WZZA?");
-                    if (protocol.ErrorCode != 0)
+                    if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                     {
                         MessageBox.Show(protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         iError++;
@@ -228,14 +228,14 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
             // Creation errors do not abort this method. StartCommunication still runs, and the
             // combined count decides the result.
             protocol = _devicePlugin.GetCommunicationProtocol(_device.CommunicationSettings, (CBCDDeviceBase)_device);
-            if (protocol.ErrorCode != 0)
+            if (protocol.ErrorCode != EBCCCommunicationErrors.None)
             {
                 MessageBox.Show(protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 iError++;
             }
 
             EBCCCommunicationErrors oError = protocol.StartCommunication();
-            if ((int) oError != 0)
+            if (oError != EBCCCommunicationErrors.None)
             {
                 MessageBox.Show(protocol.GetInterfaceErrorText(oError.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 iError++;
@@ -303,7 +303,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
                         for (int iProgram = iFromProgram; iProgram <= iToProgram; iProgram++)
                         {
                             protocol.SendCommand(String.Format("RSPR! {0}", iProgram));
-                            if (protocol.ErrorCode != 0)
+                            if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                             {
                                 // Only the first loop error is shown here. The loop stops at that
                                 // program, so later programs are not reset.
@@ -321,7 +321,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
                     for (int iProgram = iFromProgram; iProgram <= iToProgram; iProgram++)
                     {
                         protocol.SendCommand(String.Format("SIRE! {0}", iProgram));
-                        if (protocol.ErrorCode != 0)
+                        if (protocol.ErrorCode != EBCCCommunicationErrors.None)
                         {
                             if (iError < 1) MessageBox.Show(protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             iError++;
@@ -333,7 +333,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
 
             // This checks the error code of the last command only. A loop that broke on an error
             // leaves its code set, so the message shows again and "UPDA!" is skipped.
-            if (protocol.ErrorCode != 0)
+            if (protocol.ErrorCode != EBCCCommunicationErrors.None)
             {
                 MessageBox.Show(protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 iError++;
@@ -343,7 +343,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
                 protocol.SendCommand("UPDA!");
                 // A failed commit only raises iError. The summary message below then reports the
                 // failure.
-                if (protocol.ErrorCode != 0) iError++;
+                if (protocol.ErrorCode != EBCCCommunicationErrors.None) iError++;
             }
 
             if (iError == 0)
@@ -373,7 +373,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
             if (!InitCommunication()) { return; }
 
             protocol.SendCommand(String.Format("WZVO! {0}", numWzvo.Value));
-            if (protocol.ErrorCode != 0)
+            if (protocol.ErrorCode != EBCCCommunicationErrors.None)
             {
                 MessageBox.Show(protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 iError++;
@@ -389,7 +389,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program
             if (!InitCommunication()) { return; }
 
             protocol.SendCommand("WZRE!");
-            if (protocol.ErrorCode != 0)
+            if (protocol.ErrorCode != EBCCCommunicationErrors.None)
             {
                 MessageBox.Show(protocol.GetInterfaceErrorText(protocol.ErrorCode.ToString()), Properties.Resources.CommunicationError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 iError++;
