@@ -10,7 +10,7 @@ using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.Device.DC9307.Meas.Parameter;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Base;
-using BusinessObject = GALSAZA.Device.DC9307.Properties.Resources;
+using Resources = GALSAZA.Device.DC9307.Properties.Resources;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
 {
@@ -45,7 +45,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
             int iImageIndex = -1;
 
             // Übersicht
-            strTitle = BusinessObject.REP_Overview;
+            strTitle = Resources.REP_Overview;
             // The overview tab is created only once and is then kept across calls, so it is never
             // removed here.
             iNo++;
@@ -64,7 +64,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
 
             // Dokumentation
             bool isDocAvailable = !String.IsNullOrEmpty(model.DocuComponent);
-            strTitle = BusinessObject.Documentation;
+            strTitle = Resources.Documentation;
             iNo++;
             // Every rebuilt tab is removed first so its control is disposed and its key in the
             // sorted list is freed. Adding the same iNo twice would throw in SortedList.Add.
@@ -96,7 +96,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
             {
                 iNo++;
 
-                strTitle = String.Format(BusinessObject.GeneralCurveDataYX, i);
+                strTitle = String.Format(Resources.GeneralCurveDataYX, i);
 
                 if (this.TabPages.ContainsKey(strTitle))
                 {
@@ -136,7 +136,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
 
             // zusätzliche Messwerte
             iNo++;
-            strTitle = BusinessObject.MathResults;
+            strTitle = Resources.MathResults;
             RemoveFromTapPages(iNo, strTitle);
             // RemoveFromTapPages has just removed this title, so the check is always true at this
             // point.
@@ -210,7 +210,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
 
             // Freie mathematische Funktionen --> Anzahl unklar
             iNo++;
-            strTitle = BusinessObject.MathFunct;
+            strTitle = Resources.MathFunct;
             RemoveFromTapPages(iNo, strTitle);
             bool MathFunctAct = false;
             for (int j = 1; j <= 10; j++)
@@ -245,7 +245,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
 
             // frei definierbare Werte
             iNo++;
-            strTitle = BusinessObject.FreeDefValues;
+            strTitle = Resources.FreeDefValues;
             bool FreeDefValuesActive = false;
             RemoveFromTapPages(iNo, strTitle);
             if (!model.MeasloggerData)
@@ -290,7 +290,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
             // is logger data.
             Boolean showOrderSheet = applicationSettings.ApplicationSettings.PrintExportShowOrdersheet;
             iNo++;
-            strTitle = BusinessObject.UI_UctrlParamOrderSheet;
+            strTitle = Resources.UI_UctrlParamOrderSheet;
             RemoveFromTapPages(iNo, strTitle);
             if (!model.MeasloggerData & showOrderSheet)
             {
@@ -310,7 +310,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
             iNo++;
             // This title is composed from a resource string plus "X, Y1, Y2". It must stay
             // identical between calls so the removal finds the existing page.
-            strTitle = String.Format("{0} {1}, {2}, {3}", BusinessObject.REP_MeasCurveChannel, "X", "Y1", "Y2");
+            strTitle = String.Format("{0} {1}, {2}, {3}", Resources.REP_MeasCurveChannel, "X", "Y1", "Y2");
             RemoveFromTapPages(iNo, strTitle);
             if (model.Curves != null)
             {
