@@ -6,7 +6,6 @@ using MeldaTra.Aop;
 using GALSAZA.Device.DC9307.Meas;
 using GALSAZA.Device.DC9307.Meas.Parameter;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Base;
-using BusinessObject = GALSAZA.Device.DC9307.Properties.Resources;
 using GALSAZA.Device.DC9307.Parameter.DataTyps;
 
 namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Measure
