@@ -1336,15 +1336,15 @@ namespace GALSAZA.Device.DC9307
             if(!ySeparately)
             {
                 var measTask = this.AppContext.GetService<DC9307MeasurementTask>();
-                measTask.MeasDocu = (IBCPMeasDoku)device.MeasDoku;
+                measTask.MeasDocu = device.MeasDoku;
                 return measTask;
             }
             else
             {
                 var measTaskMaster = this.AppContext.GetService<DC9307MeasurementTaskY1Master>();
-                measTaskMaster.MeasDocu = (IBCPMeasDoku)device.MeasDoku;
+                measTaskMaster.MeasDocu = device.MeasDoku;
                 var measTaskSlave = this.AppContext.GetService<DC9307MeasurementTaskY2Slave>();
-                measTaskSlave.MeasDocu = (IBCPMeasDoku)device.MeasDokuY2;
+                measTaskSlave.MeasDocu = device.MeasDokuY2;
                 measTaskSlave.Master = measTaskMaster;
                 measTaskMaster.Slave = measTaskSlave;
                 return measTaskMaster;
