@@ -46,51 +46,51 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
 
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string nf;
+        private string _deviceSystemId;
 
        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ng;
+        private string _deviceStatioName;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ne;
+        private string _deviceSerialNo;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string nd;
+        private string _deviceType;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string nc;
+        private string _infoText;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool nb;
+        private bool _executeSelectedAction;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private MeasCheckActionList mz;
+        private MeasCheckActionList _actionList;
         public MeasCheckActionList ActionList
         {
           get
           {
-            return this.mz;
+            return this._actionList;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.mz = value;
+            this._actionList = value;
             NotifyAspectGroup2.NotifyAspect79.OnSuccess(c);
           }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private EBCPMeasGroupeType na;
+        private EBCPMeasGroupeType _groupeType;
         public EBCPMeasGroupeType GroupeType
         {
           get
           {
-            return this.na;
+            return this._groupeType;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.na = value;
+            this._groupeType = value;
             NotifyAspectGroup2.NotifyAspect80.OnSuccess(c);
           }
         }
@@ -130,12 +130,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         {
           get
           {
-            return this.nb;
+            return this._executeSelectedAction;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.nb = value;
+            this._executeSelectedAction = value;
             NotifyAspectGroup2.NotifyAspect82.OnSuccess(c);
             NotifyPropertyChanged("ExecuteSelectedAction");
           }
@@ -145,12 +145,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         {
           get
           {
-            return this.nc;
+            return this._infoText;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.nc = value;
+            this._infoText = value;
             NotifyAspectGroup2.NotifyAspect83.OnSuccess(c);
             NotifyPropertyChanged("InfoText");
           }
@@ -160,12 +160,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         {
           get
           {
-            return this.nd;
+            return this._deviceType;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.nd = value;
+            this._deviceType = value;
             NotifyAspectGroup2.NotifyAspect84.OnSuccess(c);
           }
         }
@@ -174,12 +174,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         {
           get
           {
-            return this.ne;
+            return this._deviceSerialNo;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.ne = value;
+            this._deviceSerialNo = value;
             NotifyAspectGroup2.NotifyAspect85.OnSuccess(c);
           }
         }
@@ -188,12 +188,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         {
           get
           {
-            return this.nf;
+            return this._deviceSystemId;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.nf = value;
+            this._deviceSystemId = value;
             NotifyAspectGroup2.NotifyAspect86.OnSuccess(c);
           }
         }
@@ -202,59 +202,59 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
         {
           get
           {
-            return this.ng;
+            return this._deviceStatioName;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.ng = value;
+            this._deviceStatioName = value;
             NotifyAspectGroup2.NotifyAspect87.OnSuccess(c);
           }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IBCDDevice nh;
+        private IBCDDevice _device;
         public IBCDDevice Device
         {
           get
           {
-            return this.nh;
+            return this._device;
           }
           set
           {
             MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
-            this.nh = value;
+            this._device = value;
             NotifyAspectGroup2.NotifyAspect88.OnSuccess(c);
           }
         }
 
         public IBCSystemDeviceIdItem DeviceSystemData
         {
-            get { return this.ni; }
+            get { return this._deviceSystemData; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                this.ni = value;
+                this._deviceSystemData = value;
                 NotifyAspectGroup2.NotifyAspect89.OnSuccess(args);
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IBCSystemDeviceIdItem ni;
+        private IBCSystemDeviceIdItem _deviceSystemData;
 
         public CBCCSettingsBase NewComSettings
         {
-            get { return this.nj; }
+            get { return this._newComSettings; }
             set
             {
                 var args = new MethodExecutionArgs(this, null);
-                this.nj = value;
+                this._newComSettings = value;
                 NotifyAspectGroup2.NotifyAspect90.OnSuccess(args);
             }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private CBCCSettingsBase nj;
+        private CBCCSettingsBase _newComSettings;
         /// <summary>
         /// Clear must run before SelectedAction is reset, or the setter would add CheckInProcess to
         /// a list that still holds the old actions. The flag is cleared last because the
