@@ -73,7 +73,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._actionList = value;
             NotifyAspectGroup2.NotifyAspect79.OnSuccess(c);
           }
@@ -89,7 +89,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._groupeType = value;
             NotifyAspectGroup2.NotifyAspect80.OnSuccess(c);
           }
@@ -106,7 +106,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
             {
                 // The args are created before the field changes, and the notification fires only
                 // after the action list has been updated.
-                MethodExecutionArgs e = new MethodExecutionArgs((object) this, (Arguments) null);
+                MethodExecutionArgs e = new MethodExecutionArgs(this, null);
                 _selectedAction = value;
                 // Every selected value is added to the list, so the list collects each action
                 // chosen so far.
@@ -134,7 +134,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._executeSelectedAction = value;
             NotifyAspectGroup2.NotifyAspect82.OnSuccess(c);
             NotifyPropertyChanged("ExecuteSelectedAction");
@@ -149,7 +149,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._infoText = value;
             NotifyAspectGroup2.NotifyAspect83.OnSuccess(c);
             NotifyPropertyChanged("InfoText");
@@ -164,7 +164,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._deviceType = value;
             NotifyAspectGroup2.NotifyAspect84.OnSuccess(c);
           }
@@ -178,7 +178,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._deviceSerialNo = value;
             NotifyAspectGroup2.NotifyAspect85.OnSuccess(c);
           }
@@ -192,7 +192,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._deviceSystemId = value;
             NotifyAspectGroup2.NotifyAspect86.OnSuccess(c);
           }
@@ -206,7 +206,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._deviceStatioName = value;
             NotifyAspectGroup2.NotifyAspect87.OnSuccess(c);
           }
@@ -222,7 +222,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs((object) this, (Arguments) null);
+            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
             this._device = value;
             NotifyAspectGroup2.NotifyAspect88.OnSuccess(c);
           }
