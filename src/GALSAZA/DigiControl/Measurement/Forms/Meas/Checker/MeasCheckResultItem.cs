@@ -73,9 +73,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._actionList = value;
-            NotifyAspectGroup2.NotifyAspect79.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect79.OnSuccess(args);
           }
         }
 
@@ -89,9 +89,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._groupeType = value;
-            NotifyAspectGroup2.NotifyAspect80.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect80.OnSuccess(args);
           }
         }
 
@@ -106,7 +106,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
             {
                 // The args are created before the field changes, and the notification fires only
                 // after the action list has been updated.
-                MethodExecutionArgs e = new MethodExecutionArgs(this, null);
+                MethodExecutionArgs args = new MethodExecutionArgs(this, null);
                 _selectedAction = value;
                 // Every selected value is added to the list, so the list collects each action
                 // chosen so far.
@@ -121,7 +121,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
                 if (value != MeasCheckActionEnum.CheckInProcess &&
                     value != MeasCheckActionEnum.NotImplemented)
                     ExecuteSelectedAction = true;
-                NotifyAspectGroup2.NotifyAspect81.OnSuccess(e);
+                NotifyAspectGroup2.NotifyAspect81.OnSuccess(args);
                 NotifyPropertyChanged("SelectedAction");
             }
         }
@@ -134,9 +134,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._executeSelectedAction = value;
-            NotifyAspectGroup2.NotifyAspect82.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect82.OnSuccess(args);
             NotifyPropertyChanged("ExecuteSelectedAction");
           }
         }
@@ -149,9 +149,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._infoText = value;
-            NotifyAspectGroup2.NotifyAspect83.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect83.OnSuccess(args);
             NotifyPropertyChanged("InfoText");
           }
         }
@@ -164,9 +164,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._deviceType = value;
-            NotifyAspectGroup2.NotifyAspect84.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect84.OnSuccess(args);
           }
         }
 
@@ -178,9 +178,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._deviceSerialNo = value;
-            NotifyAspectGroup2.NotifyAspect85.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect85.OnSuccess(args);
           }
         }
 
@@ -192,9 +192,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._deviceSystemId = value;
-            NotifyAspectGroup2.NotifyAspect86.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect86.OnSuccess(args);
           }
         }
 
@@ -206,9 +206,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._deviceStatioName = value;
-            NotifyAspectGroup2.NotifyAspect87.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect87.OnSuccess(args);
           }
         }
 
@@ -222,9 +222,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Checker
           }
           set
           {
-            MethodExecutionArgs c = new MethodExecutionArgs(this, null);
+            MethodExecutionArgs args = new MethodExecutionArgs(this, null);
             this._device = value;
-            NotifyAspectGroup2.NotifyAspect88.OnSuccess(c);
+            NotifyAspectGroup2.NotifyAspect88.OnSuccess(args);
           }
         }
 
