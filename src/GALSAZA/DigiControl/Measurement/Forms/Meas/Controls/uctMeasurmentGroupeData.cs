@@ -17,7 +17,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls
         public uctMeasurmentGroupeData()
         {
             InitializeComponent();
-            #region #84048 Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
+            #region Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
             // With no entry assembly, as in the designer, the Load handler is never attached, so
             // no runtime resources are touched.
             if (System.Reflection.Assembly.GetEntryAssembly() == null) return;
@@ -40,7 +40,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls
 
         internal void Init(MeasFormController measFormControler)
         {
-            #region #84048 Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
+            #region Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
             // Skipped in the designer, which leaves the controller null; GotoFinishedMode would
             // then fail on it.
             if (System.Reflection.Assembly.GetEntryAssembly() == null) return;
@@ -75,7 +75,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls
         /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
         protected override void Dispose(bool disposing)
         {
-            #region #84048 Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
+            #region Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
             // In the designer this returns before base.Dispose, so nothing is released there.
             if (System.Reflection.Assembly.GetEntryAssembly() == null) return;
             #endregion

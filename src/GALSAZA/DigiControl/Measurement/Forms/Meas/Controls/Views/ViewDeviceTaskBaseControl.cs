@@ -43,7 +43,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 
         protected virtual void InitView()
         {
-            #region #84048 Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
+            #region Errorhandling - Problem im Designer der indirekt das installierte Programm lädt und auch laufen lässt (Gerätemanager), damit wird die Installation beeinträchtigt          
             // In the designer no device manager is fetched, so DevManager stays null.
             if (System.Reflection.Assembly.GetEntryAssembly() == null) return;
             #endregion
