@@ -41,28 +41,28 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
             // Each list is refilled in the current language while keeping the user's selection.
             // The item order must match the index switches in CreateFilter and
             // cbSearchDateHelper_SelectedIndexChanged.
-            var x = cbSearchResult.SelectedIndex;
+            var selectedIndex = cbSearchResult.SelectedIndex;
             cbSearchResult.Items.Clear();
             cbSearchResult.Items.AddRange(new object[] { Resources.Properties.Resources.OnlyOk, Resources.Properties.Resources.OnlyNok, Resources.Properties.Resources.OkAndNok });
-            cbSearchResult.SelectedIndex = x;
+            cbSearchResult.SelectedIndex = selectedIndex;
 
-            x = cbSearchAdditionalFilterMode.SelectedIndex;
+            selectedIndex = cbSearchAdditionalFilterMode.SelectedIndex;
             cbSearchAdditionalFilterMode.Items.Clear();
             cbSearchAdditionalFilterMode.Items.AddRange(new object[] { Resources.Properties.Resources.StationName, Resources.Properties.Resources.DigiforceSn, Resources.Properties.Resources.GroupeName });
-            cbSearchAdditionalFilterMode.SelectedIndex = x;
+            cbSearchAdditionalFilterMode.SelectedIndex = selectedIndex;
 
-            x = cbSearchDateHelper.SelectedIndex;
+            selectedIndex = cbSearchDateHelper.SelectedIndex;
             cbSearchDateHelper.Items.Clear();
             cbSearchDateHelper.Items.AddRange(new object[] { Resources.Properties.Resources.Yesterday, Resources.Properties.Resources.Today, Resources.Properties.Resources.LastWeek, Resources.Properties.Resources.ThisWeek, Resources.Properties.Resources.LastMonth, Resources.Properties.Resources.ThisMonth, Resources.Properties.Resources.LastYear, Resources.Properties.Resources.ThisYear, Resources.Properties.Resources.AnyDate });
-            cbSearchDateHelper.SelectedIndex = x;
+            cbSearchDateHelper.SelectedIndex = selectedIndex;
 
             // The additional filter list is rebuilt in enum order, so index i stands for the i-th
             // enum value. CreateFilter maps the selected index back through the same
             // Enum.GetValues array, so the two orders must stay in step.
-            var dummy = Enum.GetValues(typeof(EMeasArchivAdditionalFilterMode));
+            var filterModes = Enum.GetValues(typeof(EMeasArchivAdditionalFilterMode));
             cbSearchAdditionalFilterMode.Items.Clear();
             IBCRResourcesProvider resProv = new ResourcesManager();
-            foreach (var item in dummy)
+            foreach (var item in filterModes)
             {
                 cbSearchAdditionalFilterMode.Items.Add(resProv.GetStringResource(item.ToString()));
             }
@@ -275,10 +275,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
 			searchFilter.MeasProgramNo = txtSearchMeasProgNo.Text;
 			searchFilter.MeasProgramName = txtSearchMeasProgName.Text;
 
-			Array dummy = Enum.GetValues(typeof(EMeasArchivAdditionalFilterMode));
+			Array filterModes = Enum.GetValues(typeof(EMeasArchivAdditionalFilterMode));
 			// This relies on the combo box and the enum having the same order, as set up in Init.
 			// An index of -1 would throw.
-			searchFilter.AdditionalFilterMode = (EMeasArchivAdditionalFilterMode)dummy.GetValue(cbSearchAdditionalFilterMode.SelectedIndex);
+			searchFilter.AdditionalFilterMode = (EMeasArchivAdditionalFilterMode)filterModes.GetValue(cbSearchAdditionalFilterMode.SelectedIndex);
 
 			searchFilter.AdditionalFilterValue = txtSearchAdditionalFilterValue.Text;
 			#endregion Only Filter For Protokoll
