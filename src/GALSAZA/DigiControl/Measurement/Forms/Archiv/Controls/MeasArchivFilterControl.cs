@@ -322,7 +322,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
 					if (diff > 0) diff -= 7;
 					dtpDtSearchFrom.Value = dummyWeek.AddDays(diff);
 					if (cbSearchDateHelper.SelectedIndex == 2)
-						dtpDtSearchTo.Value = dtpDtSearchFrom.Value.AddDays((double)6);
+						dtpDtSearchTo.Value = dtpDtSearchFrom.Value.AddDays(6);
 					else
 						dtpDtSearchTo.Value = DateTime.Now;
 					
@@ -336,7 +336,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
 
 					dtpDtSearchFrom.Value = new DateTime(dummyMonth.Year, dummyMonth.Month, 1);
 					if (cbSearchDateHelper.SelectedIndex == 4)
-						dtpDtSearchTo.Value = dtpDtSearchFrom.Value.AddDays((double)cal.GetDaysInMonth(dummyMonth.Year, dummyMonth.Month) - 1);
+						dtpDtSearchTo.Value = dtpDtSearchFrom.Value.AddDays(cal.GetDaysInMonth(dummyMonth.Year, dummyMonth.Month) - 1);
 					else
 						dtpDtSearchTo.Value = DateTime.Now;
 					break;
@@ -348,7 +348,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
 
 					dtpDtSearchFrom.Value = new DateTime(dummyYear.Year, 1, 1);
 					if (cbSearchDateHelper.SelectedIndex == 6)
-						dtpDtSearchTo.Value = dtpDtSearchFrom.Value.AddDays((double)cal.GetDaysInYear(dummyYear.Year) - 1);
+						dtpDtSearchTo.Value = dtpDtSearchFrom.Value.AddDays(cal.GetDaysInYear(dummyYear.Year) - 1);
 					else
 						dtpDtSearchTo.Value = DateTime.Now;
 					break;
@@ -362,12 +362,12 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Archiv.Controls
 
 			// Widens the range to whole days: "from" becomes 00:00:00 and "to" becomes 23:59:59.
 			// Each step reads the value the previous step wrote. Milliseconds are not cleared.
-			dtpDtSearchFrom.Value = dtpDtSearchFrom.Value.AddHours((double)(-dtpDtSearchFrom.Value.Hour));
-			dtpDtSearchFrom.Value = dtpDtSearchFrom.Value.AddMinutes((double)(-dtpDtSearchFrom.Value.Minute));
-			dtpDtSearchFrom.Value = dtpDtSearchFrom.Value.AddSeconds((double)(-dtpDtSearchFrom.Value.Second));
-			dtpDtSearchTo.Value = dtpDtSearchTo.Value.AddHours((double)(-dtpDtSearchTo.Value.Hour) + 23);
-			dtpDtSearchTo.Value = dtpDtSearchTo.Value.AddMinutes((double)(-dtpDtSearchTo.Value.Minute) + 59);
-			dtpDtSearchTo.Value = dtpDtSearchTo.Value.AddSeconds((double)(-dtpDtSearchTo.Value.Second) + 59);
+			dtpDtSearchFrom.Value = dtpDtSearchFrom.Value.AddHours(-dtpDtSearchFrom.Value.Hour);
+			dtpDtSearchFrom.Value = dtpDtSearchFrom.Value.AddMinutes(-dtpDtSearchFrom.Value.Minute);
+			dtpDtSearchFrom.Value = dtpDtSearchFrom.Value.AddSeconds(-dtpDtSearchFrom.Value.Second);
+			dtpDtSearchTo.Value = dtpDtSearchTo.Value.AddHours(-dtpDtSearchTo.Value.Hour + 23);
+			dtpDtSearchTo.Value = dtpDtSearchTo.Value.AddMinutes(-dtpDtSearchTo.Value.Minute + 59);
+			dtpDtSearchTo.Value = dtpDtSearchTo.Value.AddSeconds(-dtpDtSearchTo.Value.Second + 59);
 		}
 		#endregion
 
