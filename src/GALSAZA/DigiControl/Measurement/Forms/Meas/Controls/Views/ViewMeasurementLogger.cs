@@ -211,38 +211,38 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                     // false, so old entries are not written again when a filter changes.
                     if (saveToLogfile && !string.IsNullOrEmpty(logline))
                     {
-                        string path1 = _appContext.ApplicationSettings.DirectoryService + "\\MeasmodeErrorLogFile.txt";
-                        if (!File.Exists(path1))
+                        string logFilePath = _appContext.ApplicationSettings.DirectoryService + "\\MeasmodeErrorLogFile.txt";
+                        if (!File.Exists(logFilePath))
                         {
-                            File.WriteAllText(path1, logline);
+                            File.WriteAllText(logFilePath, logline);
                         }
                         else
                         {
-                            long length1 = new FileInfo(path1).Length;
+                            long length = new FileInfo(logFilePath).Length;
                             // Once the service log passes 10,000,000 bytes it is cut back to its
                             // tail. LastIndexOf searches backwards from (length - 100000), so the
                             // kept text starts just after the last line break at or before that
                             // point and is at least 100,000 characters long. For example, a
                             // 10,500,000 character file keeps everything after the last '\n' at or
                             // before index 10,400,000.
-                            if (length1 > 10000000)
+                            if (length > 10000000)
                             {
-                                string old = File.ReadAllText(path1);
-                                length1 = old.Length;
-                                int pos = old.LastIndexOf('\n', (int)length1 - 100000);
+                                string old = File.ReadAllText(logFilePath);
+                                length = old.Length;
+                                int pos = old.LastIndexOf('\n', (int)length - 100000);
 
-                                File.Delete(path1);
+                                File.Delete(logFilePath);
                                 // The rewrite waits until the deletion is visible, so WriteAllText
                                 // creates a new file rather than meeting the old one.
-                                while (File.Exists(path1))
+                                while (File.Exists(logFilePath))
                                 {
                                     Thread.Sleep(1);
                                 }
-                                File.WriteAllText(path1, old.Substring(pos + 1));
+                                File.WriteAllText(logFilePath, old.Substring(pos + 1));
                             }
 
 
-                            File.AppendAllText(path1, logline);
+                            File.AppendAllText(logFilePath, logline);
                         }
                     }
 
