@@ -191,7 +191,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Config.Controls
             var size = (System.Drawing.SizeF)TextRenderer.MeasureText(e.Graphics, text, Font, visibleSize, TformFlag);
             // Centres the measured text block vertically in the row.
             var middle = (Height / 2.0f - size.Height / 2.0f);
-            var visurect = new Rectangle((int)start, (int)middle,
+            var visurect = new Rectangle(start, (int)middle,
                 visibleSize.Width, (int)size.Height);
 
             var color = SystemColors.ControlText;
