@@ -294,14 +294,14 @@ namespace GALSAZA.Reporting.ExcelOpenXml
             switch (type.Name)
             {
                 case "Single":
-                    Single foo = (Single)text;
+                    Single floatValue = (Single)text;
 
                     // A non-NaN float is written as invariant-culture text, so a decimal comma
                     // from the current culture never reaches the sheet. The "0.00000" format only
                     // applies if the cell is read as a number.
-                    if (!float.IsNaN(foo))
+                    if (!float.IsNaN(floatValue))
                     {
-                        tmpText = converter.ConvertToInvariantString(foo);
+                        tmpText = converter.ConvertToInvariantString(floatValue);
                         lstSubCells[zeileIndex, spalteIndex].Value = tmpText;
                         lstSubCells[zeileIndex, spalteIndex].NumberFormat = "0.00000";
                     }
