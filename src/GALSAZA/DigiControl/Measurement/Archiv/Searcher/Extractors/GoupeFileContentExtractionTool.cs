@@ -143,18 +143,18 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher.Extractors
             // counts as a failed result.
             MeasResult = (resultS.ToLower() == "IO".ToLower());
 
-            double ctd;
+            double cycleTime;
             // Parsed with German number format, so a comma is the decimal separator.
-            if (double.TryParse(CycleTimeS, NumberStyles.Float, _germanFormatProvider.NumberFormat, out ctd))
+            if (double.TryParse(CycleTimeS, NumberStyles.Float, _germanFormatProvider.NumberFormat, out cycleTime))
             {
                // Splits seconds into whole seconds and milliseconds, e.g. 12,3 gives 12 s and 300
                // ms. Rounding to nearest can make the remainder negative, e.g. 12,6 gives 13 s and
                // -400 ms, which TimeSpan still sums to 12.6 s.
-               int seconds = (int)Math.Round(ctd, 0, MidpointRounding.ToEven);
-               double diff = ctd - seconds;
-               int d1000 = (int)Math.Round(1000 * diff);
+               int seconds = (int)Math.Round(cycleTime, 0, MidpointRounding.ToEven);
+               double diff = cycleTime - seconds;
+               int milliseconds = (int)Math.Round(1000 * diff);
 
-               MeasCycleTime = new TimeSpan(0, 0, 0, seconds, d1000);
+               MeasCycleTime = new TimeSpan(0, 0, 0, seconds, milliseconds);
             }
 
             int quan;
