@@ -195,7 +195,7 @@ namespace GALSAZA.Logging
 							if (logdata != null)
 							{
 								int datacnt = logdata.Length;
-								int x = 0;
+								int itemNo = 0;
 								// Items are joined with _logDataSeparator, and no separator
 								// follows the last item. Three items a, b, c give "a|b|c". An
 								// empty array writes no items, but the field separator is still
@@ -203,8 +203,8 @@ namespace GALSAZA.Logging
 								string seperator = _logDataSeparator;
 								foreach (var data in logdata)
 								{
-									x++;
-									if (x == datacnt)
+									itemNo++;
+									if (itemNo == datacnt)
 									{
 										seperator = "";
 									}

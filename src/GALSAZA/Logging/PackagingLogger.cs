@@ -230,13 +230,13 @@ public class PackagingLogger : CBCLLoggerBase
 		var t = builder.Length;
 		// The dash line has the same length as the column line, 34 dashes for the four default
 		// columns.
-		var s = new string('-', t);
-		header.AppendLine(s);
-		header.AppendLine(s);
+		var dashLine = new string('-', t);
+		header.AppendLine(dashLine);
+		header.AppendLine(dashLine);
 		header.AppendLine("LOGGER START " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,ffff"));
-		header.AppendLine(s);
+		header.AppendLine(dashLine);
 		header.AppendLine(builder.ToString());
-		header.AppendLine(s);
+		header.AppendLine(dashLine);
 
 		// Enqueued without taking _locLogQueue. This is called from LoggerTask before its first
 		// drain, so the header is the first line in the part.
