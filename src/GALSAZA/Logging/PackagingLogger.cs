@@ -227,10 +227,9 @@ public class PackagingLogger : CBCLLoggerBase
 			builder.AppendFormat("{0}{1}", item, separator);
 		}
 
-		var t = builder.Length;
 		// The dash line has the same length as the column line, 34 dashes for the four default
 		// columns.
-		var dashLine = new string('-', t);
+		var dashLine = new string('-', builder.Length);
 		header.AppendLine(dashLine);
 		header.AppendLine(dashLine);
 		header.AppendLine("LOGGER START " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,ffff"));
