@@ -438,7 +438,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
 
                         var reportMeasProtocolService = AppContext.GetService<MeldaTra.Reporting.Contracts.IBCRReportMeasProtocol>();
 
-                        reportMeasProtocolService.InitializeReport((System.Windows.Forms.Control)null, reportObjects, reportOptions);
+                        reportMeasProtocolService.InitializeReport(null, reportObjects, reportOptions);
 
                         result = reportMeasProtocolService.Print();
                         if (!result)
