@@ -273,9 +273,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms
             {
                 // A disabled checkbox counts as off even if it still shows a tick, so only options
                 // the controller currently allows are passed on.
-                bool type1 = cb_GroupeTerminationOneNIO.Enabled ? cb_GroupeTerminationOneNIO.Checked : false;
-                bool type2 = cb_GroupeTerminationFirstTaskNewResult.Enabled ? cb_GroupeTerminationFirstTaskNewResult.Checked : false;
-                _groupeController.UpdateSpecialGroupeModes(rb_GroupeReadOutSequential.Checked, type1, type2);
+                bool onFirstNio = cb_GroupeTerminationOneNIO.Enabled ? cb_GroupeTerminationOneNIO.Checked : false;
+                bool onFirstNewResult = cb_GroupeTerminationFirstTaskNewResult.Enabled ? cb_GroupeTerminationFirstTaskNewResult.Checked : false;
+                _groupeController.UpdateSpecialGroupeModes(rb_GroupeReadOutSequential.Checked, onFirstNio, onFirstNewResult);
             }
             // ApplyConfiguration runs for every group type. The special modes above are pushed
             // only when the read-out and termination boxes are shown.
@@ -358,9 +358,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms
             if (_measurementGroupeType != EBCPMeasGroupeType.GroupeModeDevices)
             {
                 // Same rule as in butOk_Click: a disabled option is sent as false.
-                bool type1 = cb_GroupeTerminationOneNIO.Enabled ? cb_GroupeTerminationOneNIO.Checked : false;
-                bool type2 = cb_GroupeTerminationFirstTaskNewResult.Enabled ? cb_GroupeTerminationFirstTaskNewResult.Checked : false;
-                _groupeController.UpdateSpecialGroupeModes(rb_GroupeReadOutSequential.Checked, type1, type2);
+                bool onFirstNio = cb_GroupeTerminationOneNIO.Enabled ? cb_GroupeTerminationOneNIO.Checked : false;
+                bool onFirstNewResult = cb_GroupeTerminationFirstTaskNewResult.Enabled ? cb_GroupeTerminationFirstTaskNewResult.Checked : false;
+                _groupeController.UpdateSpecialGroupeModes(rb_GroupeReadOutSequential.Checked, onFirstNio, onFirstNewResult);
             }
             ShowCurrentGroupeMode();
             ShowCurrentGroupeTerminationMode();

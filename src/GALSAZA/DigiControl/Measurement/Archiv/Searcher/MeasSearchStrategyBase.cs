@@ -89,10 +89,10 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
                             continue;
                         #region Give me a ball and chain for my lazy Assss!
 
-                        IEnumerable<string> paths2 = Directory.EnumerateDirectories(path).Select(dir => dir);
+                        IEnumerable<string> yearDirectories = Directory.EnumerateDirectories(path).Select(dir => dir);
                         // Concat is lazy, so the year folders of all roots are enumerated only
                         // inside the loop below.
-                        directorys = directorys.Concat(paths2);
+                        directorys = directorys.Concat(yearDirectories);
 
                         #endregion
                     }
@@ -108,9 +108,9 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
                         {
                             #region Give me a ball and chain for my lazy Assss!
 
-                            IEnumerable<string> directorys2 = Directory.EnumerateDirectories(dirYear).Select(dir => dir);
+                            IEnumerable<string> monthDayDirectories = Directory.EnumerateDirectories(dirYear).Select(dir => dir);
 
-                            foreach (var dirMonDay in directorys2)
+                            foreach (var dirMonDay in monthDayDirectories)
                             {
                                 if (CancelTokenSource.Token.IsCancellationRequested)
                                 {
@@ -118,9 +118,9 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
                                 }
                                 if (IsDirectoryRelevantToMonthDayFilter(dirMonDay, filter))
                                 {
-                                    IEnumerable<string> directorys3 = Directory.EnumerateDirectories(dirMonDay).Select(dir => dir);
+                                    IEnumerable<string> componentDirectories = Directory.EnumerateDirectories(dirMonDay).Select(dir => dir);
 
-                                    foreach (var dirComponent in directorys3)
+                                    foreach (var dirComponent in componentDirectories)
                                     {
                                         if (CancelTokenSource.Token.IsCancellationRequested)
                                         {

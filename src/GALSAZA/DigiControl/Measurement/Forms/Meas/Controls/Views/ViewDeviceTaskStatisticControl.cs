@@ -122,11 +122,11 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                 {
                     tsslDeviceTaskName.Text = UIDeviceTask.UIDeviceTaskname;
 
-                    BarItem b1 =
+                    BarItem ioBar =
                         pane.AddBar(Resources.UI_IO, IO_List, System.Drawing.Color.Green);
 
 
-                    BarItem b2 =
+                    BarItem nioBar =
                         pane.AddBar(Resources.UI_NIO, NIO_List, System.Drawing.Color.Red);
 
 

@@ -129,9 +129,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 
                     tsslDeviceTaskName.Text = Properties.Resources.NotAssignedToAnyDeviceTask;
 
-                    BarItem b1 = g.AddBar(Properties.Resources.UI_IO, IO_List, Color.Green);
+                    BarItem ioBar = g.AddBar(Properties.Resources.UI_IO, IO_List, Color.Green);
 
-                    BarItem b2 = g.AddBar(Properties.Resources.UI_NIO, NIO_List, Color.Red);
+                    BarItem nioBar = g.AddBar(Properties.Resources.UI_NIO, NIO_List, Color.Red);
 
                     g.XAxis.MajorTic.IsBetweenLabels = true;
                     // A text axis places bar i at label i, with tics between labels so each date

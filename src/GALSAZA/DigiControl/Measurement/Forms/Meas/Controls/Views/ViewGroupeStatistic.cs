@@ -219,8 +219,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                         taskNames.Add(task.TaskName);
                     }
 
-                    BarItem barItem_1 = graphPane.AddBar(Resources.UI_IO, this.IO_List, Color.Green);
-                    BarItem barItem2 = graphPane.AddBar(Resources.UI_NIO, this.NIO_List, Color.Red);
+                    BarItem ioBar = graphPane.AddBar(Resources.UI_IO, this.IO_List, Color.Green);
+                    BarItem nioBar = graphPane.AddBar(Resources.UI_NIO, this.NIO_List, Color.Red);
 
                     graphPane.XAxis.MajorTic.IsBetweenLabels = true;
                     graphPane.XAxis.Scale.TextLabels = taskNames.ToArray();
