@@ -187,7 +187,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
 
                 IRange lstAllCells = originalWorksheet.Cells;
 
-                AppendValuesToCells(ref lstAllCells, ref exceltLine, ((List<CBCRReportText>)lineRate).Count, false, new object[] { lineRate });
+                AppendValuesToCells(ref lstAllCells, ref exceltLine, lineRate.Count, false, new object[] { lineRate });
 
                 originalWorkbook.Save();
 
@@ -404,11 +404,11 @@ namespace GALSAZA.Reporting.ExcelOpenXml
             {
                 foreach (CBCRReportSubCategory subCategory in category.SubCategories)
                 {
-                    if (((List<CBCRReportLine>)subCategory.Content).Count > 0)
+                    if (subCategory.Content.Count > 0)
                     {
-                        for (int j = 0; j < ((List<CBCRReportLine>)subCategory.Content).Count; j++)
-                            if (maxColLength < ((List<CBCRReportText>)((List<CBCRReportLine>)subCategory.Content)[j]).Count)
-                                maxColLength = ((List<CBCRReportText>)((List<CBCRReportLine>)subCategory.Content)[j]).Count;
+                        for (int j = 0; j < subCategory.Content.Count; j++)
+                            if (maxColLength < subCategory.Content[j].Count)
+                                maxColLength = subCategory.Content[j].Count;
                     }
                 }
                 
@@ -418,12 +418,12 @@ namespace GALSAZA.Reporting.ExcelOpenXml
                     // row only when it has 0 or 3 lines.
                     if (subCategory.Name != "")
                         AppendValuesToCells(ref lstSubCells, ref zeileIndex, maxColLength, subCategory.Name != "", new object[] { subCategory });
-                    else if (((List<CBCRReportLine>)subCategory.Content).Count == 0 || ((List<CBCRReportLine>)subCategory.Content).Count == 3)
+                    else if (subCategory.Content.Count == 0 || subCategory.Content.Count == 3)
                         AppendValuesToCells(ref lstSubCells, ref zeileIndex, maxColLength, subCategory.Name != "", new object[] { subCategory });
 
-                    if(((List<CBCRReportLine>)subCategory.Content).Count > 0)
+                    if(subCategory.Content.Count > 0)
                         AppendValuesToCells(ref lstSubCells, ref zeileIndex, maxColLength, subCategory.Name != "",
-                            ((List<CBCRReportLine>)subCategory.Content).ToArray());
+                            subCategory.Content.ToArray());
                 }
             }
         }

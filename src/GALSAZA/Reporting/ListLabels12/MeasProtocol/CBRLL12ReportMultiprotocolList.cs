@@ -212,7 +212,7 @@ namespace GALSAZA.Reporting.ListLabels12.MeasProtocol
                 // The layout name is taken from the line mode's numeric value, zero-padded to two
                 // digits. For example, mode 3 gives "Layout_03". The template must contain a
                 // layout of that name.
-                prnDic["Layout"] = string.Format("Layout_{0}", ((int)contLine.LineMode).ToString("00"));
+                prnDic["Layout"] = string.Format("Layout_{0}", contLine.LineMode.ToString("00"));
                 prnList.Add(prnDic);
             }
         }
