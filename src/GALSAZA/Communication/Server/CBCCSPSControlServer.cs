@@ -91,7 +91,7 @@ namespace GALSAZA.Communication.Server
 
         public Boolean StopServer()
         {
-            ((IDisposable)logger).Dispose();
+            logger.Dispose();
             if (_server != null) return _server.StopServer();
 
             return true;

@@ -194,7 +194,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             IBCMMeasurementDeviceMasterTask masterTask = task as IBCMMeasurementDeviceMasterTask;
             // The plug-in is expected to return a master task when the split flag is set; the
             // slave is taken from it and gets its own key and statistic.
-            IBCMMeasurementDeviceTask slaveTask = (IBCMMeasurementDeviceTask)masterTask.Slave;
+            IBCMMeasurementDeviceTask slaveTask = masterTask.Slave;
 
             slaveTask.TaskKey = config.SlaveKey;
             slaveTask.MeasStatistic = GetTaskStatistik(slaveTask.TaskKey);
@@ -456,7 +456,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                             curDispose.Dispose();
                         }
 
-                        ((IDisposable)reportMeasProtocolService).Dispose();
+                        reportMeasProtocolService.Dispose();
                     }
 
                     if (measDocu.MeasDataExportExcelCurve)

@@ -746,7 +746,7 @@ namespace GALSAZA.DigiControl.Measurement.UsbStickdata
                 // Reject rate in percent of the rows counted as OK or NOK, e.g. 3 NOK and 27 OK
                 // give 3 / 30 * 100 = 10.00. Rows that are neither are left out. With no counted
                 // rows this is a float 0/0, which gives NaN and does not throw.
-                nioQuota = (float)((float)nio / (float)(io + nio) * 100);
+                nioQuota = (float)nio / (float)(io + nio) * 100;
                 this.ShowSearch(this.chkShowTable.Checked);
                 // Auto-generation is turned off so that only the columns added above are shown
                 // when the list is bound.

@@ -45,7 +45,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
 			// only when none exists or the parameter type changes.
 			if (_currentMeasObject == null || _currentMeasObject.GetType() != measProtocol.GetType())
 			{
-				InitUserControl(measProtocol as IBCPMeasParameters);
+				InitUserControl(measProtocol);
 			}
 			if (_measurementExploreDataControl != null)
 			{

@@ -66,7 +66,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.Controls
                 CBCPCurveDataXY1Y2 newCurveData = new CBCPCurveDataXY1Y2(1, DateTime.Now, 0, false,false,false
                     , new List<float>() { e.Param.ResistanceParams.DeltaTime }
                     , new List<float>() { e.Param.ResistanceParams.ResistanceValue }
-                    , new List<float>() { (float)e.Param.ResistanceParams.Error });
+                    , new List<float>() { e.Param.ResistanceParams.Error });
                 Controller.SelectedMeasProtocolsList[0].Curves = new List<CBCPCurveDataXY1Y2>(2) { newCurveData };
                 Controller.SelectedMeasProtocolsList[0].Info_Date = DateTime.Now;
                 Controller.SelectedMeasProtocolsList[0].Curves[0].UnitX = AppContext.UserSettings.MeasurementResistomatUnitX;

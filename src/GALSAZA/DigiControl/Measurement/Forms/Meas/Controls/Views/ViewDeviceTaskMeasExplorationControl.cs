@@ -75,7 +75,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                 if (null != UIDeviceTask && null!= DevicePlugin)
                 {
                     _iExplorationControl =
-                        DevicePlugin.GetMeasDataExplorationControl(((IBCMMeasurementDeviceBaseTask)UIDeviceTask).Device);
+                        DevicePlugin.GetMeasDataExplorationControl(UIDeviceTask.Device);
 
                     if (null != _iExplorationControl)
                     {

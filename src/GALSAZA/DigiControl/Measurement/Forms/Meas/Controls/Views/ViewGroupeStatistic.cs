@@ -42,9 +42,9 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
 
             this.ChartGroupeStatistic.GraphPane.Title.Text = "";
 
-            (this.ChartGroupeStatistic.GraphPane.XAxis as Axis).Title.Text = Resources.GroupeName;
-            (this.ChartGroupeStatistic.GraphPane.YAxis as Axis).Title.Text = Resources.Statistic;
-            (this.ChartGroupeStatistic.GraphPane.YAxis as Axis).Title.FontSpec.Angle = 180;
+            this.ChartGroupeStatistic.GraphPane.XAxis.Title.Text = Resources.GroupeName;
+            this.ChartGroupeStatistic.GraphPane.YAxis.Title.Text = Resources.Statistic;
+            this.ChartGroupeStatistic.GraphPane.YAxis.Title.FontSpec.Angle = 180;
 
             this.ChartGroupeStatistic.GraphPane.Legend.IsVisible = true;
             this.ChartGroupeStatistic.GraphPane.Legend.Position = LegendPos.Right;
