@@ -867,8 +867,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             {
                 this.MeasTaskStatistic.Remove(s);
             }
-            bool result = true;
-            return result;
+            return true;
         }
 
         /// <summary>
@@ -916,8 +915,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
 
             task.ConfigurationState = config.ConfigurationState;
 
-            bool result = true;
-            return result;
+            return true;
         }
 
         /// <summary>

@@ -859,8 +859,7 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                 $"{string.Format(Resources.DeviceGroupHasBeenAbortedBecauseOf, GetGroupeTypeText(Controller.GroupeTask.GroupeType))} '{terminationdMode}'");
 
             // Cancel always reports success, so callers go on to restart unless a stop is pending.
-            bool ret = true;
-            return ret; 
+            return true;
         }
 
         private bool HandelGroupeFinished()

@@ -60,8 +60,7 @@ namespace GALSAZA.DigiControl.Measurement.Model
           dirtyCount++;
       }
 
-      var isDirty = (dirtyCount == 0);
-      return isDirty;
+      return dirtyCount == 0;
     }
 
 
