@@ -108,11 +108,11 @@ public class SearcherSerial : SearcherTaskBase
                                 // The address range includes both ends, so Min 1 and Max 3 gives
                                 // the three addresses 1, 2 and 3; if Max is below Min nothing is
                                 // added.
-                                for (int x = this.SearchModel.SerialDeviceAddressMin; x < this.SearchModel.SerialDeviceAddressMax + 1; x++)
+                                for (int address = this.SearchModel.SerialDeviceAddressMin; address < this.SearchModel.SerialDeviceAddressMax + 1; address++)
                                 {
                                     var actualTimeout = this.GetSearchTimeout(this.SearchTimeOut, baudrate);
                                     //Create Settings
-                                    serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, actualTimeout, this.SearchWriteAttempt, EBCCCommunicationModes.Search, useBlockCheck, false, false, x, serialNamedPort.PortName, baudrate, serialDataFormat);
+                                    serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, actualTimeout, this.SearchWriteAttempt, EBCCCommunicationModes.Search, useBlockCheck, false, false, address, serialNamedPort.PortName, baudrate, serialDataFormat);
                                     protocol = device.GetCommunicationProtocol(serialSettings, null);
 
                                     // Add Settings
@@ -167,11 +167,11 @@ public class SearcherSerial : SearcherTaskBase
                             if (!checksum[i]) continue;
                             useBlockCheck = i == 0;
 
-                            for (int x = this.SearchModel.SerialDeviceAddressMin; x < this.SearchModel.SerialDeviceAddressMax + 1; x++)
+                            for (int address = this.SearchModel.SerialDeviceAddressMin; address < this.SearchModel.SerialDeviceAddressMax + 1; address++)
                             {
                                 var actualTimeout = this.GetSearchTimeout(this.SearchTimeOut, baudrate);
                                 //Create Settings
-                                serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, actualTimeout, this.SearchWriteAttempt, EBCCCommunicationModes.Search, useBlockCheck, false, false, x, serialNamedPort.PortName, baudrate, serialDataFormat);
+                                serialSettings = CBCCSettingsBase.FactoryRS232(serialNamedPort.PortName, serialNamedPort.PortDescription, actualTimeout, this.SearchWriteAttempt, EBCCCommunicationModes.Search, useBlockCheck, false, false, address, serialNamedPort.PortName, baudrate, serialDataFormat);
                                 protocol = device.GetCommunicationProtocol(serialSettings, null);
 
                                 // Add Settings
