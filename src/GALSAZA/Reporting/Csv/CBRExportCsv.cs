@@ -67,9 +67,9 @@ namespace GALSAZA.Reporting.Csv
             int cLine = 0;
             int cCol = 0;
 
-            foreach (CBCRReportMainCategory mainCategory in (List<CBCRReportMainCategory>)ReportObject.MainCategories)
+            foreach (CBCRReportMainCategory mainCategory in ReportObject.MainCategories)
             {
-                foreach (CBCRReportSubCategory subCategory in (List<CBCRReportSubCategory>)mainCategory.SubCategories)
+                foreach (CBCRReportSubCategory subCategory in mainCategory.SubCategories)
                 {
                     // In statistics mode with a "*" in the name, a subcategory marked for
                     // comparison must match the cell at the same position in the first 25 lines
@@ -90,9 +90,9 @@ namespace GALSAZA.Reporting.Csv
                     cCol = 0;
                     ++cLine;
 
-                    foreach (CBCRReportLine reportLine in (List<CBCRReportLine>)subCategory.Content)
+                    foreach (CBCRReportLine reportLine in subCategory.Content)
                     {
-                        foreach (CBCRReportText reportText in (List<CBCRReportText>)reportLine)
+                        foreach (CBCRReportText reportText in reportLine)
                         {
                             Type rValueCell;
                             if (reportText.Text != null) rValueCell = reportText.Text.GetType();
