@@ -80,7 +80,7 @@ namespace GALSAZA.Reporting.Excel97
             objCells.ColumnWidth = 24;
             objCells.Font.Name = "Tahoma";
 
-            int rowCounter = 0, colCounter = 0; Type _temp;
+            int rowCounter = 0, colCounter = 0; Type textType;
 
             foreach (CBCRReportMainCategory objMainCategory in ReportObject.MainCategories)
             {
@@ -127,7 +127,7 @@ namespace GALSAZA.Reporting.Excel97
 
                             // When Text is null, the value is treated as a string and ends up in
                             // the default branch, where the cell is left empty.
-                            if (objText.Text != null) _temp = objText.Text.GetType(); else _temp = "".GetType();
+                            if (objText.Text != null) textType = objText.Text.GetType(); else textType = "".GetType();
 
                             // Same header check as for sub-category names. This one compares the
                             // cell's displayed text with the value that is about to be written.
@@ -153,7 +153,7 @@ namespace GALSAZA.Reporting.Excel97
                                 objCells[rowCounter, colCounter].Value = objText.Text;
                             }
                             else
-                                switch (_temp.Name)
+                                switch (textType.Name)
                                 {
                                     case "DateTime":
                                         objCells[rowCounter, colCounter].Value = (DateTime)objText.Text;
