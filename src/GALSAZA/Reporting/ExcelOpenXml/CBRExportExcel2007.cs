@@ -83,7 +83,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
             stopWatch.Start();
             StringBuilder line      = new StringBuilder();
             StringBuilder sbExceltLine    = new StringBuilder();
-            int xx = 0;
+            int headerCellCount = 0;
 
             foreach (CBCRReportMainCategory mainCategory in reportObject.MainCategories)
             {
@@ -97,7 +97,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
 						if (!string.IsNullOrEmpty(subCategory.Name))
 							line.Append(subCategory.Name + "|");
 
-						xx++;
+						headerCellCount++;
 
 						foreach (CBCRReportLine lineContent in subCategory.Content)
 						{
@@ -108,7 +108,7 @@ namespace GALSAZA.Reporting.ExcelOpenXml
 									if (val.Text != null && val.Text.ToString() != "")
 										line.Append(val.Text + "|");
 
-									xx++;
+									headerCellCount++;
 								}
 							}							
 						}

@@ -191,32 +191,32 @@ namespace GALSAZA.DigiControl.Measurement.Archiv.Searcher
          // Capacity is a guess of three protocols per group; the list grows as needed.
          List<ArchivMeasProtocolFileSlim> protocolFiles = new List<ArchivMeasProtocolFileSlim>(groups.Count * 3);
 
-         MeasSearchStrategyProtocol temp = new MeasSearchStrategyProtocol();
+         MeasSearchStrategyProtocol protocolStrategy = new MeasSearchStrategyProtocol();
          foreach (ArchivMeasGroupFileSlim group in groups)
          {
             foreach (string protName in group.ProtocolFileNames)
             {
                // both separators: the search lists the files with the system's one (Mono: '/')
-               string[] split1 = group.FilePathWithName.Split('\\', '/');
-               string[] split2 = protName.Split('\\', '/');
+               string[] groupPathParts = group.FilePathWithName.Split('\\', '/');
+               string[] protocolPathParts = protName.Split('\\', '/');
 
                string path = "";
                // Drops the last two path segments of the group file, e.g. "D:\arch\sub\g.bpg"
                // gives "D:\arch\".
-               for (int i = 0; i < split1.Length - 2; i++)
+               for (int i = 0; i < groupPathParts.Length - 2; i++)
                {
-                  path = path + split1[i] + '\\';
+                  path = path + groupPathParts[i] + '\\';
                }
 
                // For .bpg groups the protocol is looked up in a folder named after the component
                // below that base; otherwise directly in the base. Only the file name part of the
                // stored protocol path is kept.
                if (group.FileExtension == ".bpg")
-                  path = path + group.ComponentName + "\\" + split2[split2.Length - 1];
+                  path = path + group.ComponentName + "\\" + protocolPathParts[protocolPathParts.Length - 1];
                else
-                  path += split2[split2.Length - 1];
+                  path += protocolPathParts[protocolPathParts.Length - 1];
 
-               protocolFiles.Add(temp.GetProtocolFile(group.ComponentName, path));
+               protocolFiles.Add(protocolStrategy.GetProtocolFile(group.ComponentName, path));
             }
          }
 
