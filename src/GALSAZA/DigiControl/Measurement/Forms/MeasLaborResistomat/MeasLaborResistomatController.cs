@@ -237,8 +237,7 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
         {
             // Only the first entry of a ';'-separated directory list is kept. For "D:\a;D:\b" the
             // data directory becomes "D:\a".
-            var tmp = dataDirectory.Split(';');
-            _DataDirectory = tmp[0];
+            _DataDirectory = dataDirectory.Split(';')[0];
             PossibleCallExplorer = true;
             // Loading runs off the UI thread; each protocol is handed to the UI thread one at a
             // time in LoadArchivFiles.
