@@ -259,10 +259,10 @@ namespace GALSAZA.DigiControl.Measurement.Forms
         /// </summary>
         private string SerialNumberFormatString(int digits)
         {
-            string r = "";
+            string format = "";
             for (int i = 0; i < digits; i++)
-                r += "0";
-            return r;
+                format += "0";
+            return format;
         }
         #endregion protocol helper mehods
         private void butOk_Click(object sender, EventArgs e)
