@@ -1127,19 +1127,19 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             DateTime circletimestart = DateTime.MaxValue;
             DateTime circletimestop = DateTime.MinValue;
 
-            foreach (var taks in MeasTasks)
+            foreach (var task in MeasTasks)
             {
-                if (taks.CurrentResultProtocol != null &&
-                    taks.CurrentResultProtocol.Protocol != null)
+                if (task.CurrentResultProtocol != null &&
+                    task.CurrentResultProtocol.Protocol != null)
                 {
-                    if (taks.StartDateTime < circletimestart)
-                        circletimestart = taks.StartDateTime;
-                    if (taks.StartDateTime > circletimestop)
-                        circletimestop = taks.StartDateTime;
-                    if (taks.CurrentResultProtocol.Protocol.Info_Date < flowtimestart)
-                        flowtimestart = taks.CurrentResultProtocol.Protocol.Info_Date;
-                    if (taks.CurrentResultProtocol.Protocol.Info_Date > flowtimestop)
-                        flowtimestop = taks.CurrentResultProtocol.Protocol.Info_Date;
+                    if (task.StartDateTime < circletimestart)
+                        circletimestart = task.StartDateTime;
+                    if (task.StartDateTime > circletimestop)
+                        circletimestop = task.StartDateTime;
+                    if (task.CurrentResultProtocol.Protocol.Info_Date < flowtimestart)
+                        flowtimestart = task.CurrentResultProtocol.Protocol.Info_Date;
+                    if (task.CurrentResultProtocol.Protocol.Info_Date > flowtimestop)
+                        flowtimestop = task.CurrentResultProtocol.Protocol.Info_Date;
                 }
 
                 // QUANTITY counts every task, including tasks without a protocol.
@@ -1178,12 +1178,12 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
             #endregion
 
             quantity = 0;
-            foreach (var taks in MeasTasks)
+            foreach (var task in MeasTasks)
             {
                 quantity++;
 
-                if (taks.CurrentResultProtocol != null &&
-                    taks.CurrentResultProtocol.Protocol != null)
+                if (task.CurrentResultProtocol != null &&
+                    task.CurrentResultProtocol.Protocol != null)
                 {
 
 
@@ -1191,27 +1191,27 @@ namespace GALSAZA.DigiControl.Measurement.Groupes
                     // Sections are numbered by position in MeasTasks, as DEVICE01, DEVICE02 and so
                     // on. A task without a protocol leaves a gap in the numbering.
                     stbprot.AppendLine($"[DEVICE{quantity.ToString("00")}]");
-                    stbprot.AppendLine($"IDENT={taks.Device.DeviceTypeName}");
+                    stbprot.AppendLine($"IDENT={task.Device.DeviceTypeName}");
                     stbprot.AppendLine(
-                        $"TIME={taks.CurrentResultProtocol.Protocol.Info_Date.ToString(System.Globalization.CultureInfo.GetCultureInfo("de-DE"))}");
-                    stbprot.AppendLine($"SERIAL={taks.Device.Serial}");
-                    stbprot.AppendLine($"CAPTION={taks.Device.StationName}");
-                    stbprot.AppendLine($"GNAME={taks.TaskName}");
+                        $"TIME={task.CurrentResultProtocol.Protocol.Info_Date.ToString(System.Globalization.CultureInfo.GetCultureInfo("de-DE"))}");
+                    stbprot.AppendLine($"SERIAL={task.Device.Serial}");
+                    stbprot.AppendLine($"CAPTION={task.Device.StationName}");
+                    stbprot.AppendLine($"GNAME={task.TaskName}");
 
 
-                    if (!string.IsNullOrEmpty(taks.CurrentResultProtocol.Protocol.Filename))
+                    if (!string.IsNullOrEmpty(task.CurrentResultProtocol.Protocol.Filename))
                     {
-                        DirectoryInfo ext = new DirectoryInfo(taks.CurrentResultProtocol.Protocol.Filename);
+                        DirectoryInfo ext = new DirectoryInfo(task.CurrentResultProtocol.Protocol.Filename);
 
                         // The path is relative to the summary file's folder. For example,
                         // ...\A\m.prt becomes ..\A\m.prt.
                         string path = $"..\\{ext.Parent.Name}\\{ext.Name}";
 
                         stbprot.AppendLine($"PATH={path}");
-                        stbprot.AppendLine($"RESULT={(taks.LastResult.Total == EBCPMeasResult.IO ? nameof(EBCPMeasResult.IO) : taks.LastResult.Total.ToString())}");
-                        stbprot.AppendLine($"PRNO={taks.CurrentResultProtocol.Protocol.MeasProgNo}");
+                        stbprot.AppendLine($"RESULT={(task.LastResult.Total == EBCPMeasResult.IO ? nameof(EBCPMeasResult.IO) : task.LastResult.Total.ToString())}");
+                        stbprot.AppendLine($"PRNO={task.CurrentResultProtocol.Protocol.MeasProgNo}");
                         // ReSharper disable StringLiteralTypo
-                        stbprot.AppendLine($"PRNAME={taks.MeasDocu.LiveProgramName}");
+                        stbprot.AppendLine($"PRNAME={task.MeasDocu.LiveProgramName}");
                     }
                 }
             }
