@@ -173,8 +173,7 @@ namespace GALSAZA.Communication.Search
             // device reported DeviceOk.
             if (runSync)
             {
-                var tl = _taskLists.ToArray();
-                Task.WaitAll(tl);
+                Task.WaitAll(_taskLists.ToArray());
                 var count = _taskLists.Count(t => t.Result == false);
                 return (count == 0);
             }
