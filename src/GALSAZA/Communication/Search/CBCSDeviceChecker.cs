@@ -206,13 +206,13 @@ namespace GALSAZA.Communication.Search
             FireProgressEvent(1);
             // Tasks run one after another: each is started and awaited before the next, so checks
             // never overlap.
-            foreach (var tl in _taskLists)
+            foreach (var checkTask in _taskLists)
             {
                 // After CancelCheck no further device is checked.
                 if (CancelToken.IsCancellationRequested)
                     break;
-                tl.Start();
-                tl.Wait();
+                checkTask.Start();
+                checkTask.Wait();
             }
             // Cancelling the token after all tasks finish only marks the run as ended; it does not
             // interrupt a check.
