@@ -9,41 +9,41 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
     public partial class D9307ParameterProgram : CBCPDataObject, IDC9307UnitModel, IBCPDeviceParameterPrograms, IBCRReflectionSupported
     {
         #region Fields
-        private float yt;
-        private float yu;
-        private float yv;
-        private float yw;
-        private float yx;
-        private float yy;
-        private float yz;
-        private float za;
-        private float zb;
-        private float zc;
-        private float zd;
-        private float ze;
-        private float zf;
-        private float zg;
-        private float zh;
-        private float zi;
-        private bool zj;
-        private bool zk;
-        private float zl;
-        private float zm;
-        private float zn;
-        private float zo;
-        private bool zp;
-        private bool zq;
-        private bool zr;
-        private bool zs;
-        private float zt;
-        private float zu;
-        private float zv;
-        private float zw;
-        private int zx;
-        private float zy;
-        private float zz;
-        private float aaa;
-        private float aab;
+        private float mabw3Operand;
+        private float mabw3Min;
+        private float mabw3Max;
+        private float mabw6Operand;
+        private float mabw6Min;
+        private float mabw6Max;
+        private float mabw5Operand;
+        private float mabw5Min;
+        private float mabw5Max;
+        private float mabw4Operand;
+        private float mabw4Min;
+        private float mabw4Max;
+        private float mskaY1Xmin;
+        private float mskaY1Xmax;
+        private float mskaY1Ymin;
+        private float mskaY1Ymax;
+        private bool aska;
+        private bool isRelevant;
+        private float mskaY2Xmin;
+        private float mskaY2Xmax;
+        private float mskaY2Ymin;
+        private float mskaY2Ymax;
+        private bool abtx;
+        private bool aby1;
+        private bool aby2;
+        private bool abtz;
+        private float absx;
+        private float asy1;
+        private float asy2;
+        private float absz;
+        private int bzug;
+        private float bey1;
+        private float bey2;
+        private float try1;
+        private float try2;
         #endregion
 
         #region Messdaten
@@ -52,22 +52,22 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("MABW 3")]
         public virtual float MABW_3_Operand
         {
-            get { return yt; }
-            set { yt = value; }
+            get { return mabw3Operand; }
+            set { mabw3Operand = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 3")]
         public virtual float MABW_3_Min
         {
-            get { return yu; }
-            set { yu = value; }
+            get { return mabw3Min; }
+            set { mabw3Min = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 3")]
         public virtual float MABW_3_Max
         {
-            get { return yv; }
-            set { yv = value; }
+            get { return mabw3Max; }
+            set { mabw3Max = value; }
         }
 
         /// <summary>
@@ -100,22 +100,22 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("MABW 6")]
         public virtual float MABW_6_Operand
         {
-            get { return yw; }
-            set { yw = value; }
+            get { return mabw6Operand; }
+            set { mabw6Operand = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 6")]
         public virtual float MABW_6_Min
         {
-            get { return yx; }
-            set { yx = value; }
+            get { return mabw6Min; }
+            set { mabw6Min = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 6")]
         public virtual float MABW_6_Max
         {
-            get { return yy; }
-            set { yy = value; }
+            get { return mabw6Max; }
+            set { mabw6Max = value; }
         }
 
         /// <summary>
@@ -142,22 +142,22 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("MABW 5")]
         public virtual float MABW_5_Operand
         {
-            get { return yz; }
-            set { yz = value; }
+            get { return mabw5Operand; }
+            set { mabw5Operand = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 5")]
         public virtual float MABW_5_Min
         {
-            get { return za; }
-            set { za = value; }
+            get { return mabw5Min; }
+            set { mabw5Min = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 5")]
         public virtual float MABW_5_Max
         {
-            get { return zb; }
-            set { zb = value; }
+            get { return mabw5Max; }
+            set { mabw5Max = value; }
         }
 
         /// <summary>
@@ -184,22 +184,22 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("MABW 4")]
         public virtual float MABW_4_Operand
         {
-            get { return zc; }
-            set { zc = value; }
+            get { return mabw4Operand; }
+            set { mabw4Operand = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 4")]
         public virtual float MABW_4_Min
         {
-            get { return zd; }
-            set { zd = value; }
+            get { return mabw4Min; }
+            set { mabw4Min = value; }
         }
         [CategoryAttribute("MATHEMATICAL")]
         [DescriptionAttribute("MABW 4")]
         public virtual float MABW_4_Max
         {
-            get { return ze; }
-            set { ze = value; }
+            get { return mabw4Max; }
+            set { mabw4Max = value; }
         }
 
         /// <summary>
@@ -233,29 +233,29 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("MSKA Y1 Xmin Koordinate")]
         public virtual float MSKA_Y1_Xmin
         {
-            get { return zf; }
-            set { zf = value; }
+            get { return mskaY1Xmin; }
+            set { mskaY1Xmin = value; }
         }
         [CategoryAttribute("MEASUREMENT")]
         [DescriptionAttribute("MSKA Y1 Xmax Koordinate")]
         public virtual float MSKA_Y1_Xmax
         {
-            get { return zg; }
-            set { zg = value; }
+            get { return mskaY1Xmax; }
+            set { mskaY1Xmax = value; }
         }
         [CategoryAttribute("MEASUREMENT")]
         [DescriptionAttribute("MSKA Y1 Ymin Koordinate")]
         public virtual float MSKA_Y1_Ymin
         {
-            get { return zh; }
-            set { zh = value; }
+            get { return mskaY1Ymin; }
+            set { mskaY1Ymin = value; }
         }
         [CategoryAttribute("MEASUREMENT")]
         [DescriptionAttribute("MSKA Y1 Ymax Koordinate")]
         public virtual float MSKA_Y1_Ymax
         {
-            get { return zi; }
-            set { zi = value; }
+            get { return mskaY1Ymax; }
+            set { mskaY1Ymax = value; }
         }
 
         [ABCRPropertyAttributeCommunication("ASKA{0} {1}")]
@@ -264,8 +264,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("43.1 Autoskalierung Display")]
         public virtual bool ASKA
         {
-            get { return zj; }
-            set { zj = value; }
+            get { return aska; }
+            set { aska = value; }
         }
 
         /// <summary>
@@ -277,8 +277,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [Description("")]
         public virtual bool IsRelevant
         {
-            get { return zk; }
-            set { zk = value; }
+            get { return isRelevant; }
+            set { isRelevant = value; }
         }
 
         /// <summary>
@@ -308,29 +308,29 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("MSKA Y2 Xmin Koordinate")]
         public virtual float MSKA_Y2_Xmin
         {
-            get { return zl; }
-            set { zl = value; }
+            get { return mskaY2Xmin; }
+            set { mskaY2Xmin = value; }
         }
         [CategoryAttribute("MEASUREMENT")]
         [DescriptionAttribute("MSKA Y2 Xmax Koordinate")]
         public virtual float MSKA_Y2_Xmax
         {
-            get { return zm; }
-            set { zm = value; }
+            get { return mskaY2Xmax; }
+            set { mskaY2Xmax = value; }
         }
         [CategoryAttribute("MEASUREMENT")]
         [DescriptionAttribute("MSKA Y2 Ymin Koordinate")]
         public virtual float MSKA_Y2_Ymin
         {
-            get { return zn; }
-            set { zn = value; }
+            get { return mskaY2Ymin; }
+            set { mskaY2Ymin = value; }
         }
         [CategoryAttribute("MEASUREMENT")]
         [DescriptionAttribute("MSKA Y2 Ymax Koordinate")]
         public virtual float MSKA_Y2_Ymax
         {
-            get { return zo; }
-            set { zo = value; }
+            get { return mskaY2Ymax; }
+            set { mskaY2Ymax = value; }
         }
 
         /// <summary>
@@ -342,8 +342,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.01 ABTX X Abtastung ein / aus")]
         public virtual bool ABTX
         {
-            get { return zp; }
-            set { zp = value; }
+            get { return abtx; }
+            set { abtx = value; }
         }
 
         /// <summary>
@@ -356,8 +356,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.02 ABY1 Y1 Abtastung ein / aus")]
         public virtual bool ABY1
         {
-            get { return zq; }
-            set { zq = value; }
+            get { return aby1; }
+            set { aby1 = value; }
         }
 
         /// <summary>
@@ -370,8 +370,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.03 ABY2 Y2 Abtastung ein / aus")]
         public virtual bool ABY2
         {
-            get { return zr; }
-            set { zr = value; }
+            get { return aby2; }
+            set { aby2 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("ABTZ{0} {1}")]
@@ -380,8 +380,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.04 ABTZ Zeit Abtastung ein / aus")]
         public virtual bool ABTZ
         {
-            get { return zs; }
-            set { zs = value; }
+            get { return abtz; }
+            set { abtz = value; }
         }
 
         [ABCRPropertyAttributeCommunication("ABSX{0} {1}")]
@@ -390,8 +390,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.05 ABSX X Abtastschritt")]
         public virtual float ABSX
         {
-            get { return zt; }
-            set { zt = value; }
+            get { return absx; }
+            set { absx = value; }
         }
 
         [ABCRPropertyAttributeCommunication("ASY1{0} {1}")]
@@ -400,8 +400,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.06 ASY1 Y1 Abtastschritt")]
         public virtual float ASY1
         {
-            get { return zu; }
-            set { zu = value; }
+            get { return asy1; }
+            set { asy1 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("ASY2{0} {1}")]
@@ -410,8 +410,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.07 ASY2 Y2 Abtastschritt")]
         public virtual float ASY2
         {
-            get { return zv; }
-            set { zv = value; }
+            get { return asy2; }
+            set { asy2 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("ABSZ{0} {1}")]
@@ -420,8 +420,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.08 ABSZ Zeit Abtastschritt")]
         public virtual float ABSZ
         {
-            get { return zw; }
-            set { zw = value; }
+            get { return absz; }
+            set { absz = value; }
         }
 
         /// <summary>
@@ -433,8 +433,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.09 BZUG Bezug")]
         public virtual int BZUG
         {
-            get { return zx; }
-            set { zx = value; }
+            get { return bzug; }
+            set { bzug = value; }
         }
 
         [ABCRPropertyAttributeCommunication("BEY1{0} {1}")]
@@ -443,8 +443,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.10 BEY1 Bezugslinie Y1")]
         public virtual float BEY1
         {
-            get { return zy; }
-            set { zy = value; }
+            get { return bey1; }
+            set { bey1 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("BEY2{0} {1}")]
@@ -453,8 +453,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.11 BEY2 Bezugslinie Y2")]
         public virtual float BEY2
         {
-            get { return zz; }
-            set { zz = value; }
+            get { return bey2; }
+            set { bey2 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("TRY1{0} {1}")]
@@ -463,8 +463,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.12 TRY1 Triggerlinie Y1")]
         public virtual float TRY1
         {
-            get { return aaa; }
-            set { aaa = value; }
+            get { return try1; }
+            set { try1 = value; }
         }
 
         [ABCRPropertyAttributeCommunication("TRY2{0} {1}")]
@@ -473,8 +473,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [DescriptionAttribute("17.13 TRY2 Triggerlinie Y2")]
         public virtual float TRY2
         {
-            get { return aab; }
-            set { aab = value; }
+            get { return try2; }
+            set { try2 = value; }
         }
 
         #endregion
