@@ -35,7 +35,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
                 // Joins the operand and caption as "operand,caption". For example, operand 12 with
                 // caption "Temp" gives "12,Temp", and an unset caption gives "12,". The receiving
                 // type works out Operand and Caption from this string.
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_03_Operand, (object)this.FRDW_03_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_03_Operand, this.FRDW_03_Caption);
                 return freeDefinableValues;
             }
         }
@@ -73,7 +73,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_02_Operand, (object)this.FRDW_02_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_02_Operand, this.FRDW_02_Caption);
                 return freeDefinableValues;
             }
         }
@@ -103,7 +103,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_01_Operand, (object)this.FRDW_01_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_01_Operand, this.FRDW_01_Caption);
                 return freeDefinableValues;
             }
         }
@@ -133,7 +133,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_09_Operand, (object)this.FRDW_09_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_09_Operand, this.FRDW_09_Caption);
                 return freeDefinableValues;
             }
         }
@@ -163,7 +163,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_24_Operand, (object)this.FRDW_24_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_24_Operand, this.FRDW_24_Caption);
                 return freeDefinableValues;
             }
         }
@@ -215,7 +215,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_30_Operand, (object)this.FRDW_30_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_30_Operand, this.FRDW_30_Caption);
                 return freeDefinableValues;
             }
         }
@@ -245,7 +245,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_29_Operand, (object)this.FRDW_29_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_29_Operand, this.FRDW_29_Caption);
                 return freeDefinableValues;
             }
         }
@@ -275,7 +275,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_28_Operand, (object)this.FRDW_28_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_28_Operand, this.FRDW_28_Caption);
                 return freeDefinableValues;
             }
         }
@@ -306,7 +306,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_27_Operand, (object)this.FRDW_27_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_27_Operand, this.FRDW_27_Caption);
                 return freeDefinableValues;
             }
         }
@@ -336,7 +336,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_16_Operand, (object)this.FRDW_16_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_16_Operand, this.FRDW_16_Caption);
                 return freeDefinableValues;
             }
         }
@@ -367,7 +367,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_25_Operand, (object)this.FRDW_25_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_25_Operand, this.FRDW_25_Caption);
                 return freeDefinableValues;
             }
         }
@@ -397,7 +397,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             get
             {
                 GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues freeDefinableValues = new GALSAZA.Device.DC9307.Parameter.DataTyps.DC9307FreeDefinableValues();
-                freeDefinableValues.Persistable = string.Format("{0},{1}", (object)this.FRDW_17_Operand, (object)this.FRDW_17_Caption);
+                freeDefinableValues.Persistable = string.Format("{0},{1}", this.FRDW_17_Operand, this.FRDW_17_Caption);
                 return freeDefinableValues;
             }
         }
