@@ -255,15 +255,15 @@ namespace DigiControl.Settings.UI
             // of creating it in this dialog.
             var exePath = this.AppContext.CurrentStartAppPath + @"\" + this.AppContext.Name + ".exe";
 
-            var startInfo8 = new System.Diagnostics.ProcessStartInfo();
-            startInfo8.FileName = exePath;
-            startInfo8.Arguments = "ShortCutCU";
+            var startInfo = new System.Diagnostics.ProcessStartInfo();
+            startInfo.FileName = exePath;
+            startInfo.Arguments = "ShortCutCU";
 
             try
             {
                 // Start failures are swallowed, so the button gives no feedback when the shortcut
                 // cannot be created.
-                System.Diagnostics.Process.Start(startInfo8);
+                System.Diagnostics.Process.Start(startInfo);
             }
             catch
             { }
@@ -273,17 +273,17 @@ namespace DigiControl.Settings.UI
         {
             var exePath = this.AppContext.CurrentStartAppPath + @"\" + this.AppContext.Name + ".exe";
 
-            var startInfo8 = new System.Diagnostics.ProcessStartInfo();
-            startInfo8.FileName = exePath;
-            startInfo8.UseShellExecute = true;
+            var startInfo = new System.Diagnostics.ProcessStartInfo();
+            startInfo.FileName = exePath;
+            startInfo.UseShellExecute = true;
             // Runs the executable elevated; the all-users shortcut is written to a shared
             // location. A declined elevation prompt throws and is ignored by the empty catch.
-            startInfo8.Verb = "runas";
-            startInfo8.Arguments = "ShortCutAU";
+            startInfo.Verb = "runas";
+            startInfo.Arguments = "ShortCutAU";
 
             try
             {
-                System.Diagnostics.Process.Start(startInfo8);
+                System.Diagnostics.Process.Start(startInfo);
             }
             catch
             { }

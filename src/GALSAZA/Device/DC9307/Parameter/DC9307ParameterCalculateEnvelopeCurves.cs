@@ -152,9 +152,9 @@ namespace GALSAZA.Device.DC9307.Parameter
 
             HKST = true;
 
-            var erult = huellkurve_berechnen();				// Hüllkurve berechnen
+            var calculated = huellkurve_berechnen();				// Hüllkurve berechnen
 
-            if (erult)
+            if (calculated)
             {
                 // Both lists read from the shared _huell_krv arrays, which contain the upper limit
                 // first and then the lower limit in reverse order.
@@ -167,7 +167,7 @@ namespace GALSAZA.Device.DC9307.Parameter
                 lstYDeltaMinPoints = null;
             }
 
-            return erult;
+            return calculated;
         }
 
         private List<PointF> HuellkurveMin()
@@ -868,8 +868,8 @@ private void berechne_huell_anzeige_rueck_oben()
             // Holds the longest curve. It is not passed on to the learning step.
             var refKurve = _lstCurvePoints[_lstCurvePoints.Count - 1];
 
-            var erult = huellkurve_einlernen();
-        if (erult)
+            var learned = huellkurve_einlernen();
+        if (learned)
         {
                 // _Lastindex_refwerte is an index: every point of the learned reference is returned.
                 hkrx = new List<float>(_Lastindex_refwerte);
@@ -885,7 +885,7 @@ private void berechne_huell_anzeige_rueck_oben()
                 }
             }
 
-        return erult;
+        return learned;
     }
 
     private bool InitialisiereReferenzWerte(IEnumerable<PointF> refKurve)
