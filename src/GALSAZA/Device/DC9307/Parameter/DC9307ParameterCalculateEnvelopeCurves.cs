@@ -1015,7 +1015,7 @@ private void berechne_huell_anzeige_rueck_oben()
         // one being added. It is increased only when a merge is accepted.
         _Ref_counter = 1;
 
-        bool erult = BerechneUmkehrpunkt(ReturnPoint);
+        BerechneUmkehrpunkt(ReturnPoint);
         for (i = 0; i < _anz_Kurven; i++)
         {
             // Curves with fewer than 3 points are ignored entirely.

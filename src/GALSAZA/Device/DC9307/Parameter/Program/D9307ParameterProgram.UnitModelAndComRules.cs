@@ -330,9 +330,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             // When several properties share the key, the rule of the first one alone decides.
             var comRule = commands[0].AttributCom.RuleWrite;
 
-            var rResult = rulesEngine.Evaluate(comRule, this);
-
-            return rResult;
+            return rulesEngine.Evaluate(comRule, this);
         }
 
         /// <summary>
@@ -354,9 +352,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
 
             var comRule = commands[0].AttributCom.RuleRead;
 
-            var rResult = rulesEngine.Evaluate(comRule, this);
-
-            return rResult;
+            return rulesEngine.Evaluate(comRule, this);
         }
         #endregion Anbindung Einschränkungen "Controller => 'window'"
 
