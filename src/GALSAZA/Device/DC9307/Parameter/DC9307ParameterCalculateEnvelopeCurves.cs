@@ -205,11 +205,11 @@ namespace GALSAZA.Device.DC9307.Parameter
         {
             if ((HKST == FALSE) || (HRAW == 0)) return FALSE;
 
-            if ((HKES == 0) || (HKES == 2))
+            if ((HKES == HK_LINKS) || (HKES == HK_UNTEN))
             {
                 return berechne_huellkurve_vor(FALSE);
             }
-            if ((HKES == 1) || (HKES == 3))
+            if ((HKES == HK_RECHTS) || (HKES == HK_OBEN))
             {
                 return berechne_huellkurve_rueck(FALSE);
             }
