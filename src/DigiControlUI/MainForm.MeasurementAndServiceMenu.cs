@@ -171,7 +171,7 @@ namespace DigiControlUI
 			using (new BCURWaitCursor(this, null))
 			if (true)	// encapsulte wait cursor, because of mb_-call later
 			{
-				MeldaTra.Parameters.Contracts.IBCPDeviceList deviceList = (MeldaTra.Parameters.Contracts.IBCPDeviceList)Program.Settings.DeviceListController.DeviceList;
+				MeldaTra.Parameters.Contracts.IBCPDeviceList deviceList = Program.Settings.DeviceListController.DeviceList;
                 DigiControl.Settings.UI.RemoteIdentOverview remoteIdentDialog = new DigiControl.Settings.UI.RemoteIdentOverview(deviceList);
 				_ = remoteIdentDialog.ShowDialog();
 			}
@@ -396,7 +396,7 @@ namespace DigiControlUI
             {
                 // Only type "2511" is offered as a template for a new backup.
                 DigiControl.Forms.DeviceTypeSelectForm abfrageStandardDevice = new DigiControl.Forms.DeviceTypeSelectForm(new string[] { "2511" });
-                abfrageStandardDevice.ShowDialog((IWin32Window)this);
+                abfrageStandardDevice.ShowDialog(this);
                 if (abfrageStandardDevice.DialogResult != DialogResult.OK)
                 {
                     return;

@@ -81,7 +81,7 @@ namespace DigiControlUI
             {
                 using (MeasmodeGroupeFormV1 measModeGroupForm = new MeasmodeGroupeFormV1(isfromSps, startGroups))
                 {
-                    measModeGroupForm.Init((IBCPDeviceList)Program.Settings.DeviceListController.DeviceList);
+                    measModeGroupForm.Init(Program.Settings.DeviceListController.DeviceList);
                     // The main form stays hidden while the modal measurement dialog is open.
                     // Afterwards it is shown, activated and brought to front, still under the wait
                     // cursor.

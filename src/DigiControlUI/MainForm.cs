@@ -228,14 +228,14 @@ namespace DigiControlUI {
       this._deviceManager = Program.AppContext.GetService<IBCDDeviceManager>();
       // The device manager works on the same controller instance as the settings, so both see one
       // device list.
-      this._deviceManager.DeviceListControler = (IBCDDeviceListController)Program.Settings.DeviceListController;
+      this._deviceManager.DeviceListControler = Program.Settings.DeviceListController;
 
       // DeviceList
       Program.Settings.DeviceListController.Changed += this.DeviceListControllerChanged;
       Program.Settings.DeviceListController.SelectionChanged += this.DeviceListControllerSelectionChanged;
       // The list control gets the controller's list as its model, and the model is later passed to
       // ControlMenuButtons.
-      uctDeviceListMain.Model = (IBCPDeviceList)Program.Settings.DeviceListController.DeviceList;
+      uctDeviceListMain.Model = Program.Settings.DeviceListController.DeviceList;
       uctDeviceListMain.UIDeviceListEvents += this.DeviceListMainUiDeviceListEvents;
 
       // Calling the language handler directly with null arguments applies the current language's
