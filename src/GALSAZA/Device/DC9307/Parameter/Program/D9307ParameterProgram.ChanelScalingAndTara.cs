@@ -276,10 +276,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         [Description("18.08 TABM Kanal Y1 Tara bei Messstart")]
         public virtual bool TABM_Y1
         {
-            // TABM_Y1 stores into isActive2, unlike the tabm-named fields used by the X and Y2
-            // channels. Keep that in mind when searching by field name.
-            get { return this.isActive2; }
-            set { this.isActive2 = value; }
+            get { return this.tabmY1; }
+            set { this.tabmY1 = value; }
         }
 
         /// <summary>

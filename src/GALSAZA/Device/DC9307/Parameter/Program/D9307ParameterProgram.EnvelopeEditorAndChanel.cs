@@ -176,15 +176,13 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                // The property is named HRYM but its backing field is _HKRY_1. Renaming one side
-                // means renaming the other.
-                if( _HKRY_1 == null )
-                    _HKRY_1 = new List<float>();
-                return _HKRY_1;
+                if( _HRYM_1 == null )
+                    _HRYM_1 = new List<float>();
+                return _HRYM_1;
             }
             set
             {
-                _HKRY_1 = value;
+                _HRYM_1 = value;
 
                 
                 
@@ -277,14 +275,13 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                // The backing field here is _HKRY_2, not a field named after HRYM.
-                if( _HKRY_2 == null )
-                    _HKRY_2 = new List<float>();
-                return _HKRY_2;
+                if( _HRYM_2 == null )
+                    _HRYM_2 = new List<float>();
+                return _HRYM_2;
             }
             set
             {
-                _HKRY_2 = value;
+                _HRYM_2 = value;
 
                 
                 

@@ -546,11 +546,11 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                return this.sts2Value;
+                return this.ststY2Value;
             }
             set
             {
-                sts2Value = value;
+                ststY2Value = value;
             }
         }
         [ABCRPropertyAttributeCommunication("STST{0} {1}, 1")]
@@ -561,11 +561,11 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                return this.sty1Value;
+                return this.ststY1Value;
             }
             set
             {
-                sty1Value = value;
+                ststY1Value = value;
             }
         }
         [ABCRPropertyAttributeCommunication("STST{0} {1}, 0")]
@@ -576,11 +576,11 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             get
             {
-                return this.stxValue;
+                return this.ststXValue;
             }
             set
             {
-                stxValue = value;
+                ststXValue = value;
             }
         }
         /// <summary>

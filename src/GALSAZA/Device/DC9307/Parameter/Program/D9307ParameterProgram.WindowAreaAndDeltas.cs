@@ -551,12 +551,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
             set { this.fdyk03Value = value; }
         }
 
-        /// <summary>
-        /// Backing field for FDYK_04. Unlike its neighbours, its name carries no window number, so
-        /// searching for "fdyk04" will not find it. Keep it paired with the FDYK_04 getter and
-        /// setter and with no other property, or two windows would share one delta.
-        /// </summary>
-        private float reservedValue;
+        private float fdyk04Value;
 
         /// <summary>
         /// 25.31 FDYK 04 Y Deltawert zur Bestimmung des Knickpunktes innerhalb eines Fensterseinstellen bzw. abfragen
@@ -569,8 +564,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
         {
             // Returns the value stored under key "FDYK_04" in section "WINDOW". It is sent to the
             // device with the trailing ",4" from the communication format.
-            get { return this.reservedValue; }
-            set { this.reservedValue = value; }
+            get { return this.fdyk04Value; }
+            set { this.fdyk04Value = value; }
         }
         #endregion FDYK
 

@@ -327,8 +327,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program {
             // The backing field spells its prefix differently from the property and the key. Saved
             // programs and device commands use the FFLF spelling from the attributes, not the
             // field name.
-            get { return fffl01Enabled; }
-            set { fffl01Enabled = value; }
+            get { return fflf01Enabled; }
+            set { fflf01Enabled = value; }
         }
 
         /// <summary>
@@ -342,8 +342,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program {
         public virtual bool FFLF_02 {
             // This backing field pairs with FFLF_02, using the same differing spelling as the
             // window 1 field.
-            get { return fffl02Enabled; }
-            set { fffl02Enabled = value; }
+            get { return fflf02Enabled; }
+            set { fflf02Enabled = value; }
         }
         #endregion ParameterProgramAttributes
     }

@@ -129,8 +129,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
 		/// </summary>
 		private List<float> _HKRX_1;
 		private List<float> _HKRX_2;
-		private List<float> _HKRY_1;
-		private List<float> _HKRY_2;
+		private List<float> _HRYM_1;
+		private List<float> _HRYM_2;
 		private List<float> _HDMI_1;
 		private List<float> _HDMI_2;
 		private List<float> _HDMA_1;
@@ -168,7 +168,7 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
 		private float skalY2KalU;
 		private float skalY2KalO;
 		private bool tabmX;
-		private bool isActive2;
+		private bool tabmY1;
 		private bool tabmY2;
 		private float tareValueX;
 		private float tareValueY1;
@@ -541,9 +541,9 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
 		private float dygi2YmaxValue;
 		private float dyhy1Value;
 		private int dkan2Value;
-		private bool sts2Value;
-		private bool sty1Value;
-		private bool stxValue;
+		private bool ststY2Value;
+		private bool ststY1Value;
+		private bool ststXValue;
 		private float strwY2Value;
 		private float strwY1Value;
 		private float strwXValue;
@@ -996,8 +996,8 @@ namespace GALSAZA.Device.DC9307.Parameter.Program
 		private bool fmif08Enabled;
 		private bool fmif09Enabled;
 		private bool fmif10Enabled;
-		private bool fffl01Enabled;
-		private bool fffl02Enabled;
+		private bool fflf01Enabled;
+		private bool fflf02Enabled;
 		private float fdyk05Delta;
 		private float fdyk06Delta;
 		private float fdyk07Delta;
