@@ -113,11 +113,11 @@ namespace GALSAZA.Device.DC9310.Meas
             get
             {
                 // Unit of the Y axis, reply position P2 of the combined record.
-                return this.eighthToken;
+                return this.fallUnitY;
             }
             set
             {
-                this.eighthToken = value;
+                this.fallUnitY = value;
             }
         }
 
@@ -359,11 +359,11 @@ namespace GALSAZA.Device.DC9310.Meas
             get
             {
                 // Upper Y limit of window 2, element 3 of the FGRZ_02 array.
-                return this.amplitudeValue;
+                return this.fgrz02Ymax;
             }
             set
             {
-                this.amplitudeValue = value;
+                this.fgrz02Ymax = value;
             }
         }
         [ABCRPropertyAttributeSerialize("WINDOW", "FTRE_03", "0|0")]
@@ -416,11 +416,11 @@ namespace GALSAZA.Device.DC9310.Meas
             get
             {
                 // Lower X limit of window 3, element 0 of the FGRZ_03 array.
-                return this.crestValue;
+                return this.fgrz03Xmin;
             }
             set
             {
-                this.crestValue = value;
+                this.fgrz03Xmin = value;
             }
         }
 
@@ -445,11 +445,11 @@ namespace GALSAZA.Device.DC9310.Meas
             get
             {
                 // Lower Y limit of window 3, element 2 of the FGRZ_03 array.
-                return this.dutyValue;
+                return this.fgrz03Ymin;
             }
             set
             {
-                this.dutyValue = value;
+                this.fgrz03Ymin = value;
             }
         }
 

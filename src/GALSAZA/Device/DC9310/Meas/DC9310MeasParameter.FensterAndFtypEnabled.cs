@@ -35,8 +35,8 @@ namespace GALSAZA.Device.DC9310.Meas
 
         public float Fenster_03_MaxY
         {
-            get => averageValue;
-            set => averageValue = value;
+            get => fenster03MaxY;
+            set => fenster03MaxY = value;
         }
 
         /// <summary>

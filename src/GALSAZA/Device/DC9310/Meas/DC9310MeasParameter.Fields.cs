@@ -68,7 +68,7 @@ namespace GALSAZA.Device.DC9310.Meas
         private string fallUnitX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string eighthToken;
+        private string fallUnitY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string faus01;
@@ -98,7 +98,7 @@ namespace GALSAZA.Device.DC9310.Meas
         private float fgrz02Xmin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float amplitudeValue;
+        private float fgrz02Ymax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private float fgrz02Ymin;
@@ -107,13 +107,13 @@ namespace GALSAZA.Device.DC9310.Meas
         private float fgrz03Xmax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float crestValue;
+        private float fgrz03Xmin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private float fgrz03Ymax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float dutyValue;
+        private float fgrz03Ymin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private float[] ftre01;
@@ -128,7 +128,7 @@ namespace GALSAZA.Device.DC9310.Meas
         private float fenster03MaxX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float averageValue;
+        private float fenster03MaxY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private float fenster03MinY;
