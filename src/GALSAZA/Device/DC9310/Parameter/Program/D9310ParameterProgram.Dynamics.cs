@@ -14,10 +14,10 @@ public partial class D9310ParameterProgram : MeldaTra.Parameters.Data.CBCPDataOb
     [MeldaTra.Reflection.Attribute.Propertys.ABCRPropertyAttributeSerialize("", "ProgNo", "0", Order = -1)]
     public int ProgNo
     {
-        get => pendingIndex;
+        get => progNo;
         set
         {
-            pendingIndex = value;
+            progNo = value;
             NotifyPropertyChanged("ProgNo");
         }
     }
@@ -113,10 +113,10 @@ public partial class D9310ParameterProgram : MeldaTra.Parameters.Data.CBCPDataOb
 
     public string[] DeviceUnitsY
     {
-        get => blockNames;
+        get => deviceUnitsY;
         set
         {
-            blockNames = value;
+            deviceUnitsY = value;
             NotifyPropertyChanged("DeviceUnitsY");
         }
     }
@@ -163,40 +163,40 @@ public partial class D9310ParameterProgram : MeldaTra.Parameters.Data.CBCPDataOb
 
     public string SCHA_Unit
     {
-        get => noteText;
+        get => schaUnit;
         set
         {
-            noteText = value;
+            schaUnit = value;
             NotifyPropertyChanged("SCHA_Unit");
         }
     }
 
     public string SCHB_Unit
     {
-        get => remarkText;
+        get => schbUnit;
         set
         {
-            remarkText = value;
+            schbUnit = value;
             NotifyPropertyChanged("SCHB_Unit");
         }
     }
 
     public bool SCHA_ReferenceEnabled
     {
-        get => isEnabledA;
+        get => schaReferenceEnabled;
         set
         {
-            isEnabledA = value;
+            schaReferenceEnabled = value;
             NotifyPropertyChanged("SCHA_ReferenceEnabled");
         }
     }
 
     public bool SCHB_ReferenceEnabled
     {
-        get => isEnabledB;
+        get => schbReferenceEnabled;
         set
         {
-            isEnabledB = value;
+            schbReferenceEnabled = value;
             NotifyPropertyChanged("SCHB_ReferenceEnabled");
         }
     }
@@ -223,10 +223,10 @@ public partial class D9310ParameterProgram : MeldaTra.Parameters.Data.CBCPDataOb
 
     public string STSP_Unit
     {
-        get => formatText;
+        get => stspUnit;
         set
         {
-            formatText = value;
+            stspUnit = value;
             NotifyPropertyChanged("STSP_Unit");
         }
     }
@@ -477,60 +477,60 @@ public partial class D9310ParameterProgram : MeldaTra.Parameters.Data.CBCPDataOb
 
     public decimal Window01XIncrementValue
     {
-        get => minimumA;
+        get => window01XIncrementValue;
         set
         {
-            minimumA = value;
+            window01XIncrementValue = value;
             NotifyPropertyChanged("Window01XIncrementValue");
         }
     }
 
     public decimal Window01YIncrementValue
     {
-        get => maximumA;
+        get => window01YIncrementValue;
         set
         {
-            maximumA = value;
+            window01YIncrementValue = value;
             NotifyPropertyChanged("Window01YIncrementValue");
         }
     }
 
     public decimal Window02XIncrementValue
     {
-        get => minimumB;
+        get => window02XIncrementValue;
         set
         {
-            minimumB = value;
+            window02XIncrementValue = value;
             NotifyPropertyChanged("Window02XIncrementValue");
         }
     }
 
     public decimal Window02YIncrementValue
     {
-        get => maximumB;
+        get => window02YIncrementValue;
         set
         {
-            maximumB = value;
+            window02YIncrementValue = value;
             NotifyPropertyChanged("Window02YIncrementValue");
         }
     }
 
     public decimal Window03XIncrementValue
     {
-        get => minimumC;
+        get => window03XIncrementValue;
         set
         {
-            minimumC = value;
+            window03XIncrementValue = value;
             NotifyPropertyChanged("Window03XIncrementValue");
         }
     }
 
     public decimal Window03YIncrementValue
     {
-        get => maximumC;
+        get => window03YIncrementValue;
         set
         {
-            maximumC = value;
+            window03YIncrementValue = value;
             NotifyPropertyChanged("Window03YIncrementValue");
         }
     }

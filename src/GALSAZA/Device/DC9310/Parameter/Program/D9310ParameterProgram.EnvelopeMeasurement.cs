@@ -74,8 +74,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         {
             // Read-only towards the device, while a local value can still be set and saved under
             // TCNT_1.
-            get { return indexE; }
-            set { indexE = value; }
+            get { return tcnt1; }
+            set { tcnt1 = value; }
         }
         /// <summary>
         /// 2.2.9.3.4	  RANZ   Anzahl der Referenzkurvenpunkte 
@@ -88,8 +88,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         {
             // The property name differs from the device command RANZ and from its description; the
             // device and the file go by the attribute keys, not by this name.
-            get { return indexF; }
-            set { indexF = value; }
+            get { return measuringRange; }
+            set { measuringRange = value; }
         }
         /// <summary>
         /// 2.2.9.2.3	  HXGR  Hüllkurven X Grenzen 
@@ -220,29 +220,29 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("MSKA Xmin Koordinate")]
         public virtual float MSKA_Y1_Xmin
         {
-            get { return levelA; }
-            set { levelA = value; }
+            get { return mskaY1Xmin; }
+            set { mskaY1Xmin = value; }
         }
         [Category("MEASUREMENT")]
         [Description("MSKA Xmax Koordinate")]
         public virtual float MSKA_Y1_Xmax
         {
-            get { return levelB; }
-            set { levelB = value; }
+            get { return mskaY1Xmax; }
+            set { mskaY1Xmax = value; }
         }
         [Category("MEASUREMENT")]
         [Description("MSKA Ymin Koordinate")]
         public virtual float MSKA_Y1_Ymin
         {
-            get { return levelC; }
-            set { levelC = value; }
+            get { return mskaY1Ymin; }
+            set { mskaY1Ymin = value; }
         }
         [Category("MEASUREMENT")]
         [Description("MSKA Ymax Koordinate")]
         public virtual float MSKA_Y1_Ymax
         {
-            get { return levelD; }
-            set { levelD = value; }
+            get { return mskaY1Ymax; }
+            set { mskaY1Ymax = value; }
         }
         /// <summary>
         /// No communication attribute, so this flag is only saved and loaded and is never sent to
@@ -305,8 +305,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.5.1.4\t TRGP Triggerpunkt")]
         public virtual float TRGP
         {
-            get { return limitA; }
-            set { limitA = value; }
+            get { return trgp; }
+            set { trgp = value; }
         }
         /// <summary>
         /// 1.1.1.1.1	 UKPT Umkehrpunkt 
@@ -318,8 +318,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         public virtual string ReturnPointMode
         {
             // The property name differs from the device command UKPT; the default is "XMAX".
-            get { return textH; }
-            set { textH = value; }
+            get { return returnPointMode; }
+            set { returnPointMode = value; }
         }
         /// <summary>
         /// 2.2.5.1.8	  STAR SPS Tara Funktion 
@@ -390,15 +390,15 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("Startwert Kanal X")]
         public virtual float STSP_START
         {
-            get { return gainA; }
-            set { gainA = value; }
+            get { return stspStart; }
+            set { stspStart = value; }
         }
         [Category("MEASUREMENT")]
         [Description("Stoppwert Kanal X")]
         public virtual float STSP_STOP
         {
-            get { return gainB; }
-            set { gainB = value; }
+            get { return stspStop; }
+            set { stspStop = value; }
         }
         /// <summary>
         /// 2.2.5.1.7 STSY Start/Stop intern Kanal Y 
@@ -429,15 +429,15 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("Startwert Kanal Y")]
         public virtual float STSY_START
         {
-            get { return gainC; }
-            set { gainC = value; }
+            get { return stsyStart; }
+            set { stsyStart = value; }
         }
         [Category("MEASUREMENT")]
         [Description("Stoppwert Kanal Y")]
         public virtual float STSY_STOP
         {
-            get { return gainD; }
-            set { gainD = value; }
+            get { return stsyStop; }
+            set { stsyStop = value; }
         }
         /// <summary>
         /// 4.1.1	MRED Befehl
@@ -450,8 +450,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         {
             // Unlike the other commands this has no Order, so its place in the transfer sequence
             // comes from the attribute's default.
-            get { return countC; }
-            set { countC = value; }
+            get { return mred; }
+            set { mred = value; }
         }
     
         /// <summary>
@@ -465,8 +465,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         {
             // The command text already carries the argument "MESS1" after the placeholder, so this
             // value applies to that one menu only.
-            get { return isSetE; }
-            set { isSetE = value; }
+            get { return mfreMess1; }
+            set { mfreMess1 = value; }
         }
     }
 } //end of root namespace

@@ -317,8 +317,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.3.1.11	 INVX Invertierung X-Kanal")]
         public virtual bool INVX
         {
-            get { return this.flagX; }
-            set { this.flagX = value; }
+            get { return this.invx; }
+            set { this.invx = value; }
         }
 
         [ABCRPropertyAttributeCommunication("INVY{0}", IsTeachInRelevant = true, Order = 3)]
@@ -327,8 +327,8 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.3.1.12	 INVY Invertierung Y-Kanal")]
         public virtual bool INVY
         {
-            get { return this.flagY; }
-            set { this.flagY = value; }
+            get { return this.invy; }
+            set { this.invy = value; }
         }
 
         #endregion
@@ -375,40 +375,40 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("YDMS Zustand")]
         public virtual bool YDMS_State
         {
-            get { return this.flagZ; }
-            set { this.flagZ = value; }
+            get { return this.ydmsState; }
+            set { this.ydmsState = value; }
         }
 
         [Category("CHANEL")]
         [Description("YDMS Spannung")]
         public virtual string YDMS_Voltage
         {
-            get { return this.titleText; }
-            set { this.titleText = value; }
+            get { return this.ydmsVoltage; }
+            set { this.ydmsVoltage = value; }
         }
 
         [Category("CHANEL")]
         [Description("YDMS Kennwert")]
         public virtual float YDMS_Kennwert
         {
-            get { return this.scaleA; }
-            set { this.scaleA = value; }
+            get { return this.ydmsKennwert; }
+            set { this.ydmsKennwert = value; }
         }
 
         [Category("CHANEL")]
         [Description("YDMS Endwert")]
         public virtual float YDMS_Endwert
         {
-            get { return this.scaleB; }
-            set { this.scaleB = value; }
+            get { return this.ydmsEndwert; }
+            set { this.ydmsEndwert = value; }
         }
 
         [Category("CHANEL")]
         [Description("YDMS Nutzbereich")]
         public virtual float YDMS_Nutzbereich
         {
-            get { return this.scaleC; }
-            set { this.scaleC = value; }
+            get { return this.ydmsNutzbereich; }
+            set { this.ydmsNutzbereich = value; }
         }
         #endregion
 
@@ -420,10 +420,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.3.1.3	 XPOT Kanaleinstellung X Potentiometer")]
         public virtual bool XPOT
         {
-            get => this.isActiveA;
+            get => this.xpot;
             set
             {
-                this.isActiveA = value;
+                this.xpot = value;
             }
         }
 
@@ -440,10 +440,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.3.1.5	 YNOR Kanaleinstellung Y Normsignal")]
         public virtual bool YNOR
         {
-            get => this.isActiveB;
+            get => this.ynor;
             set
             {
-                this.isActiveB = value;
+                this.ynor = value;
             }
         }
         #endregion
@@ -460,10 +460,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.3.1.7	 YPIE Bereich von Piezo Sensor einstellen")]
         public virtual string YPIE
         {
-            get => this.nameText;
+            get => this.ypie;
             set
             {
-                this.nameText = value;
+                this.ypie = value;
             }
         }
 
@@ -501,16 +501,16 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("XNOR Zustand")]
         public virtual bool XNOR_State
         {
-            get { return this.isActiveC; }
-            set { this.isActiveC = value; }
+            get { return this.xnorState; }
+            set { this.xnorState = value; }
         }
 
         [Category("CHANEL")]
         [Description("XNOR Spannung")]
         public virtual string XNOR_Voltage
         {
-            get { return this.codeTextA; }
-            set { this.codeTextA = value; }
+            get { return this.xnorVoltage; }
+            set { this.xnorVoltage = value; }
         }
         #endregion
 
@@ -522,10 +522,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.3.1.9	 FILX Filter X")]
         public virtual string FILX
         {
-            get => this.codeTextB;
+            get => this.filx;
             set
             {
-                this.codeTextB = value;
+                this.filx = value;
             }
         }
         #endregion
@@ -538,10 +538,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("2.2.3.1.10	 FILY Filter Y")]
         public virtual string FILY
         {
-            get => this.codeTextC;
+            get => this.fily;
             set
             {
-                this.codeTextC = value;
+                this.fily = value;
             }
         }
         #endregion
@@ -557,10 +557,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         [Description("5.1	  TRAX	Transmitterversorgung X Kanal")]
         public virtual bool TRAX
         {
-            get => this.isReadyA;
+            get => this.trax;
             set
             {
-                this.isReadyA = value;
+                this.trax = value;
             }
         }
         #endregion

@@ -107,7 +107,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         /// and the public lists below stay visible because they have no attribute.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pendingIndex;
+        private int progNo;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool isActive;
@@ -119,7 +119,7 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         private string[] deviceUnitsX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string[] blockNames;
+        private string[] deviceUnitsY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string einheitX;
@@ -134,16 +134,16 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         private string kalUnitY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string noteText;
+        private string schaUnit;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string remarkText;
+        private string schbUnit;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool isEnabledA;
+        private bool schaReferenceEnabled;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool isEnabledB;
+        private bool schbReferenceEnabled;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string rastUnit;
@@ -152,29 +152,29 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         private string bzugYUnit;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string formatText;
+        private string stspUnit;
 
         /// <summary>
         /// Each minimum and maximum pair starts at decimal zero until something assigns it, so a
         /// range read before it is loaded is the empty range 0 to 0.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal minimumA;
+        private decimal window01XIncrementValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal maximumA;
+        private decimal window01YIncrementValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal minimumB;
+        private decimal window02XIncrementValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal maximumB;
+        private decimal window02YIncrementValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal minimumC;
+        private decimal window03XIncrementValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal maximumC;
+        private decimal window03YIncrementValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool feau01El;
@@ -327,49 +327,49 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         int trenModeValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool flagX;
+        private bool invx;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool flagY;
+        private bool invy;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool flagZ;
+        private bool ydmsState;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string titleText;
+        private string ydmsVoltage;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float scaleA;
+        private float ydmsKennwert;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float scaleB;
+        private float ydmsEndwert;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float scaleC;
+        private float ydmsNutzbereich;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool isActiveA;
+        private bool xpot;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool isActiveB;
+        private bool ynor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string nameText;
+        private string ypie;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool isActiveC;
+        private bool xnorState;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string codeTextA;
+        private string xnorVoltage;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string codeTextB;
+        private string filx;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string codeTextC;
+        private string fily;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool isReadyA;
+        private bool trax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool isReadyB;
@@ -481,10 +481,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         private string aehkDisplayChoice;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int indexE;
+        private int tcnt1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int indexF;
+        private int measuringRange;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private float hxgrXStart;
@@ -505,16 +505,16 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         private bool hstaPresent;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float levelA;
+        private float mskaY1Xmin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float levelB;
+        private float mskaY1Xmax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float levelC;
+        private float mskaY1Ymin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float levelD;
+        private float mskaY1Ymax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool isSetC;
@@ -529,10 +529,10 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         private string referenceMode;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float limitA;
+        private float trgp;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string textH;
+        private string returnPointMode;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string tareCommand;
@@ -544,22 +544,22 @@ namespace GALSAZA.Device.DC9310.Parameter.Program
         private string measureFunction;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float gainA;
+        private float stspStart;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float gainB;
+        private float stspStop;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float gainC;
+        private float stsyStart;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float gainD;
+        private float stsyStop;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int countC;
+        private int mred;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool isSetE;
+        private bool mfreMess1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool isSetF;
