@@ -25,13 +25,13 @@ namespace GALSAZA.Device.DC9311.Meas
             @"PB:SWST_1 IN (TRUE)|PI:SKAN_1 IN (2)")]
         public virtual bool SWST_1
         {
-            // The on/off state is kept in hasFault1. Every other threshold-1 property names
+            // The on/off state is kept in swst1. Every other threshold-1 property names
             // PB:SWST_1 IN (True) as its RuleRead condition, and the Y-channel relations also
             // require this flag to be TRUE. Its Order of 285 is the lowest in this group.
-            get { return this.hasFault1; }
+            get { return this.swst1; }
             set
             {
-                this.hasFault1 = value;
+                this.swst1 = value;
             }
         }
 
@@ -48,13 +48,13 @@ namespace GALSAZA.Device.DC9311.Meas
             @"PB:SWST_2 IN (TRUE)|PI:SKAN_2 IN (2)")]
         public virtual bool SWST_2
         {
-            // Counterpart for threshold 2, kept in hasFault2 and named in the RuleRead of the
+            // Counterpart for threshold 2, kept in swst2 and named in the RuleRead of the
             // other threshold-2 properties. Both switches share Order 285, and their commands
             // differ only by the trailing ",2".
-            get { return this.hasFault2; }
+            get { return this.swst2; }
             set
             {
-                this.hasFault2 = value;
+                this.swst2 = value;
             }
         }
 
@@ -136,11 +136,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SGRZ 1 Schwellengrenzen")]
         public virtual float SGRZ_1_Value
         {
-            // Index 0 of SGRZ_1, stored in limit1. Setting it alone leaves Min and Max unchanged.
-            get { return this.limit1; }
+            // Index 0 of SGRZ_1, stored in sgrz1Value. Setting it alone leaves Min and Max unchanged.
+            get { return this.sgrz1Value; }
             set
             {
-                this.limit1 = value;
+                this.sgrz1Value = value;
             }
         }
         /// <summary>
@@ -150,11 +150,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SGRZ 1 Schwellengrenzen")]
         public virtual float SGRZ_1_Min
         {
-            // Index 1 of SGRZ_1, stored in limit2.
-            get { return this.limit2; }
+            // Index 1 of SGRZ_1, stored in sgrz1Min.
+            get { return this.sgrz1Min; }
             set
             {
-                this.limit2 = value;
+                this.sgrz1Min = value;
             }
         }
         /// <summary>
@@ -164,11 +164,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SGRZ 1 Schwellengrenzen")]
         public virtual float SGRZ_1_Max
         {
-            // Index 2 of SGRZ_1, stored in limit3.
-            get { return this.limit3; }
+            // Index 2 of SGRZ_1, stored in sgrz1Max.
+            get { return this.sgrz1Max; }
             set
             {
-                this.limit3 = value;
+                this.sgrz1Max = value;
             }
         }
 
@@ -204,11 +204,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SGRZ 2 Schwellengrenzen")]
         public virtual float SGRZ_2_Value
         {
-            // Index 0 of SGRZ_2, stored in limit4. Setting it alone leaves Min and Max unchanged.
-            get { return this.limit4; }
+            // Index 0 of SGRZ_2, stored in sgrz2Value. Setting it alone leaves Min and Max unchanged.
+            get { return this.sgrz2Value; }
             set
             {
-                this.limit4 = value;
+                this.sgrz2Value = value;
             }
         }
         /// <summary>
@@ -218,11 +218,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SGRZ 2 Schwellengrenzen")]
         public virtual float SGRZ_2_Min
         {
-            // Index 1 of SGRZ_2, stored in limit5.
-            get { return this.limit5; }
+            // Index 1 of SGRZ_2, stored in sgrz2Min.
+            get { return this.sgrz2Min; }
             set
             {
-                this.limit5 = value;
+                this.sgrz2Min = value;
             }
         }
         /// <summary>
@@ -232,11 +232,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SGRZ 2 Schwellengrenzen")]
         public virtual float SGRZ_2_Max
         {
-            // Index 2 of SGRZ_2, stored in limit6.
-            get { return this.limit6; }
+            // Index 2 of SGRZ_2, stored in sgrz2Max.
+            get { return this.sgrz2Max; }
             set
             {
-                this.limit6 = value;
+                this.sgrz2Max = value;
             }
         }
 
@@ -272,11 +272,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SDUR 1 Schwellendurchlauf Links - Rechts, Unten - Oben")]
         public virtual bool SDUR_1_LrUo
         {
-            // Index 0 of SDUR_1, stored in isActive1.
-            get { return this.isActive1; }
+            // Index 0 of SDUR_1, stored in sdur1LrUo.
+            get { return this.sdur1LrUo; }
             set
             {
-                this.isActive1 = value;
+                this.sdur1LrUo = value;
             }
         }
         /// <summary>
@@ -286,11 +286,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SDUR 1 Schwellendurchlauf Rechts - Links, Oben - Unten")]
         public virtual bool SDUR_1_RlOu
         {
-            // Index 1 of SDUR_1, stored in isActive2.
-            get { return this.isActive2; }
+            // Index 1 of SDUR_1, stored in sdur1RlOu.
+            get { return this.sdur1RlOu; }
             set
             {
-                this.isActive2 = value;
+                this.sdur1RlOu = value;
             }
         }
 
@@ -324,11 +324,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SDUR 2 Schwellendurchlauf Links - Rechts, Unten - Oben")]
         public virtual bool SDUR_2_LrUo
         {
-            // Index 0 of SDUR_2, stored in isActive3.
-            get { return this.isActive3; }
+            // Index 0 of SDUR_2, stored in sdur2LrUo.
+            get { return this.sdur2LrUo; }
             set
             {
-                this.isActive3 = value;
+                this.sdur2LrUo = value;
             }
         }
         /// <summary>
@@ -338,11 +338,11 @@ namespace GALSAZA.Device.DC9311.Meas
         [Description(@"SDUR 2 Schwellendurchlauf Rechts - Links, Oben - Unten")]
         public virtual bool SDUR_2_RlOu
         {
-            // Index 1 of SDUR_2, stored in isActive4.
-            get { return this.isActive4; }
+            // Index 1 of SDUR_2, stored in sdur2RlOu.
+            get { return this.sdur2RlOu; }
             set
             {
-                this.isActive4 = value;
+                this.sdur2RlOu = value;
             }
         }
 
@@ -447,11 +447,11 @@ namespace GALSAZA.Device.DC9311.Meas
         public virtual uint SNIO_1
         {
             // The reject counter is read-only, but unlike SBEF it is not flagged IsMeasResult. It
-            // is kept as a uint in address1, with a serialized default of 0.
-            get { return this.address1; }
+            // is kept as a uint in snio1, with a serialized default of 0.
+            get { return this.snio1; }
             set
             {
-                this.address1 = value;
+                this.snio1 = value;
             }
         }
 
@@ -468,11 +468,11 @@ namespace GALSAZA.Device.DC9311.Meas
             @"PB:SWST_2 IN (TRUE)|PI:SKAN_2 IN (2)")]
         public virtual uint SNIO_2
         {
-            // Threshold-2 reject counter, kept in address2, with the same flags as SNIO_1.
-            get { return this.address2; }
+            // Threshold-2 reject counter, kept in snio2, with the same flags as SNIO_1.
+            get { return this.snio2; }
             set
             {
-                this.address2 = value;
+                this.snio2 = value;
             }
         }
 
@@ -489,12 +489,12 @@ namespace GALSAZA.Device.DC9311.Meas
             @"PB:SWST_2 IN (TRUE)|PI:SKAN_2 IN (2)")]
         public virtual DC9311IndexXYValues SDKO_2
         {
-            // Read-only measurement result kept in indexXy3. Its serialized default "0,0,0" is
+            // Read-only measurement result kept in sdko2. Its serialized default "0,0,0" is
             // comma separated, unlike the "|" used by SGRZ and SDUR.
-            get { return this.indexXy3; }
+            get { return this.sdko2; }
             set
             {
-                this.indexXy3 = value;
+                this.sdko2 = value;
             }
         }
         #endregion

@@ -273,9 +273,7 @@ namespace GALSAZA.Device.DC9311.Meas
 
 
         /// <summary>
-        /// Backing fields run opposite to the window number: window 3 stores into bufferLength1 and
-        /// window 1 into bufferLength3, so keep this pairing when renaming fields or adding
-        /// windows. The result queries use Order 237 and Rough acquisition depth, while the other
+        /// Window 3 stores into fbef03. The result queries use Order 237 and Rough acquisition depth, while the other
         /// window queries here use Order 240 and Fine depth.
         /// </summary>
         [ABCRPropertyAttributeCommunication("FBEF{0} {1},3", IsReadOnly = true, IsMeasResult = true, Order = 237, RuleRead = "PB:FEST_03 IN (True)")]
@@ -284,15 +282,14 @@ namespace GALSAZA.Device.DC9311.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(Core.Reflection.Contracts.BCRMeasDataYChannelRelation.ABCRMeasDataYChannelRelationNone, "", "PI:FKAN_03 IN (2)")]
         [Category(nameof(ParameterCategories.WINDOW))]
         [Description("25.11 FBEF 03 Bewertungsergebnis eines Rechteckfensters abfragen")]
-        public virtual int FBEF_03 { get { return bufferLength1; } set { bufferLength1 = value; } }
+        public virtual int FBEF_03 { get { return fbef03; } set { fbef03 = value; } }
         #endregion
 
         #region //25.11 FBEF 02 Bewertungsergebnis eines Rechteckfensters abfragen
 
 
         /// <summary>
-        /// Window two stores into bufferLength2, the middle of the reversed field numbering used by
-        /// the FBEF results.
+        /// Window two stores into fbef02.
         /// </summary>
         [ABCRPropertyAttributeCommunication("FBEF{0} {1},2", IsReadOnly = true, IsMeasResult = true, Order = 237, RuleRead = "PB:FEST_02 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FBEF_02", "0")]
@@ -300,15 +297,14 @@ namespace GALSAZA.Device.DC9311.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(Core.Reflection.Contracts.BCRMeasDataYChannelRelation.ABCRMeasDataYChannelRelationNone, "", "PI:FKAN_02 IN (2)")]
         [Category(nameof(ParameterCategories.WINDOW))]
         [Description("25.11 FBEF 02 Bewertungsergebnis eines Rechteckfensters abfragen")]
-        public virtual int FBEF_02 { get { return bufferLength2; } set { bufferLength2 = value; } }
+        public virtual int FBEF_02 { get { return fbef02; } set { fbef02 = value; } }
         #endregion
 
         #region //25.11 FBEF 01 Bewertungsergebnis eines Rechteckfensters abfragen
 
 
         /// <summary>
-        /// Window one stores into bufferLength3, not bufferLength1. This completes the reversed
-        /// mapping that FBEF_03 starts.
+        /// Window one stores into fbef01.
         /// </summary>
         [ABCRPropertyAttributeCommunication("FBEF{0} {1},1", IsReadOnly = true, IsMeasResult = true, Order = 237, RuleRead = "PB:FEST_01 IN (True)")]
         [ABCRPropertyAttributeSerialize("WINDOW", "FBEF_01", "0")]
@@ -316,7 +312,7 @@ namespace GALSAZA.Device.DC9311.Meas
         [ABCRPropertyAttributeMeasDataYChannelRelation(Core.Reflection.Contracts.BCRMeasDataYChannelRelation.ABCRMeasDataYChannelRelationNone, "", "PI:FKAN_01 IN (2)")]
         [Category(nameof(ParameterCategories.WINDOW))]
         [Description("25.11 FBEF 01 Bewertungsergebnis eines Rechteckfensters abfragen")]
-        public virtual int FBEF_01 { get { return bufferLength3; } set { bufferLength3 = value; } }
+        public virtual int FBEF_01 { get { return fbef01; } set { fbef01 = value; } }
         #endregion
         
     }
