@@ -55,8 +55,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		{
 			// The transmitter supply is sent only when the rule on PI:KANA[0] allows it; that rule
 			// excludes both 4 and 5, which is wider than the filter rule.
-			get { return this.isCalibrated; }
-			set { this.isCalibrated = value; }
+			get { return this.tranX; }
+			set { this.tranX = value; }
 		}
 
 		/// <summary>
@@ -70,8 +70,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		{
 			// Channel Y transmitter supply, sent only when the rule on PI:KANA[1] excludes 4 and
 			// 5.
-			get { return this.isLocked; }
-			set { this.isLocked = value; }
+			get { return this.tranY; }
+			set { this.tranY = value; }
 		}
 
 		/// <summary>
@@ -221,8 +221,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		public virtual float SKAL_Y_Kal_U
 		{
 			// This is element 2 of the SKAL_Y array.
-			get { return this.centerFrequency; }
-			set { this.centerFrequency = value; }
+			get { return this.skalYKalU; }
+			set { this.skalYKalU = value; }
 		}
 
 		/// <summary>
@@ -233,8 +233,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		public virtual float SKAL_Y_Kal_O
 		{
 			// This is element 3 of the SKAL_Y array.
-			get { return this.bandwidth; }
-			set { this.bandwidth = value; }
+			get { return this.skalYKalO; }
+			set { this.skalYKalO = value; }
 		}
 
 		/// <summary>
@@ -284,8 +284,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		public virtual float SKAL_X_Skal_U
 		{
 			// This is element 0 of the SKAL_X array and is sent only through SKAL_X.
-			get { return this.amplitudeLevel; }
-			set { this.amplitudeLevel = value; }
+			get { return this.skalXSkalU; }
+			set { this.skalXSkalU = value; }
 		}
 
 		/// <summary>
@@ -296,8 +296,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		public virtual float SKAL_X_Skal_O
 		{
 			// This is element 1 of the SKAL_X array.
-			get { return this.phaseOffset; }
-			set { this.phaseOffset = value; }
+			get { return this.skalXSkalO; }
+			set { this.skalXSkalO = value; }
 		}
 
 		/// <summary>
@@ -308,8 +308,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		public virtual float SKAL_X_Kal_U
 		{
 			// This is element 2 of the SKAL_X array.
-			get { return this.referenceLevel; }
-			set { this.referenceLevel = value; }
+			get { return this.skalXKalU; }
+			set { this.skalXKalU = value; }
 		}
 
 		/// <summary>
@@ -320,8 +320,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		public virtual float SKAL_X_Kal_O
 		{
 			// This is element 3 of the SKAL_X array.
-			get { return this.sensitivity; }
-			set { this.sensitivity = value; }
+			get { return this.skalXKalO; }
+			set { this.skalXKalO = value; }
 		}
 
 		/// <summary>
@@ -335,8 +335,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		{
 			// Tare at measurement start is not marked as teach-in relevant, unlike the filter,
 			// unit and scale settings.
-			get { return this.isAveragingEnabled; }
-			set { this.isAveragingEnabled = value; }
+			get { return this.tabmX; }
+			set { this.tabmX = value; }
 		}
 
 		/// <summary>
@@ -348,8 +348,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("18.08 TABM Kanal Y1 Tara bei Messstart")]
 		public virtual bool TABM_Y
 		{
-			get { return this.isSmoothingEnabled; }
-			set { this.isSmoothingEnabled = value; }
+			get { return this.tabmY; }
+			set { this.tabmY = value; }
 		}
 
 		/// <summary>
@@ -363,8 +363,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		{
 			// The tare value uses an inclusive rule, allowing only KANA values 0 to 3, and its
 			// stored form is not marked IsKAGL.
-			get { return this.smoothingFactor; }
-			set { this.smoothingFactor = value; }
+			get { return this.taweX; }
+			set { this.taweX = value; }
 		}
 
 		/// <summary>
@@ -392,8 +392,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		{
 			// The tare preset shares Order 45 with both tare value commands, so the order among
 			// these three is not fixed by Order alone.
-			get { return this.reservedFloat; }
-			set { this.reservedFloat = value; }
+			get { return this.tavoX; }
+			set { this.tavoX = value; }
 		}
 
 		/// <summary>
@@ -405,8 +405,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("18.09 TAVO Kanal Y1 Tara Vorgabewert")]
 		public virtual float TAVO_Y
 		{
-			get { return this.scaleFactor; }
-			set { this.scaleFactor = value; }
+			get { return this.tavoY; }
+			set { this.tavoY = value; }
 		}
 
 		/// <summary>
@@ -418,8 +418,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("18.10 TAWA Kanal X Tara Warnung")]
 		public virtual bool TAWA_X
 		{
-			get { return this.isInverted; }
-			set { this.isInverted = value; }
+			get { return this.tawaX; }
+			set { this.tawaX = value; }
 		}
 
 		/// <summary>
@@ -431,8 +431,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("18.10 TAWA Kanal Y1 Tara Warnung")]
 		public virtual bool TAWA_Y
 		{
-			get { return this.isDiagnosticsOn; }
-			set { this.isDiagnosticsOn = value; }
+			get { return this.tawaY; }
+			set { this.tawaY = value; }
 		}
 
 		/// <summary>
@@ -446,8 +446,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		{
 			// The default of 1 is also given as DefValueNotReadFromDevice, so 1 applies when this
 			// warning limit is not read from the device.
-			get { return this.marginLeft; }
-			set { this.marginLeft = value; }
+			get { return this.tawgX; }
+			set { this.tawgX = value; }
 		}
 
 		/// <summary>
@@ -461,8 +461,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		{
 			// Channel Y warning limit; the same default of 1 applies when it is not read from the
 			// device.
-			get { return this.marginRight; }
-			set { this.marginRight = value; }
+			get { return this.tawgY; }
+			set { this.tawgY = value; }
 		}
 		#endregion
 
@@ -477,8 +477,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		public virtual string PNAM
 		{
 			// The program name command has no channel index, so it applies to the whole program.
-			get { return this.notes; }
-			set { this.notes = value; }
+			get { return this.pnam; }
+			set { this.pnam = value; }
 		}
 
 		/// <summary>

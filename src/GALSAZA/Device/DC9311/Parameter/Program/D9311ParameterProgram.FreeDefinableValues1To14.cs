@@ -33,19 +33,19 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 11")]
 		public virtual int FRDW_11_Operand
 		{
-			// frameCount is the only storage for slot 11's operand. FRDW_11 reads and writes it
+			// frdw11Operand is the only storage for slot 11's operand. FRDW_11 reads and writes it
 			// through this property.
-			set	{ frameCount = value; }
-			get { return frameCount; }
+			set	{ frdw11Operand = value; }
+			get { return frdw11Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 11")]
 		public virtual string FRDW_11_Caption
 		{
-			// frameLabel is the only storage for slot 11's caption, the text after the comma in
+			// frdw11Caption is the only storage for slot 11's caption, the text after the comma in
 			// FRDW_11's persisted string.
-			set	{ frameLabel = value; }
-			get { return frameLabel; }
+			set	{ frdw11Caption = value; }
+			get { return frdw11Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -74,19 +74,19 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 1")]
 		public virtual int FRDW_01_Operand
 		{
-			// pointCount holds slot 1's operand, read and written by FRDW_01 through this
+			// frdw01Operand holds slot 1's operand, read and written by FRDW_01 through this
 			// property.
-			set	{ pointCount = value; }
-			get { return pointCount; }
+			set	{ frdw01Operand = value; }
+			get { return frdw01Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 1")]
 		public virtual string FRDW_01_Caption
 		{
-			set	{ pointLabel = value; }
-			// pointLabel holds slot 1's caption, the part after the comma in FRDW_01's persisted
+			set	{ frdw01Caption = value; }
+			// frdw01Caption holds slot 1's caption, the part after the comma in FRDW_01's persisted
 			// string.
-			get { return pointLabel; }
+			get { return frdw01Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -110,18 +110,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 2")]
 		public virtual int FRDW_02_Operand
 		{
-			// pixelWidth and pixelFormat hold slot 2. Backing field names do not follow slot
-			// numbers, so find a slot's storage through its Operand and Caption properties, not by
-			// field name.
-			set	{ pixelWidth = value; }
-			get { return pixelWidth; }
+			// frdw02Operand and frdw02Caption hold slot 2.
+			set	{ frdw02Operand = value; }
+			get { return frdw02Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 2")]
 		public virtual string FRDW_02_Caption
 		{
-			set	{ pixelFormat = value; }
-			get { return pixelFormat; }
+			set	{ frdw02Caption = value; }
+			get { return frdw02Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -145,16 +143,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 3")]
 		public virtual int FRDW_03_Operand
 		{
-			// pixelHeight holds slot 3's operand. Its caption lives in outputFormat.
-			set	{ pixelHeight = value; }
-			get { return pixelHeight; }
+			// frdw03Operand holds slot 3's operand. Its caption lives in frdw03Caption.
+			set	{ frdw03Operand = value; }
+			get { return frdw03Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 3")]
 		public virtual string FRDW_03_Caption
 		{
-			set	{ outputFormat = value; }
-			get { return outputFormat; }
+			set	{ frdw03Caption = value; }
+			get { return frdw03Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -178,16 +176,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 4")]
 		public virtual int FRDW_04_Operand
 		{
-			// bitDepth holds slot 4's operand. Its caption lives in colorMap.
-			set	{ bitDepth = value; }
-			get { return bitDepth; }
+			// frdw04Operand holds slot 4's operand. Its caption lives in frdw04Caption.
+			set	{ frdw04Operand = value; }
+			get { return frdw04Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 4")]
 		public virtual string FRDW_04_Caption
 		{
-			set	{ colorMap = value; }
-			get { return colorMap; }
+			set	{ frdw04Caption = value; }
+			get { return frdw04Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -211,16 +209,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 5")]
 		public virtual int FRDW_05_Operand
 		{
-			// gridSpacing holds slot 5's operand. Its caption lives in gridStyle.
-			set	{ gridSpacing = value; }
-			get { return gridSpacing; }
+			// frdw05Operand holds slot 5's operand. Its caption lives in frdw05Caption.
+			set	{ frdw05Operand = value; }
+			get { return frdw05Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 5")]
 		public virtual string FRDW_05_Caption
 		{
-			set	{ gridStyle = value; }
-			get { return gridStyle; }
+			set	{ frdw05Caption = value; }
+			get { return frdw05Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -244,16 +242,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 6")]
 		public virtual int FRDW_06_Operand
 		{
-			// markerSize holds slot 6's operand. Its caption lives in markerShape.
-			set	{ markerSize = value; }
-			get { return markerSize; }
+			// frdw06Operand holds slot 6's operand. Its caption lives in frdw06Caption.
+			set	{ frdw06Operand = value; }
+			get { return frdw06Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 6")]
 		public virtual string FRDW_06_Caption
 		{
-			set	{ markerShape = value; }
-			get { return markerShape; }
+			set	{ frdw06Caption = value; }
+			get { return frdw06Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -277,16 +275,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 7")]
 		public virtual int FRDW_07_Operand
 		{
-			// lineWidth holds slot 7's operand. Its caption lives in lineStyle.
-			set	{ lineWidth = value; }
-			get { return lineWidth; }
+			// frdw07Operand holds slot 7's operand. Its caption lives in frdw07Caption.
+			set	{ frdw07Operand = value; }
+			get { return frdw07Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 7")]
 		public virtual string FRDW_07_Caption
 		{
-			set	{ lineStyle = value; }
-			get { return lineStyle; }
+			set	{ frdw07Caption = value; }
+			get { return frdw07Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -310,16 +308,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 8")]
 		public virtual int FRDW_08_Operand
 		{
-			// fontSize holds slot 8's operand. Its caption lives in fontName.
-			set	{ fontSize = value; }
-			get { return fontSize; }
+			// frdw08Operand holds slot 8's operand. Its caption lives in frdw08Caption.
+			set	{ frdw08Operand = value; }
+			get { return frdw08Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 8")]
 		public virtual string FRDW_08_Caption
 		{
-			set	{ fontName = value; }
-			get { return fontName; }
+			set	{ frdw08Caption = value; }
+			get { return frdw08Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -345,16 +343,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 10")]
 		public virtual int FRDW_10_Operand
 		{
-			// padding holds slot 10's operand. Its caption lives in alignment.
-			set	{ padding = value; }
-			get { return padding; }
+			// frdw10Operand holds slot 10's operand. Its caption lives in frdw10Caption.
+			set	{ frdw10Operand = value; }
+			get { return frdw10Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 10")]
 		public virtual string FRDW_10_Caption
 		{
-			set	{ alignment = value; }
-			get { return alignment; }
+			set	{ frdw10Caption = value; }
+			get { return frdw10Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -378,16 +376,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 12")]
 		public virtual int FRDW_12_Operand
 		{
-			// dwellTime holds slot 12's operand. Its caption lives in sourceTag.
-			set	{ dwellTime = value; }
-			get { return dwellTime; }
+			// frdw12Operand holds slot 12's operand. Its caption lives in frdw12Caption.
+			set	{ frdw12Operand = value; }
+			get { return frdw12Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 12")]
 		public virtual string FRDW_12_Caption
 		{
-			set	{ sourceTag = value; }
-			get { return sourceTag; }
+			set	{ frdw12Caption = value; }
+			get { return frdw12Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -411,16 +409,16 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 13")]
 		public virtual int FRDW_13_Operand
 		{
-			// holdTime holds slot 13's operand. Its caption lives in holdMode.
-			set	{ holdTime = value; }
-			get { return holdTime; }
+			// frdw13Operand holds slot 13's operand. Its caption lives in frdw13Caption.
+			set	{ frdw13Operand = value; }
+			get { return frdw13Operand; }
 		}
 		[System.ComponentModel.Category("COMMON")]
 		[System.ComponentModel.Description("FRDW 13")]
 		public virtual string FRDW_13_Caption
 		{
-			set	{ holdMode = value; }
-			get { return holdMode; }
+			set	{ frdw13Caption = value; }
+			get { return frdw13Caption; }
 		}
 		/// <summary>
 		/// 34.1 Freidefinierbare Werte (Operanden:1-14) DC9311FreeDefinableValues
@@ -444,10 +442,10 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 		[System.ComponentModel.Description("FRDW 14")]
 		public virtual int FRDW_14_Operand
 		{
-			// rampTime holds slot 14's operand and is the part before the comma in FRDW_14's
+			// frdw14Operand holds slot 14's operand and is the part before the comma in FRDW_14's
 			// persisted string.
-			set	{ rampTime = value; }
-			get { return rampTime; }
+			set	{ frdw14Operand = value; }
+			get { return frdw14Operand; }
 		}
 #endregion
 	}

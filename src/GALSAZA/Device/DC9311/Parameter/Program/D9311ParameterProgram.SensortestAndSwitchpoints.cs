@@ -28,14 +28,14 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return stageLimit;
+                return stot;
             }
             // Publish sits on the setter only, so a change notification goes out for every
             // assignment; reads never publish. Repeating the same value still counts as a set.
             [Publish(nameof(STOT), EventMessageType.IsSetOf)]
             set
             {
-                stageLimit = value;
+                stot = value;
             }
         }
 
@@ -49,12 +49,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return stageTarget;
+                return stox;
             }
             [Publish(nameof(STOX), EventMessageType.IsSetOf)]
             set
             {
-                stageTarget = value;
+                stox = value;
             }
         }
 
@@ -68,12 +68,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return stageBias;
+                return stoy;
             }
             [Publish(nameof(STOY), EventMessageType.IsSetOf)]
             set
             {
-                stageBias = value;
+                stoy = value;
             }
         }
 
@@ -90,11 +90,10 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 
         public virtual bool STST_Y
         {
-            // The setting is stored in isStageActive, so the field name does not follow the STST
-            // name.
-            get { return isStageActive; }
+            // The setting is stored in ststY.
+            get { return ststY; }
             [Publish(nameof(STST_Y), EventMessageType.IsSetOf)]
-            set { isStageActive = value; }
+            set { ststY = value; }
         }
 
 
@@ -109,9 +108,9 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
 
         public virtual bool STST_X
         {
-            get { return isStageFixed; }
+            get { return ststX; }
             [Publish(nameof(STST_X), EventMessageType.IsSetOf)]
-            set { isStageFixed = value; }
+            set { ststX = value; }
         }
 
         /// <summary>
@@ -128,14 +127,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                // STRW_Y reads and writes pressureLow. These field names do not match the
-                // parameter names, so always trace the field rather than guess from its name.
-                return pressureLow;
+                // STRW_Y reads and writes strwY.
+                return strwY;
             }
             [Publish(nameof(STRW_Y), EventMessageType.IsSetOf)]
             set
             {
-                pressureLow = value;
+                strwY = value;
             }
         }
 
@@ -149,12 +147,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return pressureHigh;
+                return strwX;
             }
             [Publish(nameof(STRW_X), EventMessageType.IsSetOf)]
             set
             {
-                pressureHigh = value;
+                strwX = value;
             }
         }
 
@@ -172,12 +170,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return pressureMid;
+                return stabY;
             }
             [Publish(nameof(STAB_Y), EventMessageType.IsSetOf)]
             set
             {
-                pressureMid = value;
+                stabY = value;
             }
         }
 
@@ -191,12 +189,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return pressureOffset;
+                return stabX;
             }
             [Publish(nameof(STAB_X), EventMessageType.IsSetOf)]
             set
             {
-                pressureOffset = value;
+                stabX = value;
             }
         }
 
@@ -241,14 +239,14 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                // The value of switch point 1 is stored in pressureRange, while its channel, level
-                // and reference are stored in the cycle* fields below.
-                return pressureRange;
+                // The value of switch point 1 is stored in scha1Value, while its channel, level
+                // and reference are stored in the other scha1* fields below.
+                return scha1Value;
             }
             [Publish(nameof(SCHA_1_Value), EventMessageType.IsSetOf)]
             set
             {
-                pressureRange = value;
+                scha1Value = value;
             }
         }
 
@@ -258,12 +256,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return cycleCount;
+                return scha1Chanel;
             }
             [Publish(nameof(SCHA_1_Chanel), EventMessageType.IsSetOf)]
             set
             {
-                cycleCount = value;
+                scha1Chanel = value;
             }
         }
 
@@ -273,12 +271,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return cycleIndex;
+                return scha1Level;
             }
             [Publish(nameof(SCHA_1_Level), EventMessageType.IsSetOf)]
             set
             {
-                cycleIndex = value;
+                scha1Level = value;
             }
         }
 
@@ -288,12 +286,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return cycleRank;
+                return scha1Reference;
             }
             [Publish(nameof(SCHA_1_Reference), EventMessageType.IsSetOf)]
             set
             {
-                cycleRank = value;
+                scha1Reference = value;
             }
         }
 
@@ -327,14 +325,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                // The value of switch point 2 is stored in cycleTime, not in a scha2* field like
-                // its other parts.
-                return cycleTime;
+                // The value of switch point 2 is stored in scha2Value, like its other parts.
+                return scha2Value;
             }
             [Publish(nameof(SCHA_2_Value), EventMessageType.IsSetOf)]
             set
             {
-                cycleTime = value;
+                scha2Value = value;
             }
         }
 
@@ -442,14 +439,14 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                // The level and reference of switch point 3 are stored in channelCount and
-                // channelRank.
-                return channelCount;
+                // The level and reference of switch point 3 are stored in scha3Level and
+                // scha3Reference.
+                return scha3Level;
             }
             [Publish(nameof(SCHA_3_Level), EventMessageType.IsSetOf)]
             set
             {
-                channelCount = value;
+                scha3Level = value;
             }
         }
 
@@ -459,12 +456,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelRank;
+                return scha3Reference;
             }
             [Publish(nameof(SCHA_3_Reference), EventMessageType.IsSetOf)]
             set
             {
-                channelRank = value;
+                scha3Reference = value;
             }
         }
 
@@ -498,12 +495,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelGain;
+                return scha6Value;
             }
             [Publish(nameof(SCHA_6_Value), EventMessageType.IsSetOf)]
             set
             {
-                channelGain = value;
+                scha6Value = value;
             }
         }
 
@@ -513,12 +510,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelMode;
+                return scha6Chanel;
             }
             [Publish(nameof(SCHA_6_Chanel), EventMessageType.IsSetOf)]
             set
             {
-                channelMode = value;
+                scha6Chanel = value;
             }
         }
 
@@ -528,12 +525,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelLevel;
+                return scha6Level;
             }
             [Publish(nameof(SCHA_6_Level), EventMessageType.IsSetOf)]
             set
             {
-                channelLevel = value;
+                scha6Level = value;
             }
         }
 
@@ -543,12 +540,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelStep;
+                return scha6Reference;
             }
             [Publish(nameof(SCHA_6_Reference), EventMessageType.IsSetOf)]
             set
             {
-                channelStep = value;
+                scha6Reference = value;
             }
         }
 
@@ -581,12 +578,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelOffset;
+                return scha5Value;
             }
             [Publish(nameof(SCHA_5_Value), EventMessageType.IsSetOf)]
             set
             {
-                channelOffset = value;
+                scha5Value = value;
             }
         }
 
@@ -596,12 +593,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelLimit;
+                return scha5Chanel;
             }
             [Publish(nameof(SCHA_5_Chanel), EventMessageType.IsSetOf)]
             set
             {
-                channelLimit = value;
+                scha5Chanel = value;
             }
         }
 
@@ -611,12 +608,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelTarget;
+                return scha5Level;
             }
             [Publish(nameof(SCHA_5_Level), EventMessageType.IsSetOf)]
             set
             {
-                channelTarget = value;
+                scha5Level = value;
             }
         }
 
@@ -626,12 +623,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelBias;
+                return scha5Reference;
             }
             [Publish(nameof(SCHA_5_Reference), EventMessageType.IsSetOf)]
             set
             {
-                channelBias = value;
+                scha5Reference = value;
             }
         }
 
@@ -664,12 +661,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelRange;
+                return scha4Value;
             }
             [Publish(nameof(SCHA_4_Value), EventMessageType.IsSetOf)]
             set
             {
-                channelRange = value;
+                scha4Value = value;
             }
         }
 
@@ -679,12 +676,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelRate;
+                return scha4Chanel;
             }
             [Publish(nameof(SCHA_4_Chanel), EventMessageType.IsSetOf)]
             set
             {
-                channelRate = value;
+                scha4Chanel = value;
             }
         }
 
@@ -694,12 +691,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelDepth;
+                return scha4Level;
             }
             [Publish(nameof(SCHA_4_Level), EventMessageType.IsSetOf)]
             set
             {
-                channelDepth = value;
+                scha4Level = value;
             }
         }
 
@@ -709,12 +706,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                return channelWidth;
+                return scha4Reference;
             }
             [Publish(nameof(SCHA_4_Reference), EventMessageType.IsSetOf)]
             set
             {
-                channelWidth = value;
+                scha4Reference = value;
             }
         }
 
@@ -731,13 +728,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             get
             {
-                // The on/off state is stored in isChannelOn.
-                return isChannelOn;
+                // The on/off state is stored in swst1.
+                return swst1;
             }
             [Publish(nameof(SWST_1), EventMessageType.IsSetOf)]
             set
             {
-                isChannelOn = value;
+                swst1 = value;
             }
         }
 

@@ -58,17 +58,17 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         /// </summary>
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_2_Elu { get { return isTapOn; } set { isTapOn = value; } }
+        public virtual bool TREA_2_Elu { get { return trea2Elu; } set { trea2Elu = value; } }
 
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_2_Ero { get { return isTapFixed; } set { isTapFixed = value; } }
+        public virtual bool TREA_2_Ero { get { return trea2Ero; } set { trea2Ero = value; } }
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_2_Alu { get { return isTapLocked; } set { isTapLocked = value; } }
+        public virtual bool TREA_2_Alu { get { return trea2Alu; } set { trea2Alu = value; } }
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_2_Aro { get { return isTapReady; } set { isTapReady = value; } }
+        public virtual bool TREA_2_Aro { get { return trea2Aro; } set { trea2Aro = value; } }
 
         #endregion
         #region TREA_1
@@ -98,17 +98,17 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         }
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_1_Elu { get { return isTapSet; } set { isTapSet = value; } }
+        public virtual bool TREA_1_Elu { get { return trea1Elu; } set { trea1Elu = value; } }
 
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_1_Ero { get { return isTapValid; } set { isTapValid = value; } }
+        public virtual bool TREA_1_Ero { get { return trea1Ero; } set { trea1Ero = value; } }
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_1_Alu { get { return isTapArmed; } set { isTapArmed = value; } }
+        public virtual bool TREA_1_Alu { get { return trea1Alu; } set { trea1Alu = value; } }
         [Category("TRAPEZE"),
         Description("29.4 \tTREA Trapezfenster Eintritte / Austritte eingeben bzw. abfragen")]
-        public virtual bool TREA_1_Aro { get { return isTapActive; } set { isTapActive = value; } }
+        public virtual bool TREA_1_Aro { get { return trea1Aro; } set { trea1Aro = value; } }
 
         #endregion
 
@@ -122,7 +122,7 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [ABCRPropertyAttributeSerialize("TRAPEZE", "TRKA_2", "0")]
         [Category("TRAPEZE"),
          Description("29.5 \tTRKA Kurvenabschnitt bei dem ein Trapezfenster bewertet wird einstellen bzw. abfragen")]
-        public virtual int TRKA_2 { get { return tapRank; } set { tapRank = value; } }
+        public virtual int TRKA_2 { get { return trka2; } set { trka2 = value; } }
         #endregion
 
         #region TRKA_1
@@ -134,7 +134,7 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [ABCRPropertyAttributeSerialize("TRAPEZE", "TRKA_1", "0")]
         [Category("TRAPEZE"),
          Description("29.5 \tTRKA Kurvenabschnitt bei dem ein Trapezfenster bewertet wird einstellen bzw. abfragen")]
-        public virtual int TRKA_1 { get { return tapLevel; } set { tapLevel = value; } }
+        public virtual int TRKA_1 { get { return trka1; } set { trka1 = value; } }
         #endregion
 
         #region TRGR_2
@@ -170,20 +170,20 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         /// Y Min Grenze des Trapezfensters 2
         /// </summary>
         [Category("TRAPEZE"), Description("TRGR Trapezfenster 2; X oder Y min")]
-        public virtual float TRGR_2_XYmin { get { return routeGain; } set { routeGain = value; } }
+        public virtual float TRGR_2_XYmin { get { return trgr2XYmin; } set { trgr2XYmin = value; } }
         /// <summary>
         /// X Max Grenze des Trapezfensters 2
         /// Y Max Grenze des Trapezfensters 2
         /// </summary>
         [Category("TRAPEZE"), Description("TRGR Trapezfenster 2; X oder Y max")]
-        public virtual float TRGR_2_XYmax { get { return routeOffset; } set { routeOffset = value; } }
+        public virtual float TRGR_2_XYmax { get { return trgr2XYmax; } set { trgr2XYmax = value; } }
 
         /// <summary>
         /// X unten links Grenze des Trapezfensters 2
         /// Y unten links Grenze des Trapezfensters 2
         /// </summary>
         [Category("TRAPEZE"), Description("TRGR Trapezfenster 2; X unten links oder Y unten links")]
-        public virtual float TRGR_2_XulYul { get { return routeLow; } set { routeLow = value; } }
+        public virtual float TRGR_2_XulYul { get { return trgr2XulYul; } set { trgr2XulYul = value; } }
         #endregion
         #endregion
 
@@ -212,12 +212,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         /// Schwellendurchlauf Links - Rechts, Unten - Oben der Schwelle 2
         /// </summary>
         [Category("THRESHOLD"), Description("SDUR 2 Schwellendurchlauf Links - Rechts, Unten - Oben")]
-        public virtual bool SDUR_2_LrUo { get { return isBankLocked; } set { isBankLocked = value; } }
+        public virtual bool SDUR_2_LrUo { get { return sdur2LrUo; } set { sdur2LrUo = value; } }
         /// <summary>
         /// Schwellendurchlauf Rechts - Links, Oben - Unten der Schwelle 2
         /// </summary>
         [Category("THRESHOLD"), Description("SDUR 2 Schwellendurchlauf Rechts - Links, Oben - Unten")]
-        public virtual bool SDUR_2_RlOu { get { return isBankReady; } set { isBankReady = value; } }
+        public virtual bool SDUR_2_RlOu { get { return sdur2RlOu; } set { sdur2RlOu = value; } }
         #endregion
         #region SDUR_1
         [ABCRPropertyAttributeCommunication("SDUR{0} {1},1", Order = 290)]
@@ -239,12 +239,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         /// Schwellendurchlauf Links - Rechts, Unten - Oben der Schwelle 1
         /// </summary>
         [Category("THRESHOLD"), Description("SDUR 1 Schwellendurchlauf Links - Rechts, Unten - Oben")]
-        public virtual bool SDUR_1_LrUo { get { return isBankOn; } set { isBankOn = value; } }
+        public virtual bool SDUR_1_LrUo { get { return sdur1LrUo; } set { sdur1LrUo = value; } }
         /// <summary>
         /// Schwellendurchlauf Rechts - Links, Oben - Unten der Schwelle 1
         /// </summary>
         [Category("THRESHOLD"), Description("SDUR 1 Schwellendurchlauf Rechts - Links, Oben - Unten")]
-        public virtual bool SDUR_1_RlOu { get { return isBankFixed; } set { isBankFixed = value; } }
+        public virtual bool SDUR_1_RlOu { get { return sdur1RlOu; } set { sdur1RlOu = value; } }
         #endregion
 
         #region SGRZ_2
@@ -268,12 +268,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         }
 
         [Category("THRESHOLD"), Description("SGRZ 2 Schwellengrenzen")]
-        public virtual float SGRZ_2_Value { get { return bankHigh; } set { bankHigh = value; } }
+        public virtual float SGRZ_2_Value { get { return sgrz2Value; } set { sgrz2Value = value; } }
 
         [Category("THRESHOLD"), Description("SGRZ 2 Schwellengrenzen")]
-        public virtual float SGRZ_2_Min { get { return bankMid; } set { bankMid = value; } }
+        public virtual float SGRZ_2_Min { get { return sgrz2Min; } set { sgrz2Min = value; } }
         [Category("THRESHOLD"), Description("SGRZ 2 Schwellengrenzen")]
-        public virtual float SGRZ_2_Max { get { return bankRange; } set { bankRange = value; } }
+        public virtual float SGRZ_2_Max { get { return sgrz2Max; } set { sgrz2Max = value; } }
         #endregion
         #region SGRZ_1
         [ABCRPropertyAttributeCommunication("SGRZ{0} {1},1", Order = 290)]
@@ -293,12 +293,12 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             }
         }
         [Category("THRESHOLD"), Description("SGRZ 1 Schwellengrenzen")]
-        public virtual float SGRZ_1_Value { get { return bankGain; } set { bankGain = value; } }
+        public virtual float SGRZ_1_Value { get { return sgrz1Value; } set { sgrz1Value = value; } }
 
         [Category("THRESHOLD"), Description("SGRZ 1 Schwellengrenzen")]
-        public virtual float SGRZ_1_Min { get { return bankOffset; } set { bankOffset = value; } }
+        public virtual float SGRZ_1_Min { get { return sgrz1Min; } set { sgrz1Min = value; } }
         [Category("THRESHOLD"), Description("SGRZ 1 Schwellengrenzen")]
-        public virtual float SGRZ_1_Max { get { return bankLow; } set { bankLow = value; } }
+        public virtual float SGRZ_1_Max { get { return sgrz1Max; } set { sgrz1Max = value; } }
         #endregion
 
         #region SKAB_2
@@ -326,13 +326,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [ABCRPropertyAttributeCommunication("STYP{0} {1},2", Order = 287)]
         [ABCRPropertyAttributeSerialize("THRESHOLD", "STYP_2", "0")]
         [Category("THRESHOLD"), Description("26.02 STYP 2 Schwellentyp einstellen (X- / Y-Schwelle)")]
-        public virtual int STYP_2 { get { return bankIndex; } set { bankIndex = value; } }
+        public virtual int STYP_2 { get { return styp2; } set { styp2 = value; } }
         #endregion
         #region STYP_1
         [ABCRPropertyAttributeCommunication("STYP{0} {1},1", Order = 287)]
         [ABCRPropertyAttributeSerialize("THRESHOLD", "STYP_1", "0")]
         [Category("THRESHOLD"), Description("26.02 STYP 1 Schwellentyp einstellen (X- / Y-Schwelle)")]
-        public virtual int STYP_1 { get { return bankCount; } set { bankCount = value; } }
+        public virtual int STYP_1 { get { return styp1; } set { styp1 = value; } }
         #endregion
 
         #region TTYP_2
@@ -342,13 +342,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [ABCRPropertyAttributeCommunication("TTYP{0} {1},2", Order = 287)]
         [ABCRPropertyAttributeSerialize("TRAPEZE", "TTYP_2", "0")]
         [Category("TRAPEZE"), Description("29.2 \tTTYP  Trapeztyp einstellen (X- / Y-Trapezfenster)")]
-        public virtual int TTYP_2 { get { return routeCount; } set { routeCount = value; } }
+        public virtual int TTYP_2 { get { return ttyp2; } set { ttyp2 = value; } }
         #endregion
         #region TTYP_1
         [ABCRPropertyAttributeCommunication("TTYP{0} {1},1", Order = 287)]
         [ABCRPropertyAttributeSerialize("TRAPEZE", "TTYP_1", "0")]
         [Category("TRAPEZE"), Description("29.2 \tTTYP  Trapeztyp einstellen (X- / Y-Trapezfenster)")]
-        public virtual int TTYP_1 { get { return routeIndex; } set { routeIndex = value; } }
+        public virtual int TTYP_1 { get { return ttyp1; } set { ttyp1 = value; } }
         #endregion
 
         #region SWST
@@ -361,8 +361,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Category("THRESHOLD"), Description("26.01 SWST 2 Schwellen ein- / ausschalten")]
         public virtual bool SWST_2
         {
-            get { return isChannelFixed; }
-            set { isChannelFixed = value; }
+            get { return swst2; }
+            set { swst2 = value; }
         }
         #endregion
 

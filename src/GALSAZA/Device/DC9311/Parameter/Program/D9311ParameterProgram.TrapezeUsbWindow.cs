@@ -23,8 +23,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             // Window 2 keeps its own backing fields, separate from window 1. Writing a window 2
             // corner therefore never changes the value of the same corner in window 1.
-            get { return routeHigh; }
-            set { routeHigh = value; }
+            get { return trgr2XurYol; }
+            set { trgr2XurYol = value; }
         }
         /// <summary>
         /// TRGR Trapezfenster 2; X oben links oder Y unten rechts
@@ -33,8 +33,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Description("TRGR Trapezfenster 2; X oben links oder Y unten rechts")]
         public virtual Single TRGR_2_XolYur
         {
-            get { return routeMid; }
-            set { routeMid = value; }
+            get { return trgr2XolYur; }
+            set { trgr2XolYur = value; }
         }
         /// <summary>
         /// TRGR Trapezfenster 2; X oben rechts oder Y oben rechts
@@ -43,8 +43,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Description("TRGR Trapezfenster 2; X oben rechts oder Y oben rechts")]
         public virtual Single TRGR_2_XorYor
         {
-            get { return routeRange; }
-            set { routeRange = value; }
+            get { return trgr2XorYor; }
+            set { trgr2XorYor = value; }
         }
         /// <summary>
         /// 29.3 	TRGR  Trapezfenster  Grenzen eingeben bzw. abfragen
@@ -76,8 +76,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             // This getter is read as element 0 of the TRGR_1 array. Changing it here also changes
             // what that array returns and what gets saved.
-            get { return routeLimit; }
-            set { routeLimit = value; }
+            get { return trgr1XYmin; }
+            set { trgr1XYmin = value; }
         }
         /// <summary>
         /// TRGR Trapezfenster 1; X oder Y max
@@ -86,8 +86,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Description("TRGR Trapezfenster 1; X oder Y max")]
         public virtual Single TRGR_1_XYmax
         {
-            get { return routeTarget; }
-            set { routeTarget = value; }
+            get { return trgr1XYmax; }
+            set { trgr1XYmax = value; }
         }
         /// <summary>
         /// TRGR Trapezfenster 1; X unten links oder Y unten links
@@ -96,8 +96,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Description("TRGR Trapezfenster 1; X unten links oder Y unten links")]
         public virtual Single TRGR_1_XulYul
         {
-            get { return routeBias; }
-            set { routeBias = value; }
+            get { return trgr1XulYul; }
+            set { trgr1XulYul = value; }
         }
         /// <summary>
         /// TRGR Trapezfenster 1; X unten rechts oder Y oben links
@@ -106,8 +106,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Description("TRGR Trapezfenster 1; X unten rechts oder Y oben links")]
         public virtual Single TRGR_1_XurYol
         {
-            get { return routeRate; }
-            set { routeRate = value; }
+            get { return trgr1XurYol; }
+            set { trgr1XurYol = value; }
         }
         /// <summary>
         /// TRGR Trapezfenster 1; X oben links oder Y unten rechts
@@ -116,8 +116,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Description("TRGR Trapezfenster 1; X oben links oder Y unten rechts")]
         public virtual Single TRGR_1_XolYur
         {
-            get { return routeDepth; }
-            set { routeDepth = value; }
+            get { return trgr1XolYur; }
+            set { trgr1XolYur = value; }
         }
         /// <summary>
         /// TRGR Trapezfenster 1; X oben rechts oder Y oben rechts
@@ -126,8 +126,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         [Description("TRGR Trapezfenster 1; X oben rechts oder Y oben rechts")]
         public virtual Single TRGR_1_XorYor
         {
-            get { return routeWidth; }
-            set { routeWidth = value; }
+            get { return trgr1XorYor; }
+            set { trgr1XorYor = value; }
         }
 
         #endregion
@@ -145,8 +145,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             // The trailing ",2" in the command format picks trapezoid window 2. This flag shares
             // Order 255 with TRST_1, so nothing here fixes which of the two comes first.
-            get { return isRouteOn; }
-            set { isRouteOn = value; }
+            get { return trst2; }
+            set { trst2 = value; }
         }
         /// <summary>
         /// 27.1 TRST 1 Trapezfenster ein- / ausschalten
@@ -159,8 +159,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             // The trailing ",1" in the command format picks trapezoid window 1. It uses the same
             // Order value as TRST_2.
-            get { return isRouteFixed; }
-            set { isRouteFixed = value; }
+            get { return trst1; }
+            set { trst1 = value; }
         }
 
         #endregion
@@ -178,8 +178,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         {
             // With Order 49, this command sorts ahead of the window and trapezoid commands, whose
             // Order values run from 235 up.
-            get { return isRouteLocked; }
-            set { isRouteLocked = value; }
+            get { return uspr; }
+            set { uspr = value; }
         }
 
         #endregion

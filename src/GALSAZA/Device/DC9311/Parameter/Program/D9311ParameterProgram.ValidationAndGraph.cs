@@ -475,13 +475,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             {
                 // Created on first access, so the getter never returns null. Assigning null is
                 // replaced by an empty list on the next get.
-                if (hkrxValuesX == null)
-                    hkrxValuesX = new List<float>();
-                return hkrxValuesX;
+                if (hkrx1 == null)
+                    hkrx1 = new List<float>();
+                return hkrx1;
             }
             set
             {
-                hkrxValuesX = value;
+                hkrx1 = value;
             }
         }
 
@@ -494,13 +494,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             get
             {
                 // Same lazy creation as HKRX_1, so callers can add points without a null check.
-                if (hkrxValuesY == null)
-                    hkrxValuesY = new List<float>();
-                return hkrxValuesY;
+                if (hrym1 == null)
+                    hrym1 = new List<float>();
+                return hrym1;
             }
             set
             {
-                hkrxValuesY = value;
+                hrym1 = value;
             }
         }
 
@@ -513,13 +513,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             get
             {
                 // Same lazy creation, so an empty list means no data was loaded.
-                if (hdmiValues == null)
-                    hdmiValues = new List<float>();
-                return hdmiValues;
+                if (hdmi1 == null)
+                    hdmi1 = new List<float>();
+                return hdmi1;
             }
             set
             {
-                hdmiValues = value;
+                hdmi1 = value;
             }
         }
 
@@ -533,13 +533,13 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
             {
                 // Same lazy creation. The four envelope lists are kept as separate lists, and
                 // nothing here checks that they have equal length.
-                if (hdmaValues == null)
-                    hdmaValues = new List<float>();
-                return hdmaValues;
+                if (hdma1 == null)
+                    hdma1 = new List<float>();
+                return hdma1;
             }
             set
             {
-                hdmaValues = value;
+                hdma1 = value;
             }
         }
 
@@ -582,8 +582,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         public virtual int KANA_UNIT
         {
             // This stands apart from the KANA array and is not part of KANA's transfer.
-            get => startIndex;
-            set => startIndex = value;
+            get => kanaUnit;
+            set => kanaUnit = value;
         }
 
 

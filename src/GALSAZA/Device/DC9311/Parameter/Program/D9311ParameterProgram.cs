@@ -164,26 +164,26 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         /// debugger shows it directly. It is created with the object, so it is empty rather than
         /// null until values are added.
         /// </summary>
-        private List<float> hkrxValuesX = new List<float>();
+        private List<float> hkrx1 = new List<float>();
 
         /// <summary>
         /// This list is created empty at construction and stays visible in the debugger, like the X
         /// list above. Nothing here keeps the two lists the same length; any code that reads them
         /// as pairs must check both counts.
         /// </summary>
-        private List<float> hkrxValuesY = new List<float>();
+        private List<float> hrym1 = new List<float>();
 
         /// <summary>
         /// This list is created empty at construction and has no debugger hiding attribute.
         /// </summary>
-        private List<float> hdmiValues= new List<float>();
+        private List<float> hdmi1= new List<float>();
         /// <summary>
         /// This list is also created empty at construction and is not hidden from the debugger.
         /// </summary>
-        private List<float> hdmaValues = new List<float>();
+        private List<float> hdma1 = new List<float>();
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int startIndex;
+        private int kanaUnit;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int stopIndex;
@@ -198,10 +198,10 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         private int filtYValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isCalibrated;
+        private Boolean tranX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isLocked;
+        private Boolean tranY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private String bein0Value;
@@ -229,55 +229,55 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         private float skalYSkalOValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float centerFrequency;
+        private float skalYKalU;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float bandwidth;
+        private float skalYKalO;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float amplitudeLevel;
+        private float skalXSkalU;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float phaseOffset;
+        private float skalXSkalO;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float referenceLevel;
+        private float skalXKalU;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float sensitivity;
+        private float skalXKalO;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isAveragingEnabled;
+        private Boolean tabmX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isSmoothingEnabled;
+        private Boolean tabmY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float smoothingFactor;
+        private float taweX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private float taweYValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float reservedFloat;
+        private float tavoX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float scaleFactor;
+        private float tavoY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isInverted;
+        private Boolean tawaX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isDiagnosticsOn;
+        private Boolean tawaY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float marginLeft;
+        private float tawgX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float marginRight;
+        private float tawgY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String notes;
+        private String pnam;
 
         /// <summary>
         /// Because the type is uint, this field cannot hold a negative value. Assigning one from a
@@ -288,79 +288,79 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         private uint eigeValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int frameCount;
+        private int frdw11Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String frameLabel;
+        private String frdw11Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pointCount;
+        private int frdw01Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String pointLabel;
+        private String frdw01Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pixelWidth;
+        private int frdw02Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String pixelFormat;
+        private String frdw02Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pixelHeight;
+        private int frdw03Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String outputFormat;
+        private String frdw03Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bitDepth;
+        private int frdw04Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String colorMap;
+        private String frdw04Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int gridSpacing;
+        private int frdw05Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String gridStyle;
+        private String frdw05Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int markerSize;
+        private int frdw06Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String markerShape;
+        private String frdw06Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int lineWidth;
+        private int frdw07Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String lineStyle;
+        private String frdw07Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int fontSize;
+        private int frdw08Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String fontName;
+        private String frdw08Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int padding;
+        private int frdw10Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String alignment;
+        private String frdw10Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int dwellTime;
+        private int frdw12Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String sourceTag;
+        private String frdw12Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int holdTime;
+        private int frdw13Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private String holdMode;
+        private String frdw13Caption;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int rampTime;
+        private int frdw14Operand;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private String frdw14CaptionValue;
@@ -544,46 +544,46 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         private int stageMode;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float stageLimit;
+        private float stot;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float stageTarget;
+        private float stox;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float stageBias;
+        private float stoy;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isStageActive;
+        private Boolean ststY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isStageFixed;
+        private Boolean ststX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float pressureLow;
+        private float strwY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float pressureHigh;
+        private float strwX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float pressureMid;
+        private float stabY;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float pressureOffset;
+        private float stabX;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float pressureRange;
+        private float scha1Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int cycleCount;
+        private int scha1Chanel;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int cycleIndex;
+        private int scha1Level;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int cycleRank;
+        private int scha1Reference;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float cycleTime;
+        private float scha2Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int scha2Channel;
@@ -601,88 +601,88 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         private int scha3Channel;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelCount;
+        private int scha3Level;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelRank;
+        private int scha3Reference;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float channelGain;
+        private float scha6Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelMode;
+        private int scha6Chanel;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelLevel;
+        private int scha6Level;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelStep;
+        private int scha6Reference;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float channelOffset;
+        private float scha5Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelLimit;
+        private int scha5Chanel;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelTarget;
+        private int scha5Level;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelBias;
+        private int scha5Reference;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float channelRange;
+        private float scha4Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelRate;
+        private int scha4Chanel;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelDepth;
+        private int scha4Level;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int channelWidth;
+        private int scha4Reference;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isChannelOn;
+        private Boolean swst1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isChannelFixed;
+        private Boolean swst2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bankCount;
+        private int styp1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bankIndex;
+        private int styp2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float bankGain;
+        private float sgrz1Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float bankOffset;
+        private float sgrz1Min;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float bankLow;
+        private float sgrz1Max;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float bankHigh;
+        private float sgrz2Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float bankMid;
+        private float sgrz2Min;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float bankRange;
+        private float sgrz2Max;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isBankOn;
+        private Boolean sdur1LrUo;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isBankFixed;
+        private Boolean sdur1RlOu;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isBankLocked;
+        private Boolean sdur2LrUo;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isBankReady;
+        private Boolean sdur2RlOu;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int skab1Value;
@@ -691,85 +691,85 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         private int skab2Value;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int tapRank;
+        private int trka2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int tapLevel;
+        private int trka1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapOn;
+        private Boolean trea2Elu;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapFixed;
+        private Boolean trea2Ero;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapLocked;
+        private Boolean trea2Alu;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapReady;
+        private Boolean trea2Aro;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapSet;
+        private Boolean trea1Elu;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapValid;
+        private Boolean trea1Ero;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapArmed;
+        private Boolean trea1Alu;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isTapActive;
+        private Boolean trea1Aro;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int routeCount;
+        private int ttyp2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int routeIndex;
+        private int ttyp1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeGain;
+        private float trgr2XYmin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeOffset;
+        private float trgr2XYmax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeLow;
+        private float trgr2XulYul;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeHigh;
+        private float trgr2XurYol;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeMid;
+        private float trgr2XolYur;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeRange;
+        private float trgr2XorYor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeLimit;
+        private float trgr1XYmin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeTarget;
+        private float trgr1XYmax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeBias;
+        private float trgr1XulYul;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeRate;
+        private float trgr1XurYol;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeDepth;
+        private float trgr1XolYur;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private float routeWidth;
+        private float trgr1XorYor;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isRouteOn;
+        private Boolean trst2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isRouteFixed;
+        private Boolean trst1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Boolean isRouteLocked;
+        private Boolean uspr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Boolean fest01Enabled;
