@@ -31,30 +31,30 @@ namespace GALSAZA.Device.DC9311.Parameter
 
         #region ModelParameter
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string[] fb;
+        private string[] deviceUnits;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fc;
+        private string einheitX;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fd;
+        private string einheitY;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string fe;
+        private string kalUnitX;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ff;
+        private string kalUnitY;
         public GALSAZA.Device.DC9311.Device.CBD9311Device Device;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private SortedList<int, string> fg;
+        private SortedList<int, string> programNames;
 
         public string[] DeviceUnits
         {
-            get { return fb; }
-            set { fb = value; }
+            get { return deviceUnits; }
+            set { deviceUnits = value; }
         }
 
-        public string EinheitX { get => fc; set => fc = value; }
-        public string EinheitY { get => fd; set => fd = value; }
-        public string KalUnitX { get => fe; set => fe = value; }
-        public string KalUnitY { get => ff; set => ff = value; }
-        public SortedList<int, string> ProgramNames { get => fg; set => fg = value; }
+        public string EinheitX { get => einheitX; set => einheitX = value; }
+        public string EinheitY { get => einheitY; set => einheitY = value; }
+        public string KalUnitX { get => kalUnitX; set => kalUnitX = value; }
+        public string KalUnitY { get => kalUnitY; set => kalUnitY = value; }
+        public SortedList<int, string> ProgramNames { get => programNames; set => programNames = value; }
 
         /// <summary>
         /// Setting MaxPrograms replaces Programs with a new array of null entries, discarding all
