@@ -160,25 +160,25 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program
 				{
 					return;
 				}
-				int num = (int)numSourceProgram.Value;
-				int num2;
-				int num3;
+				int sourceProgram = (int)numSourceProgram.Value;
+				int targetFrom;
+				int targetTo;
 				if (chkAllPrograms.Checked)
 				{
 					// "All programs" ignores the spinner values and takes the full range 0..7 from
 					// the limits set in SetDevice.
-					num2 = (int)numTargetProgramFrom.Minimum;
-					num3 = (int)numTargetProgramTo.Maximum;
+					targetFrom = (int)numTargetProgramFrom.Minimum;
+					targetTo = (int)numTargetProgramTo.Maximum;
 					sArgs = Resources._allPrograms;
 				}
 				else
 				{
-					num2 = (int)numTargetProgramFrom.Value;
-					num3 = (int)numTargetProgramTo.Value;
-					sArgs = string.Format(Resources.ToProgramXToX, num2, num3);
+					targetFrom = (int)numTargetProgramFrom.Value;
+					targetTo = (int)numTargetProgramTo.Value;
+					sArgs = string.Format(Resources.ToProgramXToX, targetFrom, targetTo);
 				}
 				// A reversed range such as from 5 to 2 is refused before anything is sent.
-				if (num2 > num3)
+				if (targetFrom > targetTo)
 				{
 					MessageBox.Show(string.Format(Resources.ValueMustnotBeGreatherThanMessage, labTargetFrom.Text, labTargetTo.Text), Resources.InvalidValue, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -190,9 +190,9 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program
 					{
 						// Sends one DEFP! command per slot, for example "DEFP! 3". It stops at the
 						// first error, leaving later slots untouched.
-						for (int num7 = num2; num7 <= num3; num7++)
+						for (int targetProgram = targetFrom; targetProgram <= targetTo; targetProgram++)
 						{
-							protocol.SendCommand($"DEFP! {num7}");
+							protocol.SendCommand($"DEFP! {targetProgram}");
 							if (protocol.ErrorCode != 0)
 							{
 								// Only the first error of a run shows its own message box. Later
@@ -211,7 +211,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program
 					{
 						// One command covers the whole copy: source, first target, last target.
 						// For example, source 2 to targets 4..6 becomes "CMPR! 2,4,6".
-						protocol.SendCommand($"CMPR! {num},{num2},{num3}");
+						protocol.SendCommand($"CMPR! {sourceProgram},{targetFrom},{targetTo}");
 						if (protocol.ErrorCode != 0)
 						{
 							if (iError < 1)
@@ -241,7 +241,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program
 							// If the reply does not parse, result stays 0 and program 0 is the one
 							// reselected at the end.
 							int.TryParse(protocol.Payload, out int result);
-							for (int i = num2; i <= num3; i++)
+							for (int i = targetFrom; i <= targetTo; i++)
 							{
 								protocol.SendCommand($"PRNR! {i}");
 								if (protocol.ErrorCode != 0)
