@@ -783,9 +783,9 @@ namespace GALSAZA.Device.DC9310
             var cp = this.AppContext.GetService<IBCPPersistenceProvider>();
             // Defaults come from ParamDefault9310.para9310 in the System folder under the start
             // path; a missing or unreadable file shows up as a failed cast or load here.
-            var obj = (D9310Parameter)cp.Load<IBCPDeviceParameters>(this.AppContext.CurrentStartAppPath + "\\System\\ParamDefault9310.para9310");
-            obj.Info_Ident = ParameterIdentification;
-            return obj;
+            var deviceParameters = (D9310Parameter)cp.Load<IBCPDeviceParameters>(this.AppContext.CurrentStartAppPath + "\\System\\ParamDefault9310.para9310");
+            deviceParameters.Info_Ident = ParameterIdentification;
+            return deviceParameters;
         }
 
         /// <summary>

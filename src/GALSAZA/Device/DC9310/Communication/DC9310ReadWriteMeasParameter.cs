@@ -65,8 +65,8 @@ namespace GALSAZA.Device.DC9310.Communication
             // whose required depth is greater than that depth are left out.
             if (_lstProbertyInfoExMeasParameter == null)
             {
-                List<IBCRPropertyInfoEx> list1 = _reflectionTool.GetCommunicationPropertysForRead(measParameter, iFwVersion);
-                _lstProbertyInfoExMeasParameter = list1.Where(p => !p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measParameter.MeasDataAcquisitionDepth)).ToList();
+                List<IBCRPropertyInfoEx> communicationProperties = _reflectionTool.GetCommunicationPropertysForRead(measParameter, iFwVersion);
+                _lstProbertyInfoExMeasParameter = communicationProperties.Where(p => !p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measParameter.MeasDataAcquisitionDepth)).ToList();
             }
             Debug.WriteLine("------------------------");
             Debug.WriteLine("Params");
@@ -101,8 +101,8 @@ namespace GALSAZA.Device.DC9310.Communication
             // properties are read.
             if (_lstProbertyInfoExMeasResult == null)
             {
-                List<IBCRPropertyInfoEx> list1 = _reflectionTool.GetCommunicationPropertysForRead(measParameter, iFwVersion);
-                _lstProbertyInfoExMeasResult = list1.Where(p => p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measParameter.MeasDataAcquisitionDepth)).ToList();
+                List<IBCRPropertyInfoEx> communicationProperties = _reflectionTool.GetCommunicationPropertysForRead(measParameter, iFwVersion);
+                _lstProbertyInfoExMeasResult = communicationProperties.Where(p => p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measParameter.MeasDataAcquisitionDepth)).ToList();
             }
             Debug.WriteLine("------------------------");
             Debug.WriteLine("Results");
@@ -248,13 +248,13 @@ namespace GALSAZA.Device.DC9310.Communication
         /// </summary>
         private List<IBCRPropertyInfoEx> GetPropertysReadProductionMeasParameterAndResultsFromDevice(DC9310MeasParameter measParameter, BCRMeasDataAcquisitionDepth measDataAcquisitionDepth, IBCDDevice device)
         {
-            List<IBCRPropertyInfoEx> list1 = _reflectionTool.GetCommunicationPropertysForRead(measParameter, device.VersionAsInt);
-            List<IBCRPropertyInfoEx> list2 = list1.Where(p => !p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measDataAcquisitionDepth)).ToList();
-            List<IBCRPropertyInfoEx> list3 = list1.Where(p => p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measDataAcquisitionDepth)).ToList();
-            List<IBCRPropertyInfoEx> list4 = new List<IBCRPropertyInfoEx>(list2.Count + list3.Count);
-            list4.AddRange(list2);
-            list4.AddRange(list3);
-            return list4;
+            List<IBCRPropertyInfoEx> communicationProperties = _reflectionTool.GetCommunicationPropertysForRead(measParameter, device.VersionAsInt);
+            List<IBCRPropertyInfoEx> parameterProperties = communicationProperties.Where(p => !p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measDataAcquisitionDepth)).ToList();
+            List<IBCRPropertyInfoEx> resultProperties = communicationProperties.Where(p => p.AttributCom.IsMeasResult && !(p.AttributMeasDataAcquisitionDept.MeasDataAcquisitionDepth > measDataAcquisitionDepth)).ToList();
+            List<IBCRPropertyInfoEx> properties = new List<IBCRPropertyInfoEx>(parameterProperties.Count + resultProperties.Count);
+            properties.AddRange(parameterProperties);
+            properties.AddRange(resultProperties);
+            return properties;
         }
 
         private void InitializeAfterReadFromDevice(DC9310MeasParameter measParameter, EBCPParameterSource source, long readOutDuration, BCRMeasDataAcquisitionDepth measDataAcquisitionDepth)

@@ -505,18 +505,18 @@ namespace GALSAZA.Device.DC9310.Device
             }
             set
             {
-                int num;
+                int options;
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
                 // A null option string is first replaced by "0" so the parse below starts from a
                 // defined value. This write raises its own change notification before the one at
                 // the end of this setter.
                 if (this.OptionSensoric == null)
                     this.OptionSensoric = "0";
-                num = 0;
-                int.TryParse(this.OptionSensoric, out num);
+                options = 0;
+                int.TryParse(this.OptionSensoric, out options);
                 // Only bit 0 is combined into the stored text. With "4" stored and value true, the
                 // result is "5".
-                this.OptionSensoric = (value ? (num | 1) : (num & ~1)).ToString();
+                this.OptionSensoric = (value ? (options | 1) : (options & ~1)).ToString();
                 NotifyPropertyChangedAspectHolderA.NotifyAspect494.OnSuccess(args);
             }
         }
@@ -536,15 +536,15 @@ namespace GALSAZA.Device.DC9310.Device
             }
             set
             {
-                int num;
+                int options;
                 PostSharp.Aspects.MethodExecutionArgs args = new PostSharp.Aspects.MethodExecutionArgs(this, null);
                 if (this.OptionCommunication == null)
                     this.OptionCommunication = "0";
-                num = 0;
-                int.TryParse(this.OptionCommunication, out num);
+                options = 0;
+                int.TryParse(this.OptionCommunication, out options);
                 // Only bit 2 (value 4) is combined into the stored text, so the Ethernet and
                 // Profibus bits are kept. For example, "2" with value true becomes "6".
-                this.OptionCommunication = (value ? (num | 4) : (num & ~4)).ToString();
+                this.OptionCommunication = (value ? (options | 4) : (options & ~4)).ToString();
                 NotifyPropertyChangedAspectHolderA.NotifyAspect495.OnSuccess(args);
             }
         }
