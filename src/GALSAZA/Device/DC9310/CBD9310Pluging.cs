@@ -942,8 +942,7 @@ namespace GALSAZA.Device.DC9310
             var maxCounterInt = 8;
             int.TryParse(maxCounter, out maxCounterInt);
 
-            var obj = D9310Parameter.CreateNewParameterObject(AppContext, maxCounterInt);
-            return obj;
+            return D9310Parameter.CreateNewParameterObject(AppContext, maxCounterInt);
         }
 
         /// <summary>

@@ -166,8 +166,7 @@ namespace GALSAZA.Device.DC9310.Communication
             CancelToken = cancelToken;
             try
             {
-                bool flag = CheckDeviceIsOnlineAndEqual(protocol, device);
-                if (!flag)
+                if (!CheckDeviceIsOnlineAndEqual(protocol, device))
                 {
                     SetProgressError(Resources.ProgressDeviceNotFound);
                     return false;
