@@ -662,9 +662,9 @@ namespace GALSAZA.Device.DC9310.Device
         {
             // The result looks like "9310 - Press1 (12345)": type, station name, serial.
             return string.Format("{0} - {1} ({2})",
-                    (object)base.DeviceTypeName,
-                    (object)this.StationName,
-                    (object)this.Serial);
+                    base.DeviceTypeName,
+                    this.StationName,
+                    this.Serial);
         }
         public override bool Online
         {
@@ -695,13 +695,13 @@ namespace GALSAZA.Device.DC9310.Device
                     // The plain icon is loaded first so that a variant whose resource cannot be
                     // found still leaves the default in place. For type "9310" the resource names
                     // are "DC9310", "DC9310NotSupported" and "DC9310BB".
-                    this.deviceIcon = this.LoadIcon((string)base.AppContext.CurrentStartAppPath, string.Format("{0}.ICO", (object)base.DeviceTypeName), string.Format("DC{0}", (object)base.DeviceTypeName));
+                    this.deviceIcon = this.LoadIcon(base.AppContext.CurrentStartAppPath, string.Format("{0}.ICO", base.DeviceTypeName), string.Format("DC{0}", base.DeviceTypeName));
                     // "Not supported" is checked before blackbox, so an unsupported blackbox shows
                     // the not-supported icon.
                     if (!this.IsSupported)
-                        this.deviceIcon = this.LoadIcon((string)base.AppContext.CurrentStartAppPath, string.Format("{0}.ICO", (object)base.DeviceTypeName), string.Format("DC{0}{1}", (object)base.DeviceTypeName, (object)"NotSupported"));
+                        this.deviceIcon = this.LoadIcon(base.AppContext.CurrentStartAppPath, string.Format("{0}.ICO", base.DeviceTypeName), string.Format("DC{0}{1}", base.DeviceTypeName, "NotSupported"));
                     else if (this.IsBlackbox)
-                        this.deviceIcon = this.LoadIcon((string)base.AppContext.CurrentStartAppPath, string.Format("{0}.ICO", (object)base.DeviceTypeName), string.Format("DC{0}{1}", (object)base.DeviceTypeName, (object)"BB"));
+                        this.deviceIcon = this.LoadIcon(base.AppContext.CurrentStartAppPath, string.Format("{0}.ICO", base.DeviceTypeName), string.Format("DC{0}{1}", base.DeviceTypeName, "BB"));
                     // If every load above returned null, the cache stays null and the next read
                     // tries the files and resources again.
                     return this.deviceIcon;
