@@ -16,7 +16,7 @@ namespace GALSAZA.Device.DC9306.Device
             DeviceTypeName = "9306";
             DeviceTypeNameLong = "DIGIFORCE® 9306";
 
-            StationNameMaxLenght = 20;
+            StationNameMaxLenght = D9306Const.DEVICE_STATIONNAME_MAX_LEN;
             // Holds this placeholder until a stored value is loaded; the serialized default is
             // "1/1/0".
             CalibrationDate = "00.00.0000";
@@ -38,7 +38,7 @@ namespace GALSAZA.Device.DC9306.Device
         [ABCRPropertyAttributeSerialize("DEVICE", "CalibrationDate", "1/1/0")]
         public virtual string CalibrationDate { get; set; }
 
-        public override int MaxProgramNo => 32;
+        public override int MaxProgramNo => D9306Const.PROGRAM_MAX;
 
         public override string ToString()
         {

@@ -38,7 +38,7 @@ namespace GALSAZA.Device.DC9310.Device
         /// One counter per program. The length 8 matches MaxProgramNo, so program numbers must map
         /// to indices 0 to 7.
         /// </summary>
-        public long[] MeasmodeProgramPiececounter = new long[8];
+        public long[] MeasmodeProgramPiececounter = new long[D9310Const.PROGRAM_MAX];
         public long ReadingNotActiveCurrentlyPiececounter;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string macAddress;
@@ -101,7 +101,7 @@ namespace GALSAZA.Device.DC9310.Device
             // renames the icons that DeviceIcon looks for.
             base.DeviceTypeName = "9310";
             this.DeviceTypeNameLong = "DIGIFORCE® 9310";
-            StationNameMaxLenght = 10;
+            StationNameMaxLenght = D9310Const.DEVICE_STATIONNAME_MAX_LEN;
             // This is a placeholder until the device reports a real date. It differs from the
             // serialized default "1/1/0".
             CalibrationDate = "00.00.0000";
@@ -624,7 +624,7 @@ namespace GALSAZA.Device.DC9310.Device
             {
                 // This is a fixed limit of the device type and is not read from the device.
                 // MeasmodeProgramPiececounter is sized to match it.
-                return 8;
+                return D9310Const.PROGRAM_MAX;
             }
         }
         [ABCRPropertyAttributeNoUserEditable]

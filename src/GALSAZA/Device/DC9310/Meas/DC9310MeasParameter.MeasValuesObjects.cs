@@ -220,7 +220,7 @@ namespace GALSAZA.Device.DC9310.Meas
                 });
 
 
-                if (Curves != null && Curves.Count > 0 && MALL_MeasCount != Curves[0].Count && Curves[0].Count >= 4)
+                if (Curves != null && Curves.Count > 0 && MALL_MeasCount != Curves[0].Count && Curves[0].Count >= D9310Const.MINIMUM_CURVE_VALUES)
                 {
                     measValuesObjects.Add(new DC9310MeasValuesObjectString
                     {

@@ -278,7 +278,7 @@ namespace GALSAZA.Device.DC9310.Meas
 
             // The curve is stored and reported even when it has fewer than 4 points; only the
             // return value reports that.
-            return KleinKurve.Count >= 4;
+            return KleinKurve.Count >= D9310Const.MINIMUM_CURVE_VALUES;
         }
 
         #region >> Fire Events

@@ -666,12 +666,12 @@ namespace GALSAZA.Device.DC9310.Meas.Excel
             if (p.MALL_XOverload)   currentSubCategorie.Content.Add(new CBCRReportLine(string.Format("X {0}", Resources.MeasurementChannelOverdriven), Resources.REP_Yes)); 
             if (p.MALL_YOverload)   currentSubCategorie.Content.Add(new CBCRReportLine(string.Format("Y {0}", Resources.MeasurementChannelOverdriven), Resources.REP_Yes)); 
             // 4000 or more measurements are flagged as an overflow.
-            if (p.MALL_MeasCount >= 4000) currentSubCategorie.Content.Add(new CBCRReportLine(Resources.OverflowCountOfMeasurements, Resources.REP_Yes));
+            if (p.MALL_MeasCount >= D9310Const.MAX_MEASVALUES) currentSubCategorie.Content.Add(new CBCRReportLine(Resources.OverflowCountOfMeasurements, Resources.REP_Yes));
 
             // When the first curve has at least 4 points and a count that differs from the
             // measured count, the count is shown as "stored of measured". Otherwise the plain
             // count is shown.
-            if ((p.Curves != null) && (p.Curves.Count > 0) && (p.MALL_MeasCount != p.Curves[0].Count) && (p.Curves[0].Count >= 4))
+            if ((p.Curves != null) && (p.Curves.Count > 0) && (p.MALL_MeasCount != p.Curves[0].Count) && (p.Curves[0].Count >= D9310Const.MINIMUM_CURVE_VALUES))
                 currentSubCategorie.Content.Add(new CBCRReportLine(string.Format("{0}:", Resources.REP_MeasCount), string.Format(Resources.XOfY, p.Curves[0].Count, p.MALL_MeasCount)));
             else
                 currentSubCategorie.Content.Add(new CBCRReportLine(Resources.REP_MeasCount, p.MeasValues));

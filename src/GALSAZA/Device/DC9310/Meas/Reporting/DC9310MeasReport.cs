@@ -349,7 +349,7 @@ namespace GALSAZA.Device.DC9310.Meas.Reporting
             // stored measurement count and has at least 4 points. For example, 250 points against
             // a count of 300 prints the XOfY text filled with 250 and 300. Otherwise the plain
             // stored count is printed.
-            if (meas.Curves != null && meas.Curves.Count > 0 && meas.MALL_MeasCount != meas.Curves[0].Count && meas.Curves[0].Count >= 4)
+            if (meas.Curves != null && meas.Curves.Count > 0 && meas.MALL_MeasCount != meas.Curves[0].Count && meas.Curves[0].Count >= D9310Const.MINIMUM_CURVE_VALUES)
             {
                 line.Add(String.Format("{0}:", Resources.REP_MeasCount), string.Format(Resources.XOfY, meas.Curves[0].Count, meas.MALL_MeasCount));
             }
