@@ -278,8 +278,8 @@ namespace GALSAZA.Device.DC9310.Communication
                 SetProgressError(commError);
             }
             // The device check runs even when opening the connection failed.
-            bool xx = CheckDeviceIsOnlineAndEqual(Protocol, device);
-            if (xx)
+            bool deviceOnline = CheckDeviceIsOnlineAndEqual(Protocol, device);
+            if (deviceOnline)
             {
                 _readWriteTask.Start();
             }
@@ -287,10 +287,10 @@ namespace GALSAZA.Device.DC9310.Communication
             // From the SPS path no dialog is shown, so the caller blocks on the task instead; the
             // dialog closes at the task's last step, so its end is awaited after the dialog too.
             if (!isFromSps) ProgressForm.ShowDialog();
-            if(xx && !_readWriteTask.IsCompleted) _readWriteTask.Wait(); else
+            if(deviceOnline && !_readWriteTask.IsCompleted) _readWriteTask.Wait(); else
             {/* nix machen, Protocol.ErrorCode == EBCCCommunicationErrors.ReadError*/}
 
-            if (xx && _readWriteTask.Status == TaskStatus.RanToCompletion) UpdateDeviceData(device, Protocol);
+            if (deviceOnline && _readWriteTask.Status == TaskStatus.RanToCompletion) UpdateDeviceData(device, Protocol);
 
             // Success depends on the error counter, not on the dialog, because no dialog exists on
             // the SPS path.

@@ -442,8 +442,8 @@ namespace GALSAZA.Device.DC9310.Meas
             listValues = null;
             string payLoad;
 
-            bool b = ExecuteReadCommand(protocol, command, out payLoad);
-            if (!b)
+            bool read = ExecuteReadCommand(protocol, command, out payLoad);
+            if (!read)
             {
                 FireErrorEvent(protocol.ErrorCode);
                 return false;
@@ -453,7 +453,7 @@ namespace GALSAZA.Device.DC9310.Meas
             // MallData.
             listValues = DC9310EnvelopeConverter.ComprHexBufIntoKmSngArray(payLoad, m, k, false);
 
-            return b;
+            return read;
         }
 
         public bool ExecuteSendDataCommand(IBCCCommunicationProtocol protocol, string command, List<List<byte>> dataToSend)
@@ -471,15 +471,15 @@ namespace GALSAZA.Device.DC9310.Meas
         {
             payLoad = string.Empty;
 
-            bool b = protocol.SendCommand(command);
-            if (!b)
+            bool sent = protocol.SendCommand(command);
+            if (!sent)
             {
                 FireErrorEvent(protocol.ErrorCode);
                 return false;
             }
 
             payLoad = protocol.Payload;
-            return b;
+            return sent;
         }
 
         #endregion

@@ -1190,8 +1190,8 @@ namespace GALSAZA.Device.DC9311.Communication
 
                 AppendWriteValueFromProperty(_teachInModel, propEx, _strbSendBuilder);
 
-                var protocol = this.Protocol.SendCommand(_strbSendBuilder.ToString());
-                if (!protocol)
+                var sent = this.Protocol.SendCommand(_strbSendBuilder.ToString());
+                if (!sent)
                 {
                     this.SetProgressError(this.Protocol.ErrorCode);
                 }
@@ -1251,9 +1251,9 @@ namespace GALSAZA.Device.DC9311.Communication
 
                 var commandString = string.Format(propEx.AttributCom.Command, "?", _teachInProgNo);
                 //Communication
-                var protocol = this.Protocol.SendCommand(commandString);
+                var sent = this.Protocol.SendCommand(commandString);
                 //Value to Property setzen
-                if (protocol)
+                if (sent)
                 {
                     var setPropOk = SetReadValueToProperty(_teachInModel, propEx, Protocol.Payload);
                     if (!setPropOk)
@@ -1318,8 +1318,8 @@ namespace GALSAZA.Device.DC9311.Communication
                 AppendWriteValueFromProperty(_parameter, propEx, this._strbSendBuilder);
 
                 //Communication
-                var protocol = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
-                if (!protocol)
+                var sent = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
+                if (!sent)
                 {
                     // Failed MENU commands are ignored and not counted as transfer errors.
                     if (!this._strbSendBuilder.ToString().StartsWith("MENU"))
@@ -1379,8 +1379,8 @@ namespace GALSAZA.Device.DC9311.Communication
                         this.AppendWriteValueFromProperty(prog, propEx, this._strbSendBuilder);
 
                         //Communication
-                        var protocol = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
-                        if (!protocol)
+                        var sent = this.Protocol.SendCommand(this._strbSendBuilder.ToString());
+                        if (!sent)
                         {
                             this.SetProgressError(this.Protocol.ErrorCode);
                         }
@@ -1389,9 +1389,9 @@ namespace GALSAZA.Device.DC9311.Communication
                     {
                         var value = this.GetWriteDataFromProperty(prog, propEx);
 
-                        var protocol = this.Protocol.SendData(this._strbSendBuilder.ToString(), value);
+                        var sent = this.Protocol.SendData(this._strbSendBuilder.ToString(), value);
 
-                        if (!protocol)
+                        if (!sent)
                         {
                             this.SetProgressError(this.Protocol.ErrorCode);
                         }
