@@ -603,8 +603,7 @@ namespace GALSAZA.Device.DC9310
                     if (broadcast)
                     {
                         var _broadcast = "";
-                        var b = SendReceiveBroadcastCommand(protocol, device, "BUID?", ref _broadcast);
-                        if (!b) return null;
+                        if (!SendReceiveBroadcastCommand(protocol, device, "BUID?", ref _broadcast)) return null;
                         var binfos = _broadcast.Split(',');
                         // The BUID answer must carry at least 18 fields; indexes up to 13 are read
                         // below, so fewer would throw or misassign.

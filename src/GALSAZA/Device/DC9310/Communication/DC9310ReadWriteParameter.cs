@@ -170,8 +170,7 @@ namespace GALSAZA.Device.DC9310.Communication
             }
             else
             {
-                bool xx = CheckDeviceIsOnlineAndEqual(Protocol, device);
-                if (xx)
+                if (CheckDeviceIsOnlineAndEqual(Protocol, device))
                 {
                     _readWriteTask.Start();
                 }

@@ -334,9 +334,7 @@ namespace GALSAZA.Device.DC9310.Parameter
 
       // Only the first property matching the key is used. Its RuleWrite is evaluated against this
       // instance, so the "PF:" rule methods above are called on this object.
-      var iRet = rulesEngine.Evaluate(properties[0].AttributCom.RuleWrite, this);
-
-      return iRet;
+      return rulesEngine.Evaluate(properties[0].AttributCom.RuleWrite, this);
     }
 
     /// <summary>

@@ -202,8 +202,7 @@ namespace GALSAZA.Device.DC9311.Meas
         {
 
             // This overload always deletes the measurement data stored on the device.
-            bool return1 = Start(measAcquisitionDepth, true);
-            return return1;
+            return Start(measAcquisitionDepth, true);
         }
 
         /// <summary>

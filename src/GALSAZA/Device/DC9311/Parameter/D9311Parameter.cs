@@ -433,9 +433,7 @@ namespace GALSAZA.Device.DC9311.Parameter
 
             // Only the first matching property's RuleWrite is evaluated, with this object as the
             // rule context.
-            bool bVal = rulesEngine.Evaluate(propertyInfoExKAGL[0].AttributCom.RuleWrite, this);
-
-            return bVal;
+            return rulesEngine.Evaluate(propertyInfoExKAGL[0].AttributCom.RuleWrite, this);
         }
 
 

@@ -791,8 +791,7 @@ namespace GALSAZA.Device.DC9306.Meas.Excel
         /// </summary>
         bool IsSettingActiveBool(string param)
         {
-            bool temp = rt.GetValue<bool>(param);
-            return temp;
+            return rt.GetValue<bool>(param);
         }
     }
 }

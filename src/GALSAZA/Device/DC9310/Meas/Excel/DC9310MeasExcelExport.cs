@@ -832,9 +832,7 @@ namespace GALSAZA.Device.DC9310.Meas.Excel
 
         bool IsSettingActiveBool(string param)
         {
-            bool b = rt.GetValue<bool>(param);
-
-            return b;
+            return rt.GetValue<bool>(param);
         }
     }
 }

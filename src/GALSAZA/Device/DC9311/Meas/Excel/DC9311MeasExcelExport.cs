@@ -893,8 +893,7 @@ namespace GALSAZA.Device.DC9311.Meas.Excel
         /// </summary>
         private bool IsSettingActiveBool(string param)
         {
-            bool _bool = rt.GetValue<bool>(param);
-            return _bool;
+            return rt.GetValue<bool>(param);
         }
         #endregion
 
