@@ -79,8 +79,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms.Controls.Parameters.Program.Controls
         /// </summary>
         internal void SetTabPageBoldState(string propName, bool bold)
         {
-            string pn = propName;
-            if (pn == "HKRV_1") this.tabEnvelope1.Bold = bold;
+            if (propName == "HKRV_1") this.tabEnvelope1.Bold = bold;
         }
 
 
