@@ -88,16 +88,16 @@ namespace MeldaTra.Graph.EvalObjects
                   Math.Abs(rectangleF.Right) < 100000 && Math.Abs(rectangleF.Bottom) < 100000))
                 return;
 
-            var scale = CurrentYScale(graphPane);
-            var scale2 = CurrentXScale(graphPane);
+            var yScale = CurrentYScale(graphPane);
+            var xScale = CurrentXScale(graphPane);
 
             // The Y values use the scale of the window's own Y channel. With a top-down pixel
             // axis, EMax is usually the upper screen edge.
-            var EMin = scale.Transform(YMin);
-            var EMax = scale.Transform(YMax);
+            var EMin = yScale.Transform(YMin);
+            var EMax = yScale.Transform(YMax);
 
-            var BMin = scale2.Transform(XMin);
-            var BMax = scale2.Transform(XMax);
+            var BMin = xScale.Transform(XMin);
+            var BMax = xScale.Transform(XMax);
 
             // Line style is copied from the shared settings on every paint, so a change to the
             // settings shows on the next redraw.
@@ -163,25 +163,25 @@ namespace MeldaTra.Graph.EvalObjects
         {
             // Channel 2 reads the mouse position on the second Y axis, and every other channel
             // reads the first.
-            var num = YChanel == 2 ? mouseY2 : mouseY;
-            var num2 = mouseX;
+            var chanelMouseY = YChanel == 2 ? mouseY2 : mouseY;
+            var transMouseX = mouseX;
 
             switch (dragPointMode)
             {
                 case EBCGManipulatePointMode.MiddleLeft:
                     // An edge move that would reach or cross the opposite edge is dropped, and the
                     // old value stays. This keeps XMin < XMax and YMin < YMax.
-                    if (num2 >= XMax)
+                    if (transMouseX >= XMax)
                         return;
 
-                    XMin = (float)num2;
+                    XMin = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.MiddleRight:
-                    if (num2 <= XMin)
+                    if (transMouseX <= XMin)
                         return;
 
-                    XMax = (float)num2;
+                    XMax = (float)transMouseX;
                     break;
 
                 // The mouse is taken as the new centre. Every bound shifts by the difference
@@ -189,73 +189,73 @@ namespace MeldaTra.Graph.EvalObjects
                 // Width 4 with the mouse at 20 give a new left of 18 and a shift of 8. This uses
                 // Location, so Location must reflect the current bounds.
                 case EBCGManipulatePointMode.MiddleCenter:
-                    var num3 = num2 - (Location.Width / 2.0);
-                    var num4 = num + (Location.Height / 2.0);
-                    var num5 = Location.Y - num4;
-                    var num6 = Location.X - num3;
-                    YMin -= (float)num5;
-                    YMax -= (float)num5;
-                    XMin -= (float)num6;
-                    XMax -= (float)num6;
+                    var xCenterOffset = transMouseX - (Location.Width / 2.0);
+                    var yCenterOffset = chanelMouseY + (Location.Height / 2.0);
+                    var deltaY = Location.Y - yCenterOffset;
+                    var deltaX = Location.X - xCenterOffset;
+                    YMin -= (float)deltaY;
+                    YMax -= (float)deltaY;
+                    XMin -= (float)deltaX;
+                    XMax -= (float)deltaX;
                     break;
 
                 case EBCGManipulatePointMode.BottomCenter:
-                    if (num >= YMax)
+                    if (chanelMouseY >= YMax)
                         return;
 
-                    YMin = (float)num;
+                    YMin = (float)chanelMouseY;
                     break;
 
                 case EBCGManipulatePointMode.TopCenter:
-                    if (num <= YMin)
+                    if (chanelMouseY <= YMin)
                         return;
 
-                    YMax = (float)num;
+                    YMax = (float)chanelMouseY;
                     break;
 
                 // Corner handles change two bounds. If either check fails, neither bound changes.
                 case EBCGManipulatePointMode.TopLeft:
-                    if (num <= YMin)
+                    if (chanelMouseY <= YMin)
                         return;
 
-                    if (num2 >= XMax)
+                    if (transMouseX >= XMax)
                         return;
 
-                    YMax = (float)num;
-                    XMin = (float)num2;
+                    YMax = (float)chanelMouseY;
+                    XMin = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.TopRight:
-                    if (num <= YMin)
+                    if (chanelMouseY <= YMin)
                         return;
 
-                    if (num2 <= XMin)
+                    if (transMouseX <= XMin)
                         return;
 
-                    YMax = (float)num;
-                    XMax = (float)num2;
+                    YMax = (float)chanelMouseY;
+                    XMax = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.BottomRight:
-                    if (num >= YMax)
+                    if (chanelMouseY >= YMax)
                         return;
 
-                    if (num2 <= XMin)
+                    if (transMouseX <= XMin)
                         return;
 
-                    YMin = (float)num;
-                    XMax = (float)num2;
+                    YMin = (float)chanelMouseY;
+                    XMax = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.BottomLeft:
-                    if (num >= YMax)
+                    if (chanelMouseY >= YMax)
                         return;
 
-                    if (num2 >= XMax)
+                    if (transMouseX >= XMax)
                         return;
 
-                    YMin = (float)num;
-                    XMin = (float)num2;
+                    YMin = (float)chanelMouseY;
+                    XMin = (float)transMouseX;
                     break;
 
                 // Only the nine handle modes created in GenerateManipulatedPoints are accepted.
@@ -270,65 +270,65 @@ namespace MeldaTra.Graph.EvalObjects
         /// </summary>
         public override void RepositionToParent(GraphPane graphPane, CBCGManipulatePoint dragPoint)
         {
-            TransformPixelToChart(graphPane, 8f, out var num, out var num2, YChanel == 2);
+            TransformPixelToChart(graphPane, 8f, out var xDist, out var yDist, YChanel == 2);
 
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
-            dragPoint.Location.Width = num;
-            dragPoint.Location.Height = num2;
+            dragPoint.Location.Width = xDist;
+            dragPoint.Location.Height = yDist;
 
-            var num3 = Location.X;
-            var num4 = Location.Y;
+            var baseX = Location.X;
+            var baseY = Location.Y;
             // Moving half a handle left and half a handle up centres the handle. Y adds because
             // chart Y grows upward. Example: a width of 0.4 puts the handle's left at X - 0.2.
-            num3 -= dragPoint.Location.Width / 2.0;
-            num4 += dragPoint.Location.Height / 2.0;
+            baseX -= dragPoint.Location.Width / 2.0;
+            baseY += dragPoint.Location.Height / 2.0;
 
             switch (dragPoint.Mode)
             {
                 case EBCGManipulatePointMode.TopLeft:
-                    dragPoint.Location.X = num3;
-                    dragPoint.Location.Y = num4;
+                    dragPoint.Location.X = baseX;
+                    dragPoint.Location.Y = baseY;
                     break;
 
                 case EBCGManipulatePointMode.TopRight:
-                    dragPoint.Location.X = num3 + Location.Width;
-                    dragPoint.Location.Y = num4;
+                    dragPoint.Location.X = baseX + Location.Width;
+                    dragPoint.Location.Y = baseY;
                     break;
 
                 case EBCGManipulatePointMode.TopCenter:
-                    dragPoint.Location.X = num3 + Location.Width / 2.0;
-                    dragPoint.Location.Y = num4;
+                    dragPoint.Location.X = baseX + Location.Width / 2.0;
+                    dragPoint.Location.Y = baseY;
                     break;
 
                 case EBCGManipulatePointMode.BottomLeft:
-                    dragPoint.Location.X = num3;
+                    dragPoint.Location.X = baseX;
                     // The bottom edge lies one full height below the top anchor.
-                    dragPoint.Location.Y = num4 - Location.Height;
+                    dragPoint.Location.Y = baseY - Location.Height;
                     break;
 
                 case EBCGManipulatePointMode.BottomRight:
-                    dragPoint.Location.X = num3 + Location.Width;
-                    dragPoint.Location.Y = num4 - Location.Height;
+                    dragPoint.Location.X = baseX + Location.Width;
+                    dragPoint.Location.Y = baseY - Location.Height;
                     break;
 
                 case EBCGManipulatePointMode.BottomCenter:
-                    dragPoint.Location.X = num3 + Location.Width / 2.0;
-                    dragPoint.Location.Y = num4 - Location.Height;
+                    dragPoint.Location.X = baseX + Location.Width / 2.0;
+                    dragPoint.Location.Y = baseY - Location.Height;
                     break;
 
                 case EBCGManipulatePointMode.MiddleLeft:
-                    dragPoint.Location.X = num3;
-                    dragPoint.Location.Y = num4 - Location.Height / 2.0;
+                    dragPoint.Location.X = baseX;
+                    dragPoint.Location.Y = baseY - Location.Height / 2.0;
                     break;
 
                 case EBCGManipulatePointMode.MiddleRight:
-                    dragPoint.Location.X = num3 + Location.Width;
-                    dragPoint.Location.Y = num4 - Location.Height / 2.0;
+                    dragPoint.Location.X = baseX + Location.Width;
+                    dragPoint.Location.Y = baseY - Location.Height / 2.0;
                     break;
 
                 case EBCGManipulatePointMode.MiddleCenter:
-                    dragPoint.Location.X = num3 + Location.Width / 2.0;
-                    dragPoint.Location.Y = num4 - Location.Height / 2.0;
+                    dragPoint.Location.X = baseX + Location.Width / 2.0;
+                    dragPoint.Location.Y = baseY - Location.Height / 2.0;
                     break;
             }
         }

@@ -87,16 +87,16 @@ namespace MeldaTra.Graph.EvalObjects
                   Math.Abs(rectangleF.Right) < 100000 && Math.Abs(rectangleF.Bottom) < 100000))
                 return;
 
-            var scale = CurrentYScale(graphPane);
-            var scale2 = CurrentXScale(graphPane);
+            var yScale = CurrentYScale(graphPane);
+            var xScale = CurrentXScale(graphPane);
 
             // The Y bounds go through the scale of the selected Y channel and the X bounds through
             // the X scale, giving pixel positions for the path.
-            var EMin = scale.Transform(YMin);
-            var EMax = scale.Transform(YMax);
+            var EMin = yScale.Transform(YMin);
+            var EMax = yScale.Transform(YMax);
 
-            var BMin = scale2.Transform(XMin);
-            var BMax = scale2.Transform(XMax);
+            var BMin = xScale.Transform(XMin);
+            var BMax = xScale.Transform(XMax);
 
             // Width and colour are taken from the settings on each paint, with the opacity applied
             // to the colour. Edits therefore appear on the next redraw.
@@ -161,98 +161,98 @@ namespace MeldaTra.Graph.EvalObjects
                                                        CBCGManipulatePoint dragPoint)
         {
             // Y channel 2 takes the second-axis mouse value.
-            var num = YChanel == 2 ? mouseY2 : mouseY;
-            var num2 = mouseX;
+            var chanelMouseY = YChanel == 2 ? mouseY2 : mouseY;
+            var transMouseX = mouseX;
 
             switch (dragPointMode)
             {
                 case EBCGManipulatePointMode.MiddleLeft:
                     // The move is ignored when it would collapse or invert the rectangle, so the
                     // minimum always stays strictly below the maximum.
-                    if (num2 >= XMax)
+                    if (transMouseX >= XMax)
                         return;
 
-                    XMin = (float)num2;
+                    XMin = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.MiddleRight:
-                    if (num2 <= XMin)
+                    if (transMouseX <= XMin)
                         return;
 
-                    XMax = (float)num2;
+                    XMax = (float)transMouseX;
                     break;
 
                 // The mouse position becomes the centre. All four bounds move by one offset, so
                 // width and height do not change. Example: Y 5 and Height 2 with the mouse at 1
                 // give a new top of 2, so both Y bounds drop by 3.
                 case EBCGManipulatePointMode.MiddleCenter:
-                    var num3 = num2 - (Location.Width / 2.0);
-                    var num4 = num + (Location.Height / 2.0);
-                    var num5 = Location.Y - num4;
-                    var num6 = Location.X - num3;
-                    YMin -= (float)num5;
-                    YMax -= (float)num5;
-                    XMin -= (float)num6;
-                    XMax -= (float)num6;
+                    var xCenterOffset = transMouseX - (Location.Width / 2.0);
+                    var yCenterOffset = chanelMouseY + (Location.Height / 2.0);
+                    var deltaY = Location.Y - yCenterOffset;
+                    var deltaX = Location.X - xCenterOffset;
+                    YMin -= (float)deltaY;
+                    YMax -= (float)deltaY;
+                    XMin -= (float)deltaX;
+                    XMax -= (float)deltaX;
                     break;
 
                 case EBCGManipulatePointMode.BottomCenter:
-                    if (num >= YMax)
+                    if (chanelMouseY >= YMax)
                         return;
 
-                    YMin = (float)num;
+                    YMin = (float)chanelMouseY;
                     break;
 
                 case EBCGManipulatePointMode.TopCenter:
-                    if (num <= YMin)
+                    if (chanelMouseY <= YMin)
                         return;
 
-                    YMax = (float)num;
+                    YMax = (float)chanelMouseY;
                     break;
 
                 // For a corner, both checks must pass before either coordinate is written.
                 case EBCGManipulatePointMode.TopLeft:
-                    if (num <= YMin)
+                    if (chanelMouseY <= YMin)
                         return;
 
-                    if (num2 >= XMax)
+                    if (transMouseX >= XMax)
                         return;
 
-                    YMax = (float)num;
-                    XMin = (float)num2;
+                    YMax = (float)chanelMouseY;
+                    XMin = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.TopRight:
-                    if (num <= YMin)
+                    if (chanelMouseY <= YMin)
                         return;
 
-                    if (num2 <= XMin)
+                    if (transMouseX <= XMin)
                         return;
 
-                    YMax = (float)num;
-                    XMax = (float)num2;
+                    YMax = (float)chanelMouseY;
+                    XMax = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.BottomRight:
-                    if (num >= YMax)
+                    if (chanelMouseY >= YMax)
                         return;
 
-                    if (num2 <= XMin)
+                    if (transMouseX <= XMin)
                         return;
 
-                    YMin = (float)num;
-                    XMax = (float)num2;
+                    YMin = (float)chanelMouseY;
+                    XMax = (float)transMouseX;
                     break;
 
                 case EBCGManipulatePointMode.BottomLeft:
-                    if (num >= YMax)
+                    if (chanelMouseY >= YMax)
                         return;
 
-                    if (num2 >= XMax)
+                    if (transMouseX >= XMax)
                         return;
 
-                    YMin = (float)num;
-                    XMin = (float)num2;
+                    YMin = (float)chanelMouseY;
+                    XMin = (float)transMouseX;
                     break;
 
                 // Any mode other than the nine handles raises an exception.
@@ -267,65 +267,65 @@ namespace MeldaTra.Graph.EvalObjects
         /// </summary>
         public override void RepositionToParent(GraphPane graphPane, CBCGManipulatePoint dragPoint)
         {
-            TransformPixelToChart(graphPane, 8f, out var num, out var num2, YChanel == 2);
+            TransformPixelToChart(graphPane, 8f, out var xDist, out var yDist, YChanel == 2);
 
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
-            dragPoint.Location.Width = num;
-            dragPoint.Location.Height = num2;
+            dragPoint.Location.Width = xDist;
+            dragPoint.Location.Height = yDist;
 
-            var num3 = Location.X;
-            var num4 = Location.Y;
+            var baseX = Location.X;
+            var baseY = Location.Y;
             // Taking off half the width and adding half the height centres the handle, since chart
             // Y points upward.
-            num3 -= dragPoint.Location.Width / 2.0;
-            num4 += dragPoint.Location.Height / 2.0;
+            baseX -= dragPoint.Location.Width / 2.0;
+            baseY += dragPoint.Location.Height / 2.0;
 
             switch (dragPoint.Mode)
             {
                 case EBCGManipulatePointMode.TopLeft:
-                    dragPoint.Location.X = num3;
-                    dragPoint.Location.Y = num4;
+                    dragPoint.Location.X = baseX;
+                    dragPoint.Location.Y = baseY;
                     break;
 
                 case EBCGManipulatePointMode.TopRight:
-                    dragPoint.Location.X = num3 + Location.Width;
-                    dragPoint.Location.Y = num4;
+                    dragPoint.Location.X = baseX + Location.Width;
+                    dragPoint.Location.Y = baseY;
                     break;
 
                 case EBCGManipulatePointMode.TopCenter:
-                    dragPoint.Location.X = num3 + Location.Width / 2.0;
-                    dragPoint.Location.Y = num4;
+                    dragPoint.Location.X = baseX + Location.Width / 2.0;
+                    dragPoint.Location.Y = baseY;
                     break;
 
                 case EBCGManipulatePointMode.BottomLeft:
-                    dragPoint.Location.X = num3;
+                    dragPoint.Location.X = baseX;
                     // A full height is subtracted from the top anchor to reach the bottom edge.
-                    dragPoint.Location.Y = num4 - Location.Height;
+                    dragPoint.Location.Y = baseY - Location.Height;
                     break;
 
                 case EBCGManipulatePointMode.BottomRight:
-                    dragPoint.Location.X = num3 + Location.Width;
-                    dragPoint.Location.Y = num4 - Location.Height;
+                    dragPoint.Location.X = baseX + Location.Width;
+                    dragPoint.Location.Y = baseY - Location.Height;
                     break;
 
                 case EBCGManipulatePointMode.BottomCenter:
-                    dragPoint.Location.X = num3 + Location.Width / 2.0;
-                    dragPoint.Location.Y = num4 - Location.Height;
+                    dragPoint.Location.X = baseX + Location.Width / 2.0;
+                    dragPoint.Location.Y = baseY - Location.Height;
                     break;
 
                 case EBCGManipulatePointMode.MiddleLeft:
-                    dragPoint.Location.X = num3;
-                    dragPoint.Location.Y = num4 - Location.Height / 2.0;
+                    dragPoint.Location.X = baseX;
+                    dragPoint.Location.Y = baseY - Location.Height / 2.0;
                     break;
 
                 case EBCGManipulatePointMode.MiddleRight:
-                    dragPoint.Location.X = num3 + Location.Width;
-                    dragPoint.Location.Y = num4 - Location.Height / 2.0;
+                    dragPoint.Location.X = baseX + Location.Width;
+                    dragPoint.Location.Y = baseY - Location.Height / 2.0;
                     break;
 
                 case EBCGManipulatePointMode.MiddleCenter:
-                    dragPoint.Location.X = num3 + Location.Width / 2.0;
-                    dragPoint.Location.Y = num4 - Location.Height / 2.0;
+                    dragPoint.Location.X = baseX + Location.Width / 2.0;
+                    dragPoint.Location.Y = baseY - Location.Height / 2.0;
                     break;
             }
         }

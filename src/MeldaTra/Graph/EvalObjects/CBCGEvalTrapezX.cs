@@ -419,28 +419,28 @@ namespace MeldaTra.Graph.EvalObjects
             // instances.
             if (ManipulatePointDict != null)
                 return ManipulatePointDict;
-            Dictionary<EBCGManipulatePointMode, CBCGManipulatePoint> dictionary =
+            Dictionary<EBCGManipulatePointMode, CBCGManipulatePoint> dict =
                 new Dictionary<EBCGManipulatePointMode, CBCGManipulatePoint>();
-            ManipulatePointDict = dictionary;
-            dictionary.Add(EBCGManipulatePointMode.MiddleCenter, new CBCGManipulatePoint(this,
+            ManipulatePointDict = dict;
+            dict.Add(EBCGManipulatePointMode.MiddleCenter, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.MiddleCenter, Cursors.SizeAll));
-            dictionary.Add(EBCGManipulatePointMode.MiddleLeft, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.MiddleLeft, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.MiddleLeft, Cursors.SizeWE));
-            dictionary.Add(EBCGManipulatePointMode.MiddleRight, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.MiddleRight, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.MiddleRight, Cursors.SizeWE));
-            dictionary.Add(EBCGManipulatePointMode.TopLeft, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.TopLeft, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.TopLeft, Cursors.SizeNS));
-            dictionary.Add(EBCGManipulatePointMode.TopRight, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.TopRight, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.TopRight, Cursors.SizeNS));
-            dictionary.Add(EBCGManipulatePointMode.BottomLeft, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.BottomLeft, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.BottomLeft, Cursors.SizeNS));
-            dictionary.Add(EBCGManipulatePointMode.BottomRight, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.BottomRight, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.BottomRight, Cursors.SizeNS));
-            dictionary.Add(EBCGManipulatePointMode.BottomCenter, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.BottomCenter, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.BottomCenter, Cursors.SizeNS));
-            dictionary.Add(EBCGManipulatePointMode.TopCenter, new CBCGManipulatePoint(this,
+            dict.Add(EBCGManipulatePointMode.TopCenter, new CBCGManipulatePoint(this,
                 EBCGManipulatePointMode.TopCenter, Cursors.SizeNS));
-            return dictionary;
+            return dict;
         }
     }
 }

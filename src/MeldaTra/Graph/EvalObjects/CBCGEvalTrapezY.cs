@@ -401,19 +401,19 @@ namespace MeldaTra.Graph.EvalObjects
 			// positions are refreshed through RepositionToParent.
 			if (ManipulatePointDict != null)
 				return ManipulatePointDict;
-			Dictionary<EBCGManipulatePointMode, CBCGManipulatePoint> dictionary =
+			Dictionary<EBCGManipulatePointMode, CBCGManipulatePoint> dict =
 				new Dictionary<EBCGManipulatePointMode, CBCGManipulatePoint>();
-			ManipulatePointDict = dictionary;
-			dictionary.Add(EBCGManipulatePointMode.MiddleCenter, new CBCGManipulatePoint(this, EBCGManipulatePointMode.MiddleCenter, Cursors.SizeAll));
-			dictionary.Add(EBCGManipulatePointMode.BottomCenter, new CBCGManipulatePoint(this, EBCGManipulatePointMode.BottomCenter, Cursors.SizeNS));
-			dictionary.Add(EBCGManipulatePointMode.TopCenter, new CBCGManipulatePoint(this, EBCGManipulatePointMode.TopCenter, Cursors.SizeNS));
-			dictionary.Add(EBCGManipulatePointMode.TopLeft, new CBCGManipulatePoint(this, EBCGManipulatePointMode.TopLeft, Cursors.SizeWE));
-			dictionary.Add(EBCGManipulatePointMode.TopRight, new CBCGManipulatePoint(this, EBCGManipulatePointMode.TopRight, Cursors.SizeWE));
-			dictionary.Add(EBCGManipulatePointMode.BottomLeft, new CBCGManipulatePoint(this, EBCGManipulatePointMode.BottomLeft, Cursors.SizeWE));
-			dictionary.Add(EBCGManipulatePointMode.BottomRight, new CBCGManipulatePoint(this, EBCGManipulatePointMode.BottomRight, Cursors.SizeWE));
-			dictionary.Add(EBCGManipulatePointMode.MiddleLeft, new CBCGManipulatePoint(this, EBCGManipulatePointMode.MiddleLeft, Cursors.SizeWE));
-			dictionary.Add(EBCGManipulatePointMode.MiddleRight, new CBCGManipulatePoint(this, EBCGManipulatePointMode.MiddleRight, Cursors.SizeWE));
-			return dictionary;
+			ManipulatePointDict = dict;
+			dict.Add(EBCGManipulatePointMode.MiddleCenter, new CBCGManipulatePoint(this, EBCGManipulatePointMode.MiddleCenter, Cursors.SizeAll));
+			dict.Add(EBCGManipulatePointMode.BottomCenter, new CBCGManipulatePoint(this, EBCGManipulatePointMode.BottomCenter, Cursors.SizeNS));
+			dict.Add(EBCGManipulatePointMode.TopCenter, new CBCGManipulatePoint(this, EBCGManipulatePointMode.TopCenter, Cursors.SizeNS));
+			dict.Add(EBCGManipulatePointMode.TopLeft, new CBCGManipulatePoint(this, EBCGManipulatePointMode.TopLeft, Cursors.SizeWE));
+			dict.Add(EBCGManipulatePointMode.TopRight, new CBCGManipulatePoint(this, EBCGManipulatePointMode.TopRight, Cursors.SizeWE));
+			dict.Add(EBCGManipulatePointMode.BottomLeft, new CBCGManipulatePoint(this, EBCGManipulatePointMode.BottomLeft, Cursors.SizeWE));
+			dict.Add(EBCGManipulatePointMode.BottomRight, new CBCGManipulatePoint(this, EBCGManipulatePointMode.BottomRight, Cursors.SizeWE));
+			dict.Add(EBCGManipulatePointMode.MiddleLeft, new CBCGManipulatePoint(this, EBCGManipulatePointMode.MiddleLeft, Cursors.SizeWE));
+			dict.Add(EBCGManipulatePointMode.MiddleRight, new CBCGManipulatePoint(this, EBCGManipulatePointMode.MiddleRight, Cursors.SizeWE));
+			return dict;
 		}
 
 		#endregion
