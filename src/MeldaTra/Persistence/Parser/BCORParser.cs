@@ -270,7 +270,7 @@ namespace MeldaTra.Persistence.Parser
                     {
                         bytes[i] = (byte)chars[i];
                     }
-                    return ((object)bytes).PersistSimpleArray();
+                    return bytes.PersistSimpleArray();
                 }
                 else if (type.Equals(typeof(short[])))
                     return value.PersistSimpleArray();
@@ -308,7 +308,7 @@ namespace MeldaTra.Persistence.Parser
                     {
                         sizes[i] = new SizeF(points[i].X, points[i].Y);
                     }
-                    return ((object)sizes).PersistSimpleArray();
+                    return sizes.PersistSimpleArray();
                 }
                 else if (type.Equals(typeof(Color[])))
                 {
@@ -317,7 +317,7 @@ namespace MeldaTra.Persistence.Parser
                     var colors = (Color[])value;
                     List<int> argbs = new List<int>(colors.Length);
                     argbs.AddRange(colors.Select(c => c.ToArgb()));
-                    return ((object)argbs).PersistSimpleArray();
+                    return argbs.PersistSimpleArray();
                 }
             }
             else if (type.IsGenericType)
