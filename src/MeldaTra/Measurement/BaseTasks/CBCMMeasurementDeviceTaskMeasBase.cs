@@ -475,8 +475,7 @@ namespace MeldaTra.Measurement.BaseTasks
 			}
 
 			_readResultPostTask = tf.StartNew(() => ReadProtocolPostTask(communicationProtocol, result));
-			var result0 = _readResultPostTask.Result;
-			return result0;
+			return _readResultPostTask.Result;
 		}
 
 		/// <summary>
