@@ -44,9 +44,9 @@ namespace MeldaTra.Factory.Contracts
         T GetService<T>(string options) where T : class, IBCFService;
         #endregion
 
-        #region IBCFRendareltionSettings RendareltionSettings
+        #region IBCFApplicationSettings ApplicationSettings
         /// <summary>
-        /// Rendareltion-wide settings, kept apart from the per-user settings.
+        /// Application-wide settings, kept apart from the per-user settings.
         /// </summary>
         IBCFApplicationSettings ApplicationSettings { get; }
         #endregion

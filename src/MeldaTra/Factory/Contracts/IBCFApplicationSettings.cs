@@ -402,7 +402,7 @@ namespace MeldaTra.Factory.Contracts
         #endregion
         #endregion
 
-        #region bool RendareltionRunsSeldetecInside
+        #region bool ApplicationRunsSeldetecInside
         /// <summary>
         /// läuft im Hintergrund der Seldetec
         /// </summary>
