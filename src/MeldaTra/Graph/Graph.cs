@@ -110,7 +110,7 @@ namespace MeldaTra.Graph
 
             // registrace na eventy toolbar
             ToolBarMain.ShowHideToolbarEvent += OnToolBarMainShowHideToolbarEvent;
-            ToolBarSecundary.ShowHideToolbarEvent += OnToolBarSecundaryhowHideToolbarEvent;
+            ToolBarSecundary.ShowHideToolbarEvent += OnToolBarSecundaryShowHideToolbarEvent;
             ToolBarMain.GraphDoubleModeChangedEvent += OnToolBarMainGraphDoubleMode;
             ToolBarMain.UndoGraphAllZooms += OnToolBarUndoGraphAllZooms;
             ToolBarSecundary.UndoGraphAllZooms += OnToolBarUndoGraphAllZooms;
@@ -204,7 +204,7 @@ namespace MeldaTra.Graph
                 }
                 // zrušení registrace na eventy
                 ToolBarMain.ShowHideToolbarEvent -= OnToolBarMainShowHideToolbarEvent;
-                ToolBarSecundary.ShowHideToolbarEvent -= OnToolBarSecundaryhowHideToolbarEvent;
+                ToolBarSecundary.ShowHideToolbarEvent -= OnToolBarSecundaryShowHideToolbarEvent;
                 ToolBarMain.GraphDoubleModeChangedEvent -= OnToolBarMainGraphDoubleMode;
                 ToolBarMain.UndoGraphAllZooms -= OnToolBarUndoGraphAllZooms;
                 ToolBarSecundary.UndoGraphAllZooms -= OnToolBarUndoGraphAllZooms;
@@ -558,7 +558,7 @@ namespace MeldaTra.Graph
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void OnToolBarSecundaryhowHideToolbarEvent(object sender, ECUEBooleanEventArgs e)
+        void OnToolBarSecundaryShowHideToolbarEvent(object sender, ECUEBooleanEventArgs e)
         {
             GraphToolBarControl control = sender as GraphToolBarControl;
             { if (control == null)
