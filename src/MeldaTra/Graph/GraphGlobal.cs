@@ -52,7 +52,7 @@ namespace MeldaTra.Graph
         {
             get
             {
-                return (decimal)125;
+                return 125;
             }
         }
 
@@ -60,7 +60,7 @@ namespace MeldaTra.Graph
         {
             get
             {
-                return (decimal)10;
+                return 10;
             }
         }
 
@@ -76,7 +76,7 @@ namespace MeldaTra.Graph
         {
             get
             {
-                return (decimal)10;
+                return 10;
             }
         }
 
@@ -100,7 +100,7 @@ namespace MeldaTra.Graph
         {
             get
             {
-                return (decimal)5;
+                return 5;
             }
         }
     }

@@ -1399,7 +1399,7 @@ namespace MeldaTra.Graph
                     {
                         foreach (CBCGEvalFasade evalFasade in graph.GraphObjList.OfType<CBCGEvalFasade>().ToList())
                         {
-                            var evalObject = evalFasade.EvaluationObject as CBCGEvalBase;
+                            var evalObject = evalFasade.EvaluationObject;
                             if (evalObject != null)
                             {
                                 evalObject.PropertyChangedWithValues -= EvaluationObjectPropertyChangedWithValues;

@@ -361,54 +361,54 @@ namespace MeldaTra.Graph.EvalObjects
         {
             // Handles are 8 pixels square, converted to chart units on the shape's Y axis.
             TransformPixelToChart(graphPane, 8f, out var xWidth, out var yHeight, YChanel == 2);
-            ((GraphObj)dragPoint).Location.CoordinateFrame = Location.CoordinateFrame;
-            ((GraphObj)dragPoint).Location.Width = xWidth;
-            ((GraphObj)dragPoint).Location.Height = yHeight;
+            dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
+            dragPoint.Location.Width = xWidth;
+            dragPoint.Location.Height = yHeight;
             // Subtracting half the width from X and adding half the height to Y centres each
             // handle on its target point, since the handle's Location is its top-left corner with
             // chart Y rising upward.
-            double halfWidth = ((GraphObj)dragPoint).Location.Width / 2.0;
-            double halfHeight = ((GraphObj)dragPoint).Location.Height / 2.0;
+            double halfWidth = dragPoint.Location.Width / 2.0;
+            double halfHeight = dragPoint.Location.Height / 2.0;
             switch (dragPoint.Mode)
             {
                 case EBCGManipulatePointMode.TopLeft:
-                    ((GraphObj)dragPoint).Location.X = XMin - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = YMaxLeft + halfHeight;
+                    dragPoint.Location.X = XMin - halfWidth;
+                    dragPoint.Location.Y = YMaxLeft + halfHeight;
                     break;
                 case EBCGManipulatePointMode.TopRight:
-                    ((GraphObj)dragPoint).Location.X = XMax - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = YMaxRight + halfHeight;
+                    dragPoint.Location.X = XMax - halfWidth;
+                    dragPoint.Location.Y = YMaxRight + halfHeight;
                     break;
                 case EBCGManipulatePointMode.BottomLeft:
-                    ((GraphObj)dragPoint).Location.X = XMin - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = YMinLeft + halfHeight;
+                    dragPoint.Location.X = XMin - halfWidth;
+                    dragPoint.Location.Y = YMinLeft + halfHeight;
                     break;
                 case EBCGManipulatePointMode.BottomRight:
-                    ((GraphObj)dragPoint).Location.X = XMax - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = YMinRight + halfHeight;
+                    dragPoint.Location.X = XMax - halfWidth;
+                    dragPoint.Location.Y = YMinRight + halfHeight;
                     break;
                 case EBCGManipulatePointMode.MiddleLeft:
-                    ((GraphObj)dragPoint).Location.X = XMin - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = YMinLeft + halfHeight + (YMaxLeft - YMinLeft) / 2f;
+                    dragPoint.Location.X = XMin - halfWidth;
+                    dragPoint.Location.Y = YMinLeft + halfHeight + (YMaxLeft - YMinLeft) / 2f;
                     break;
                 case EBCGManipulatePointMode.MiddleRight:
-                    ((GraphObj)dragPoint).Location.X = XMax - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = YMinRight + halfHeight + (YMaxRight - YMinRight) / 2f;
+                    dragPoint.Location.X = XMax - halfWidth;
+                    dragPoint.Location.Y = YMinRight + halfHeight + (YMaxRight - YMinRight) / 2f;
                     break;
                 case EBCGManipulatePointMode.MiddleCenter:
-                    ((GraphObj)dragPoint).Location.X = Location.X + Location.Width / 2.0 - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = ((YMaxLeft + YMaxRight) / 2f + halfHeight + ((YMinLeft + YMinRight) / 2f + halfHeight)) / 2.0;
+                    dragPoint.Location.X = Location.X + Location.Width / 2.0 - halfWidth;
+                    dragPoint.Location.Y = ((YMaxLeft + YMaxRight) / 2f + halfHeight + ((YMinLeft + YMinRight) / 2f + halfHeight)) / 2.0;
                     // Recorded so a later MiddleCenter drag can restore the box top from the mouse
                     // position.
-                    _MiddleCenterPositionYOffset = ((GraphObj)dragPoint).Location.Y - Location.Y;
+                    _MiddleCenterPositionYOffset = dragPoint.Location.Y - Location.Y;
                     break;
                 case EBCGManipulatePointMode.TopCenter:
-                    ((GraphObj)dragPoint).Location.X = (XMin + XMax) / 2f - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = (YMaxLeft + YMaxRight) / 2f + halfHeight;
+                    dragPoint.Location.X = (XMin + XMax) / 2f - halfWidth;
+                    dragPoint.Location.Y = (YMaxLeft + YMaxRight) / 2f + halfHeight;
                     break;
                 case EBCGManipulatePointMode.BottomCenter:
-                    ((GraphObj)dragPoint).Location.X = (XMin + XMax) / 2f - halfWidth;
-                    ((GraphObj)dragPoint).Location.Y = (YMinLeft + YMinRight) / 2f + halfHeight;
+                    dragPoint.Location.X = (XMin + XMax) / 2f - halfWidth;
+                    dragPoint.Location.Y = (YMinLeft + YMinRight) / 2f + halfHeight;
                     break;
             }
         }

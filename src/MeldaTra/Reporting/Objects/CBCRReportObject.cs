@@ -82,7 +82,7 @@ namespace MeldaTra.Reporting.Objects
             if (GraphController != null)
             {
                 foreach (MeldaTra.Graph.IBCGGraphController eachPrintProtocolGraphController in GraphController)
-                    ((IDisposable)eachPrintProtocolGraphController).Dispose();
+                    eachPrintProtocolGraphController.Dispose();
             }
 
             if (MainGraph != null)

@@ -64,7 +64,7 @@ namespace MeldaTra.UI.Controls
         {
             // The decimal-to-int cast truncates toward zero: 2.7 gives 2 and -2.7 gives -2.
             get { return (int)Value; }
-            set { Value = (decimal)value; }
+            set { Value = value; }
         }
 
         public void SetNewMinMax(decimal newMin, decimal newMax)

@@ -181,7 +181,7 @@ namespace MeldaTra.UI.Forms
           itemToAdd.SubItems.Add(string.Format("{0}: {1},  {2}: {3},  {4}: {5}",
                               ResMan.GetStringResource("IpAddress"), ((IBCCSettingsUDP)e.Device.CommunicationSettings).RemoteEndPoint.Address,
                               ResMan.GetStringResource("Port"), ((IBCCSettingsUDP)e.Device.CommunicationSettings).RemoteEndPoint.Port,
-                              ResMan.GetStringResource("Communication"), ((IBCCSettingsBase)(IBCCSettingsUDP)e.Device.CommunicationSettings).Crypt
+                              ResMan.GetStringResource("Communication"), ((IBCCSettingsUDP)e.Device.CommunicationSettings).Crypt
                                                                            ? ResMan.GetStringResource("Coded")
                                                                            : ResMan.GetStringResource("CodedAndOpen")));
         else

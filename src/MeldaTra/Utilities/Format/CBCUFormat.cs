@@ -203,7 +203,7 @@ namespace MeldaTra.Utilities.Format
             //So we have to replace the separating comma with a special char to avoid interpretation. 
             //Now we replace this special char with a comma (only within a property section).
             int iPos = 0;
-            int iLen = (int)tmp.Length;
+            int iLen = tmp.Length;
             bool bolInsideString = false;
 
             while (iPos < iLen)

@@ -67,7 +67,7 @@ namespace MeldaTra.Parameters.Contracts.Graph {
 			CBCPGraphSettingsGraphMode _mode = new CBCPGraphSettingsGraphMode() {
 				Persistable = strValue
 			};
-			return _mode as CBCPGraphSettingsGraphMode;
+			return _mode;
 		}
 	}
 }

@@ -162,7 +162,7 @@ namespace MeldaTra.Parameters.Contracts.Graph {
 
 		public static CBCPGraphSettingsGraphZoom Factory(string strValue) {
 			CBCPGraphSettingsGraphZoom _mode = new CBCPGraphSettingsGraphZoom() { Persistable = strValue };
-			return _mode as CBCPGraphSettingsGraphZoom;
+			return _mode;
 		}
 	}
 }

@@ -255,8 +255,8 @@ namespace MeldaTra.Persistence.Compressor.Float
 
       foreach (var lstFloat in lstFloats)
       {
-        hexConverter.FloatValue = (float)lstFloat;
-        value = (int)hexConverter.IntValue;
+        hexConverter.FloatValue = lstFloat;
+        value = hexConverter.IntValue;
         
         // The first delta is measured from zero and therefore equals the first value's bits; int
         // subtraction may wrap, and the addition in GetFloatsFromDeltaList wraps it back.

@@ -52,21 +52,21 @@ namespace MeldaTra.Reporting.Contracts.Options
         {
             // Example: range 10, Factor 4, 1 decimal gives 2.5; if rounding gives 0 or less,
             // 1/Factor is returned. Factor 0 divides by zero.
-            double val = Math.Round(RangeY / (double)Factor, Decimalplace);
+            double val = Math.Round(RangeY / Factor, Decimalplace);
             if (val > 0.0)
                 return val;
             else
-                return 1.0 / (double)Factor;
+                return 1.0 / Factor;
         }
 
         // 2017.03.16 add
         public double StepX(int Factor, int Decimalplace)
         {
-            double val = Math.Round(RangeX / (double)Factor, Decimalplace);
+            double val = Math.Round(RangeX / Factor, Decimalplace);
             if (val > 0.0)
                 return val;
             else
-                return 1.0 / (double)Factor;
+                return 1.0 / Factor;
         }
     }
 }

@@ -143,7 +143,7 @@ namespace MeldaTra.UI.Controls.DateTime
 				// are inclusive. With Minimum 0 and Maximum 59, "59" passes and "60" fails. Both
 				// bounds default to 0, so only zero is accepted until they are set.
 				int iTest = Int32.Parse(aText);
-			    return ((decimal)iTest >= decMinimum) && ((decimal)iTest <= decMaximum);
+			    return (iTest >= decMinimum) && (iTest <= decMaximum);
             } catch {
 				return false;
 			}

@@ -131,7 +131,7 @@ namespace MeldaTra.UI.Controls.DateTime
                 // In a custom format, ":" stands for the culture's time separator. The string
                 // therefore always has four fields, e.g. "14:05:09:PM", or "14:05:09:" when the
                 // culture has no designator.
-                timestring = string.Format((IFormatProvider) ci, "{0:HH:mm:ss:tt}", System.DateTime.Now);
+                timestring = string.Format(ci, "{0:HH:mm:ss:tt}", System.DateTime.Now);
                 if (timestring.Length != 0)
                 {
                     // The split is capped at four parts so the designator stays one piece even if
@@ -202,7 +202,7 @@ namespace MeldaTra.UI.Controls.DateTime
                 // The returned value is read from the clock a second time and is always 24-hour,
                 // whatever the boxes show. Only the first separator character is replaced, so
                 // "14:05:09" becomes "14 05 09".
-                timestring = string.Format((IFormatProvider) ci, "{0:HH:mm:ss}", System.DateTime.Now);
+                timestring = string.Format(ci, "{0:HH:mm:ss}", System.DateTime.Now);
                 if (timestring.Length != 0)
                 {
                     return timestring.Replace(ci.DateTimeFormat.TimeSeparator.ToCharArray()[0], ' ');

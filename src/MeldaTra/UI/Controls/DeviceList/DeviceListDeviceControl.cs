@@ -126,7 +126,7 @@ namespace MeldaTra.UI.Controls.DeviceList
                                                                            TextFormatFlags.WordEllipsis |
                                                                            TextFormatFlags.WordBreak);
             var tstart = Height/2f - sizeTextHeight.Height/2f;
-            var tRect = new Rectangle(start, (int) tstart, sizeText.Width, (int) sizeTextHeight.Height);
+            var tRect = new Rectangle(start, (int) tstart, sizeText.Width, sizeTextHeight.Height);
             Color color = SystemColors.ControlText;
             // Without a visual style renderer the selection is filled with the system highlight
             // brush, so the text switches to the matching highlight text colour to stay readable.

@@ -44,21 +44,21 @@ namespace MeldaTra.UI.Controls.DeviceList {
             if (_model == null) return;
             uctHeader.Model = _model;
             uctHeader.UIGroupeControlEvents += RaisDeviceUiEvent;
-            ((INotifyCollectionChanged)_model).CollectionChanged += ModelCollectionChanged;
-            ((INotifyPropertyChanged)_model).PropertyChanged += ModelPropertyChanged;
+            _model.CollectionChanged += ModelCollectionChanged;
+            _model.PropertyChanged += ModelPropertyChanged;
             // Called once with null arguments so the initial model state goes through the same
             // path as later changes.
             ModelPropertyChanged(null, null);
 
-            if (((ICollection<IBCPDeviceListDevice>)_model).Count > 0) AddItems((IList)_model); // load item to list and create UI
+            if (_model.Count > 0) AddItems((IList)_model); // load item to list and create UI
         }
 
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 components?.Dispose();
                 if (_model != null) {
-                    ((INotifyCollectionChanged) _model).CollectionChanged -= ModelCollectionChanged;
-                    ((INotifyPropertyChanged)_model).PropertyChanged -= ModelPropertyChanged;
+                    _model.CollectionChanged -= ModelCollectionChanged;
+                    _model.PropertyChanged -= ModelPropertyChanged;
                 }
             }
             base.Dispose(disposing);

@@ -111,7 +111,7 @@ namespace MeldaTra.UI.Controls.ListView
 			if(item != null) {
 				for(int i=0; i<Columns.Count; i++) {
 					minrect.top = i + 1;
-					minrect.left = (int) Win32.LVIR_BOUNDS;
+					minrect.left = Win32.LVIR_BOUNDS;
 
 					try {
 						var result = Win32.SendMessage(Handle, 

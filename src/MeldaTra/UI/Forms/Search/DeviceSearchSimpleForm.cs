@@ -38,7 +38,7 @@ namespace MeldaTra.UI.Forms.Search
                 SearchModel = new DeviceSearchSettingsModel();
                 persisenceFactory.InitializeWithDefaultValues(SearchModel);
             }
-            ((MeldaTra.Factory.Services.CBCFServiceBase)SearchModel).Initialize(AppContext);
+            SearchModel.Initialize(AppContext);
             SearchModel.PropertyChanged += SearchModelPropertyChanged;
 
             uctEthernetSearchMode.Model = SearchModel;

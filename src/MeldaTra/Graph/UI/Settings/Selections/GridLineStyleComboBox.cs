@@ -61,7 +61,7 @@ namespace MeldaTra.Graph.UI.Settings.Selections
 
             // The foreground and background both come from the graph settings, so the preview
             // looks like the chart itself.
-            var pen = new Pen(GraphGlobal.GraphVisualStyleSettings.GraphForeColor.WithOpacity((float)LineOpacity));
+            var pen = new Pen(GraphGlobal.GraphVisualStyleSettings.GraphForeColor.WithOpacity(LineOpacity));
             pen.DashStyle = DashStyle.Custom;
             pen.Width = LineWidth;
 

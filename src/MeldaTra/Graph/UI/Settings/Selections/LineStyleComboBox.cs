@@ -48,7 +48,7 @@ namespace MeldaTra.Graph.UI.Settings.Selections
 
             // The line colour comes from the control's ForeColor, unlike GridLineStyleComboBox.
             // The background still uses the graph's back colour.
-            var pen = new Pen(ForeColor.WithOpacity((float)LineOpacity));
+            var pen = new Pen(ForeColor.WithOpacity(LineOpacity));
             pen.DashStyle = dashStyle;
             pen.Width = LineWidth;
 

@@ -39,8 +39,8 @@ namespace MeldaTra.Graph.UI.Settings.Internal.Controls
             // value outside Minimum..Maximum. The designer's start value is 0.1.
             InitializeComponent();
 
-            ((NumericUpDown)nudFillOpacity).Minimum = 0;
-            ((NumericUpDown)nudFillOpacity).Maximum = GraphGlobal.MaxValueOpacity;
+            nudFillOpacity.Minimum = 0;
+            nudFillOpacity.Maximum = GraphGlobal.MaxValueOpacity;
 
             Load += FillSettingsControl_Load;
         }
