@@ -125,12 +125,11 @@ namespace MeldaTra.Graph
             get { return MasterPane.PaneList.Count > 1; }
             set
             {
-                bool val = value;
                 bool current = MasterPane.PaneList.Count > 1;
-                if (val == current) return;
+                if (value == current) return;
                 using (Graphics g = CreateGraphics())
                 {
-                    if (val && MasterPane.PaneList.Count == 1)
+                    if (value && MasterPane.PaneList.Count == 1)
                     {
                         // Inserting at index 0 places the secondary pane above the main pane.
                         // Removal switches back to a single column.

@@ -245,7 +245,7 @@ namespace MeldaTra.Utilities.Format
             String[] rangeNumbers = ranges.Split(new char[] { ',' });
 
             bool ok = false;
-            int num = 0;
+            int number = 0;
 		
             for (int i = 0; i < rangeNumbers.Length; i++)
             {
@@ -276,9 +276,9 @@ namespace MeldaTra.Utilities.Format
                 }
                 else
                 {
-                    ok=int.TryParse(s, out num);
+                    ok=int.TryParse(s, out number);
                     if (ok) 
-                        numbers.Add(num);
+                        numbers.Add(number);
                 }
             }
 	        // Example: "151,13,1-6" with 4 gives true.
