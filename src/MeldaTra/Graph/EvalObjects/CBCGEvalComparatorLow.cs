@@ -208,7 +208,7 @@ namespace MeldaTra.Graph.EvalObjects
         public override void RepositionToParent(GraphPane graphPane, CBCGManipulatePoint dragPoint)
         {
             // The handle's size is 8 pixels converted to chart units on the channel's axis.
-            TransformPixelToChart(graphPane, 8, out double xDist, out double yDist, YChanel == 2);
+            TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out double xDist, out double yDist, YChanel == 2);
 
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
             dragPoint.Location.Width = xDist;

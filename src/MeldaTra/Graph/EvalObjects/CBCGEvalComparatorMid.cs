@@ -267,7 +267,7 @@ namespace MeldaTra.Graph.EvalObjects
         /// </summary>
         public override void RepositionToParent(GraphPane graphPane, CBCGManipulatePoint dragPoint)
         {
-            TransformPixelToChart(graphPane, 8f, out var xDist, out var yDist, YChanel == 2);
+            TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out var xDist, out var yDist, YChanel == 2);
 
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
             dragPoint.Location.Width = xDist;

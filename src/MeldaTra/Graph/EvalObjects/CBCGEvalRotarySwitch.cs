@@ -369,7 +369,7 @@ namespace MeldaTra.Graph.EvalObjects
             #region Get Width and Height
             double w, h;
             // Handles are 8 pixels square, converted into chart units for the object's Y channel.
-            TransformPixelToChart(graphPane, 8, out w, out h, YChanel == 2);
+            TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out w, out h, YChanel == 2);
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
             dragPoint.Location.Width = w;
             dragPoint.Location.Height = h;

@@ -465,7 +465,7 @@ namespace MeldaTra.Graph.EvalObjects
             // Handles are squares of 8 pixels turned into chart units. They are centred on their
             // point by subtracting half the width and adding half the height, since Y is the top
             // edge.
-            TransformPixelToChart(graphPane, 8, out tolw, out tolh, YChanel == 2);
+            TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out tolw, out tolh, YChanel == 2);
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
             dragPoint.Location.Width = tolw;
             dragPoint.Location.Height = tolh;

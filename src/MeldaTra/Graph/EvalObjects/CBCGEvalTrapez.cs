@@ -543,7 +543,7 @@ namespace MeldaTra.Graph.EvalObjects
       // The handles are sized to 8 pixels, converted to chart units on each reposition, so they
       // keep the same size on screen at any zoom level. The offsets centre each handle on its
       // anchor point.
-      TransformPixelToChart(graphPane, 8, out width,out height, YChanel == 2);
+      TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out width,out height, YChanel == 2);
       dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
       dragPoint.Location.Width = width;
       dragPoint.Location.Height = height;

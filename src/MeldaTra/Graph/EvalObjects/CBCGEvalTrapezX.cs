@@ -360,7 +360,7 @@ namespace MeldaTra.Graph.EvalObjects
         public override void RepositionToParent(GraphPane graphPane, CBCGManipulatePoint dragPoint)
         {
             // Handles are 8 pixels square, converted to chart units on the shape's Y axis.
-            TransformPixelToChart(graphPane, 8f, out var xWidth, out var yHeight, YChanel == 2);
+            TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out var xWidth, out var yHeight, YChanel == 2);
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
             dragPoint.Location.Width = xWidth;
             dragPoint.Location.Height = yHeight;

@@ -324,7 +324,7 @@ namespace MeldaTra.Graph.EvalObjects
 			double Height;
 			// Handles are a fixed 8 pixels, converted to chart units on the axis the region uses.
 			// Their size therefore stays constant on screen at any zoom level.
-			TransformPixelToChart(graphPane, 8, out Width, out Height, YChanel == 2);
+			TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out Width, out Height, YChanel == 2);
 
 			dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
 			dragPoint.Location.Width = Width;

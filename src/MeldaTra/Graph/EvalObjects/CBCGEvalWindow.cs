@@ -253,7 +253,7 @@ namespace MeldaTra.Graph.EvalObjects
 
 			// Handles are 8 px squares turned into chart units on the window's own Y axis, so they
 			// keep the same screen size at any zoom.
-			TransformPixelToChart(graphPane, 8f, out double sizeW, out double sizeH, YChanel == 2);
+			TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX, out double sizeW, out double sizeH, YChanel == 2);
 			dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
 			dragPoint.Location.Width = sizeW;
 			dragPoint.Location.Height = sizeH;

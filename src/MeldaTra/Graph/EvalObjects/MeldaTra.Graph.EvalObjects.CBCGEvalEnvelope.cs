@@ -864,7 +864,7 @@ namespace MeldaTra.Graph.EvalObjects
             double pixWidth;
             double pixHeigh;
             // Handle size is 8 pixels, converted to chart units on the axis this envelope uses.
-            this.TransformPixelToChart(graphPane, 8,out pixWidth, out pixHeigh, YChanel == 2);
+            this.TransformPixelToChart(graphPane, CBCGManipulatePoint.SIZE_IN_PIX,out pixWidth, out pixHeigh, YChanel == 2);
             dragPoint.Location.CoordinateFrame = Location.CoordinateFrame;
             dragPoint.Location.Width = pixWidth;
             dragPoint.Location.Height = pixHeigh;
