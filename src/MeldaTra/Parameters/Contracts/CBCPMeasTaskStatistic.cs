@@ -28,8 +28,7 @@ namespace MeldaTra.Parameters.Contracts {
 			get {
 				IBCFAppContext ac = Factory.GlobalFactory.CurrentAppContext;
 				var d = GetDateFromTimeKey(DateKey);
-				var s = String.Format("{0}.{1}. -  {2} {3}", d.Day.ToString("00"), d.Month.ToString("00"), d.Hour, ac.GetService<IBCRResourcesProvider>().GetStringResource("OClock"));
-				return s;
+				return String.Format("{0}.{1}. -  {2} {3}", d.Day.ToString("00"), d.Month.ToString("00"), d.Hour, ac.GetService<IBCRResourcesProvider>().GetStringResource("OClock"));
 			}
 		}
 

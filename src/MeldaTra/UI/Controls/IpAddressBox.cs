@@ -139,8 +139,7 @@ namespace MeldaTra.UI.Controls
 
         public bool IsValid()
         {
-            var result = IPAddress.TryParse(Text, out _);
-            return result;
+            return IPAddress.TryParse(Text, out _);
         }
 
         /// <summary>

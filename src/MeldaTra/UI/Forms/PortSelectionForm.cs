@@ -60,8 +60,7 @@ namespace MeldaTra.UI.Forms
         /// </summary>
         public SerialPort GetSelectedPort()
         {
-            var ret = new SerialPort(_ports[cboPorts.SelectedIndex].PortName);
-            return ret;
+            return new SerialPort(_ports[cboPorts.SelectedIndex].PortName);
         }
 
         private void ButtonCancelClicked(object sender, CancelEventArgs e)

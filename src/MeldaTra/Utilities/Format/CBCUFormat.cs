@@ -36,8 +36,7 @@ namespace MeldaTra.Utilities.Format
             string tVorzeichen = sMacAddress.Replace("-", "");
             // Dashes are removed and the rest is read as hex; a value over 16 hex digits overflows
             // and throws.
-            long test = long.Parse(tVorzeichen, System.Globalization.NumberStyles.HexNumber);
-            return test;
+            return long.Parse(tVorzeichen, System.Globalization.NumberStyles.HexNumber);
         }
 
 
