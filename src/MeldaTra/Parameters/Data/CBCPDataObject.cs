@@ -381,16 +381,16 @@ public class CBCPDataObject : CBCFServiceBase, IEditableObject, ISupportInitiali
 					Type type = val.GetType();
 					// The copy is rebuilt from its Persistable value in a fresh instance of the
 					// same concrete type.
-					var prop2 = (IBCPPersistable) type.Assembly.CreateInstance(type.FullName);
-					prop2.Persistable = ((IBCPPersistable) val).Persistable;
-					prop.SetValue(retVal, prop2, null);
+					var persistableClone = (IBCPPersistable) type.Assembly.CreateInstance(type.FullName);
+					persistableClone.Persistable = ((IBCPPersistable) val).Persistable;
+					prop.SetValue(retVal, persistableClone, null);
 				}
 				else if (val is IBCPPersistableFactory)
 				{
 					Type type = val.GetType();
-					var prop2 = (IBCPPersistableFactory) type.Assembly.CreateInstance(type.FullName);
-					prop2.Persistable = ((IBCPPersistableFactory) val).Persistable;
-					prop.SetValue(retVal, prop2, null);
+					var persistableClone = (IBCPPersistableFactory) type.Assembly.CreateInstance(type.FullName);
+					persistableClone.Persistable = ((IBCPPersistableFactory) val).Persistable;
+					prop.SetValue(retVal, persistableClone, null);
 				}
 				else if (val is IPAddress)
 					prop.SetValue(retVal, ((IPAddress) val).Clone(), null);
@@ -497,16 +497,16 @@ public class CBCPDataObject : CBCFServiceBase, IEditableObject, ISupportInitiali
 				else if (val is IBCPPersistable)
 				{
 					Type type = val.GetType();
-					var prop2 = (IBCPPersistable) type.Assembly.CreateInstance(type.FullName);
-					prop2.Persistable = ((IBCPPersistable) val).Persistable;
-					prop.SetValue(destObj, prop2, null);
+					var persistableClone = (IBCPPersistable) type.Assembly.CreateInstance(type.FullName);
+					persistableClone.Persistable = ((IBCPPersistable) val).Persistable;
+					prop.SetValue(destObj, persistableClone, null);
 				}
 				else if (val is IBCPPersistableFactory)
 				{
 					Type type = val.GetType();
-					var prop2 = (IBCPPersistableFactory) type.Assembly.CreateInstance(type.FullName);
-					prop2.Persistable = ((IBCPPersistableFactory) val).Persistable;
-					prop.SetValue(destObj, prop2, null);
+					var persistableClone = (IBCPPersistableFactory) type.Assembly.CreateInstance(type.FullName);
+					persistableClone.Persistable = ((IBCPPersistableFactory) val).Persistable;
+					prop.SetValue(destObj, persistableClone, null);
 				}
 				else if (val is IPAddress)
 					prop.SetValue(destObj, ((IPAddress) val).Clone(), null);
