@@ -77,15 +77,15 @@ namespace MeldaTra.Graph.EvalObjects
 
             // The rectangle is clipped to the pane grown by 20 pixels on each side, so the outline
             // drawn just outside the plot area can still show.
-            var rectangleF = Location.TransformRect(pane);
-            var rect = pane.Rect;
-            rect.Inflate(20, 20);
-            rectangleF.Intersect(rect);
+            var rect = Location.TransformRect(pane);
+            var paneRect = pane.Rect;
+            paneRect.Inflate(20, 20);
+            rect.Intersect(paneRect);
 
             // The clipped rectangle can still have a corner at 100000 pixels or more from the
             // origin. In that case nothing is drawn and the method returns.
-            if (!(Math.Abs(rectangleF.Left) < 100000 && Math.Abs(rectangleF.Top) < 100000 &&
-                  Math.Abs(rectangleF.Right) < 100000 && Math.Abs(rectangleF.Bottom) < 100000))
+            if (!(Math.Abs(rect.Left) < 100000 && Math.Abs(rect.Top) < 100000 &&
+                  Math.Abs(rect.Right) < 100000 && Math.Abs(rect.Bottom) < 100000))
                 return;
 
             var yScale = CurrentYScale(graphPane);

@@ -76,15 +76,15 @@ namespace MeldaTra.Graph.EvalObjects
 
             // The rectangle is clipped to the pane enlarged by 20 pixels per side, so a border
             // lying slightly outside the plot area is still drawn.
-            var rectangleF = Location.TransformRect(pane);
-            var rect = pane.Rect;
-            rect.Inflate(20, 20);
-            rectangleF.Intersect(rect);
+            var rect = Location.TransformRect(pane);
+            var paneRect = pane.Rect;
+            paneRect.Inflate(20, 20);
+            rect.Intersect(paneRect);
 
             // Drawing stops when any side of the clipped rectangle is at or beyond 100000 pixels
             // in magnitude.
-            if (!(Math.Abs(rectangleF.Left) < 100000 && Math.Abs(rectangleF.Top) < 100000 &&
-                  Math.Abs(rectangleF.Right) < 100000 && Math.Abs(rectangleF.Bottom) < 100000))
+            if (!(Math.Abs(rect.Left) < 100000 && Math.Abs(rect.Top) < 100000 &&
+                  Math.Abs(rect.Right) < 100000 && Math.Abs(rect.Bottom) < 100000))
                 return;
 
             var yScale = CurrentYScale(graphPane);

@@ -123,16 +123,16 @@ namespace MeldaTra.Graph.EvalObjects
 			if (!IsDrawingRelevant(graphPane))
 				return;
 
-			RectangleF rectangleF = Location.TransformRect(pane);
-			RectangleF rect = pane.Rect;
-			rect.Inflate(20.0f, 20.0f);
-			rectangleF.Intersect(rect);
+			RectangleF rect = Location.TransformRect(pane);
+			RectangleF paneRect = pane.Rect;
+			paneRect.Inflate(20.0f, 20.0f);
+			rect.Intersect(paneRect);
 			// Drawing is skipped when any edge of the clipped bounds lies 100000 pixels or more
 			// from the origin. The bounds are clipped to the pane rectangle, enlarged by 20 pixels
 			// on each side.
-			if (!((double)Math.Abs(rectangleF.Left) < 100000.0
-			      && (double)Math.Abs(rectangleF.Top) < 100000.0
-			      && ((double)Math.Abs(rectangleF.Right) < 100000.0 && (double)Math.Abs(rectangleF.Bottom) < 100000.0)))
+			if (!((double)Math.Abs(rect.Left) < 100000.0
+			      && (double)Math.Abs(rect.Top) < 100000.0
+			      && ((double)Math.Abs(rect.Right) < 100000.0 && (double)Math.Abs(rect.Bottom) < 100000.0)))
 				return;
 			Scale yScale = CurrentYScale(graphPane);
 			Scale xScale = CurrentXScale(graphPane);
