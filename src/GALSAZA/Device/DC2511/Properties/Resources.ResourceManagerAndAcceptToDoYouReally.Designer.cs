@@ -4,7 +4,7 @@ namespace GALSAZA.Device.DC2511.Properties {
     
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
-    ///   Head piece of the partial class Resources (Resources.Designer.cs and Resources.2..9.Designer.cs hold the entries).
+    ///   Head piece of the partial class Resources (Resources.Designer.cs and the other Resources.*.Designer.cs pieces hold the further entries).
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
