@@ -229,7 +229,7 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
     {
         get
         {
-            string text = Resources.UI_IO;
+            string result = Resources.UI_IO;
             try
             {
                 // Both ANGR 2 and ANGR 4 test the same pair of limits: the smallest value against
@@ -244,46 +244,46 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                         // from 38 to 55 ohm fail on the minimum.
                         if (base.Curves[0].Y1Min < GRKO.GRKO_2_ValueOhm)
                         {
-                            text = Resources.UI_NIO;
-                            return text;
+                            result = Resources.UI_NIO;
+                            return result;
                         }
 
                         if (base.Curves[0].Y1Max > GRKO.GRKO_3_ValueOhm)
                         {
-                            text = Resources.UI_NIO;
-                            return text;
+                            result = Resources.UI_NIO;
+                            return result;
                         }
                     }
                     else if (ANGR == 2)
                     {
                         if (base.Curves[0].Y1Min < GRKO.GRKO_2_ValueOhm)
                         {
-                            text = Resources.UI_NIO;
-                            return text;
+                            result = Resources.UI_NIO;
+                            return result;
                         }
 
                         if (base.Curves[0].Y1Max > GRKO.GRKO_3_ValueOhm)
                         {
-                            text = Resources.UI_NIO;
-                            return text;
+                            result = Resources.UI_NIO;
+                            return result;
                         }
                     }
                 }
             }
             catch
             {
-                text = Resources.UI_NIO;
+                result = Resources.UI_NIO;
             }
             finally
             {
                 if (base.Curves != null && base.Curves.Count > 0 && base.Curves[0].Count > 0)
                 {
-                    base.Curves[0].ResultY1 = text == Resources.UI_IO;
-                    base.Curves[0].ResultY2 = text == Resources.UI_IO;
+                    base.Curves[0].ResultY1 = result == Resources.UI_IO;
+                    base.Curves[0].ResultY2 = result == Resources.UI_IO;
                 }
             }
 
-            return text;
+            return result;
         }
     }
 
@@ -448,48 +448,48 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         UdapteAllUnits();
 
 
-        string text = "OVERVIEW";
-        string text2 = Resources.REP_Overview;
+        string range = "OVERVIEW";
+        string groupe = Resources.REP_Overview;
         list.Add(new DC2311MeasValuesObjectString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.REP_CreationDate,
             Value1 = base.Info_Date.ToString()
         });
         list.Add(new DC2311MeasValuesObjectIconString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.CreatedWithDevice,
             Value = Resources.Digiforce2311
         });
         list.Add(new DC2311MeasValuesObjectIconString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.StationName,
             Value = DeviceStationName
         });
         list.Add(new DC2311MeasValuesObjectIconString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.DeviceSerial,
             Value = DeviceSerialNo
         });
         list.Add(new DC2311MeasValuesObjectString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = " "
         });
         // MeasResult is read twice here, and each read writes the pass flags back to the curve
         // again.
         list.Add(new DC2311MeasValuesObjectIconString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.REP_TotalResult,
             Value = MeasResult,
             Icon = MeasResult == Resources.UI_IO ? Resources.SmileyGreen : Resources.SmileyRed
@@ -498,8 +498,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         // 118 are positive gives "120 (118)".
         list.Add(new DC2311MeasValuesObjectString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.REP_MeasCount,
             Value1 = string.Format("{0} ({1})", MeasValues.ToString(), (base.Curves != null && base.Curves.Count > 0)
                 ? base.Curves[0].Y1Count_OnlyPositiveValues
@@ -511,8 +511,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         {
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.DataSource,
                 Value1 = Resources.DigiforceCoolingCurve
             });
@@ -521,8 +521,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         {
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.DataSource,
                 Value1 = Resources.DigiforceDatalogger
             });
@@ -532,8 +532,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         {
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.REP_Creator,
                 Value1 = base.Info_Creator
             });
@@ -545,8 +545,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         {
             list.Add(new DC2311MeasValuesObjectIconString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.REP_FileCrc,
                 Value = GALSAZA.Persistence.File.Crc.CBCUStringCrc.CrcStateResourceText(base.Info_CRC),
                 Icon = base.Info_CRC == EBCPCRCState.Valid ? Resources.Valid : Resources.Invalid
@@ -555,21 +555,21 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
 
         list.Add(new DC2311MeasValuesObjectString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = " "
         });
         list.Add(new DC2311MeasValuesObjectString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.REP_ProgramNo,
             Value1 = PRNR.ToString()
         });
         list.Add(new DC2311MeasValuesObjectString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = Resources.REP_Programname,
             Value1 = PNAM
         });
@@ -577,8 +577,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         {
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.REP_Editor,
                 Value1 = base.Info_Editor
             });
@@ -588,8 +588,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         {
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.Description,
                 Value1 = base.Info_Description
             });
@@ -605,8 +605,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             {
                 list.Add(new DC2311MeasValuesObjectString
                 {
-                    Range = text,
-                    Groupe = text2,
+                    Range = range,
+                    Groupe = groupe,
                     Titel = Resources.Temperature,
                     Value1 = $"{base.Curves[0].Y2[base.Curves[0].Count - 1]} °C"
                 });
@@ -615,8 +615,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             {
                 list.Add(new DC2311MeasValuesObjectString
                 {
-                    Range = text,
-                    Groupe = text2,
+                    Range = range,
+                    Groupe = groupe,
                     Titel = Resources.Temperature,
                     Value1 = $"{TEMP} °C"
                 });
@@ -631,8 +631,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             {
                 list.Add(new DC2311MeasValuesObjectString
                 {
-                    Range = text,
-                    Groupe = text2,
+                    Range = range,
+                    Groupe = groupe,
                     Titel = Resources.GRKO_1_Value,
                     Value1 = string.Format("{0} {1}",
                         CBD2311Pluging.GetResValue(GRKO.GRKO_1_ValueOhm, base.EinheitY), base.EinheitY)
@@ -641,16 +641,16 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
 
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.GRKO_2_Value,
                 Value1 = string.Format("{0} {1}", CBD2311Pluging.GetResValue(GRKO.GRKO_2_ValueOhm, base.EinheitY),
                     base.EinheitY)
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.GRKO_3_Value,
                 Value1 = string.Format("{0} {1}", CBD2311Pluging.GetResValue(GRKO.GRKO_3_ValueOhm, base.EinheitY),
                     base.EinheitY)
@@ -659,8 +659,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             {
                 list.Add(new DC2311MeasValuesObjectString
                 {
-                    Range = text,
-                    Groupe = text2,
+                    Range = range,
+                    Groupe = groupe,
                     Titel = Resources.GRKO_4_Value,
                     Value1 = string.Format("{0} {1}", CBD2311Pluging.GetResValue(GRKO.GRKO_4_ValueOhm, base.EinheitY),
                         base.EinheitY)
@@ -674,8 +674,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         {
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.YMin,
                 Value1 =
                     string.Format("{0} {1}",
@@ -684,8 +684,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.YMax,
                 Value1 =
                     string.Format("{0} {1}",
@@ -694,8 +694,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.YAverageValue,
                 Value1 =
                     string.Format("{0} {1}",
@@ -704,8 +704,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.YStandardDeviation,
                 Value1 =
                     string.Format("{0} {1}",
@@ -716,55 +716,55 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
 
         list.Add(new DC2311MeasValuesObjectString
         {
-            Range = text,
-            Groupe = text2,
+            Range = range,
+            Groupe = groupe,
             Titel = " "
         });
         // The order sheet is left out for datalogger records and whenever the application setting
         // turns it off.
         if (currentAppContext.ApplicationSettings.PrintExportShowOrdersheet && !MeasloggerData)
         {
-            text = "ORDERSHEET";
-            text2 = Resources.UI_UctrlParamOrderSheet;
+            range = "ORDERSHEET";
+            groupe = Resources.UI_UctrlParamOrderSheet;
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.UI_UctrlSchichtAuwe,
                 Value1 = AUWE
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.UI_UctrlSchichtAunr,
                 Value1 = AUNR
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.UI_UctrlSchichtAuch,
                 Value1 = AUCH
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.UI_UctrlSchichtAuba,
                 Value1 = AUBA
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.UI_UctrlSchichtAus1,
                 Value1 = AUS1
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.UI_UctrlSchichtAus2,
                 Value1 = AUS2
             });
@@ -774,26 +774,26 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
         // then always written, even if empty, while remark and group caption appear only when set.
         if (!MeasloggerData && !string.IsNullOrEmpty(base.DocuComponent))
         {
-            text = "DOCU";
-            text2 = Resources.Documentation;
+            range = "DOCU";
+            groupe = Resources.Documentation;
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.Component,
                 Value1 = base.DocuComponent
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.Batch,
                 Value1 = base.DocuBatch
             });
             list.Add(new DC2311MeasValuesObjectString
             {
-                Range = text,
-                Groupe = text2,
+                Range = range,
+                Groupe = groupe,
                 Titel = Resources.PartNo,
                 Value1 = base.DocuIndex
             });
@@ -801,8 +801,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             {
                 list.Add(new DC2311MeasValuesObjectString
                 {
-                    Range = text,
-                    Groupe = text2,
+                    Range = range,
+                    Groupe = groupe,
                     Titel = Resources.Remark,
                     Value1 = base.DocuRemark
                 });
@@ -812,8 +812,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             {
                 list.Add(new DC2311MeasValuesObjectString
                 {
-                    Range = text,
-                    Groupe = text2,
+                    Range = range,
+                    Groupe = groupe,
                     Titel = Resources.NameInTheGroup,
                     Value1 = base.DocuGroupCaption
                 });
@@ -822,53 +822,53 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
 
         if (base.Curves != null && base.Curves.Count > 0)
         {
-            text = "CURVES";
+            range = "CURVES";
             // The column header must list the same columns as the row type chosen per point below.
             // The temperature column appears with TEKO and the comparator column with FUKO.
             if (TEKO)
             {
                 if (FUKO)
                 {
-                    text2 = string.Format("{0} | {1} | {2} | {3} | {4} | {5}", Resources.Counter, Resources.Time,
+                    groupe = string.Format("{0} | {1} | {2} | {3} | {4} | {5}", Resources.Counter, Resources.Time,
                         Resources.RMeasvalue, Resources.Temperature, Resources.Comparator, Resources.Status);
                 }
                 else
                 {
-                    text2 = string.Format("{0} | {1} | {2} | {3} | {4}", Resources.Counter, Resources.Time,
+                    groupe = string.Format("{0} | {1} | {2} | {3} | {4}", Resources.Counter, Resources.Time,
                         Resources.RMeasvalue, Resources.Temperature, Resources.Status);
                 }
             }
             else if (FUKO)
             {
-                text2 = string.Format("{0} | {1} | {2} | {3} | {4}", Resources.Counter, Resources.Time,
+                groupe = string.Format("{0} | {1} | {2} | {3} | {4}", Resources.Counter, Resources.Time,
                     Resources.RMeasvalue, Resources.Comparator, Resources.Status);
             }
             else
             {
-                text2 = string.Format("{0} | {1} | {2} | {3}", Resources.Counter, Resources.Time,
+                groupe = string.Format("{0} | {1} | {2} | {3}", Resources.Counter, Resources.Time,
                     Resources.RMeasvalue
                     , Resources.Status);
             }
 
-            float value2 = 0f;
-            float value3 = 0f;
+            float deltaT = 0f;
+            float resistance = 0f;
             // Starts as NaN and is set only when the curve has a temperature channel. Without Y2
             // every row carries NaN as its temperature.
-            float value4 = float.NaN;
-            short value5 = 0;
+            float temperature = float.NaN;
+            short status = 0;
             // Row titles count from 1 while the arrays are indexed from 0, so point j reads index
             // j - 1.
             for (int j = 1; j <= base.Curves[0].Count; j++)
             {
-                value2 = CBD2311Pluging.GetDeltaTValue(base.Curves[0].X[j - 1], base.Curves[0].UnitX);
-                value3 = CBD2311Pluging.GetResValue(base.Curves[0].Y1[j - 1], base.Curves[0].UnitY);
+                deltaT = CBD2311Pluging.GetDeltaTValue(base.Curves[0].X[j - 1], base.Curves[0].UnitX);
+                resistance = CBD2311Pluging.GetResValue(base.Curves[0].Y1[j - 1], base.Curves[0].UnitY);
                 if (base.Curves[0].Y2 != null)
                 {
-                    value4 = base.Curves[0].Y2[j - 1];
+                    temperature = base.Curves[0].Y2[j - 1];
                 }
 
-                value5 = base.Curves[0].XStatus[j - 1];
-                string text3 = j.ToString("0");
+                status = base.Curves[0].XStatus[j - 1];
+                string titel = j.ToString("0");
                 // Set again on every point. It is the same value each time, so once per call would
                 // have the same effect.
                 base.MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.FourthAndFurtherBase;
@@ -881,14 +881,14 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                     {
                         new CBCGChartMarkerPoint
                         {
-                            X = value2,
-                            Y = value3,
+                            X = deltaT,
+                            Y = resistance,
                             IsY2 = false
                         },
                         new CBCGChartMarkerPoint
                         {
-                            X = value2,
-                            Y = value4,
+                            X = deltaT,
+                            Y = temperature,
                             IsY2 = true
                         }
                     };
@@ -899,8 +899,8 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                     {
                         new CBCGChartMarkerPoint
                         {
-                            X = value2,
-                            Y = value3,
+                            X = deltaT,
+                            Y = resistance,
                             IsY2 = false
                         }
                     };
@@ -910,39 +910,39 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                 // back with EinheitY before it is compared with the ohm limits.
                 if (FUKO)
                 {
-                    string text4 = "==";
+                    string comparatorResult = "==";
                     // With two limits only limit 2 is used, giving "<", "==" or ">". Example:
                     // limit 2 at 40 ohm and a value of 40 ohm gives "==".
                     if (ANGR == 2)
                     {
-                        if (CBD2311Pluging.GetOhmValue(value3, base.EinheitY) < GRKO.GRKO_2_ValueOhm)
+                        if (CBD2311Pluging.GetOhmValue(resistance, base.EinheitY) < GRKO.GRKO_2_ValueOhm)
                         {
-                            text4 = "<";
+                            comparatorResult = "<";
                         }
-                        else if (CBD2311Pluging.GetOhmValue(value3, base.EinheitY) > GRKO.GRKO_2_ValueOhm)
+                        else if (CBD2311Pluging.GetOhmValue(resistance, base.EinheitY) > GRKO.GRKO_2_ValueOhm)
                         {
-                            text4 = ">";
+                            comparatorResult = ">";
                         }
                     }
-                    else if (CBD2311Pluging.GetOhmValue(value3, base.EinheitY) < GRKO.GRKO_1_ValueOhm)
+                    else if (CBD2311Pluging.GetOhmValue(resistance, base.EinheitY) < GRKO.GRKO_1_ValueOhm)
                     {
-                        text4 = "<<";
+                        comparatorResult = "<<";
                     }
-                    else if (CBD2311Pluging.GetOhmValue(value3, base.EinheitY) < GRKO.GRKO_2_ValueOhm)
+                    else if (CBD2311Pluging.GetOhmValue(resistance, base.EinheitY) < GRKO.GRKO_2_ValueOhm)
                     {
-                        text4 = "<";
+                        comparatorResult = "<";
                     }
-                    else if (CBD2311Pluging.GetOhmValue(value3, base.EinheitY) < GRKO.GRKO_3_ValueOhm)
+                    else if (CBD2311Pluging.GetOhmValue(resistance, base.EinheitY) < GRKO.GRKO_3_ValueOhm)
                     {
-                        text4 = "==";
+                        comparatorResult = "==";
                     }
-                    else if (CBD2311Pluging.GetOhmValue(value3, base.EinheitY) < GRKO.GRKO_4_ValueOhm)
+                    else if (CBD2311Pluging.GetOhmValue(resistance, base.EinheitY) < GRKO.GRKO_4_ValueOhm)
                     {
-                        text4 = ">";
+                        comparatorResult = ">";
                     }
                     else
                     {
-                        text4 = ">>";
+                        comparatorResult = ">>";
                     }
 
                     // The two row shapes differ only in the temperature unit, which is filled in
@@ -951,20 +951,20 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                     {
                         list.Add(new DC2311MeasValuesObjectXYResComp
                         {
-                            Range = text,
-                            Groupe = text2,
-                            Titel = text3,
-                            ValueX = value2,
-                            ValueY = value3,
+                            Range = range,
+                            Groupe = groupe,
+                            Titel = titel,
+                            ValueX = deltaT,
+                            ValueY = resistance,
                             UnitX = base.EinheitX,
                             UnitY = base.EinheitY,
-                            ValueOhm = value3,
-                            ValueDeltaT = value2,
+                            ValueOhm = resistance,
+                            ValueDeltaT = deltaT,
                             UnitDeltaT = base.EinheitX,
-                            ValueTemp = value4,
+                            ValueTemp = temperature,
                             UnitTemp = Resources.UnitTemperatureCelsius,
-                            Status = value5,
-                            ComparatorResult = text4,
+                            Status = status,
+                            ComparatorResult = comparatorResult,
                             GraphMarkers = graphMarkers
                         });
                     }
@@ -972,19 +972,19 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                     {
                         list.Add(new DC2311MeasValuesObjectXYResComp
                         {
-                            Range = text,
-                            Groupe = text2,
-                            Titel = text3,
-                            ValueX = value2,
-                            ValueY = value3,
+                            Range = range,
+                            Groupe = groupe,
+                            Titel = titel,
+                            ValueX = deltaT,
+                            ValueY = resistance,
                             UnitX = base.EinheitX,
                             UnitY = base.EinheitY,
-                            ValueOhm = value3,
-                            ValueDeltaT = value2,
+                            ValueOhm = resistance,
+                            ValueDeltaT = deltaT,
                             UnitDeltaT = base.EinheitX,
-                            ValueTemp = value4,
-                            Status = value5,
-                            ComparatorResult = text4,
+                            ValueTemp = temperature,
+                            Status = status,
+                            ComparatorResult = comparatorResult,
                             GraphMarkers = graphMarkers
                         });
                     }
@@ -993,19 +993,19 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                 {
                     list.Add(new DC2311MeasValuesObjectXYRes
                     {
-                        Range = text,
-                        Groupe = text2,
-                        Titel = text3,
-                        ValueX = value2,
-                        ValueY = value3,
+                        Range = range,
+                        Groupe = groupe,
+                        Titel = titel,
+                        ValueX = deltaT,
+                        ValueY = resistance,
                         UnitX = base.EinheitX,
                         UnitY = base.EinheitY,
-                        ValueOhm = value3,
-                        ValueDeltaT = value2,
+                        ValueOhm = resistance,
+                        ValueDeltaT = deltaT,
                         UnitDeltaT = base.EinheitX,
-                        ValueTemp = value4,
+                        ValueTemp = temperature,
                         UnitTemp = Resources.UnitTemperatureCelsius,
-                        Status = value5,
+                        Status = status,
                         GraphMarkers = graphMarkers
                     });
                 }
@@ -1013,18 +1013,18 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
                 {
                     list.Add(new DC2311MeasValuesObjectXYRes
                     {
-                        Range = text,
-                        Groupe = text2,
-                        Titel = text3,
-                        ValueX = value2,
-                        ValueY = value3,
+                        Range = range,
+                        Groupe = groupe,
+                        Titel = titel,
+                        ValueX = deltaT,
+                        ValueY = resistance,
                         UnitX = base.EinheitX,
                         UnitY = base.EinheitY,
-                        ValueOhm = value3,
-                        ValueDeltaT = value2,
+                        ValueOhm = resistance,
+                        ValueDeltaT = deltaT,
                         UnitDeltaT = base.EinheitX,
-                        ValueTemp = value4,
-                        Status = value5,
+                        ValueTemp = temperature,
+                        Status = status,
                         GraphMarkers = graphMarkers
                     });
                 }
@@ -1050,53 +1050,53 @@ public class DC2311MeasParameter : CBCPMeasParameterBase, IDC2311UnitModel
             return okText;
         }
 
-        string text = "";
+        string statusText = "";
         if ((b & 1) == 1)
         {
-            text += Resources.RangeOverload;
+            statusText += Resources.RangeOverload;
         }
 
         if ((b & 2) == 2)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.CurrentOverload}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.CurrentOverload}";
         }
 
         if ((b & 4) == 4)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.VoltageOverload}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.VoltageOverload}";
         }
 
         if ((b & 8) == 8)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.TempCompError}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.TempCompError}";
         }
 
         if ((b & 0x10) == 16)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.Pt100MeasError}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.Pt100MeasError}";
         }
 
         if ((b & 0x20) == 32)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.CableBreak}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.CableBreak}";
         }
 
         if ((b & 0x40) == 64)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.NewCoolingC}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.NewCoolingC}";
         }
 
         if ((b & 0x80) == 128)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.NewMeasurement}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.NewMeasurement}";
         }
 
         if ((b & 0x100) == 256)
         {
-            text = $"{text}{((text.Length == 0) ? "" : ", ")}{Resources.UsbMemoryError}";
+            statusText = $"{statusText}{((statusText.Length == 0) ? "" : ", ")}{Resources.UsbMemoryError}";
         }
 
-        return text;
+        return statusText;
     }
 
     /// <summary>
