@@ -306,94 +306,94 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
             {
                 for (int col = 0; col < columnsCount; col++)
                 {
-                    var obj = worksheet.Cells[row, col].Value;
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_SERIAL_NO))
+                    var cellValue = worksheet.Cells[row, col].Value;
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_SERIAL_NO))
                     {
                         // The value cell is one column to the right of the label, e.g. a label in
                         // column 2 gives value column 3.
                         pruefmittelColumnsAndRows.BasicSerialNoColumn = col + 1;
                         pruefmittelColumnsAndRows.BasicSerialNoRow = row;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_FIRMWARE))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_FIRMWARE))
                     {
                         pruefmittelColumnsAndRows.BasicFirmwareVersionColumn = col + 1;
                         pruefmittelColumnsAndRows.BasicFirmwareVersionRow = row;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_CALIBRATION_DATE))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_CALIBRATION_DATE))
                     {
                         // Values for dates, inspector and temperature sit three columns right of
                         // their label, e.g. label column 1 gives value column 4.
                         pruefmittelColumnsAndRows.BasicCalibrationDateColumn = col + 3;	//drei Spalten dahinter!
                         pruefmittelColumnsAndRows.BasicCalibrationDateRow = row;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_TEST_DATE))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_TEST_DATE))
                     {
                         pruefmittelColumnsAndRows.BasicTestDateColumn = col + 3;	//drei Spalten dahinter!
                         pruefmittelColumnsAndRows.BasicTestDateRow = row;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_INSPECTOR))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_INSPECTOR))
                     {
                         pruefmittelColumnsAndRows.BasicTesterColumn = col + 3;	//drei Spalten dahinter!
                         pruefmittelColumnsAndRows.BasicTesterRow = row;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_ROOM_TEMPERATURE))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_ROOM_TEMPERATURE))
                     {
                         pruefmittelColumnsAndRows.BasicTestTemperatureColumn = col + 3;	//drei Spalten dahinter!
                         pruefmittelColumnsAndRows.BasicTestTemperatureRow = row;
                     }
 
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_EVALUATION))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_EVALUATION))
                     {
                         pruefmittelColumnsAndRows.Bewertungspalte = col;
                     }
 
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_TEST_EQUIPMENT))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_TEST_EQUIPMENT))
                     {
                         pruefmittelColumnsAndRows.Pruefmittelspalte = col;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_PARAMETER_SETTINGS_FUNCTIONS))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_PARAMETER_SETTINGS_FUNCTIONS))
                     {
                         pruefmittelColumnsAndRows.Messstromspalte = col;
                     }
                     // Contains, not equality, so the header may carry extra text such as a unit
                     // suffix.
-                    if ((obj != null) && (obj.ToString().Contains(pruefmittelColumnsAndRows.R_MEAS_CURRENT_VOLTAGE)))
+                    if ((cellValue != null) && (cellValue.ToString().Contains(pruefmittelColumnsAndRows.R_MEAS_CURRENT_VOLTAGE)))
                     {
                         pruefmittelColumnsAndRows.MessstromSpeisespannungSpalte = col;
                     }
                     // Only the first "Messbereich" header is taken. Later columns with the same
                     // caption are ignored.
                     if ((pruefmittelColumnsAndRows.Messbereich < 0) &&
-                        (obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_MEAS_RANGE))
+                        (cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_MEAS_RANGE))
                     {
                         pruefmittelColumnsAndRows.Messbereich = col;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_MEAS_UNIT))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_MEAS_UNIT))
                     {
                         pruefmittelColumnsAndRows.Einheit = col;
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_DEVICE_SPECIFIC_INFOS))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_DEVICE_SPECIFIC_INFOS))
                     {
                         // Data rows start on the row directly below this header.
                         pruefmittelColumnsAndRows.StartDatenzeilen = row + 1;
                     }
-                    if (obj != null)
+                    if (cellValue != null)
                     {
-                        if (((type == E2511PruefmittelType.Type_R) && (obj.ToString() == pruefmittelColumnsAndRows.R_TARGET_VALUE)) ||
-                            ((type == E2511PruefmittelType.Type_PT100) && (obj.ToString() == pruefmittelColumnsAndRows.PT100_TARGET_VALUE)) ||
-                            ((type == E2511PruefmittelType.Type_TK_U) && (obj.ToString() == pruefmittelColumnsAndRows.U_TK_TARGET_VALUE_PYROMETER)))
+                        if (((type == E2511PruefmittelType.Type_R) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_TARGET_VALUE)) ||
+                            ((type == E2511PruefmittelType.Type_PT100) && (cellValue.ToString() == pruefmittelColumnsAndRows.PT100_TARGET_VALUE)) ||
+                            ((type == E2511PruefmittelType.Type_TK_U) && (cellValue.ToString() == pruefmittelColumnsAndRows.U_TK_TARGET_VALUE_PYROMETER)))
                         {
                             pruefmittelColumnsAndRows.Sollwert = col;
                         }
                     }
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.U_TK_TARGET_VALUE_MEASURED))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.U_TK_TARGET_VALUE_MEASURED))
                     {
                         pruefmittelColumnsAndRows.T_TK_SollwertMeasured = col;
                     }
                     // The scan ends here: setting row to rowsCount and breaking leaves both loops.
                     // Headers to the right of or below this cell are never seen, so every other
                     // header must come before it in reading order.
-                    if ((obj != null) && (obj.ToString() == pruefmittelColumnsAndRows.R_MEAS_ACQUISITION))
+                    if ((cellValue != null) && (cellValue.ToString() == pruefmittelColumnsAndRows.R_MEAS_ACQUISITION))
                     {
                         pruefmittelColumnsAndRows.Messwerterfassung = col;
                         row = rowsCount;
@@ -421,8 +421,8 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
             // 12 for the first item and 13 for the second.
             for (int row = pruefmittelColumnsAndRows.StartDatenzeilen; row < rowsCount; row++)
             {
-                var obj2 = worksheet.Cells[row, pruefmittelColumnsAndRows.Pruefmittelspalte].Value;
-                if ((obj2 != null && !string.IsNullOrEmpty(obj2.ToString())) && goodData)
+                var pruefmittelNo = worksheet.Cells[row, pruefmittelColumnsAndRows.Pruefmittelspalte].Value;
+                if ((pruefmittelNo != null && !string.IsNullOrEmpty(pruefmittelNo.ToString())) && goodData)
                 {
                     //Ermittlung des auszugebenden R-Soll-Wertes
                     var Rsoll = worksheet.Cells[row, pruefmittelColumnsAndRows.Sollwert].Value;
@@ -440,13 +440,13 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
                     Pruefmittelliste.Add(Pruefmittelliste.Count, new DC2511Pruefmittel
                     {
                         Type = type,
-                        No = type.ToString().Replace("Type_", "") + "_" + obj2.ToString(),
+                        No = type.ToString().Replace("Type_", "") + "_" + pruefmittelNo.ToString(),
                         RowAc = row,
                         Positive = (RsollValue > 0),
                         RValue = RsollValue,
                     });
                 }
-                else if (obj2 == null && (worksheet.Cells[row, 0].Value == null))
+                else if (pruefmittelNo == null && (worksheet.Cells[row, 0].Value == null))
                 {
                     // A row empty in both the equipment column and column 0 blocks new items.
                     // Collection resumes only when the else branch below brings the pending
