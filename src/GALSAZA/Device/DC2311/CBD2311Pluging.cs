@@ -1187,9 +1187,9 @@ namespace GALSAZA.Device.DC2311
     /// </summary>
     public override IBCPDeviceParameters GetDeviceParameterObject()
     {
-      var obj = (D2311Parameter)AppContext.GetService<IBCPPersistenceProvider>().Load<IBCPDeviceParameters>(AppContext.CurrentStartAppPath + @"\System\ParamDefault2311.para2311");
-      obj.Info_Ident = this.ParameterIdentification;
-      return obj;
+      var parameters = (D2311Parameter)AppContext.GetService<IBCPPersistenceProvider>().Load<IBCPDeviceParameters>(AppContext.CurrentStartAppPath + @"\System\ParamDefault2311.para2311");
+      parameters.Info_Ident = this.ParameterIdentification;
+      return parameters;
     }
 
     public override bool SaveDeviceParameterObjectToFile(IBCPDeviceParameters parameter)

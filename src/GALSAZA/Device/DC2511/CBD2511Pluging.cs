@@ -827,9 +827,9 @@ namespace GALSAZA.Device.DC2511
 
             IBCPPersistenceProvider prov = AppContext.GetService<IBCPPersistenceProvider>();
             CBCPPersistenceProviderIniApi rsp = new CBCPPersistenceProviderIniApi();
-            String text = rsp.ReadValue<string>("PROGRAMS", "MAXCOUNT", "16", fileNameWithPath);
+            String maxCountText = rsp.ReadValue<string>("PROGRAMS", "MAXCOUNT", "16", fileNameWithPath);
             int maxPrgCount = 0;
-            int.TryParse(text, out maxPrgCount);
+            int.TryParse(maxCountText, out maxPrgCount);
             return D2511Parameter.CreateNewParameterObject(AppContext, maxPrgCount);
         }
 

@@ -317,9 +317,9 @@ namespace GALSAZA.Device.DC2311.Meas.Reporting
                     Bitmap bitmap = graph.GraphExt.MasterPane.GetImage(bitmap2.Width, bitmap2.Height, 600);
                     // Path.GetTempFileName creates a zero-length file that the image save then
                     // overwrites.
-                    string text = Path.GetTempFileName();
-                    bitmap.Save(text, ImageFormat.Gif);
-                    reportObject.GraphPicturePath = text;
+                    string graphPicturePath = Path.GetTempFileName();
+                    bitmap.Save(graphPicturePath, ImageFormat.Gif);
+                    reportObject.GraphPicturePath = graphPicturePath;
                     bitmap.Dispose();
                     gfx.Dispose();
                 }
