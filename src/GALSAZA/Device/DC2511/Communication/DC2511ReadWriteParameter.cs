@@ -134,12 +134,12 @@ namespace GALSAZA.Device.DC2511.Communication
             {
                 UpdateDeviceData(device, Protocol);
             }
-            var err1 = ProgressForm.IsCancelled || ProgressForm.IsError ||
+            var failed = ProgressForm.IsCancelled || ProgressForm.IsError ||
                        _readWriteTask.Status != System.Threading.Tasks.TaskStatus.RanToCompletion;
 
             ((Component)ProgressForm).Dispose();
             ProgressForm = null;
-            return !err1;
+            return !failed;
         }
 
         /// <summary>
@@ -237,8 +237,8 @@ namespace GALSAZA.Device.DC2511.Communication
 
             // Success requires both no counted errors and a task that ran to completion. A device
             // check that failed therefore gives false.
-            var err1 = ErrorCounter == 0 && _readWriteTask.Status == System.Threading.Tasks.TaskStatus.RanToCompletion;
-            if (err1) return true;
+            var succeeded = ErrorCounter == 0 && _readWriteTask.Status == System.Threading.Tasks.TaskStatus.RanToCompletion;
+            if (succeeded) return true;
             
             return false;
         }
