@@ -35,7 +35,7 @@ namespace GALSAZA.Factory
     public bool InitFactory( IBCFAppContext appContext)
     {
       _appContext = appContext;
-      _serviceSettings = LoadServiceSettings("bu/factory/services") as BCORFactoryServiceSettings;
+      _serviceSettings = LoadServiceSettings("bu/factory/services");
       _serviceSettings.AppContext = this._appContext;
       return true;
     }

@@ -125,7 +125,7 @@ namespace GALSAZA.Device.DC2511
         /// </summary>
         public override bool StartAndWaitForNewMeasurement(IBCDDevice device, int timeout, bool showMessage)
         {
-            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)(object)device))
+            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
             {
                 try
                 {
@@ -277,7 +277,7 @@ namespace GALSAZA.Device.DC2511
         /// </summary>
         public override bool CheckDeviceErrorStateOk(IBCDDevice device, bool showMessage)
         {
-            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)(object)device))
+            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
             {
                 try
                 {
@@ -894,7 +894,7 @@ namespace GALSAZA.Device.DC2511
             {
                 throw new NotSupportedException(parameter.GetType().Name);
             }
-            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)(object)device))
+            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
             {
                 EBCCCommunicationErrors ec = prot.StartCommunication();
 
@@ -988,7 +988,7 @@ namespace GALSAZA.Device.DC2511
 
         public override bool ShowDevicePropertyForm(IBCDDevice device)
         {
-            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)(object)device))
+            using (IBCCCommunicationProtocol prot = GetCommunicationProtocol(device.CommunicationSettings, (CBCDDeviceBase)device))
             {
                 if (prot.StartCommunication() == EBCCCommunicationErrors.None)
                 {

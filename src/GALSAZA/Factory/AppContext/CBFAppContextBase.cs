@@ -75,7 +75,7 @@ namespace GALSAZA.Factory.AppContext
     /// </summary>
     ~CBFAppContextBase()
     {
-      ((IDisposable)Factory).Dispose();
+      Factory.Dispose();
     }
 
   }

@@ -140,7 +140,7 @@ namespace GALSAZA.Device.DC2311.Communication
             var failed = ProgressForm.IsCancelled || ProgressForm.IsError ||
                        _readWriteTask.Status != System.Threading.Tasks.TaskStatus.RanToCompletion;
 
-            ((Component)ProgressForm).Dispose();
+            ProgressForm.Dispose();
             ProgressForm = null;
             return !failed;
         }

@@ -137,7 +137,7 @@ namespace GALSAZA.Device.DC2511.Communication
             var failed = ProgressForm.IsCancelled || ProgressForm.IsError ||
                        _readWriteTask.Status != System.Threading.Tasks.TaskStatus.RanToCompletion;
 
-            ((Component)ProgressForm).Dispose();
+            ProgressForm.Dispose();
             ProgressForm = null;
             return !failed;
         }
@@ -297,7 +297,7 @@ namespace GALSAZA.Device.DC2511.Communication
             var hasFailed = ProgressForm.IsCancelled || ProgressForm.IsError ||
                             _readWriteTask.Status != System.Threading.Tasks.TaskStatus.RanToCompletion;
 
-            ((Component)ProgressForm).Dispose();
+            ProgressForm.Dispose();
             ProgressForm = null;
             return !hasFailed;
         }
@@ -354,7 +354,7 @@ namespace GALSAZA.Device.DC2511.Communication
             var hasFailed = ProgressForm.IsCancelled || ProgressForm.IsError ||
                             _readWriteTask.Status != System.Threading.Tasks.TaskStatus.RanToCompletion;
 
-            ((Component)ProgressForm).Dispose();
+            ProgressForm.Dispose();
             ProgressForm = null;
             parameter = _parameterProgram;
             return !hasFailed;
@@ -411,7 +411,7 @@ namespace GALSAZA.Device.DC2511.Communication
             var hasFailed = ProgressForm.IsCancelled || ProgressForm.IsError ||
                             _readWriteTask.Status != System.Threading.Tasks.TaskStatus.RanToCompletion;
 
-            ((Component)ProgressForm).Dispose();
+            ProgressForm.Dispose();
             ProgressForm = null;
             parameter = _parameter;
             return !hasFailed;
@@ -469,7 +469,7 @@ namespace GALSAZA.Device.DC2511.Communication
             var hasFailed = ProgressForm.IsCancelled || ProgressForm.IsError ||
                             _readWriteTask.Status != System.Threading.Tasks.TaskStatus.RanToCompletion;
 
-            ((Component)ProgressForm).Dispose();
+            ProgressForm.Dispose();
             ProgressForm = null;
             return !hasFailed;
         }

@@ -49,7 +49,7 @@ namespace GALSAZA.Device.DC2511.Converter.Parser.ParserModules
             if (result)
                 parseValue = (T)(object)floatArray;
             else
-                parseValue = (T)(object)default(T);
+                parseValue = default(T);
             return result;
         }
 
