@@ -22,7 +22,7 @@ namespace GALSAZA.Device.VISA
         public bool InitDevice(string connection, int timeout)
         {
             Ivi.Visa.IMessageBasedSession session; 
-            bool tmp = false;
+            bool success = false;
 
             try
             {
@@ -51,30 +51,30 @@ namespace GALSAZA.Device.VISA
                 {
                     AddCommunicationMessage.Invoke(_currentMsg, false);
                 }
-                string streamTmp = session.RawIO.ReadString();
+                string reply = session.RawIO.ReadString();
                 if (AddCommunicationMessage != null)
                 {
-                    AddCommunicationMessage.Invoke(streamTmp.ToString(), true);
+                    AddCommunicationMessage.Invoke(reply.ToString(), true);
                 }
                 // Success means only that an identity answer arrived; its content is not checked.
-                tmp = true;
+                success = true;
             }
             catch (Ivi.Visa.VisaException ex)
             {
-                tmp= false;
+                success= false;
             }
             finally
             {
                 session.Dispose();
             }
-            return tmp;
+            return success;
         }
 
         
         public bool WriteCommand(string connection, int timeout, string command)
         {
             Ivi.Visa.IMessageBasedSession session;
-            bool tmp = false;
+            bool success = false;
 
             try
             {
@@ -95,23 +95,23 @@ namespace GALSAZA.Device.VISA
                     AddCommunicationMessage.Invoke(_currentMsg, false);
                 }
                 
-                tmp = true;
+                success = true;
             }
             catch (Ivi.Visa.VisaException ex)
             {
-                tmp = false;
+                success = false;
             }
             finally
             {
                 session.Dispose();
             }
-            return tmp;
+            return success;
         }
 
         public bool WriteReadCommand(string connection, int timeout, string command, ref string answer)
         {
             Ivi.Visa.IMessageBasedSession session;
-            bool tmp = false;
+            bool success = false;
 
             try
             {
@@ -131,25 +131,25 @@ namespace GALSAZA.Device.VISA
                 {
                     AddCommunicationMessage.Invoke(_currentMsg, false);
                 }
-                string streamTmp = session.RawIO.ReadString();
+                string reply = session.RawIO.ReadString();
                 // Line feeds are stripped so the answer can be parsed as a number directly.
-                streamTmp = streamTmp.Replace("\n", "");
+                reply = reply.Replace("\n", "");
                 if (AddCommunicationMessage != null)
                 {
-                    AddCommunicationMessage.Invoke(streamTmp, true);
+                    AddCommunicationMessage.Invoke(reply, true);
                 }
-                answer = streamTmp;
-                tmp = true;
+                answer = reply;
+                success = true;
             }
             catch (Ivi.Visa.VisaException ex)
             {
-                tmp = false;
+                success = false;
             }
             finally
             {
                 session.Dispose();
             }
-            return tmp;
+            return success;
         }
        
         #endregion Public Functions

@@ -78,11 +78,11 @@ namespace GALSAZA.Devices.DCDevX
             
             for(int i=0;i<250;i++)
             {
-                string test = connection.Replace("*", i.ToString());
-                ret = _Visa.InitDevice(test, Timeout);
+                string candidateConnection = connection.Replace("*", i.ToString());
+                ret = _Visa.InitDevice(candidateConnection, Timeout);
                 if(ret)
                 {
-                    Connection = test;
+                    Connection = candidateConnection;
                     ComId = i;
 
                     break;
