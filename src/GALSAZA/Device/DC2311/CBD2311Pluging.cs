@@ -411,29 +411,29 @@ namespace GALSAZA.Device.DC2311
               return false;
             }
 
-            string[] s1 = protocol.Payload.Split(',');
-            for (int i = 0; i < s1.Length; i++)
-              s1[i] = s1[i].Trim();
+            string[] limitFields = protocol.Payload.Split(',');
+            for (int i = 0; i < limitFields.Length; i++)
+              limitFields[i] = limitFields[i].Trim();
 
             // GRKO? is expected to return four comma-separated limits, each written as a number
             // followed by a space and a unit. Fewer than four fields, or a field without a unit,
             // throws an index exception, and the catch turns that into a false result.
-            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(s1[0], "0123456789.,")), out fLimitMin2);
-            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(s1[1], "0123456789.,")), out fLimitMin1);
-            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(s1[2], "0123456789.,")), out fLimitMax1);
-            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(s1[3], "0123456789.,")), out fLimitMax2);
+            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(limitFields[0], "0123456789.,")), out fLimitMin2);
+            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(limitFields[1], "0123456789.,")), out fLimitMin1);
+            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(limitFields[2], "0123456789.,")), out fLimitMax1);
+            float.TryParse(CBCUFormat.ReplaceDeviceDecimalThroughSystemDecimal(CBCUFormat.FilterAllowedChars(limitFields[3], "0123456789.,")), out fLimitMax2);
 
             // The unit is the second token after splitting on a space, so each field needs exactly
             // one space between value and unit. A value of 12.5 with unit "mOhm" ends up as 0.0125
             // Ohm.
-            string[] s2 = s1[0].Split(' ');
-            fLimitMin2 = GetOhmValueFromDeviceString(fLimitMin2, s2[1]);
-            s2 = s1[1].Split(' ');
-            fLimitMin1 = GetOhmValueFromDeviceString(fLimitMin1, s2[1]);
-            s2 = s1[2].Split(' ');
-            fLimitMax1 = GetOhmValueFromDeviceString(fLimitMax1, s2[1]);
-            s2 = s1[3].Split(' ');
-            fLimitMax2 = GetOhmValueFromDeviceString(fLimitMax2, s2[1]);
+            string[] valueAndUnit = limitFields[0].Split(' ');
+            fLimitMin2 = GetOhmValueFromDeviceString(fLimitMin2, valueAndUnit[1]);
+            valueAndUnit = limitFields[1].Split(' ');
+            fLimitMin1 = GetOhmValueFromDeviceString(fLimitMin1, valueAndUnit[1]);
+            valueAndUnit = limitFields[2].Split(' ');
+            fLimitMax1 = GetOhmValueFromDeviceString(fLimitMax1, valueAndUnit[1]);
+            valueAndUnit = limitFields[3].Split(' ');
+            fLimitMax2 = GetOhmValueFromDeviceString(fLimitMax2, valueAndUnit[1]);
           }
         }
         catch (Exception)

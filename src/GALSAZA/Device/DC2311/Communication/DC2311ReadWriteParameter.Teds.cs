@@ -25,13 +25,13 @@ namespace GALSAZA.Device.DC2311.Communication
         internal bool CheckIsTedsAvaliable(IBCCCommunicationProtocol protocol, CBD2311Device device, int kanal, Para_2311_TEDS_Parameter parameter)
         {
             var raw = parameter.TextToRaw("seldetec");
-            var tmp = parameter.GetRawDataArray(raw);
+            var rawDataArray = parameter.GetRawDataArray(raw);
             // The trailing comma separates the address and length header from the data appended
             // after it.
             var command = $"TEDS! {kanal},{2400},{8},";
             _strbSendBuilder.Clear();
             _strbSendBuilder.Append(command);
-            _strbSendBuilder.Append(tmp);
+            _strbSendBuilder.Append(rawDataArray);
             var readOk = false;
 
 
@@ -88,13 +88,13 @@ namespace GALSAZA.Device.DC2311.Communication
             {
                 try
                 {
-                    // Only the first tmp.Length characters of the reply are compared.
+                    // Only the first rawDataArray.Length characters of the reply are compared.
                     // ToCharArray(0, 16) throws if the payload is shorter than 16 characters, and
-                    // indexing throws if tmp is longer than 16. Both cases end in the catch and
+                    // indexing throws if rawDataArray is longer than 16. Both cases end in the catch and
                     // give false.
-                    for (var i = 0; i < tmp.Length; i++)
+                    for (var i = 0; i < rawDataArray.Length; i++)
                     {
-                        if (tmp[i] != protocol.Payload.ToCharArray(0, 16)[i])
+                        if (rawDataArray[i] != protocol.Payload.ToCharArray(0, 16)[i])
                         {
                             {
                                 if (ProgressForm != null)

@@ -13,21 +13,21 @@ namespace GALSAZA.Device.DC2311.Converter
         /// </summary>
         public static string FormatValue(object val)
         {
-            var val2 = Convert.ToSingle(val);
-            var valAbs = val2;
+            var floatValue = Convert.ToSingle(val);
+            var valAbs = floatValue;
             if (valAbs < 0) valAbs = valAbs * -1;
 
             if (valAbs <= 9.99999)
-                return val2.ToString("0.0####");
+                return floatValue.ToString("0.0####");
             if (valAbs <= 99.9999)
-                return val2.ToString("0.0###");
+                return floatValue.ToString("0.0###");
             if (valAbs <= 999.999)
-                return val2.ToString("0.0##");
+                return floatValue.ToString("0.0##");
             if (valAbs <= 9999.99)
-                return val2.ToString("0.0#");
+                return floatValue.ToString("0.0#");
             if (valAbs <= 99999.9)
-                return val2.ToString("0.0");
-            return val2.ToString("0");
+                return floatValue.ToString("0.0");
+            return floatValue.ToString("0");
         }
     }
 }

@@ -19,22 +19,22 @@ namespace GALSAZA.Device.DC2511.Converter
             // Max +/- 999,999
             // Max +/- 9 999,99
             // Max +/- 99 999,9
-            var val2 = Convert.ToSingle(val);
+            var floatValue = Convert.ToSingle(val);
             // The absolute value only selects the band; the signed value is what gets formatted.
-            var valAbs = val2;
+            var valAbs = floatValue;
             if (valAbs < 0) valAbs = valAbs * -1;
 
             if (valAbs <= 9.99999)
-                return val2.ToString("0.00000");
+                return floatValue.ToString("0.00000");
             if (valAbs <= 99.9999)
-                return val2.ToString("0.0000");
+                return floatValue.ToString("0.0000");
             if (valAbs <= 999.999)
-                return val2.ToString("0.000");
+                return floatValue.ToString("0.000");
             if (valAbs <= 9999.99)
-                return val2.ToString("0.00");
+                return floatValue.ToString("0.00");
             if (valAbs <= 99999.9)
-                return val2.ToString("0.0");
-            return val2.ToString("0");
+                return floatValue.ToString("0.0");
+            return floatValue.ToString("0");
         }
 
         /// <summary>
@@ -48,21 +48,21 @@ namespace GALSAZA.Device.DC2511.Converter
             // Max +/- 999,999
             // Max +/- 9 999,99
             // Max +/- 99 999,9
-            var val2 = Convert.ToSingle(val);
-            var valAbs = val2;
+            var floatValue = Convert.ToSingle(val);
+            var valAbs = floatValue;
             if (valAbs < 0) valAbs = valAbs * -1;
 
             if (valAbs <= 9.99999)
-                return val2.ToString("0.0####");
+                return floatValue.ToString("0.0####");
             if (valAbs <= 99.9999)
-                return val2.ToString("0.0###");
+                return floatValue.ToString("0.0###");
             if (valAbs <= 999.999)
-                return val2.ToString("0.0##");
+                return floatValue.ToString("0.0##");
             if (valAbs <= 9999.99)
-                return val2.ToString("0.0#");
+                return floatValue.ToString("0.0#");
             if (valAbs <= 99999.9)
-                return val2.ToString("0.0");
-            return val2.ToString("0");
+                return floatValue.ToString("0.0");
+            return floatValue.ToString("0");
         }
 
         /// <summary>
@@ -76,19 +76,19 @@ namespace GALSAZA.Device.DC2511.Converter
             // Max +/- 999.999
             // Max +/- 9 999.99
             // Max +/- 99 999.9
-            var val2 = Convert.ToSingle(val);
-            var valAbs = val2;
+            var floatValue = Convert.ToSingle(val);
+            var valAbs = floatValue;
             if (valAbs < 0) valAbs = valAbs * -1;
 
             if (valAbs <= 9.99999)
-                return val2.ToString("0.0000");
+                return floatValue.ToString("0.0000");
             if (valAbs <= 99.9999)
-                return val2.ToString("0.000");
+                return floatValue.ToString("0.000");
             if (valAbs <= 999.999)
-                return val2.ToString("0.00");
+                return floatValue.ToString("0.00");
             if (valAbs <= 9999.99)
-                return val2.ToString("0.0");
-            return val2.ToString("0");
+                return floatValue.ToString("0.0");
+            return floatValue.ToString("0");
         }
 
         /// <summary>
@@ -101,20 +101,20 @@ namespace GALSAZA.Device.DC2511.Converter
             // Max +/- 999.999
             // Max +/- 9 999.99
             // Max +/- 99 999.9
-            var val2 = Convert.ToSingle(val);
-            var valAbs = val2;
+            var floatValue = Convert.ToSingle(val);
+            var valAbs = floatValue;
             if (valAbs < 0) valAbs = valAbs * -1;
 
             if (valAbs <= 9.99999)
             {
-                return val2.ToString("0.000");
+                return floatValue.ToString("0.000");
             }
             if (valAbs <= 99.9999)
-                return val2.ToString("0.00");
+                return floatValue.ToString("0.00");
             if (valAbs <= 999.999)
-                return val2.ToString("0.0");
+                return floatValue.ToString("0.0");
             {
-                return val2.ToString("0");
+                return floatValue.ToString("0");
             }
         }
 
@@ -128,25 +128,25 @@ namespace GALSAZA.Device.DC2511.Converter
             // Max +/- 999.999
             // Max +/- 9 999.99
             // Max +/- 99 999.9
-            var val2 = Convert.ToSingle(val);
-            var valAbs = val2;
+            var floatValue = Convert.ToSingle(val);
+            var valAbs = floatValue;
             if (valAbs < 0) valAbs = valAbs * -1;
 
             if (valAbs <= 9.99999)
             {
-                return val2.ToString("0.00000");
+                return floatValue.ToString("0.00000");
             }
             if (valAbs <= 99.9999)
-                return val2.ToString("0.0000");
+                return floatValue.ToString("0.0000");
             if (valAbs <= 999.999)
-                return val2.ToString("0.000");
+                return floatValue.ToString("0.000");
             if (valAbs <= 9999.99)
-                return val2.ToString("0.00");
+                return floatValue.ToString("0.00");
             if (valAbs <= 99999.9)
-                return val2.ToString("0.0");
+                return floatValue.ToString("0.0");
 
             {
-                return val2.ToString("0");
+                return floatValue.ToString("0");
             }
         }
 	}

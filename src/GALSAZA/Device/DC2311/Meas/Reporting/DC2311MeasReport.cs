@@ -293,16 +293,16 @@ namespace GALSAZA.Device.DC2311.Meas.Reporting
 
                 // The graph is drawn from a clone converted to the new unit, so the protocol used
                 // for the text sections keeps its own values.
-                var tmp = (DC2311MeasParameter)dC2311MeasData.Clone();
-                tmp = (DC2311MeasParameter)graphicController.CalculateMeasdataWithNewUnit(tmp);
+                var graphMeasData = (DC2311MeasParameter)dC2311MeasData.Clone();
+                graphMeasData = (DC2311MeasParameter)graphicController.CalculateMeasdataWithNewUnit(graphMeasData);
                 // Marked as changed before the controller is initialized with it.
-                tmp.IsChanged = true;
-                graphicController.InitControler(graph, tmp);
+                graphMeasData.IsChanged = true;
+                graphicController.InitControler(graph, graphMeasData);
 
-                foreach (var item in tmp.Curves)
+                foreach (var item in graphMeasData.Curves)
                     item.Activ = true;
 
-                graph.GraphExt.AddCurves(tmp.Curves);
+                graph.GraphExt.AddCurves(graphMeasData.Curves);
                 graph.GraphExt.SetFontsize(18);
                 graph.UpdateSettings();
 

@@ -677,10 +677,10 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
         public string GetResistanceValue(E2511PruefmittelType type, int channel, int row)
         {
             SetWorkbookActive(type, channel);
-            var val1 = worksheet.Cells[row, GetTypeList(type).Sollwert].Value;
-            var val2 = worksheet.Cells[row, GetTypeList(type).Einheit].Value;
-            val2 = val2.ToString().Replace("W", "Ω");
-            return "" + val1 + " " + val2;
+            var sollwert = worksheet.Cells[row, GetTypeList(type).Sollwert].Value;
+            var einheit = worksheet.Cells[row, GetTypeList(type).Einheit].Value;
+            einheit = einheit.ToString().Replace("W", "Ω");
+            return "" + sollwert + " " + einheit;
         }
         /// <summary>
         /// Builds a " | "-separated description of a test point. R rows also show the DC row's
