@@ -696,28 +696,28 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
             {
                 einheit = einheit.ToString().Replace("W", "Ω");
                 var resValue = worksheet.Cells[rowAc, GetTypeList(type).Messbereich].Value;
-                string txt1 = string.Format("{0}: {1} {2}", "Messbereich", resValue, einheit);
+                string txt_Range = string.Format("{0}: {1} {2}", "Messbereich", resValue, einheit);
 
                 var resValue2 = worksheet.Cells[rowAc, GetTypeList(type).MessstromSpeisespannungSpalte].Value;
-                string txt2 = string.Format("{0}: {1}", "Messstrom", resValue2);
+                string txt_MeasCurrent = string.Format("{0}: {1}", "Messstrom", resValue2);
 
                 var resValue3 = worksheet.Cells[rowAc, GetTypeList(type).Messstromspalte].Value;
                 var txt3Ac = string.Format("{0}", resValue3);
                 var resValue4 = worksheet.Cells[rowDc, GetTypeList(type).Messstromspalte].Value;
                 var txt3Dc = string.Format("{0}", resValue4);
 
-                var tmpVal = worksheet.Cells[rowAc, GetTypeList(type).Sollwert].Value;
-                string txt4 = "positiv";
+                var targetValue = worksheet.Cells[rowAc, GetTypeList(type).Sollwert].Value;
+                string txt_Sign = "positiv";
                 // The sign is taken from a "-" anywhere in the target cell's text, not from a
                 // numeric comparison.
-                if (tmpVal.ToString().Contains("-"))
+                if (targetValue.ToString().Contains("-"))
                 {
-                    txt4 = "negativ";
+                    txt_Sign = "negativ";
                 }
 
-                string txt5 = IsCell60VRange(type, rowAc) ? "60 Volt" : "5 Volt";
+                string txt_VoltageRange = IsCell60VRange(type, rowAc) ? "60 Volt" : "5 Volt";
 
-                return string.Format("{0} | {1} | {2} | {3} | {4} | {5}", txt1, txt2, txt3Ac, txt3Dc, txt4, txt5);                
+                return string.Format("{0} | {1} | {2} | {3} | {4} | {5}", txt_Range, txt_MeasCurrent, txt3Ac, txt3Dc, txt_Sign, txt_VoltageRange);                
             }
             else if (type == E2511PruefmittelType.Type_PT100)
             {
@@ -749,7 +749,7 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
                 einheit = "V";
 
                 var value = worksheet.Cells[rowAc, GetTypeList(type).Sollwert].Value;
-                string txt1 = "?";
+                string txt_RefValue = "?";
                 if (value != null)
                 {
                     float f = 0;
@@ -757,21 +757,21 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
                     // parses as 0.5 under a culture with a comma separator. Unparsable text prints
                     // as 0.000000.
                     float.TryParse(value.ToString().Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator), out f);
-                    txt1 = string.Format("{0}: {1} {2}", "Sollwert", f.ToString("0.000000"), einheit);
+                    txt_RefValue = string.Format("{0}: {1} {2}", "Sollwert", f.ToString("0.000000"), einheit);
                 }
 
                 var resValue = worksheet.Cells[rowAc, GetTypeList(type).Messbereich].Value;
-                string txt2 = string.Format("{0}: {1} {2}", "Messbereich", resValue, einheit);
+                string txt_Range = string.Format("{0}: {1} {2}", "Messbereich", resValue, einheit);
 
                 var resValue2 = worksheet.Cells[rowAc, GetTypeList(type).MessstromSpeisespannungSpalte].Value;
-                string txt2a = string.Format("{0}: {1}", "Messstrom", resValue2);
+                string txt_MeasCurrent = string.Format("{0}: {1}", "Messstrom", resValue2);
 
                 var resValue3 = worksheet.Cells[rowAc, GetTypeList(type).Messstromspalte].Value;
                 var txt3Ac = string.Format("{0}", resValue3);
 
-                string txt5 = IsCell60VRange(type, rowAc) ? "60 Volt" : "5 Volt";
+                string txt_VoltageRange = IsCell60VRange(type, rowAc) ? "60 Volt" : "5 Volt";
 
-                return string.Format("{0} | {1} | {2}", txt1, txt3Ac, txt5);
+                return string.Format("{0} | {1} | {2}", txt_RefValue, txt3Ac, txt_VoltageRange);
             }
         }
         /// <summary>

@@ -1726,20 +1726,20 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Toleranztest
         private bool GetInputValue(string title, string text, float defaultValue, out float returnValue)
         {
             returnValue = defaultValue;
-            ValueInputBox vib;
+            ValueInputBox inputBox;
 
         // Shows a new input dialog until a value is entered or the cancel is confirmed. The
         // default value is offered each time.
-        labTemp:
-            vib = new ValueInputBox(title, text, defaultValue);
-            if (vib.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+        askAgain:
+            inputBox = new ValueInputBox(title, text, defaultValue);
+            if (inputBox.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
                 if (MessageBox.Show("Möchten Sie wirklich abbrechen?", "Abbrechen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     return false;
                 else
-                    goto labTemp;
+                    goto askAgain;
             }
-            returnValue = vib.ReturnValue;
+            returnValue = inputBox.ReturnValue;
             return true;
         }
 
@@ -2149,8 +2149,8 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Toleranztest
             var dt = DateTime.Now;
             // The timestamp is given with milliseconds, so command and answer timing can be read
             // from the log.
-            string tme = string.Format("{0}:{1}:{2}.{3}", dt.Hour.ToString("00"), dt.Minute.ToString("00"), dt.Second.ToString("00"), dt.Millisecond.ToString("000"));
-            string zeile = string.Format("{0} | {1} | {2} | {3}\r\n", tme, device, get ? "GET" : "SET", text);
+            string timestamp = string.Format("{0}:{1}:{2}.{3}", dt.Hour.ToString("00"), dt.Minute.ToString("00"), dt.Second.ToString("00"), dt.Millisecond.ToString("000"));
+            string zeile = string.Format("{0} | {1} | {2} | {3}\r\n", timestamp, device, get ? "GET" : "SET", text);
             txtDebug.AppendText(zeile);
         }
 
