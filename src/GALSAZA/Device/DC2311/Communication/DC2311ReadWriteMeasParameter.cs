@@ -565,18 +565,18 @@ namespace GALSAZA.Device.DC2311.Communication {
 				//Ausgelesene Properties zuordnen.
 				foreach (var propEx in _lstProbertyInfoExMeasParameter)
 				{
-					var rpA = propEx.AttributCom;
+					var attributeCom = propEx.AttributCom;
 					if (CancelToken.IsCancellationRequested){
 						return false;
 					}
 
-					if (!String.IsNullOrEmpty(rpA.RuleRead))
+					if (!String.IsNullOrEmpty(attributeCom.RuleRead))
 					{
 						try
 						{
 							// If the rule throws, the exception is shown and isValueToParse keeps
 							// its previous value. It is not reset for each property.
-							isValueToParse = rulesEngine.Evaluate(rpA.RuleRead, measParameter, this.Protocol.InterfaceType);
+							isValueToParse = rulesEngine.Evaluate(attributeCom.RuleRead, measParameter, this.Protocol.InterfaceType);
 						}
 						catch (Exception ex)
 						{
@@ -593,7 +593,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 					}
 					// The command template takes "?" as {0} to form a query and the program number
 					// as {1}.
-					var command = string.Format(rpA.Command, "?", measParameter.ForcedMeasresultProgram);
+					var command = string.Format(attributeCom.Command, "?", measParameter.ForcedMeasresultProgram);
 					if (Protocol.SendCommand(command))
 					{
 						if (SetReadValueToProperty(measParameter, propEx, this.Protocol.Payload) == false)
@@ -638,17 +638,17 @@ namespace GALSAZA.Device.DC2311.Communication {
 				//Ausgelesene Properties zuordnen.
 				foreach (var propEx in _lstProbertyInfoExMeasResult)
 				{
-					var rpA = propEx.AttributCom;
+					var attributeCom = propEx.AttributCom;
 					if (CancelToken.IsCancellationRequested)
 					{
 						return false;
 					}
 
-					if (!String.IsNullOrEmpty(rpA.RuleRead))
+					if (!String.IsNullOrEmpty(attributeCom.RuleRead))
 					{
 						try
 						{
-							isValueToParse = rulesEngine.Evaluate(rpA.RuleRead, measParameter, this.Protocol.InterfaceType);
+							isValueToParse = rulesEngine.Evaluate(attributeCom.RuleRead, measParameter, this.Protocol.InterfaceType);
 						}
 						catch (Exception ex)
 						{
@@ -664,7 +664,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 							continue;
 						}
 					}
-					var command = string.Format(rpA.Command, "?", measParameter.ForcedMeasresultProgram);
+					var command = string.Format(attributeCom.Command, "?", measParameter.ForcedMeasresultProgram);
 					if (Protocol.SendCommand(command))
 					{
 						if (SetReadValueToProperty(measParameter, propEx, this.Protocol.Payload) == false)
@@ -727,14 +727,14 @@ private void DoReadMeasLoggerFromDevice(int programNo, int dataSetNo, DC2311Meas
 
 			//Ausgelesene Properties zuordnen.
 			foreach (var propEx in lstPropertysToResdFormDevice) {
-				var rpA = propEx.AttributCom;
+				var attributeCom = propEx.AttributCom;
 				if (CancelToken.IsCancellationRequested) {
 					return;
 				}
 
-				if (!String.IsNullOrEmpty(rpA.RuleRead)) {
+				if (!String.IsNullOrEmpty(attributeCom.RuleRead)) {
 					try {
-						isValueToParse = rulesEngine.Evaluate(rpA.RuleRead, measParameter, this.Protocol.InterfaceType);
+						isValueToParse = rulesEngine.Evaluate(attributeCom.RuleRead, measParameter, this.Protocol.InterfaceType);
 					}
 					catch (Exception ex)
 					{
@@ -751,7 +751,7 @@ private void DoReadMeasLoggerFromDevice(int programNo, int dataSetNo, DC2311Meas
 
 				// Errors do not stop the loop, so the remaining properties are still read and the
 				// progress still advances.
-				var command = string.Format(rpA.Command, "?", programNo);
+				var command = string.Format(attributeCom.Command, "?", programNo);
 				if (this.Protocol.SendCommand(command)) {
 					if (SetReadValueToProperty(measParameter, propEx, this.Protocol.Payload) == false) {
 						SetProgressError(EBCCCommunicationErrors.DeviceRequestedParameterTypeNotMatchingWithPropertyType);
@@ -797,14 +797,14 @@ private void DoReadMeasLoggerFromDevice(int programNo, int dataSetNo, DC2311Meas
 
 			//Ausgelesene Properties zuordnen.
 			foreach (var propEx in lstPropertysToResdFormDevice) {
-				var rpA = propEx.AttributCom;
+				var attributeCom = propEx.AttributCom;
 				if (CancelToken.IsCancellationRequested) {
 					return;
 				}
 
-				if (!String.IsNullOrEmpty(rpA.RuleRead)) {
+				if (!String.IsNullOrEmpty(attributeCom.RuleRead)) {
 					try {
-						isValueToParse = rulesEngine.Evaluate(rpA.RuleRead, measParameter, this.Protocol.InterfaceType);
+						isValueToParse = rulesEngine.Evaluate(attributeCom.RuleRead, measParameter, this.Protocol.InterfaceType);
 					}
 					catch (Exception ex) {
 						ExceptionHandlerReady.ShowExeption(ex);
@@ -818,7 +818,7 @@ private void DoReadMeasLoggerFromDevice(int programNo, int dataSetNo, DC2311Meas
 
 				}
 
-				var command = string.Format(rpA.Command, "?", programNo);
+				var command = string.Format(attributeCom.Command, "?", programNo);
 				if (this.Protocol.SendCommand(command)) {
 					if (SetReadValueToProperty(measParameter, propEx, this.Protocol.Payload) == false) {
 						SetProgressError(EBCCCommunicationErrors.DeviceRequestedParameterTypeNotMatchingWithPropertyType);
@@ -888,18 +888,18 @@ private void DoReadMeasLoggerFromDevice(int programNo, int dataSetNo, DC2311Meas
 				//Ausgelesene Properties zuordnen.
 				foreach (var propEx in lstPropertysToResdFormDevice)
 				{                 
-					var rpA = propEx.AttributCom;
+					var attributeCom = propEx.AttributCom;
 
 					if (CancelToken.IsCancellationRequested)
 					{
 						return false;
 					}
 
-					if (!String.IsNullOrEmpty(rpA.RuleRead))
+					if (!String.IsNullOrEmpty(attributeCom.RuleRead))
 					{
 						try
 						{
-							isValueToParse = rulesEngine.Evaluate(rpA.RuleRead, measParameter, this.Protocol.InterfaceType);
+							isValueToParse = rulesEngine.Evaluate(attributeCom.RuleRead, measParameter, this.Protocol.InterfaceType);
 						}
 						catch (Exception ex)
 						{
@@ -915,11 +915,11 @@ private void DoReadMeasLoggerFromDevice(int programNo, int dataSetNo, DC2311Meas
 					}
 					// Logger channel properties are read by the logger download instead. Here they
 					// only advance the progress bar.
-					if (rpA.IsMeasloggerChannel) {
+					if (attributeCom.IsMeasloggerChannel) {
 						ProgressIncrementNext();
 						continue;
 					}
-					var command = string.Format(rpA.Command, "?", iPrnr);
+					var command = string.Format(attributeCom.Command, "?", iPrnr);
 					if (Protocol.SendCommand(command))
 					{
 						bool isParamtereSet = SetReadValueToProperty(measParameter, propEx, this.Protocol.Payload);

@@ -370,12 +370,12 @@ namespace GALSAZA.Device.DC2311.Communication.Telegrams
                     var payloadLength = data.Length;
                     data = DataByteListRead.PayloadCleared(1, payloadLength);
                     var headerEndenAr = data.Split(new char[] { ',' });
-                    var hvz = 0;
+                    var headerLength = 0;
                     for (var i = 0; i < 4; i++)
                     {
-                        hvz += headerEndenAr[i].Length + 1;
+                        headerLength += headerEndenAr[i].Length + 1;
                     }
-                    SlstPayload.Add(itemNumber, data.Substring(System.Math.Min(hvz, data.Length)));
+                    SlstPayload.Add(itemNumber, data.Substring(System.Math.Min(headerLength, data.Length)));
                 }
                 else
                 {

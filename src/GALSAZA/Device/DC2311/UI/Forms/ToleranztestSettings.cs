@@ -119,19 +119,19 @@ namespace GALSAZA.Device.DC2311.UI.Forms
         {
             // Rows.Count includes the grid's new-row placeholder, which is skipped: three filled
             // rows give Count 4 and an array of 3. Blank rows stay null at their index.
-            string[] tsa = new string[dgvOrders2311.Rows.Count - 1];
+            string[] orders = new string[dgvOrders2311.Rows.Count - 1];
             for (int i = 0; i < dgvOrders2311.Rows.Count - 1; i++)
             {
                 if (dgvOrders2311.Rows[i].Cells[0].Value != null && dgvOrders2311.Rows[i].Cells[0].Value.ToString().Length > 0)
                 {
-                    tsa[i] = dgvOrders2311.Rows[i].Cells[0].Value.ToString();
+                    orders[i] = dgvOrders2311.Rows[i].Cells[0].Value.ToString();
 
                     // A 2311 command needs an exclamation mark and at least five characters, so
                     // "ab!" fails. The first bad command ends the whole read.
-                    if (tsa[i].Contains("!") == false || tsa[i].Length < 5)
+                    if (orders[i].Contains("!") == false || orders[i].Length < 5)
                     {
                         MessageBox.Show(
-                            $"Bitte prüfen Sie folgenden Befehl aus der Befehlsliste des Resistomat 2311:\n{tsa[i]}\n\n" +
+                            $"Bitte prüfen Sie folgenden Befehl aus der Befehlsliste des Resistomat 2311:\n{orders[i]}\n\n" +
                             $"Dieser entspricht nicht den Mindestvorgaben (Länge mindestens 5 Zeichen, Ausrufezeichen muss vorhanden sein)",
                             "Bitte Befehl prüfen", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -139,21 +139,21 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                     }
                 }
             }
-            settings.ToleranceOrders2311 = tsa;
+            settings.ToleranceOrders2311 = orders;
             
-            tsa = new string[dgvOrders4463.Rows.Count - 1];
+            orders = new string[dgvOrders4463.Rows.Count - 1];
             for (int i = 0; i < dgvOrders4463.Rows.Count - 1; i++)
             {
                 if (dgvOrders4463.Rows[i].Cells[0].Value != null && dgvOrders4463.Rows[i].Cells[0].Value.ToString().Length > 0)
                 {
-                    tsa[i] = dgvOrders4463.Rows[i].Cells[0].Value.ToString();
+                    orders[i] = dgvOrders4463.Rows[i].Cells[0].Value.ToString();
 
                     // 4463 and 6500 commands need only three characters. If one fails, settings
                     // already holds the new 2311 list, while later lists keep their loaded values.
-                    if (tsa[i].Length < 3)
+                    if (orders[i].Length < 3)
                     {
                         MessageBox.Show(
-                            $"Bitte prüfen Sie folgenden Befehl aus der Befehlsliste des Digistant 4463:\n{tsa[i]}\n\n" +
+                            $"Bitte prüfen Sie folgenden Befehl aus der Befehlsliste des Digistant 4463:\n{orders[i]}\n\n" +
                             $"Dieser entspricht nicht den Mindestvorgaben (Länge mindestens 3 Zeichen)",
                             "Bitte Befehl prüfen", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -161,19 +161,19 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                     }
                 }
             }
-            settings.ToleranceOrders4463 = tsa;
+            settings.ToleranceOrders4463 = orders;
 
-            tsa = new string[dgvOrders6500.Rows.Count - 1];
+            orders = new string[dgvOrders6500.Rows.Count - 1];
             for (int i = 0; i < dgvOrders6500.Rows.Count - 1; i++)
             {
                 if (dgvOrders6500.Rows[i].Cells[0].Value != null && dgvOrders6500.Rows[i].Cells[0].Value.ToString().Length > 0)
                 {
-                    tsa[i] = dgvOrders6500.Rows[i].Cells[0].Value.ToString();
+                    orders[i] = dgvOrders6500.Rows[i].Cells[0].Value.ToString();
 
-                    if (tsa[i].Length < 3)
+                    if (orders[i].Length < 3)
                     {
                         MessageBox.Show(
-                            $"Bitte prüfen Sie folgenden Befehl aus der Befehlsliste des Keithley 6500:\n{tsa[i]}\n\n" +
+                            $"Bitte prüfen Sie folgenden Befehl aus der Befehlsliste des Keithley 6500:\n{orders[i]}\n\n" +
                             $"Dieser entspricht nicht den Mindestvorgaben (Länge mindestens 3 Zeichen)",
                             "Bitte Befehl prüfen", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -181,7 +181,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                     }
                 }
             }
-            settings.ToleranceOrders6500 = tsa;
+            settings.ToleranceOrders6500 = orders;
 
             settings.ToleranceKeithley6500TimeoutMs = (int)numKeithleyTimeoutMs.Value;
 

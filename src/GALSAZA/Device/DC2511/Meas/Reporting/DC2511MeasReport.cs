@@ -440,11 +440,11 @@ namespace GALSAZA.Device.DC2511.Meas.Reporting
             var reportSubCategory1 = tmpRepCat1.SubCategories.Add("sub Aufb");
 
             //--> Auftragsdaten
-            var tmpTemp = dataProtokoll.MeasloggerData;
+            var isMeasloggerData = dataProtokoll.MeasloggerData;
             tmpReportLine = reportSubCategory1.Content.Add();
             // The order sheet block is left out for measlogger data and when the setting disables
             // it. Mode 97 is a section title; each mode 52 line holds three label/value pairs.
-            if (!tmpTemp && _appContext.ApplicationSettings.PrintExportShowOrdersheet) // don't show ordersheet if measlog
+            if (!isMeasloggerData && _appContext.ApplicationSettings.PrintExportShowOrdersheet) // don't show ordersheet if measlog
             {
                 tmpReportLine.LineMode = (int)eLineMode.LineMode_97;
                 tmpReportLine.Add(Resources.UI_UctrlParamOrderSheet);

@@ -603,30 +603,30 @@ namespace GALSAZA.Device.DC2511.Parameter.Excel_Toleranztest
         public bool SaveMeasvalueR(E2511PruefmittelType type, int channel, int row, int columnOffset, float valueRac, float valueRdc)
         {
             // Writes with changesMade true, so Dispose keeps the file once any measurement exists.
-            bool retVal1 = WriteCellValue(type, channel, row, GetTypeList(type).Messwerterfassung + columnOffset, valueRac, true);
-            bool retVal2 = false;
+            bool acWritten = WriteCellValue(type, channel, row, GetTypeList(type).Messwerterfassung + columnOffset, valueRac, true);
+            bool dcWritten = false;
             for (int index = 0; index < Pruefmittelliste.Count; ++index)
             {
                 if (Pruefmittelliste[index].RowAc == row)
                 {
-                    retVal2 = WriteCellValue(type, channel, Pruefmittelliste[index].RowDc, GetTypeList(type).Messwerterfassung + columnOffset, valueRdc, true);
+                    dcWritten = WriteCellValue(type, channel, Pruefmittelliste[index].RowDc, GetTypeList(type).Messwerterfassung + columnOffset, valueRdc, true);
                     break;
                 }
             }
-            bool retVal3 = SaveWorkbook(true);
-            return retVal1 && retVal2 && retVal3;
+            bool saved = SaveWorkbook(true);
+            return acWritten && dcWritten && saved;
         }
         public bool SaveMeasvalueTemp(E2511PruefmittelType type, int channel, int row, int columnOffset, float valueTemp)
         {
-            bool retVal1 = WriteCellValue(type, channel, row, GetTypeList(type).Messwerterfassung + columnOffset, valueTemp, true);            
-            bool retVal2 = SaveWorkbook(true);
-            return retVal1 && retVal2;
+            bool written = WriteCellValue(type, channel, row, GetTypeList(type).Messwerterfassung + columnOffset, valueTemp, true);            
+            bool saved = SaveWorkbook(true);
+            return written && saved;
         }
         public bool SaveMeasvalueU(E2511PruefmittelType type, int channel, int row, int columnOffset, float valueU2511)
         {
-            bool retVal1 = WriteCellValue(type, channel, row, GetTypeList(type).Messwerterfassung + columnOffset, valueU2511, true);        
-            bool retVal2 = SaveWorkbook(true);
-            return retVal1 && retVal2;
+            bool written = WriteCellValue(type, channel, row, GetTypeList(type).Messwerterfassung + columnOffset, valueU2511, true);        
+            bool saved = SaveWorkbook(true);
+            return written && saved;
         }
 
         /// <summary>

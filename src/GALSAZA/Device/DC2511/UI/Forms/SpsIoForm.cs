@@ -177,13 +177,13 @@ namespace GALSAZA.Device.DC2511.UI.Forms
                 var outputText = "SPSA? " + ua;
                 if (_protocol.SendCommand(outputText))
                 {
-                    string bubu = _protocol.Payload;
+                    string assignmentValue = _protocol.Payload;
                     var printDataList = DC2511ParameterUIPrintDataListFactory.GetSpsaDataList();
                     foreach (Control c in grpOUT.Controls)
                         if (c.Name == "chkSPSA" + ua)
                         {
                             // Convert.ToInt16 throws on a payload that is not a decimal number.
-                            c.Text = string.Format("{0}  (Pin {1})", printDataList.GetTextFromValue(Convert.ToInt16(bubu)), c.Tag);
+                            c.Text = string.Format("{0}  (Pin {1})", printDataList.GetTextFromValue(Convert.ToInt16(assignmentValue)), c.Tag);
                         }
                 }
             }
@@ -195,12 +195,12 @@ namespace GALSAZA.Device.DC2511.UI.Forms
             {
                 if (_protocol.SendCommand("SPIC? " + ua))
                 {
-                    string bubu = _protocol.Payload;
+                    string assignmentValue = _protocol.Payload;
                     var printDataList = DC2511ParameterUIPrintDataListFactory.GetSpicDataList();
                     foreach (Control c in grpInputs.Controls)
                         if (c.Name == "labSpsiInput" + ua)
                         {
-                            c.Text = string.Format("{0}  (Pin {1})", printDataList.GetTextFromValue(Convert.ToInt16(bubu)), c.Tag);
+                            c.Text = string.Format("{0}  (Pin {1})", printDataList.GetTextFromValue(Convert.ToInt16(assignmentValue)), c.Tag);
                         }
                 }
             }
