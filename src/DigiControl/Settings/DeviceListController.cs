@@ -180,7 +180,7 @@ namespace DigiControl.Settings
         {
             // Date and software version are stamped on every save, so they describe the last save.
             DeviceList.Info_Date = DateTime.Now;
-            DeviceList.Info_Version_SW = ((IBCFServiceContext)AppContext).Version;
+            DeviceList.Info_Version_SW = AppContext.Version;
             var savedSuccessfully = Program.AppContext.GetService<IBCPPersistenceProvider>().Save(fileNameWithPath, DeviceList);
             // IsChanged is cleared only when Save succeeded, so a failed save leaves the list
             // marked changed.

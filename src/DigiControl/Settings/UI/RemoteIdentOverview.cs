@@ -87,7 +87,7 @@ namespace DigiControl.Settings.UI
                         lvItem.SubItems.Add(
                             $@"{Network} - {IpAddress}: {((IBCCSettingsUDP) mdl.Device.CommunicationSettings).RemoteEndPoint.Address}, {Port}: {((IBCCSettingsUDP) mdl.Device.CommunicationSettings).RemoteEndPoint.Port}");
                     else
-                        lvItem.SubItems.Add($@"{((MeldaTra.Communication.Settings.CBCCSettingsRs232) (object) mdl.Device.CommunicationSettings).PortName} - {((MeldaTra.Communication.Settings.CBCCSettingsRs232) (object) mdl.Device.CommunicationSettings).Description}");
+                        lvItem.SubItems.Add($@"{((MeldaTra.Communication.Settings.CBCCSettingsRs232) mdl.Device.CommunicationSettings).PortName} - {((MeldaTra.Communication.Settings.CBCCSettingsRs232) mdl.Device.CommunicationSettings).Description}");
                     lvItem.SubItems.Add(mdl.Device.SpsIdent.ToString());
                     this._usedIdents.Add(mdl.Device.SpsIdent);
                     lvItem.Group = this.lvgDevOnline;
@@ -244,7 +244,7 @@ namespace DigiControl.Settings.UI
                 string oldVal = this.entries[i];
                 this.entries[i] = this.entries[i].Replace(" *", "");
                 this.lvDevices.UpdateComboBoxCell(i, 5, this.entries);
-                this.cboDatas.Add((System.Collections.Specialized.StringCollection) Cloner.Clone((object) this.entries, true));
+                this.cboDatas.Add((System.Collections.Specialized.StringCollection) Cloner.Clone(this.entries, true));
                 this.entries[i] = oldVal;
                 // This assumes the row index matches the index in _usedIdents. Both are filled in
                 // row order above, so the two agree.
