@@ -79,9 +79,8 @@ namespace DigiControl.Forms
         private void UpdateLanguage()
         {
 
-            var asms = Assembly.GetEntryAssembly();
             // If there is no entry assembly, the designer texts and its two items stay unchanged.
-            if (asms == null)
+            if (Assembly.GetEntryAssembly() == null)
             {
                 return;
             }

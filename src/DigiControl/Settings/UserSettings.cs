@@ -117,8 +117,7 @@ namespace DigiControl.Settings
 		public bool SaveSettings(string fileNameWithPath)
 		{
 			// The result is the provider's own success flag, passed through unchanged.
-			var oResult = Program.AppContext.GetService<IBCPPersistenceProvider>().Save<UserSettings>(fileNameWithPath, this);
-			return oResult;
+			return Program.AppContext.GetService<IBCPPersistenceProvider>().Save<UserSettings>(fileNameWithPath, this);
 		}
 
 		/// <summary>

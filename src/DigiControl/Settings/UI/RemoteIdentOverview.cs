@@ -456,7 +456,6 @@ namespace DigiControl.Settings.UI
             var z = 0;
             foreach (var lvItem in this.lvDevices.SelectedItems)
             {
-                var itm = (ListViewItem) lvItem;
                 selItm.Add(this.lvDevices.SelectedItems[z]);
                 z++;
             }
