@@ -272,18 +272,18 @@ namespace DigiControl.Forms
 					break;
 
 				case "9307":
-					var dc2307DeviceParams = (GALSAZA.Device.DC9307.Parameter.D9307Parameter)_QuellParameter;
+					var dc9307DeviceParams = (GALSAZA.Device.DC9307.Parameter.D9307Parameter)_QuellParameter;
 					//Grunddaten
-					item.Tag = dc2307DeviceParams;
+					item.Tag = dc9307DeviceParams;
 					lvwQuelle.Items.Add(item);
 
-					for (int i = 0; i < dc2307DeviceParams.MaxPrograms; i++)
+					for (int i = 0; i < dc9307DeviceParams.MaxPrograms; i++)
 					{
-						item = new ListViewItem(dc2307DeviceParams.Programs[i]==null?"":dc2307DeviceParams.Programs[i].PNAM);
+						item = new ListViewItem(dc9307DeviceParams.Programs[i]==null?"":dc9307DeviceParams.Programs[i].PNAM);
 						item.SubItems.Add(String.Format("{0} {1}",Resources.Program,i));
-						if (dc2307DeviceParams.Programs[i] != null)
+						if (dc9307DeviceParams.Programs[i] != null)
 						{
-							item.Tag = dc2307DeviceParams.Programs[i].Clone();
+							item.Tag = dc9307DeviceParams.Programs[i].Clone();
 						}
 						else
 						{
@@ -610,25 +610,25 @@ namespace DigiControl.Forms
 
 			if (OpenFile.ShowDialog() == DialogResult.Cancel)
 				return;
-			string xmlnr = "";
+			string deviceTypeNo = "";
 			if (File.Exists(OpenFile.FileName))
 			{
 				string extension = Path.GetExtension(OpenFile.FileName);
-				xmlnr = CBCUFormat.GetNumericStr(extension);
+				deviceTypeNo = CBCUFormat.GetNumericStr(extension);
 			}
 			// The device plug-in is chosen from the digits in the file extension, so a file named
 			// like "x.para9311" is loaded by the plug-in for 9311.
-			IBCDDevicePlugIn device_PlugIn = _deviceManager.GetDevice(xmlnr);
+			IBCDDevicePlugIn device_PlugIn = _deviceManager.GetDevice(deviceTypeNo);
 			device_PlugIn.GetDeviceObject("");
 			using (new BCURWaitCursor(this))
 			{
-				IBCPDeviceParameters iDPT = device_PlugIn.LoadDeviceParameterObjectFromFile(OpenFile.FileName);
+				IBCPDeviceParameters sourceParameters = device_PlugIn.LoadDeviceParameterObjectFromFile(OpenFile.FileName);
 				// A source whose option, 128 variant or piezo setting differs from the target is
 				// rejected before it replaces the current source list.
-				if (!CheckOption(iDPT))
+				if (!CheckOption(sourceParameters))
 					return;
 
-				_QuellParameter = iDPT;
+				_QuellParameter = sourceParameters;
 				ShowQuellparameter();
 			}
 
@@ -683,12 +683,12 @@ namespace DigiControl.Forms
 					if (!bValid)
 					{
 						string msg=Resources.BackupeditorMessage2;
-						string strPiezo= ((GALSAZA.Device.DC9310.Parameter.D9310Parameter) _ZielParameter).Digi_IsPiezoDevice ? Resources.Piezo : Resources.StrainGage;
-						string strDMS = ((GALSAZA.Device.DC9310.Parameter.D9310Parameter)par).Digi_IsPiezoDevice ? Resources.Piezo : Resources.StrainGage;
+						string targetSensorType= ((GALSAZA.Device.DC9310.Parameter.D9310Parameter) _ZielParameter).Digi_IsPiezoDevice ? Resources.Piezo : Resources.StrainGage;
+						string sourceSensorType = ((GALSAZA.Device.DC9310.Parameter.D9310Parameter)par).Digi_IsPiezoDevice ? Resources.Piezo : Resources.StrainGage;
 						
 						MessageBox.Show(
-							string.Format(msg,strPiezo,
-								strDMS),
+							string.Format(msg,targetSensorType,
+								sourceSensorType),
 							Resources.OtherDeviceOption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 					break;

@@ -63,19 +63,19 @@ namespace DigiControl.Forms
                 this.strDownloadFile = Environment.GetEnvironmentVariable("TEMP");
                 this.strDownloadFile = this.strDownloadFile + @"\~" + DateTime.UtcNow.Ticks + ".tmp";
 
-                bool doLoop = false;
+                bool stopLoop = false;
 
-                bool exitLoop = true;
+                bool tryNextLink = true;
 
                 System.Collections.Generic.List<string> downloadLinks = new System.Collections.Generic.List<string>();
                 downloadLinks.AddRange(new string[] { Resources.Updatecheck_DownloadLink_1 });
 
                 int index = 0;
                 NetworkCredential proxyCredentials = null;
-                // doLoop ends the loop outright, and exitLoop moves on to the next link. A proxy
+                // stopLoop ends the loop outright, and tryNextLink moves on to the next link. A proxy
                 // login request retries the same link with the new credentials. Any other
                 // WebException tries the next link. Any other exception stops the loop.
-                while (!doLoop)
+                while (!stopLoop)
                 {
                     try
                     {
@@ -95,33 +95,33 @@ namespace DigiControl.Forms
                                         //Login in Proxyserver nötig
                                         if (!this.GetProxyCredential(out proxyCredentials))
                                         {
-                                            doLoop = true;
+                                            stopLoop = true;
                                         }
 
-                                        exitLoop = false;
+                                        tryNextLink = false;
                                         break;
                                     default:
-                                        exitLoop = true;
+                                        tryNextLink = true;
                                         break;
                                 }
 
                                 break;
                             default:
-                                exitLoop = true;
+                                tryNextLink = true;
                                 break;
                         }
                     }
                     catch
                     {
-                        doLoop = true;
+                        stopLoop = true;
                     }
 
-                    // exitLoop starts true, so the index also advances after a successful
+                    // tryNextLink starts true, so the index also advances after a successful
                     // download. The break below then runs with bolRes already set.
-                    if (exitLoop)
+                    if (tryNextLink)
                     {
                         index += 1;
-                        exitLoop = false;
+                        tryNextLink = false;
                         if (index >= downloadLinks.Count)
                         {
                             break;

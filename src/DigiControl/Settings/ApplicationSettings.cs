@@ -181,17 +181,17 @@ namespace DigiControl.Settings
 
             // A new resources provider is created here, so its help culture may differ from the
             // one held by the application-wide settings.
-            IBCRResourcesProvider _resMan = new ResourcesManager();
+            IBCRResourcesProvider helpResMan = new ResourcesManager();
 
             // bei Fremdbestimmung die aktuelle Sprache beibehalten
-            if (((ApplicationSettings)Program.AppContext.ApplicationSettings).HelpCultureName != _resMan.HelpCulture.ToString().Replace("{", "").Replace("}", ""))
+            if (((ApplicationSettings)Program.AppContext.ApplicationSettings).HelpCultureName != helpResMan.HelpCulture.ToString().Replace("{", "").Replace("}", ""))
             {
                 // The help culture is copied from the shared settings instance, so the keyword is
                 // looked up in the language that will actually be shown.
-                _resMan.HelpCulture = ((ApplicationSettings)Program.AppContext.ApplicationSettings)._resMan.HelpCulture;
+                helpResMan.HelpCulture = ((ApplicationSettings)Program.AppContext.ApplicationSettings)._resMan.HelpCulture;
             }
 
-            sResKeyword = _resMan.GetHelpStringResource(ResKeyword);
+            sResKeyword = helpResMan.GetHelpStringResource(ResKeyword);
 
             // Check if HelpFile exists
             if (!File.Exists(Program.AppContext.ApplicationSettings.HelpFilePath))

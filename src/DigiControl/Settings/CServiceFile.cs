@@ -223,25 +223,25 @@ namespace DigiControl.Settings
       CreatePackage(sourcePackage, outPath, "System.evtx", "Events");
       File.Delete(outPath);
 
-      string path2 = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\Config\";
+      string systemConfigPath = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\Config\";
       // The older .evt format is backed up as well where the system folder still holds those
       // files.
-      if (File.Exists(path2 + "AppEvent.evt"))
+      if (File.Exists(systemConfigPath + "AppEvent.evt"))
       {
         IntPtr hEventLog = OpenEventLog(Environment.MachineName, "Application");
-        string backupFile1 = Path.GetTempFileName();
-        File.Delete(backupFile1);
-        BackupEventLog(hEventLog, backupFile1);
-        CreatePackage(sourcePackage, backupFile1, "AppEvent.evt", "Events");
+        string backupFile = Path.GetTempFileName();
+        File.Delete(backupFile);
+        BackupEventLog(hEventLog, backupFile);
+        CreatePackage(sourcePackage, backupFile, "AppEvent.evt", "Events");
       }
 
-      if (File.Exists(path2 + "SysEvent.evt"))
+      if (File.Exists(systemConfigPath + "SysEvent.evt"))
       {
         IntPtr hEventLog = OpenEventLog(Environment.MachineName, "System");
-        string backupFile1 = Path.GetTempFileName();
-        File.Delete(backupFile1);
-        BackupEventLog(hEventLog, backupFile1);
-        CreatePackage(sourcePackage, backupFile1, "SysEvent.evt", "Events");
+        string backupFile = Path.GetTempFileName();
+        File.Delete(backupFile);
+        BackupEventLog(hEventLog, backupFile);
+        CreatePackage(sourcePackage, backupFile, "SysEvent.evt", "Events");
       }
 
 

@@ -387,9 +387,9 @@ namespace DigiControl.Splash
         private void SplashScreen_HelpButtonClicked(object sender, System.ComponentModel.CancelEventArgs e)
         {
             string helpLink = "";
-            IBCRResourcesProvider _resMan = new ResourcesManager();
+            IBCRResourcesProvider helpResMan = new ResourcesManager();
 
-            helpLink = _resMan.GetHelpStringResource("HELP_Dialog_Setup_Sicherheit");
+            helpLink = helpResMan.GetHelpStringResource("HELP_Dialog_Setup_Sicherheit");
             if (!System.IO.File.Exists(_appSettings.HelpFilePath))
             {
                 MessageBox.Show(Resources.HELP_File_Missing_Text,

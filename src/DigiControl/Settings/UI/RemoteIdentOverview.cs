@@ -362,12 +362,12 @@ namespace DigiControl.Settings.UI
                 // stored entries cannot overwrite one that has not yet been copied.
                 for (var i = 0; i < this.lvgDevInactive.Items.Count; i++)
                 {
-                    var z2 = 0;
+                    var storedId = 0;
                     int.TryParse(this.lvgDevInactive.Items[i].SubItems[5].Text, out int id);
                     // The Tag keeps the original id as its first '#'-separated field, because the
                     // visible number may already have been changed in the combo box.
-                    int.TryParse(this.lvgDevInactive.Items[i].Tag.ToString().Split('#')[0], out z2);
-                    IBCSystemDeviceIdItem entryClone = Program.Settings.AppSettingsGlobal.SystemDeviceIds.GetEntry(z2);
+                    int.TryParse(this.lvgDevInactive.Items[i].Tag.ToString().Split('#')[0], out storedId);
+                    IBCSystemDeviceIdItem entryClone = Program.Settings.AppSettingsGlobal.SystemDeviceIds.GetEntry(storedId);
                     Program.Settings.AppSettingsGlobal.SystemDeviceIds.SaveEntry(id + 100,
                         entryClone.ComType,
                         entryClone.SerialNo, entryClone.DeviceType);
@@ -470,9 +470,9 @@ namespace DigiControl.Settings.UI
                             MessageBoxIcon.Question) != DialogResult.Yes) return;
                 this.lvDevices.Items.Remove(itm);
                 // The delete key is taken from the Tag's comType, serial and device-type fields.
-                string[] arr = selItm[0].Tag.ToString().Split('#');
-                int.TryParse(arr[1], out int z2);
-                Program.Settings.AppSettingsGlobal.SystemDeviceIds.DeleteEntry(z2, arr[2], arr[3]);
+                string[] tagFields = selItm[0].Tag.ToString().Split('#');
+                int.TryParse(tagFields[1], out int comType);
+                Program.Settings.AppSettingsGlobal.SystemDeviceIds.DeleteEntry(comType, tagFields[2], tagFields[3]);
             }
         }
 

@@ -123,14 +123,14 @@ namespace DigiControl.Settings.UI
             #region "Verzeichnisse für den Datentransfer"
 
             //Arbeitsbibliothek auslesen
-            string[] separatorArchive = Program.Settings.AppSettingsGlobal.DirectoryArchives.Split(';');
+            string[] archiveDirectories = Program.Settings.AppSettingsGlobal.DirectoryArchives.Split(';');
             // Split always returns at least one element. An empty DirectoryArchives therefore
             // still adds one empty row to the grid.
-            if (separatorArchive.Length > 0)
+            if (archiveDirectories.Length > 0)
             {
-                for (int i = 0; i < separatorArchive.Length; i++)
+                for (int i = 0; i < archiveDirectories.Length; i++)
                 {
-                    dgvValuePairs.Rows.Add(separatorArchive[i]);
+                    dgvValuePairs.Rows.Add(archiveDirectories[i]);
                 }
             }
             dgvValuePairs.ClearSelection();
