@@ -84,9 +84,9 @@ namespace DigiControl.Splash
         {
             // Set initial opacity to 0
             this.Opacity = 0;
-            this.txtSecNormalMasterPasswort.KeyPress += new KeyPressEventHandler(txt_KeyPress1);
-            this.txtSecExtUsername.KeyPress += new KeyPressEventHandler(txt_KeyPress2);
-            this.txtSecExtPwd.KeyPress += new KeyPressEventHandler(txt_KeyPress2);
+            this.txtSecNormalMasterPasswort.KeyPress += new KeyPressEventHandler(txtSecNormalMasterPasswort_KeyPress);
+            this.txtSecExtUsername.KeyPress += new KeyPressEventHandler(txtSecExt_KeyPress);
+            this.txtSecExtPwd.KeyPress += new KeyPressEventHandler(txtSecExt_KeyPress);
             
 
 
@@ -105,13 +105,13 @@ namespace DigiControl.Splash
             this.opacyTimer.Start();
         }
 
-        void txt_KeyPress1(object sender, KeyPressEventArgs e)
+        void txtSecNormalMasterPasswort_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13 && this.cmdAnmeldungMaster.Enabled)
                 this.cmdAnmeldungMaster.PerformClick();   
         }
 
-        void txt_KeyPress2(object sender, KeyPressEventArgs e)
+        void txtSecExt_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13 && this.cmdAnmeldungExt.Enabled)
                 this.cmdAnmeldungExt.PerformClick();
