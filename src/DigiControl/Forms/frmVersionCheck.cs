@@ -4,6 +4,7 @@ using System.Net;
 using System.Windows.Forms;
 using MeldaTra.Persistence.Implementations.IniApi;
 using MeldaTra.UI;
+using DigiControl.Settings;
 using GALSAZA.DigiControl.Resources.Properties;
 using Environment = System.Environment;
 
@@ -237,11 +238,11 @@ namespace DigiControl.Forms
             CBCPPersistenceProviderIniApi objIni = new CBCPPersistenceProviderIniApi();
 
             //Aktueller Versionsindex
-            string strVersionUpdate = objIni.ReadValue<string>("UPDATE", "VersionIndex", 7.ToString(), strDownloadFile);
+            string strVersionUpdate = objIni.ReadValue<string>("UPDATE", "VersionIndex", AppConsts.VERSIONS_INDEX.ToString(), strDownloadFile);
 
             System.Windows.Forms.Application.DoEvents();
             // Convert.ToInt16 throws on non-numeric or out-of-range text.
-            if (Convert.ToInt16(strVersionUpdate) > 7)
+            if (Convert.ToInt16(strVersionUpdate) > AppConsts.VERSIONS_INDEX)
             {
                 this.llbText.Text = "";
                 // Old links are cleared with the text because LinkLabel link ranges are character

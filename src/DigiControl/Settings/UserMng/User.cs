@@ -38,43 +38,43 @@ namespace DigiControl.Settings.UserMng {
         }
 
         public bool RightSendParameter {
-            get { return _bvRights[2]; }
-            set { _bvRights[2] = value; }
+            get { return _bvRights[(int)UserRights.SendParameter]; }
+            set { _bvRights[(int)UserRights.SendParameter] = value; }
         }
 
         public bool RightExecuteNumericTestMode {
-            get { return _bvRights[4]; }
-            set { _bvRights[4] = value; }
+            get { return _bvRights[(int)UserRights.ExecuteNumericTestMode]; }
+            set { _bvRights[(int)UserRights.ExecuteNumericTestMode] = value; }
         }
 
         public bool RightEditSettings {
-            get { return _bvRights[1]; }
-            set { _bvRights[1] = value; }
+            get { return _bvRights[(int)UserRights.AppEditSettings]; }
+            set { _bvRights[(int)UserRights.AppEditSettings] = value; }
         }
 
         public bool RightChangeDevicelist {
-            get { return _bvRights[8]; }
-            set { _bvRights[8] = value; }
+            get { return _bvRights[(int)UserRights.ChangeDevicelist]; }
+            set { _bvRights[(int)UserRights.ChangeDevicelist] = value; }
         }
 
         public bool RightStartMeasuring {
-            get { return _bvRights[16]; }
-            set { _bvRights[16] = value; }
+            get { return _bvRights[(int)UserRights.StartMeasuring]; }
+            set { _bvRights[(int)UserRights.StartMeasuring] = value; }
         }
 
         public bool RightChangeDeviceTime {
-            get { return _bvRights[32]; }
-            set { _bvRights[32] = value; }
+            get { return _bvRights[(int)UserRights.ChangeDeviceTime]; }
+            set { _bvRights[(int)UserRights.ChangeDeviceTime] = value; }
         }
 
         public bool RightExecuteTestterminal {
-            get { return _bvRights[64]; }
-            set { _bvRights[64] = value; }
+            get { return _bvRights[(int)UserRights.ExecuteTestTerminal]; }
+            set { _bvRights[(int)UserRights.ExecuteTestTerminal] = value; }
         }
 
         public bool RightExecuteFirmwareUpdate {
-            get { return _bvRights[128]; }
-            set { _bvRights[128] = value; }
+            get { return _bvRights[(int)UserRights.ExecuteFirmwareUpdate]; }
+            set { _bvRights[(int)UserRights.ExecuteFirmwareUpdate] = value; }
         }
         #endregion
     }
