@@ -35,7 +35,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace DigiControl.Tests
 {
     /// <summary>
-    /// The jobs that link the program with its devices (issue 24): device check, station properties, remote ident
+    /// The jobs that link the program with its devices: device check, station properties, remote ident
     /// numbers, clock, terminal, TEDS; against a 9307 stand-in.
     /// </summary>
     public class DeviceLinkTests : IClassFixture<DeviceLinkTests.StandIn>, IDisposable
