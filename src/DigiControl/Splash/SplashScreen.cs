@@ -411,7 +411,7 @@ namespace DigiControl.Splash
             this.labDemo.Visible = true;
             this.labVersion.Text = Resources.AppVersionBeta;
 
-            CBD9307Device device = _appContext.GetService<CBD9307Device>();
+            _appContext.GetService<CBD9307Device>();
             this.labVersionNo.Text = this.ProductVersion;
             this.labDateNo.Text = "27.01.2023";
         }
