@@ -126,12 +126,12 @@ namespace DigiControl.Forms
             StringBuilder sb = new StringBuilder();
             foreach (ListViewItem item in list.Items)
             {
-                string str = "";
+                string line = "";
                 // Every subitem, including the last one, is followed by a space and a tab. Each
                 // row then ends with a line break.
                 for (int i = 0; i < item.SubItems.Count; ++i)
-                    str += string.Format("{0} \t", item.SubItems[i].Text);
-                sb.AppendLine(str);
+                    line += string.Format("{0} \t", item.SubItems[i].Text);
+                sb.AppendLine(line);
             }
             Clipboard.SetText(sb.ToString());
         }
@@ -407,10 +407,10 @@ namespace DigiControl.Forms
             // '?'. The bytes are then shown through DebugString.
             ASCIIEncoding ascii = new ASCIIEncoding();
 
-            List<byte> by = new List<byte>();
-            by.AddRange(ascii.GetBytes(e.Data));
+            List<byte> dataBytes = new List<byte>();
+            dataBytes.AddRange(ascii.GetBytes(e.Data));
 
-            item.SubItems.Add(by.DebugString());
+            item.SubItems.Add(dataBytes.DebugString());
 
             // The oldest row is dropped once the count passes 1000, so each list holds at most
             // 1001 rows.
