@@ -683,7 +683,7 @@ namespace GALSAZA.Device.DC9310
                 var readWriter = AppContext.GetService<DC9310ReadWriterBase>();
                 readWriter.UpdateDeviceData(device, protocol);
 
-                device.CommunicationSettings = (CBCCSettingsBase)protocol.CommunicationSettings;
+                device.CommunicationSettings = protocol.CommunicationSettings;
 
                 // Support is checked silently here (no message box), so identification never
                 // blocks on a dialog.
@@ -1364,7 +1364,7 @@ namespace GALSAZA.Device.DC9310
             if (!ySeparately)
             {
                 var task = AppContext.GetService<DC9310MeasurementTask>();
-                task.MeasDocu = (IBCPMeasDoku)device.MeasDoku;
+                task.MeasDocu = device.MeasDoku;
                 return task;
             }
             else
@@ -1372,9 +1372,9 @@ namespace GALSAZA.Device.DC9310
                 // With separate Y channels a master task and a slave task are linked to each
                 // other, each with its own measurement documentation; only the master is returned.
                 var task = AppContext.GetService<DC9310MeasurementTaskY1Master>();
-                task.MeasDocu = (IBCPMeasDoku)device.MeasDoku;
+                task.MeasDocu = device.MeasDoku;
                 var task2 = AppContext.GetService<DC9310MeasurementTaskY2Slave>();
-                task2.MeasDocu = (IBCPMeasDoku)device.MeasDokuY2;
+                task2.MeasDocu = device.MeasDokuY2;
                 task2.Master = task;
                 task.Slave = task2;
                 return task;

@@ -261,7 +261,7 @@ namespace GALSAZA.Device.DC9310.Communication
             // Every curve gets Info_Date as its time, replacing the DateTime.Now set when the
             // curve was built.
             measParameter.Info_Ident = "9310";
-            measParameter.Info_Version_SW = ((IBCFServiceContext)AppContext).Version;
+            measParameter.Info_Version_SW = AppContext.Version;
             measParameter.Info_Source_Current = source;
             measParameter.ReadOutDuration = readOutDuration;
             measParameter.MeasDataAcquisitionDepth = measDataAcquisitionDepth;
@@ -330,7 +330,7 @@ namespace GALSAZA.Device.DC9310.Communication
             ABCRPropertyAttributeCommunication attribute;
             string command;
             bool rule = false;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             try
             {
                 // -1 means no program was forced, so the current program number is asked from the
@@ -417,7 +417,7 @@ namespace GALSAZA.Device.DC9310.Communication
             ABCRPropertyAttributeCommunication attribute;
             string command;
             bool rule = false;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             try
             {
                 foreach (IBCRPropertyInfoEx propInfoEx in _lstProbertyInfoExMeasResult)
@@ -483,7 +483,7 @@ namespace GALSAZA.Device.DC9310.Communication
             string command;
             bool rule = false;
             int progNo = programNo;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             try
             {
                 // When the program is asked from the device, the curve header is checked too.

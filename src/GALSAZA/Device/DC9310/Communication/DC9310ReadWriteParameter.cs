@@ -651,7 +651,7 @@ namespace GALSAZA.Device.DC9310.Communication
             bool commok;
             bool readOk;
             bool passTeleRuleOk = false;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
             List<IBCRPropertyInfoEx> mainPropsEx = _reflectionTool.GetCommunicationPropertysForRead(_parameter,_device.VersionAsInt);
 
@@ -718,7 +718,7 @@ namespace GALSAZA.Device.DC9310.Communication
             bool passTeleRuleOk = false;
             int currentProgram = 0;
 
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
             List<D9310ParameterProgram> progs = new List<D9310ParameterProgram>();
             List<IBCRPropertyInfoEx> channelParameter = _reflectionTool.GetCommunicationPropertysForRead(new D9310ParameterProgram(),_device.VersionAsInt);
@@ -954,9 +954,9 @@ namespace GALSAZA.Device.DC9310.Communication
         /// </summary>
         private void DoWriteTeachInProgramParameterToDevice()
         {
-            _reflectionTool = ((CBCFServiceBase)_device).AppContext.GetService<IBCRReflectionProvider>();
+            _reflectionTool = _device.AppContext.GetService<IBCRReflectionProvider>();
             ABCRPropertyAttributeCommunication attributeCommunication;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             int currentProgram = 0;
             string command;
             bool commok;
@@ -1141,9 +1141,9 @@ namespace GALSAZA.Device.DC9310.Communication
         /// </summary>
         private void DoWriteTeachInParameterToDevice()
         {
-            _reflectionTool = ((CBCFServiceBase)_device).AppContext.GetService<IBCRReflectionProvider>();
+            _reflectionTool = _device.AppContext.GetService<IBCRReflectionProvider>();
             ABCRPropertyAttributeCommunication attributeCommunication;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             bool passTeleRuleOk;
             string command;
             bool commok;
@@ -1196,9 +1196,9 @@ namespace GALSAZA.Device.DC9310.Communication
         /// </summary>
         private void DoReadTeachInProgramParameterFromDevice()
         {
-            _reflectionTool = ((CBCFServiceBase)_device).AppContext.GetService<IBCRReflectionProvider>();
+            _reflectionTool = _device.AppContext.GetService<IBCRReflectionProvider>();
             ABCRPropertyAttributeCommunication attributeCommunication;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             bool passTeleRuleOk;
             string command;
             bool commok;
@@ -1261,9 +1261,9 @@ namespace GALSAZA.Device.DC9310.Communication
         /// </summary>
         private void DoReadTeachInParameterFromDevice()
         {
-            _reflectionTool = ((CBCFServiceBase)_device).AppContext.GetService<IBCRReflectionProvider>();
+            _reflectionTool = _device.AppContext.GetService<IBCRReflectionProvider>();
             ABCRPropertyAttributeCommunication attributeCommunication;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             bool passTeleRuleOk;
             string command;
             bool commok;
@@ -1323,7 +1323,7 @@ namespace GALSAZA.Device.DC9310.Communication
         private void DoWriteMainParameterToDevice()
         {
             ABCRPropertyAttributeCommunication attributeCommunication;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             bool passTeleRuleOk = false;
             string command;
             bool commok;
@@ -1426,7 +1426,7 @@ namespace GALSAZA.Device.DC9310.Communication
         {
             ABCRPropertyAttributeCommunication attributeCommunication;
             bool passTeleRuleOk = false;
-            IBCRRulesEngine ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
             string command;
             int currentProgram = 0;
 

@@ -390,7 +390,7 @@ namespace GALSAZA.Device.DC9310.Communication
                     // Only the remote endpoint is copied into the device's own settings. The
                     // protocol is reinitialised with the finder's full settings.
                     deviceComSettings.RemoteEndPoint = newSettings.RemoteEndPoint;
-                    ((IBCPSupportNotifyPropertyChanged)device).NotifyPropertyChanged("CommunicationSettings");
+                    device.NotifyPropertyChanged("CommunicationSettings");
 
                     protocol.ReInitWithNewSettings(autoFinder.FoundDeviceComSettings);
                     retval = true;
