@@ -91,7 +91,7 @@ namespace GALSAZA.Device.DC9310.Converter
         {
             List<int> list = new List<int>();
 
-            Int16 store = (Int16) 0;
+            Int16 store = 0;
             int counter = 0;
             Int16 val;
 
@@ -111,14 +111,14 @@ namespace GALSAZA.Device.DC9310.Converter
                         {
                             ret = Int16.TryParse(subArr[1], NumberStyles.HexNumber, CultureInfo.CurrentCulture, out val);
                             store = CastFloatToShort(store + val);
-                            list.Add((int)store);
+                            list.Add(store);
                         }
                     }
                     else
                     {
                         bool ret = Int16.TryParse(detailArr[loop1], NumberStyles.HexNumber, CultureInfo.CurrentCulture, out val);
                         store = CastFloatToShort(store + val);
-                        list.Add((int)store);
+                        list.Add(store);
                     }
                 }
             }
@@ -153,14 +153,14 @@ namespace GALSAZA.Device.DC9310.Converter
                         {
                             ret = int.TryParse(subArr[1], NumberStyles.HexNumber, CultureInfo.CurrentCulture, out val);
                             store = store + val;
-                            list.Add((Int64)store);
+                            list.Add(store);
                         }
                     }
                     else
                     {
                         bool ret = int.TryParse(detailArr[loop1], NumberStyles.HexNumber, CultureInfo.CurrentCulture, out val);
                         store = store + val;
-                        list.Add((Int64)store);
+                        list.Add(store);
                     }
                 }
             }
@@ -218,7 +218,7 @@ namespace GALSAZA.Device.DC9310.Converter
         {
             List<double> list = new List<double>();
 
-            UInt64 store = (UInt64)0;
+            UInt64 store = 0;
             int counter = 0;
             UInt64 val;
             string[] detailArr = buffer.ToString().Split(',');

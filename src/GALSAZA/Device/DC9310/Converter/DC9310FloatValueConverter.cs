@@ -92,7 +92,7 @@ namespace GALSAZA.Device.DC9310.Converter
             byte byte2 = _byte2;
             byte byte1 = _byte1;
             byte byte0 = _byte0;
-            byte deviceStatusByte =(byte)0b10000000;
+            byte deviceStatusByte =0b10000000;
 
             if ((byte3 & 0b1000_0000) == 0)
             {

@@ -62,7 +62,7 @@ namespace GALSAZA.Device.DC9310.Converter.Parser.ParserModules
 
       // An object built but reported invalid is discarded, and callers get default(T).
       if (success)
-        parseValue = (T)parseObject;
+        parseValue = parseObject;
       else
         parseValue = default(T);
 
