@@ -887,12 +887,12 @@ namespace GALSAZA.Device.DC9310.Meas
 
                     for (int j = 1; j <= Curves[0].Count; j++)
                     {
-                        x = ((CBCPCurveBaseDataXY1Y2)Curves[0]).X[j - 1];
-                        if (su && ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1 != null && ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1.Count >= j)
-                            y = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[j - 1];
+                        x = Curves[0].X[j - 1];
+                        if (su && Curves[0].Y1 != null && Curves[0].Y1.Count >= j)
+                            y = Curves[0].Y1[j - 1];
 
-                        if (Y2Active && ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2 != null && ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2.Count >= j)
-                            y2 = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2[j - 1];
+                        if (Y2Active && Curves[0].Y2 != null && Curves[0].Y2.Count >= j)
+                            y2 = Curves[0].Y2[j - 1];
 
                         index2 = j.ToString("0");
 

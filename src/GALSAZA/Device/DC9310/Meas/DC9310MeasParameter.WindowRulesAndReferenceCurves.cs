@@ -110,7 +110,7 @@ namespace GALSAZA.Device.DC9310.Meas
 					continue;
 				// Fewer than four samples counts as no usable curve; the window keeps its NaN
 				// results.
-				if (((CBCPCurveBaseDataXY1Y2)Curves[0]).X.Count < 4)
+				if (Curves[0].X.Count < 4)
 					continue;
 
 				var fx1 = float.MaxValue;
@@ -129,28 +129,28 @@ namespace GALSAZA.Device.DC9310.Meas
 				// All four limit checks are strict, so a point lying exactly on an FGRZ limit is
 				// never counted. Example: with Xmin 10 and Xmax 20, samples at X = 10 and X = 20
 				// are skipped and X = 15 is kept.
-				for (var n = 0; n < ((CBCPCurveBaseDataXY1Y2)Curves[0]).X.Count; n++)
+				for (var n = 0; n < Curves[0].X.Count; n++)
 				{
 					// The strict < on Y1 keeps the first sample of equal minima; a later sample
 					// with the same Y1 does not replace it. The maximum search below likewise
 					// keeps the first of equal maxima.
-					if (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n] < fy2 &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).X[n] > valXmin &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).X[n] < valXmax &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n] > valYmin &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n] < valYmax)
+					if (Curves[0].Y1[n] < fy2 &&
+						Curves[0].X[n] > valXmin &&
+						Curves[0].X[n] < valXmax &&
+						Curves[0].Y1[n] > valYmin &&
+						Curves[0].Y1[n] < valYmax)
 					{
-						fx1 = ((CBCPCurveBaseDataXY1Y2)Curves[0]).X[n];
-						fy2 = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n];
+						fx1 = Curves[0].X[n];
+						fy2 = Curves[0].Y1[n];
 					}
-					if (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n] > my2 &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).X[n] > valXmin &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).X[n] < valXmax &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n] > valYmin &&
-						((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n] < valYmax)
+					if (Curves[0].Y1[n] > my2 &&
+						Curves[0].X[n] > valXmin &&
+						Curves[0].X[n] < valXmax &&
+						Curves[0].Y1[n] > valYmin &&
+						Curves[0].Y1[n] < valYmax)
 					{
-						mx2 = ((CBCPCurveBaseDataXY1Y2)Curves[0]).X[n];
-						my2 = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[n];
+						mx2 = Curves[0].X[n];
+						my2 = Curves[0].Y1[n];
 					}
 				}
 				// The sentinels stay at float.MaxValue and float.MinValue only when no sample

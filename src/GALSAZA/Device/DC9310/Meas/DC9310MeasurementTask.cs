@@ -153,8 +153,8 @@ namespace GALSAZA.Device.DC9310.Meas
             // state with no parameters. This keeps the two channels consistent.
             if (CurrentResultProtocol.Result == EBCMMeasurementProtocolReadingState.Invalid || measparameter == null)
             {
-                ((IBCMMeasurementDeviceTask)Slave).CurrentResultProtocol = CBCMMeasuremenProtocol.CreateResult(CurrentResultProtocol.Result);
-                ((IBCMMeasurementDeviceTask)Slave).LastResultProtocol = CBCMMeasuremenProtocol.CreateResult(CurrentResultProtocol.Result);
+                Slave.CurrentResultProtocol = CBCMMeasuremenProtocol.CreateResult(CurrentResultProtocol.Result);
+                Slave.LastResultProtocol = CBCMMeasuremenProtocol.CreateResult(CurrentResultProtocol.Result);
             }
             else
             {
@@ -162,8 +162,8 @@ namespace GALSAZA.Device.DC9310.Meas
                 // why ReadProtocolTask skips UpdateMeasDoku for the master. The slave's IsActiv is
                 // copied first, because UpdateMeasDoku returns early when it is inactive.
                 UpdateMeasDoku(MeasDocu, measparameter);
-                ((IBCMMeasurementDeviceTask)Slave).MeasDocu.IsActiv = MeasDocu.IsActiv;
-                UpdateMeasDoku(((IBCMMeasurementDeviceTask)Slave).MeasDocu, measparameter);
+                Slave.MeasDocu.IsActiv = MeasDocu.IsActiv;
+                UpdateMeasDoku(Slave.MeasDocu, measparameter);
 
                 // Channel 1 and channel 2 each get their own parameter object derived from the
                 // same device record.
@@ -171,8 +171,8 @@ namespace GALSAZA.Device.DC9310.Meas
                 DC9310MeasParameter linkedSlaveParameter = _yChannelRelationTool.GetNewMeasParameterObjektToYRelation(measparameter, 2);
                 CurrentResultProtocol.Protocol = linkedParameter;
                 LastResultProtocol = (CBCMMeasuremenProtocol)CurrentResultProtocol.Clone();
-                ((IBCMMeasurementDeviceTask)Slave).CurrentResultProtocol = CBCMMeasuremenProtocol.CreateResult(CurrentResultProtocol.Result, linkedSlaveParameter);
-                ((IBCMMeasurementDeviceTask)Slave).LastResultProtocol = (CBCMMeasuremenProtocol)((IBCMMeasurementDeviceTask)Slave).CurrentResultProtocol.Clone();
+                Slave.CurrentResultProtocol = CBCMMeasuremenProtocol.CreateResult(CurrentResultProtocol.Result, linkedSlaveParameter);
+                Slave.LastResultProtocol = (CBCMMeasuremenProtocol)Slave.CurrentResultProtocol.Clone();
             }
 
             return true;

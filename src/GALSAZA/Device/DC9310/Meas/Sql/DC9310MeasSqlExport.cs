@@ -26,7 +26,7 @@ namespace GALSAZA.Device.DC9310.Meas.Sql {
         /// Initializes a new instance of the <see cref="DC9310MeasSqlExport" /> class.
         /// </summary>
         public DC9310MeasSqlExport() {
-            _appContext = (IBCFAppContext)GlobalFactory.CurrentAppContext;            
+            _appContext = GlobalFactory.CurrentAppContext;            
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace GALSAZA.Device.DC9310.Meas.Sql {
             // The service receives this instance as the calling service. The result-row table
             // comes first and the curve-point table second.
             IBCRSqlExport sqlExport = _appContext.GetService<IBCRSqlExport>();
-            return sqlExport.ExportDataToDatabase(evaluationResults, measData, (IBCFService)this);
+            return sqlExport.ExportDataToDatabase(evaluationResults, measData, this);
         }        
         
         /// <summary>
@@ -66,8 +66,8 @@ namespace GALSAZA.Device.DC9310.Meas.Sql {
 
                 // The first curve is read as an X/Y1/Y2 curve. Y1 goes into the "Y" column and Y2
                 // is not exported.
-                row["X"] = ((CBCPCurveBaseDataXY1Y2)params9310.Curves[0]).X[i];
-                row["Y"] = ((CBCPCurveBaseDataXY1Y2)params9310.Curves[0]).Y1[i];                
+                row["X"] = params9310.Curves[0].X[i];
+                row["Y"] = params9310.Curves[0].Y1[i];                
 
                 measDataTable.Rows.Add(row);
             }
