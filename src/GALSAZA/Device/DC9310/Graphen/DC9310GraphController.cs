@@ -372,7 +372,7 @@ using MeldaTra.Factory.Services;
 				//---------------------------------------------------------------------------------------
 				// Hüllkurvenobjekt einmal erstellen
 				//---------------------------------------------------------------------------------------
-				evalObjEnvelope = new CBCGEvalEnvelope((IBCGEvalEnvelopeMath)new DC9310ParameterCalculateEnvelopeCurves(), _graphEx);
+				evalObjEnvelope = new CBCGEvalEnvelope(new DC9310ParameterCalculateEnvelopeCurves(), _graphEx);
 
 				// Query Werten
 				evalObjEnvelope.YChanel = 1; // Grid nur beim ersten YChanel

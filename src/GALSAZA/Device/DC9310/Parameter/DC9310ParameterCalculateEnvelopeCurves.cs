@@ -153,7 +153,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             ReturnPoint = returnPoint;
             //particular settings (from dc93xprogram HuellKurveSet)
             KXWE = lstXRevValue;
-            HRAW = (int)lstXRevValue.Count;
+            HRAW = lstXRevValue.Count;
 
             KYTR = lstYTrendValues; 
             KYSU = lstYSumValues;               // vorerst nicht benuzt!
@@ -232,7 +232,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             // Xstart towards Xend.
             for (int i = ((4 * _Anzahl_huell_fenst) - 1); i > ((2 * _Anzahl_huell_fenst) - 1); i--)
             {
-                lstPF.Add(new PointF((float)_huell_krv_x[i], (float)_huell_krv_y[i]));
+                lstPF.Add(new PointF(_huell_krv_x[i], _huell_krv_y[i]));
 
             }
 
@@ -245,7 +245,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             // The first 2n points are the upper edge, already running from Xstart towards Xend.
             for (int i = 0; i < (2 * _Anzahl_huell_fenst); i++)
             {
-                lstPF.Add(new PointF((float)_huell_krv_x[i], (float)_huell_krv_y[i]));
+                lstPF.Add(new PointF(_huell_krv_x[i], _huell_krv_y[i]));
 
 
             }
@@ -259,7 +259,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             // The full trend outline is returned in reverse order.
             for (int i = ((4 * _Anzahl_trend_fenst) - 1); i >= 0; i--)
             {
-                lstPF.Add(new PointF((float)_trend_krv_x[i], (float)_trend_krv_min_y[i]));
+                lstPF.Add(new PointF(_trend_krv_x[i], _trend_krv_min_y[i]));
 
             }
             return lstPF;
@@ -270,7 +270,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             List<PointF> lstPF = new List<PointF>();
             for (int i = ((4 * _Anzahl_trend_fenst) - 1); i >= 0; i--)
             {
-                lstPF.Add(new PointF((float)_trend_krv_x[i], (float)_trend_krv_max_y[i]));
+                lstPF.Add(new PointF(_trend_krv_x[i], _trend_krv_max_y[i]));
             }
             return lstPF;
         }
@@ -298,7 +298,7 @@ namespace GALSAZA.Device.DC9310.Parameter
                 // In setup mode the limits come from the reference points and are snapped to the
                 // Kx grid.
                 xai = (int)(KXWE[1] / Kx);
-                xei = (int)(KXWE[((int)HRAW) - 1] / Kx);
+                xei = (int)(KXWE[HRAW - 1] / Kx);
                 HKGR_Xstart = (GALSAZA.Device.DC9310.Converter.DC9310FloatFormatter.FormatValueFlt(xai * Kx));
                 HKGR_Xend = (GALSAZA.Device.DC9310.Converter.DC9310FloatFormatter.FormatValueFlt(xei * Kx));
             }
@@ -320,13 +320,13 @@ namespace GALSAZA.Device.DC9310.Parameter
             i = 0;
             // i ends at the first point with x >= Xstart, and j at the first with x >= Xend, so m
             // counts the points in between.
-            while (((i < ((int)HRAW)) && (KXWE[i] < HKGR_Xstart)))
+            while (((i < HRAW) && (KXWE[i] < HKGR_Xstart)))
             {
                 i++;
             }
 
             j = i;
-            while (((j < ((int)HRAW)) && (KXWE[j] < HKGR_Xend)))
+            while (((j < HRAW) && (KXWE[j] < HKGR_Xend)))
             {
                 j++;
             }
@@ -427,7 +427,7 @@ namespace GALSAZA.Device.DC9310.Parameter
                 xa = HKGR_Xend;
             mi = KYWE[i] - KYMI[i];
             ma = KYWE[i] + KYMA[i];
-            while ((i < ((int)HRAW)) && (KXWE[i] < xa))
+            while ((i < HRAW) && (KXWE[i] < xa))
             {
                 if (mi > (mii = KYWE[i] - KYMI[i]))
                     mi = mii;
@@ -454,7 +454,7 @@ namespace GALSAZA.Device.DC9310.Parameter
                 xa = (GALSAZA.Device.DC9310.Converter.DC9310FloatFormatter.FormatValueFlt(xa));
                 if (xa > HKGR_Xend)
                     xa = HKGR_Xend;
-                while ((i < ((int)HRAW)) && (KXWE[i] < xa))
+                while ((i < HRAW) && (KXWE[i] < xa))
                 {
                     if (mi > (mii = KYWE[i] - KYMI[i]))
                         mi = mii;
@@ -483,7 +483,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             // The last window takes every remaining point up to and including Xend.
             mi = KYWE[i] - KYMI[i];
             ma = KYWE[i] + KYMA[i];
-            while ((i < ((int)HRAW)) && (KXWE[i] <= HKGR_Xend))
+            while ((i < HRAW) && (KXWE[i] <= HKGR_Xend))
             {
                 if (mi > (mii = KYWE[i] - KYMI[i]))
                     mi = mii;
@@ -743,7 +743,7 @@ namespace GALSAZA.Device.DC9310.Parameter
 
                 // Berechnung der Minitrendkurvenpunkte für x-Achsenabschnitte unterschiedlicher Länge
                 i = 0;
-                while (((i < ((int)HRAW)) && (KXWE[i] < HKGR_Xstart)))
+                while (((i < HRAW) && (KXWE[i] < HKGR_Xstart)))
                 {   
                     i++;
                 }
@@ -758,7 +758,7 @@ namespace GALSAZA.Device.DC9310.Parameter
                 mi = KYTR[i] - KYMI[i];
                 ma = KYTR[i] + KYMA[i];
 
-                while (((i < ((int)HRAW)) && (KXWE[i] < xa)))
+                while (((i < HRAW) && (KXWE[i] < xa)))
                 {                     
                    
                     if (mi > (mii = KYTR[i] - KYMI[i]))
@@ -791,7 +791,7 @@ namespace GALSAZA.Device.DC9310.Parameter
                         xa = HKGR_Xend;
                     }
 
-                    while (((i < ((int)HRAW)) && (KXWE[i] < xa)))
+                    while (((i < HRAW) && (KXWE[i] < xa)))
                     {
                         if (mi > (mii = (KYTR[i] - KYMI[i])))
                         {
@@ -822,7 +822,7 @@ namespace GALSAZA.Device.DC9310.Parameter
                 mi = KYTR[i] - KYMI[i];
                 ma = KYTR[i] + KYMA[i];
 
-                while (((i < ((int)HRAW)) && (KXWE[i] <= HKGR_Xend)))
+                while (((i < HRAW) && (KXWE[i] <= HKGR_Xend)))
                 {
                     if (mi > (mii = KYTR[i] - KYMI[i]))
                     {
@@ -889,7 +889,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             _Umkehrpunkt = new int[_anz_Kurven];
             _Letzter_messwert = new int[_anz_Kurven];
             
-            curveSection = isForward? (int)0: (int)1;
+            curveSection = isForward? 0: 1;
             ReturnPoint = returnPoint;
             // Unknown entry modes raise ArgumentOutOfRangeException before any buffer is
             // allocated.
@@ -927,7 +927,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             _lstCurvePoints = new List<List<PointF>>(relCurves.Count);
             for(int i=0; i<relCurves.Count; i++)
             {
-                List<PointF> lstPointsCurve = ((MeldaTra.Parameters.Contracts.IBCPCurveDataXY1Y2)relCurves[i].MeasCurve).GetPoints(isY2);
+                List<PointF> lstPointsCurve = relCurves[i].MeasCurve.GetPoints(isY2);
                 _lstCurvePoints.Add(lstPointsCurve);
             }
             // Curves are merged shortest first, so the first accepted curve, which seeds the
@@ -1339,7 +1339,7 @@ namespace GALSAZA.Device.DC9310.Parameter
                     j++;
                     // The reference length is taken from the section bounds, so a start above 0
                     // shortens it accordingly.
-                    _Lastindex_refwerte = (int)(ende - start);
+                    _Lastindex_refwerte = ende - start;
                 }
                 return TRUE;
             }

@@ -89,7 +89,7 @@ namespace GALSAZA.Device.DC9310.Parameter
             txtLen = pw.Length;
             if (txtLen == 0) return -1;
             for (i = 0; i <= 255; i++) UsedBuffer[i] = 0;
-            KeyVal = (CheckSum(pw) ^ (int) StringSum(pw)) & REPLACE_CIRC;
+            KeyVal = (CheckSum(pw) ^ StringSum(pw)) & REPLACE_CIRC;
 
             index = 0;
             for (i = 255; i >= 0; i--)
