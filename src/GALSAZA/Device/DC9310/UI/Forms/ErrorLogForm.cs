@@ -134,7 +134,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms
                     // device serial the log was read, and mark it as online data.
                     _logDataModel.Info_Date = System.DateTime.Now;
                     _logDataModel.Info_Ident = "erlg9310";
-                    _logDataModel.Info_Version_SW = (AppContext as IBCFServiceContext).Version;
+                    _logDataModel.Info_Version_SW = AppContext.Version;
                     _logDataModel.Info_Source = MeldaTra.Parameters.Enums.EBCPParameterSource.Online;
                     _logDataModel.Info_Source_Current = MeldaTra.Parameters.Enums.EBCPParameterSource.Online;
                     _logDataModel.Info_SerialDevice = _device.Serial;
@@ -223,7 +223,7 @@ namespace GALSAZA.Device.DC9310.UI.Forms
             if (!_devicePlugin.ZugriffDigiControlErlaubt(_device))
                 return;
 
-            if (!((IBCFService)_devicePlugin).AppContext.RightsDict.GetValue("RightSendParameter"))
+            if (!_devicePlugin.AppContext.RightsDict.GetValue("RightSendParameter"))
             {
                 MessageBox.Show(string.Format(DC9310Resources.NoRightsToExecuteFunctionMessage, "RightSendParameter", "\n\n"), DC9310Resources.NoRightsToExecuteFunctionTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
