@@ -463,7 +463,7 @@ namespace GALSAZA.Device.DC9307.Communication
             var readOk = false;
             var iProgNo = programNo;
 
-            var ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            var ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
             try
             {
@@ -568,7 +568,7 @@ namespace GALSAZA.Device.DC9307.Communication
                         {
                             // Kurvenwerte werden als Float-Array übernommen
                             var values = FloatConverter.ConvertDeviceStringToFloats(Protocol.Payload);
-                            readOk = ((CBCPDataObject)measParameter).SetValue(pinfo.PropertyInfo.Name, values.ToArray());
+                            readOk = measParameter.SetValue(pinfo.PropertyInfo.Name, values.ToArray());
                         }
                         else
                         {
@@ -610,7 +610,7 @@ namespace GALSAZA.Device.DC9307.Communication
             var shouldResd = false;
             var cOk = false;
             var readOk = false;
-            var ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            var ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
             try
             {
@@ -706,7 +706,7 @@ namespace GALSAZA.Device.DC9307.Communication
             var cOk = false;
             var readOk = false;
             var iCurrentIndex = 0;
-            var ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            var ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
             try
             {
@@ -800,7 +800,7 @@ namespace GALSAZA.Device.DC9307.Communication
             var cOk = false;
             var readOk = false;
             var cmd = string.Empty;
-            var ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            var ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
             if (programNo == -1)
             {
