@@ -3052,7 +3052,7 @@ namespace GALSAZA.Device.DC9307.Meas
                 bool chanel1_ = ChanelLimitation != EBCPMeasChanelLimitation.Y3Y4;
                 // Channel 2 needs a two-channel setup, a Y2 series at least as long as X, and a
                 // limitation other than Y1Y2. Only the first curve is ever listed.
-                bool chanel2_ = ((is1Channel_) && (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2 != null) && (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2.Count >= ((CBCPCurveBaseDataXY1Y2)Curves[0]).X.Count) && (ChanelLimitation != EBCPMeasChanelLimitation.Y1Y2));
+                bool chanel2_ = ((is1Channel_) && (Curves[0].Y2 != null) && (Curves[0].Y2.Count >= Curves[0].X.Count) && (ChanelLimitation != EBCPMeasChanelLimitation.Y1Y2));
 
                 if (chanel1_ && chanel2_) group_ = string.Format("{0} {1}, {2}, {3}", Resources.REP_MeasCurveChannel, "X", "Y1", "Y2");
                 else if (chanel1_) group_ = string.Format("{0} {1}, {2}", Resources.REP_MeasCurveChannel, "X", "Y1");
@@ -3062,15 +3062,15 @@ namespace GALSAZA.Device.DC9307.Meas
                 // hence the i - 1 indexing.
                 for (int i = 1; i <= Curves[0].Count; i++)
                 {
-                    x_ = ((CBCPCurveBaseDataXY1Y2)Curves[0]).X[i - 1];
+                    x_ = Curves[0].X[i - 1];
 
                     // If a Y series is shorter than the point index, the previous point's value
                     // stays in y_ or x2_. At the very start, that value is 0.
-                    if ((chanel1_) && (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1 != null) && (!(((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1.Count < i)))
-                        y_ = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[i - 1];
+                    if ((chanel1_) && (Curves[0].Y1 != null) && (!(Curves[0].Y1.Count < i)))
+                        y_ = Curves[0].Y1[i - 1];
                     // x2_ holds the Y2 value, not an X coordinate.
-                    if ((chanel2_) && (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2 != null) && (!(((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2.Count < i)))
-                        x2_ = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2[i - 1];
+                    if ((chanel2_) && (Curves[0].Y2 != null) && (!(Curves[0].Y2.Count < i)))
+                        x2_ = Curves[0].Y2[i - 1];
 
                     buid_ = i.ToString("0");
                     // Each point becomes a single-channel XY entry or a combined XY12 entry

@@ -367,7 +367,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
                 MeasParameter.ReadOutDuration = MeasdataDuration;
                 MeasParameter.Info_Ident = "9307";
-                MeasParameter.Info_Version_SW = ((IBCFServiceContext)AppContext).Version;
+                MeasParameter.Info_Version_SW = AppContext.Version;
                 // A clone goes to the history, so later changes to MeasParameter do not alter
                 // stored entries.
                 MeasParameterHistory.Add((DC9307MeasParameter)MeasParameter.Clone());

@@ -272,12 +272,12 @@ namespace GALSAZA.Device.DC9307.Meas
                             // NewValueAvailable.
                             if (!boolResult)
                             {
-                                if ((int)Protocol.ErrorCode != 0)
+                                if (Protocol.ErrorCode != 0)
                                 {
                                     FireErrorEvent(Protocol.ErrorCode);
                                     return EBCDMeasState.Error;
                                 }
-                                else if ((int)ErrorCode != 0)
+                                else if (ErrorCode != 0)
                                 {
                                     FireErrorEvent(ErrorCode);
 
@@ -316,11 +316,11 @@ namespace GALSAZA.Device.DC9307.Meas
                     boolResult = Protocol.SendCommand(command);
                     if (!boolResult)
                     {
-                        if ((int)Protocol.ErrorCode != 0)
+                        if (Protocol.ErrorCode != 0)
                         {
                             FireErrorEvent(Protocol.ErrorCode);
                         }
-                        if ((int)ErrorCode != 0)
+                        if (ErrorCode != 0)
                         {
                             FireErrorEvent(ErrorCode);
                         }
@@ -331,7 +331,7 @@ namespace GALSAZA.Device.DC9307.Meas
                     if (_ReadyModeOn)
                     {
                         resultReady = Protocol.SendCommand("REDY!");
-                        if ((int)Protocol.ErrorCode != 0)
+                        if (Protocol.ErrorCode != 0)
                         {
                             FireErrorEvent(Protocol.ErrorCode);
                         }
@@ -372,13 +372,13 @@ namespace GALSAZA.Device.DC9307.Meas
             if (_ReadyModeOn)
             {
                 Protocol.SendCommand("RDYM! 0");
-                if ((int)Protocol.ErrorCode != 0)
+                if (Protocol.ErrorCode != 0)
                 {
                     FireErrorEvent(Protocol.ErrorCode);
                 }
 
                 Protocol.SendCommand("PCLO! 0");
-                if ((int)Protocol.ErrorCode != 0)
+                if (Protocol.ErrorCode != 0)
                 {
                     FireErrorEvent(Protocol.ErrorCode);
                 }

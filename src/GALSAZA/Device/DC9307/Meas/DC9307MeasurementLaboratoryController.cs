@@ -70,7 +70,7 @@ namespace GALSAZA.Device.DC9307.Meas
                     result.Error = readWriteMeasParameter.LastComError;
                 }
             }
-            ((CBCFServiceBase)plugIn).Dispose();
+            plugIn.Dispose();
 
             return result;
         }

@@ -82,9 +82,9 @@ namespace GALSAZA.Device.DC9307.Meas.Reporting
       service.Dispose();
       foreach (var cbcrReportObject in cbcrReportObjectList)
         cbcrReportObject.Dispose();
-      cbcpReportOptions = (CBCPReportOptions)null;
+      cbcpReportOptions = null;
       cbcrReportObjectList.Clear();
-      cbcrReportObjectList = (List<CBCRReportObject>)null;
+      cbcrReportObjectList = null;
       return true;
     }
 
@@ -102,7 +102,7 @@ namespace GALSAZA.Device.DC9307.Meas.Reporting
         cbcrReportObject = new CBCRReportObject();
       DC9307MeasParameter protocol = sourceProtocol as DC9307MeasParameter;
       if (protocol == null)
-        return (CBCRReportObject)null;
+        return null;
       cbcrReportObject.HeaderTypString = Properties.Resources.REP_MeasurementProtocol;
       cbcrReportObject.HeaderUserString = this._appContext.ApplicationSettings.CurrentUsername;
       cbcrReportObject.HeaderCompanyString = this._appContext.ApplicationSettings.Company;
@@ -313,7 +313,7 @@ namespace GALSAZA.Device.DC9307.Meas.Reporting
         cbcrReportLine = cbcrReportSubCategory.Content.Add();                     //Erzeugung einer Eingabezeile im Drucker
         cbcrReportLine.Add($"{Properties.Resources.DataSource}:", Properties.Resources.DigiforceLogBuffer);
         cbcrReportLine = cbcrReportSubCategory.Content.Add();                     //Erzeugung einer Eingabezeile im Drucker
-        cbcrReportLine.Add($"{Properties.Resources.DatasetNo}:", $"{((int)(data.DADA_Channel))}");
+        cbcrReportLine.Add($"{Properties.Resources.DatasetNo}:", $"{data.DADA_Channel}");
         cbcrReportLine = cbcrReportSubCategory.Content.Add();                     //Erzeugung einer Eingabezeile im Drucker
         // The program counts as consistent only when the stored EIGE equals the change count
         // recorded with the logger dataset.
