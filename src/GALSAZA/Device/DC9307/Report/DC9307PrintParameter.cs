@@ -39,15 +39,15 @@ namespace GALSAZA.Device.DC9307.Report
                     return false;
             }
             // the report (one at a time) is claimed only when the print goes ahead
-            IBCRReportDeviceParameter device = ((CBCFServiceBase)dc9307Parameter).AppContext.GetService<IBCRReportDeviceParameter>();
+            IBCRReportDeviceParameter device = dc9307Parameter.AppContext.GetService<IBCRReportDeviceParameter>();
 
             CBCPReportOptions options = new CBCPReportOptions();
             options.IsDesign = designer;
 
             prnObj = new CBCRReportObject();
             prnObj.HeaderTypString = Resources.DeviceParameter;
-            prnObj.HeaderUserString = ((CBCFServiceBase)dc9307Parameter).AppContext.ApplicationSettings.CurrentUsername;
-            prnObj.HeaderCompanyString = ((CBCFServiceBase)dc9307Parameter).AppContext.ApplicationSettings.Company;
+            prnObj.HeaderUserString = dc9307Parameter.AppContext.ApplicationSettings.CurrentUsername;
+            prnObj.HeaderCompanyString = dc9307Parameter.AppContext.ApplicationSettings.Company;
 
             if (!designer)
             {
