@@ -54,7 +54,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
             ((CBD9307Device)_device).Is128Version = this.radDevice128.Checked;
             ((D9307Parameter)_parameter).BUID_Is128 = this.radDevice128.Checked;
             
-            ((D9307Parameter)_parameter).MaxPrograms = (this.radDevice128.Checked) ? (int)128 : (int)32;
+            ((D9307Parameter)_parameter).MaxPrograms = (this.radDevice128.Checked) ? 128 : 32;
 
             ((D9307Parameter)_parameter).Info_Ident = "para9307";
 

@@ -222,7 +222,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
         private void uctrl9307MeasureExploreMeasdata1_EvaluationObjectSelectedChangedEvent(object sender, EvaluationObjectHighlightedEventsArgs e)
         {
-            var args = e as EvaluationObjectHighlightedEventsArgs;
+            var args = e;
             _graphController?.SetEvaluationObjectActive(args.Element);
         }
 

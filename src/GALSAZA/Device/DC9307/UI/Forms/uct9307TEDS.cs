@@ -133,8 +133,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
                         // Limits are set before the value so the assignment is checked against the
                         // ±65535 range.
-                        this.tblTedsData.GetControl(titleValue).NumericMaxValue = (decimal)65535;
-                        this.tblTedsData.GetControl(titleValue).NumericMinValue = (decimal)-65535;
+                        this.tblTedsData.GetControl(titleValue).NumericMaxValue = 65535;
+                        this.tblTedsData.GetControl(titleValue).NumericMinValue = -65535;
 
                         // If the value cannot be taken, for example because it lies outside the
                         // limits, the field shows 0.
@@ -144,7 +144,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                         }
                         catch
                         {
-                            this.tblTedsData.GetControl(titleValue).NumericValue = (decimal)0;
+                            this.tblTedsData.GetControl(titleValue).NumericValue = 0;
                         }
 
                         if (!string.IsNullOrEmpty(tedsUnit))
@@ -171,7 +171,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                             }
 
                             this.tblTedsData.GetControl(titleValue).ComboBoxDataSource = cbDatenquelle;
-                            int wert = (int)_para.RawToUInt16(GetValue(pi.Name, 0));
+                            int wert = _para.RawToUInt16(GetValue(pi.Name, 0));
                             this.tblTedsData.GetControl(titleValue).comboBox.SelectedValue = wert;
 
                             // When the stored raw value matches no key, the first entry is
@@ -183,10 +183,10 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                         }
                         else
                         {
-                            this.tblTedsData.GetControl(titleValue).NumericValue = (int)_para.RawToUInt16(GetValue(pi.Name, 0));
+                            this.tblTedsData.GetControl(titleValue).NumericValue = _para.RawToUInt16(GetValue(pi.Name, 0));
                             this.tblTedsData.GetControl(titleValue).NumericDecimalPlaces = 0;
-                            this.tblTedsData.GetControl(titleValue).NumericMinValue = (decimal)0;
-                            this.tblTedsData.GetControl(titleValue).NumericMaxValue = (decimal)65535;
+                            this.tblTedsData.GetControl(titleValue).NumericMinValue = 0;
+                            this.tblTedsData.GetControl(titleValue).NumericMaxValue = 65535;
                         }
 
                     }

@@ -197,7 +197,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
             this.cmdCancel.Text = Properties.Resources.UI_UctrlParamQuit;
             this.labCurrentUsedProgram.Text = Properties.Resources.UI_UctrlParamUsedProgram + ":";
 
-            (ParentForm as Form).Text =   String.Format("{0}  -  {1}", Properties.Resources.ParameterizeDevice, Properties.Resources.UI_UctrlParamBasicSettings);
+            ParentForm.Text =   String.Format("{0}  -  {1}", Properties.Resources.ParameterizeDevice, Properties.Resources.UI_UctrlParamBasicSettings);
 
             ResumeLayout();
         }
@@ -621,7 +621,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
 				this.uctrl9307ParamProgramEvaluation1.uctrlProgramEvaluationMeasure.DeleteFileList();
 				this.uctrl9307ParamProgramEvaluation1.evaluationGraph.Visible = true;
 
-                (ParentForm as Form).Text = String.Format("{0}  -  {1}", Properties.Resources.ParameterizeDevice, Properties.Resources.UI_UctrlParamBasicSettings);
+                ParentForm.Text = String.Format("{0}  -  {1}", Properties.Resources.ParameterizeDevice, Properties.Resources.UI_UctrlParamBasicSettings);
 			}
 			else
 			{
@@ -638,7 +638,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
 
 		        EnableTeachIn();
 
-                (ParentForm as Form).Text = String.Format("{0}  -  {1} {2}", Properties.Resources.ParameterizeDevice, Properties.Resources.MeasProgram, _ActiveProgram);
+                ParentForm.Text = String.Format("{0}  -  {1} {2}", Properties.Resources.ParameterizeDevice, Properties.Resources.MeasProgram, _ActiveProgram);
 
 			}
 

@@ -96,7 +96,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.BasicSettings
 
 				for (int i = 0; i < TotalButtonCount; i++)
 				{
-					button = (uctrl9307ParamBasicSettingsProgramButton)lButtons[i];
+					button = lButtons[i];
 					if (value)
 					{
 						// Programs must hold at least TotalButtonCount entries, because every

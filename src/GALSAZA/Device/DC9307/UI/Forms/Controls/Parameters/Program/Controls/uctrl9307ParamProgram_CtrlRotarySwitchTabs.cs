@@ -37,7 +37,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
         /// state really changes.
         /// </summary>
         public override Boolean BindingActiv {
-            get { return (Boolean)base.BindingActiv; }
+            get { return base.BindingActiv; }
             set {
                 if (base.BindingActiv == value) return;
                 base.BindingActiv = value;

@@ -69,7 +69,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
 
             // For type 0 the single value is on X with a Y min/max range; for other types the
             // roles swap to Y value and X range.
-            if (((ListControl) cboSTYP).SelectedIndex == 0) {
+            if (cboSTYP.SelectedIndex == 0) {
                 labSGRZ_P1.Text = Resources.UI_UctrThresholdDataSgrzXValue;
                 labSGRZ_P2.Text = Resources.UI_UctrThresholdDataSgrzYmin;
                 labSGRZ_P3.Text = Resources.UI_UctrThresholdDataSgrzYmax;
