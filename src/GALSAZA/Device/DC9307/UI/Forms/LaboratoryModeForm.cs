@@ -222,8 +222,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms
 
         private void uctrl9307MeasureExploreMeasdata1_EvaluationObjectSelectedChangedEvent(object sender, EvaluationObjectHighlightedEventsArgs e)
         {
-            var args = e;
-            _graphController?.SetEvaluationObjectActive(args.Element);
+            _graphController?.SetEvaluationObjectActive(e.Element);
         }
 
         private void butHelp_Click(object sender, EventArgs e)
