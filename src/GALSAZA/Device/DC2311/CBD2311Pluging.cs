@@ -1170,7 +1170,7 @@ namespace GALSAZA.Device.DC2311
       {
         if (protocol.StartCommunication() == EBCCCommunicationErrors.None)
         {
-          ok = AppContext.GetService<DC2311ReadWriterBase>().WriteDataToDevice((CBD2311Device)device, protocol);
+          ok = AppContext.GetService<DC2311ReadWriterBase>().WriteDataToDevice(device, protocol);
         }
       }
       return ok;

@@ -69,7 +69,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 			ProgressInit(MaxProgress, DC2311.Properties.Resources.ReadingMeasurementConfiguration,
 				DC2311.Properties.Resources.ReadingMeasurementConfigurationText);
 			_readWriteTask = Task.Factory.StartNew(() => DoReadMeasParameterFromDevice(measParameter), CancelToken);
-			((System.Windows.Forms.Form)ProgressForm).ShowDialog();
+			ProgressForm.ShowDialog();
 			// Result is read only after the modal dialog closes. If the task is still running,
 			// this call blocks until it finishes.
 			return !ProgressForm.IsError && _readWriteTask.Result;
@@ -104,7 +104,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 			}
 			ProgressInit(MaxProgress, DC2311.Properties.Resources.ReadingMeasdata, DC2311.Properties.Resources.ReadingMeasdataText);
 			_readWriteTask = Task.Factory.StartNew(() => DoReadMeasResultsFromDevice(measParameter), CancelToken);
-			((System.Windows.Forms.Form)ProgressForm).ShowDialog();
+			ProgressForm.ShowDialog();
 			return !ProgressForm.IsError && _readWriteTask.Result;
 		}
 
@@ -127,7 +127,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 			MaxProgress = 999;
 			ProgressInit(MaxProgress, DC2311.Properties.Resources.ReadingMeasdataLoggerDownload, DC2311.Properties.Resources.ReadingMeasurementConfigurationText);
 			_readWriteTask = Task.Factory.StartNew(() => ReadMeasLoggerFromDevice(protocol, CancelToken, listMeasLoggerParams, measDataAcquisitionDepth, device), CancelToken);
-			((System.Windows.Forms.Form)ProgressForm).ShowDialog();
+			ProgressForm.ShowDialog();
 			// Error is checked before cancellation, so a failure that happens during a cancel is
 			// reported as a communication error.
 			if (ProgressForm.IsError)
@@ -345,7 +345,7 @@ namespace GALSAZA.Device.DC2311.Communication {
 			_readWriteTask = Task.Factory.StartNew(() => ReadMeasurmentParametersAndResultsFromDevice(protocol, CancelToken, measParameter
 				, programNo, measDataAcquisitionDepth, device), CancelToken);
 
-			((System.Windows.Forms.Form)ProgressForm).ShowDialog();
+			ProgressForm.ShowDialog();
 
 			if (ProgressForm.IsError) {
 				return EBCDMeasState.ErrorCommunication;

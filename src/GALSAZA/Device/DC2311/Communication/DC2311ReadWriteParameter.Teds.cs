@@ -151,7 +151,7 @@ namespace GALSAZA.Device.DC2311.Communication
                 _readWriteTask.Start();
             }
 
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             // "ABGL! 0" is sent after the dialog closes in every case, so the mode switched on by
             // "ABGL! 1" in the task is switched off again.
@@ -196,7 +196,7 @@ namespace GALSAZA.Device.DC2311.Communication
                 _readWriteTask.Start();
             }
 
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             Protocol.SendCommand("ABGL! 0");
             if (ErrorCounter == 0)

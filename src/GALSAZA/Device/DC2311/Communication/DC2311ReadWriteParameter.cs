@@ -123,7 +123,7 @@ namespace GALSAZA.Device.DC2311.Communication
                     _readWriteTask.Start();
                 }
             }
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             // The dialog can close before the task finishes, so the task is awaited before its
             // status is checked.
@@ -224,7 +224,7 @@ namespace GALSAZA.Device.DC2311.Communication
 
             if (!isFromSps)
             {
-                ((Form)ProgressForm).ShowDialog();
+                ProgressForm.ShowDialog();
             }
             // the dialog closes at the task's last step: the task's end is awaited after it too
             if (isDeviceOk && !_readWriteTask.IsCompleted)

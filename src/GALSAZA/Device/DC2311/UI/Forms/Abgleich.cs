@@ -2583,7 +2583,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                 // returns false.
                 if (stopwatch.ElapsedMilliseconds > 0x3a98L)
                 {
-                    DialogResult result = MessageBox.Show($"Timeout occurred ({stopwatch.ElapsedMilliseconds / ((long) 0x3e8)} seconds) while waiting until Measurment command '{command}' is finished!{"\r\rWould you like to continue to wait?"}", "Timeout occurred", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                    DialogResult result = MessageBox.Show($"Timeout occurred ({stopwatch.ElapsedMilliseconds / 0x3e8} seconds) while waiting until Measurment command '{command}' is finished!{"\r\rWould you like to continue to wait?"}", "Timeout occurred", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     if (result != DialogResult.Yes)
                     {
                         return false;

@@ -886,7 +886,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                 // up skips the entry after it.
                 for (int i = 0; i < list.Count; i++)
                 {
-                    if ((list[i] as CBCNamedSerialPort).PortName == this._device.CommunicationSettings.Name)
+                    if (list[i].PortName == this._device.CommunicationSettings.Name)
                     {
                         list.RemoveAt(i);
                     }
@@ -896,7 +896,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                 {
                     for (int i = 0; i < list.Count; i++)
                     {
-                        if ((list[i] as CBCNamedSerialPort).PortName == this.settings.ToleranceDigistant4463ComPort)
+                        if (list[i].PortName == this.settings.ToleranceDigistant4463ComPort)
                         {
                             found = i;
                         }
@@ -934,7 +934,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
 
                 for (int i = 0; i < list.Count; i++)
                 {
-                    if ((list[i] as CBCNamedSerialPort).PortName == this._device.CommunicationSettings.Name)
+                    if (list[i].PortName == this._device.CommunicationSettings.Name)
                     {
                         list.RemoveAt(i);
                     }
@@ -944,7 +944,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
                 {
                     for (int i = 0; i < list.Count; i++)
                     {
-                        if ((list[i] as CBCNamedSerialPort).PortName == this.settings.ToleranceKeithley6500IVIPort)
+                        if (list[i].PortName == this.settings.ToleranceKeithley6500IVIPort)
                         {
                             found = i;
                         }
