@@ -421,7 +421,7 @@ namespace GALSAZA.Device.DC2511
                         // The device may be null, as IdentDevice passes it before any device is
                         // known.
                         DC2511ProtocolRs prot = new DC2511ProtocolRs(AppContext.GetService<IBCCPortRs232>(), config, device);
-                        ((CBCFServiceBase)prot).Initialize(AppContext);
+                        prot.Initialize(AppContext);
                         return prot;
                     }
                 case EBCCCommunicationInterfaceTypes.Ethernet:
@@ -432,7 +432,7 @@ namespace GALSAZA.Device.DC2511
                             throw new NullReferenceException("CBCCSettingsUdp");
                         }
                         D2511ProtocolUDP prot = new D2511ProtocolUDP(AppContext.GetService<IBCCPortUdp>(), config, device);
-                        ((CBCFServiceBase)prot).Initialize(AppContext);
+                        prot.Initialize(AppContext);
                         return prot;
                     }
                 default:
@@ -1138,10 +1138,10 @@ namespace GALSAZA.Device.DC2511
             DC2511MeasParameter par = AppContext.GetService<DC2511MeasParameter>();
             par.MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Base;
             DC2511MeasureLaboratory dc2513Master = new DC2511MeasureLaboratory();
-            ((CBCFServiceBase)dc2513Master).Initialize(AppContext);
+            dc2513Master.Initialize(AppContext);
             dc2513Master.Device = device;
             dc2513Master.ReadOutBaseMeasdata(par);
-            ((CBCFServiceBase)dc2513Master).Dispose();
+            dc2513Master.Dispose();
             return par;
         }
         /// <summary>
@@ -1153,15 +1153,15 @@ namespace GALSAZA.Device.DC2511
             if (!ySeparately)
             {
                 DC2511MeasurementTask task = AppContext.GetService<DC2511MeasurementTask>();
-                task.MeasDocu = (IBCPMeasDoku)device.MeasDoku;
+                task.MeasDocu = device.MeasDoku;
                 return task;
             }
 
             DC2511MeasurementTaskY1Master y1 = AppContext.GetService<DC2511MeasurementTaskY1Master>();
-            y1.MeasDocu = (IBCPMeasDoku)device.MeasDoku;
+            y1.MeasDocu = device.MeasDoku;
 
             DC2511MeasurementTaskY2Slave y2 = AppContext.GetService<DC2511MeasurementTaskY2Slave>();
-            y2.MeasDocu = (IBCPMeasDoku)device.MeasDokuY2;
+            y2.MeasDocu = device.MeasDokuY2;
 
             // Both links must be set before the master is used, because each task reaches the
             // other through them.

@@ -83,7 +83,7 @@ namespace GALSAZA.Device.DC2511.Communication
 
       // The read loop's finally calls EndProgress whether it succeeds, fails or is cancelled.
       _readWriteTask = Task.Factory.StartNew(() => DoReadMeasParameterFromDevice(measParameter), CancelToken);
-      ((Form)ProgressForm).ShowDialog();
+      ProgressForm.ShowDialog();
 
       // ShowDialog blocks until the dialog closes, so the task has finished or been cancelled
       // before its Result is read. Both an error shown in the dialog and a false result from the
@@ -118,7 +118,7 @@ namespace GALSAZA.Device.DC2511.Communication
       ProgressInit(MaxProgress, Properties.Resources.ReadingMeasdata, Properties.Resources.ReadingMeasdataText);
 
       _readWriteTask = Task.Factory.StartNew(() => DoReadMeasResultsFromDevice(measParameter), CancelToken);
-      ((Form)ProgressForm).ShowDialog();
+      ProgressForm.ShowDialog();
 
       return ProgressForm.IsError == false && _readWriteTask.Result;
     }
@@ -133,7 +133,7 @@ namespace GALSAZA.Device.DC2511.Communication
       ProgressInit(MaxProgress, Properties.Resources.ReadingMeasurementConfiguration, Properties.Resources.ReadingMeasurementConfigurationText);
 
       _readWriteTask = Task.Factory.StartNew(() => ReadMeasurmentParametersAndResultsFromDevice(protocol, CancelToken, measParameter, programNo, measDataAcquisitionDepth, device), CancelToken);
-      ((Form)ProgressForm).ShowDialog();
+      ProgressForm.ShowDialog();
 
       // An error is checked before cancellation, so a failed read reports an error even if it was
       // also cancelled.
@@ -256,7 +256,7 @@ namespace GALSAZA.Device.DC2511.Communication
       // The date comes from WERT_10 when present, otherwise from the local clock. Every curve then
       // gets that same date, so curves and info stay consistent.
       measParameter.Info_Ident = "2511";
-      measParameter.Info_Version_SW = ((IBCFServiceContext)AppContext).Version;
+      measParameter.Info_Version_SW = AppContext.Version;
       measParameter.Info_Source_Current = source;
       if (measParameter.WERT_10 != null)
       {
@@ -283,7 +283,7 @@ namespace GALSAZA.Device.DC2511.Communication
       ABCRPropertyAttributeCommunication attr;
       string commandResult;
       bool evaluatResult = false;
-      IBCRRulesEngine rulesEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+      IBCRRulesEngine rulesEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
       try
       {
@@ -359,7 +359,7 @@ namespace GALSAZA.Device.DC2511.Communication
       ABCRPropertyAttributeCommunication attr;
       string commandResult;
       bool evaluatResult = false;
-      IBCRRulesEngine rulesEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+      IBCRRulesEngine rulesEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
       try
       {
@@ -423,7 +423,7 @@ namespace GALSAZA.Device.DC2511.Communication
       ABCRPropertyAttributeCommunication attr;
       string commandResult;
       bool evaluatResult = false;
-      var rulesEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+      var rulesEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
       // Unlike the other loops, a send or parse error here is reported but does not stop the loop.
       // The remaining channels are still read.
       foreach (var propEx in lstPropertysToResdFormDevice)
@@ -474,7 +474,7 @@ namespace GALSAZA.Device.DC2511.Communication
       string commandResult;
       bool evaluatResult = false;
       int prgNo = programNo;
-      var rulesEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+      var rulesEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
       try
       {

@@ -120,7 +120,7 @@ namespace GALSAZA.Device.DC2511.Communication
                     _readWriteTask.Start();
                 }
             }
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             // The dialog can close before the task finishes, so the task is awaited before its
             // status is checked.
@@ -223,7 +223,7 @@ namespace GALSAZA.Device.DC2511.Communication
 
             if (!isFromSps)
             {
-                ((Form)ProgressForm).ShowDialog();
+                ProgressForm.ShowDialog();
             }
             if (isDeviceOk && !_readWriteTask.IsCompleted)
             {
@@ -284,7 +284,7 @@ namespace GALSAZA.Device.DC2511.Communication
             {
                 _readWriteTask.Start();
             }
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             if (_readWriteTask.Status == System.Threading.Tasks.TaskStatus.Running)
             {
@@ -341,7 +341,7 @@ namespace GALSAZA.Device.DC2511.Communication
             {
                 _readWriteTask.Start();
             }
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             if (_readWriteTask.Status == System.Threading.Tasks.TaskStatus.Running)
             {
@@ -398,7 +398,7 @@ namespace GALSAZA.Device.DC2511.Communication
             {
                 _readWriteTask.Start();
             }
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             if (_readWriteTask.Status == System.Threading.Tasks.TaskStatus.Running)
             {
@@ -456,7 +456,7 @@ namespace GALSAZA.Device.DC2511.Communication
             {
                 _readWriteTask.Start();
             }
-            ((Form)ProgressForm).ShowDialog();
+            ProgressForm.ShowDialog();
 
             if (_readWriteTask.Status == System.Threading.Tasks.TaskStatus.Running)
             {
