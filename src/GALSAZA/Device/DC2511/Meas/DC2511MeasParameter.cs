@@ -59,7 +59,7 @@ namespace GALSAZA.Device.DC2511.Meas
 
          if (base.Curves != null)
             foreach (var item in base.Curves)
-               (item as CBCPCurveBaseDataXY1Y2).Dispose();
+               item.Dispose();
 
          base.Dispose(disposing);
       }

@@ -118,7 +118,7 @@ namespace GALSAZA.Device.DC2511.Meas
         {
             DC2511MeasParameter paraToSave = new DC2511MeasParameter();
             // index must be within MeasParameterHistory. A clone of that entry is saved.
-            paraToSave = (DC2511MeasParameter)((DC2511MeasParameter)MeasParameterHistory[index]).Clone();
+            paraToSave = (DC2511MeasParameter)MeasParameterHistory[index].Clone();
             return AppContext.GetService<IBCPPersistenceProvider>().Save(filename, paraToSave);
         }
 
@@ -205,7 +205,7 @@ namespace GALSAZA.Device.DC2511.Meas
             // Dauer Datenaustausch tragen wir in den Abschlüsse ein.
             MeasParameter.ReadOutDuration = MeasdataDuration;
             MeasParameter.Info_Ident = "2511";
-            MeasParameter.Info_Version_SW = ((IBCFServiceContext)AppContext).Version;
+            MeasParameter.Info_Version_SW = AppContext.Version;
             // A clone is stored before listeners are notified, so handlers see the new entry in
             // the history.
             MeasParameterHistory.Add((DC2511MeasParameter)MeasParameter.Clone());

@@ -62,7 +62,7 @@ namespace GALSAZA.Device.DC2511.Meas
         {
             // A null file name is handed on to the persistence provider; what it loads in that
             // case is decided there.
-            LoadParameter((string)null);            
+            LoadParameter(null);            
         }
 
         /// <summary>

@@ -30,11 +30,11 @@ namespace GALSAZA.Device.DC2511.Meas
             DC2511MeasParameter par = AppContext.GetService<DC2511MeasParameter>();
             par.MeasDataAcquisitionDepth = BCRMeasDataAcquisitionDepth.Base;
             DC2511MeasureLaboratory laboratory = new DC2511MeasureLaboratory();
-            ((CBCFServiceBase)laboratory).Initialize(AppContext);
+            laboratory.Initialize(AppContext);
             laboratory.Device = device;
             result.State = laboratory.ReadOutBaseMeasdata(par);
             result.Error = laboratory.Protocol.ErrorCode;
-            ((CBCFServiceBase)laboratory).Dispose();
+            laboratory.Dispose();
 
             if (result.State == EBCDMeasState.ErrorAbort)
             {

@@ -213,7 +213,7 @@ namespace GALSAZA.Device.DC2511.Meas
             DC2511MeasParameter measParameter = AppContext.GetService<DC2511MeasParameter>();
 
             // The Ok and Nok results can use different curve acquisition depths.
-            measParameter.MeasDataAcquisitionDepth = ((EBCPMeasResult)result.Total == EBCPMeasResult.Ok) ? Device.MeasDataDepthOk : Device.MeasDataDepthNok;
+            measParameter.MeasDataAcquisitionDepth = (result.Total == EBCPMeasResult.Ok) ? Device.MeasDataDepthOk : Device.MeasDataDepthNok;
 
             DC2511ReadWriteMeasParameter readWrite = AppContext.GetService<DC2511ReadWriteMeasParameter>();
             bool success = false;
