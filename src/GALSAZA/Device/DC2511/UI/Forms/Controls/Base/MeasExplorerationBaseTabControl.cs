@@ -79,12 +79,12 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Base
 
 		protected void AddAsNewTabPage(Int32 iNo, String strTitle, MeasExplorerationValueBaseControlVirtual uct)
 		{
-			AddAsNewTabPage(iNo, strTitle, uct, -1, (Int32)8);
+			AddAsNewTabPage(iNo, strTitle, uct, -1, 8);
 		}
 
         protected void AddAsNewTabPage(Int32 iNo, String strTitle, MeasExplorerationValueBaseControl uct)
         {
-            AddAsNewTabPage(iNo, strTitle, uct, -1, (Int32)8);
+            AddAsNewTabPage(iNo, strTitle, uct, -1, 8);
         }
 
 		/// <summary>

@@ -148,7 +148,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure
                     };
                     // Image index 1 is the green icon when the channel result is true, 0 the red
                     // one; 8 keeps the list at 8x8 so it is not rebuilt.
-                    AddAsNewTabPage(iNo, strTitle, uct, model.GetValue<bool>(String.Format("MeasResultChannel0{0}", i)) ? 1 : 0, (Int32)8);
+                    AddAsNewTabPage(iNo, strTitle, uct, model.GetValue<bool>(String.Format("MeasResultChannel0{0}", i)) ? 1 : 0, 8);
                 }
             }
             #endregion

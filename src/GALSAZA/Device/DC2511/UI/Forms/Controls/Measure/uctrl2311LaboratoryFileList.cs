@@ -235,7 +235,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
             lblTimeDuration.Text = $"{(_laboratoryMode.MeasParameter.ReadOutDuration / 1000f).ToString("0.000")} s";
             if (chkAutosave.Checked) {
                 // A null name makes SaveParameter choose the file itself.
-                _laboratoryMode.SaveParameter((string)null);
+                _laboratoryMode.SaveParameter(null);
             }
             SetControls();
             SetFocus();
@@ -452,7 +452,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Measure {
                     if (!AppContext.UserSettings.ExportAutoNamedSaveFiles) {
                         // Without auto-naming the user picks the name. The generated name only
                         // sets the starting folder and file.
-                        filename = ((GALSAZA.Persistence.File.CBPFilePersistenceProvider)((MeldaTra.Factory.Services.CBCFServiceBase)_laboratoryMode).AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>()).SelectMeasParameterDialog("meas2311", true, System.IO.Path.GetDirectoryName(filename), System.IO.Path.GetFileName(filename));
+                        filename = ((GALSAZA.Persistence.File.CBPFilePersistenceProvider)_laboratoryMode.AppContext.GetService<MeldaTra.Persistence.Contracts.IBCPPersistenceProvider>()).SelectMeasParameterDialog("meas2311", true, System.IO.Path.GetDirectoryName(filename), System.IO.Path.GetFileName(filename));
                     }
                     // A null name means the dialog was cancelled. Saving stops there, and entries
                     // already saved keep their new paths.

@@ -153,14 +153,14 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Propertys
           DataMember = "MeasDoku"
         };
         paramDataCtrl = this.dataListMeasurement.AddControl(Resources.NthDataRecordingOk);
-        (paramDataCtrl.numUpDown as NumericUpDown).ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
+        paramDataCtrl.numUpDown.ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
         paramDataCtrl.NumericMinValue = decimal.Zero;
         // long.MaxValue converts to decimal without loss, so the upper bound is
         // 9223372036854775807.
         paramDataCtrl.NumericMaxValue = long.MaxValue;
         bindingDictonary.Add(parent, "MeasDataLoggingOkSet", "NumericValue", documentationBidingSource, paramDataCtrl);
         paramDataCtrl = this.dataListMeasurement.AddControl(Resources.NthDataRecordingNok);
-        (paramDataCtrl.numUpDown as NumericUpDown).ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
+        paramDataCtrl.numUpDown.ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
         paramDataCtrl.NumericMinValue = decimal.Zero;
         paramDataCtrl.NumericMaxValue = long.MaxValue;
         bindingDictonary.Add(parent, "MeasDataLoggingNokSet", "NumericValue", documentationBidingSource, paramDataCtrl);
@@ -265,14 +265,14 @@ namespace GALSAZA.Device.DC2511.UI.Forms.Controls.Propertys
         paramDataCtrl.comboBox.SelectedIndexChanged += new System.EventHandler(this.CtrlValChangedHandler);
         bindingDictonary.Add(parent, "SerialMode", "ComboBoxValue", documentationBidingSource, paramDataCtrl);
         paramDataCtrl = this.dataListMeasurementDocu.AddControl(Resources.CounterState);
-        (paramDataCtrl.numUpDown as NumericUpDown).ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
+        paramDataCtrl.numUpDown.ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
         // The counter state accepts -1 up to uint.MaxValue, which is 4294967295. Unlike the other
         // numeric fields, the lower bound is not zero.
         paramDataCtrl.NumericMinValue = -1;
         paramDataCtrl.NumericMaxValue = uint.MaxValue;
         bindingDictonary.Add(parent, "SerialValue", "NumericValue", documentationBidingSource, paramDataCtrl);
         paramDataCtrl = this.dataListMeasurementDocu.AddControl(Resources.DigitFormat);
-        (paramDataCtrl.numUpDown as NumericUpDown).ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
+        paramDataCtrl.numUpDown.ValueChanged += new System.EventHandler(this.CtrlValChangedHandler);
         paramDataCtrl.NumericMinValue = decimal.Zero;
         // Digit format is limited to 0 through 10.
         paramDataCtrl.NumericMaxValue = 10;
