@@ -296,12 +296,12 @@ namespace GALSAZA.Device.DC9306.Meas
                 // title. The data arrays are read at i - 1.
                 for (int i = 1; i <= Curves[0].Count; i++)
                 {
-                    lastX = ((CBCPCurveBaseDataXY1Y2)Curves[0]).X[i - 1];
+                    lastX = Curves[0].X[i - 1];
                     // When Y1 is missing or shorter than X, the Y value is not updated. The row
                     // then repeats the Y from the previous row, which for the first point is the
                     // last value read before the curve section.
-                    if (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1 != null && ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1.Count >= i)
-                        lastY = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[i - 1];
+                    if (Curves[0].Y1 != null && Curves[0].Y1.Count >= i)
+                        lastY = Curves[0].Y1[i - 1];
 
                     // The point title is the plain 1-based index, so point 12 is titled "12".
                     _curveNumber = i.ToString("0");
