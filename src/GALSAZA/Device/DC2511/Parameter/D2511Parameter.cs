@@ -366,7 +366,7 @@ namespace GALSAZA.Device.DC2511.Parameter
         private Boolean CheckComRuleWrite(String key, Int32 iFwVersion)
         {
             var info = GlobalFactory.CurrentAppContext.GetService<IBCRReflectionProvider>();
-            IBCRRulesEngine ruleEngine = ((IBCFService)info).AppContext.GetService<IBCRRulesEngine>();
+            IBCRRulesEngine ruleEngine = info.AppContext.GetService<IBCRRulesEngine>();
             var infoP = info.GetCommunicationPropertysForWrite(this, iFwVersion).Where(p => p.AttributSerialize.Key == key).ToList();
 
             if (infoP == null || infoP.Count == 0)
