@@ -325,9 +325,8 @@ namespace GALSAZA.Device.DC2311.Parameter
         private bool CheckComRuleWrite(string key, int iFwVersion)
         {
             IBCRReflectionProvider reflection = GlobalFactory.CurrentAppContext.GetService<IBCRReflectionProvider>();
-            // The rules engine is taken from the reflection provider's own app context, so the
-            // provider must also implement IBCFService or this cast throws InvalidCastException.
-            IBCRRulesEngine reflectionRuleEngine = ((IBCFService)reflection).AppContext.GetService<IBCRRulesEngine>();
+            // The rules engine is taken from the reflection provider's own app context.
+            IBCRRulesEngine reflectionRuleEngine = reflection.AppContext.GetService<IBCRRulesEngine>();
             // Collect all Writeable Properties
             List<IBCRPropertyInfoEx> allProps = reflection.GetCommunicationPropertysForWrite(this, iFwVersion).Where(p => p.AttributSerialize.Key == key).ToList();
 

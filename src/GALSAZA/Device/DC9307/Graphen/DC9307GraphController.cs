@@ -528,12 +528,10 @@ namespace GALSAZA.Device.DC9307.Graphen
                         _graphEx.ResetGraph();
 
                     _lstEvalObjects.Clear();
-                    // The zoom settings are disposed through the CBCFServiceBase cast, so every
-                    // ZoomMain or ZoomSecundary object has to derive from it.
                     if (_contextModeSettings != null && _contextModeSettings.ZoomMain != null)
-                        ((CBCFServiceBase)_contextModeSettings.ZoomMain).Dispose();
+                        _contextModeSettings.ZoomMain.Dispose();
                     if (_contextModeSettings != null && _contextModeSettings.ZoomSecundary != null)
-                        ((CBCFServiceBase)_contextModeSettings.ZoomSecundary).Dispose();
+                        _contextModeSettings.ZoomSecundary.Dispose();
                     _resMan = null;
 
                 }

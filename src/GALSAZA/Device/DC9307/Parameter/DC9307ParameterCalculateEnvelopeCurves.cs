@@ -855,9 +855,7 @@ private void berechne_huell_anzeige_rueck_oben()
 
             for (var i = 0; i < relCurves.Count; i++)
             {
-                // A cast that throws InvalidCastException if MeasCurve does not implement
-                // IBCPCurveDataXY1Y2.
-                var pc = ((MeldaTra.Parameters.Contracts.IBCPCurveDataXY1Y2)relCurves[i].MeasCurve).GetPoints(isY2);
+                var pc = relCurves[i].MeasCurve.GetPoints(isY2);
                 _lstCurvePoints.Add(pc);
             }
 

@@ -68,14 +68,14 @@ namespace GALSAZA.Device.DC2511.Meas.Sql
             table.Columns.Add("X", typeof(float));
             table.Columns.Add("Y", typeof(float));
 
-            // The first curve's Count bounds both the X and Y1 reads, and a first curve of another
-            // type makes the cast throw. An empty curve gives a table with columns but no rows,
+            // The first curve's Count bounds both the X and Y1 reads.
+            // An empty curve gives a table with columns but no rows,
             // and a curve of 3 points gives 3 rows.
             for(int i = 0; i < mParameter.Curves[0].Count; i++)
             {
                 DataRow row = table.NewRow();                
-                row["X"] = ((CBCPCurveBaseDataXY1Y2)mParameter.Curves[0]).X[i];
-                row["Y"] = ((CBCPCurveBaseDataXY1Y2)mParameter.Curves[0]).Y1[i];
+                row["X"] = mParameter.Curves[0].X[i];
+                row["Y"] = mParameter.Curves[0].Y1[i];
                 table.Rows.Add(row);
             }
 

@@ -73,19 +73,17 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
             bindingDictonary.Add(this.uctrlRotarySwitchData1, "EinheitX", "Text", DataSourceUpdateMode.Never, new Control[] { this.uctrlRotarySwitchData1.labDGRZ_XmaxUnit });
 
             // Each picklist gets its own array copied from the shared list, so the two tabs never
-            // share one items array and a selection in one tab cannot move the other. The cast
-            // assumes the factory hands back a List of BCUIComboBoxItem<int>; any other list type
-            // throws InvalidCastException here.
-            this.uctrlRotarySwitchData1.cboDDUR.SetDataSource(((System.Collections.Generic.List<BCUIComboBoxItem<int>>)cboDdurDataList).ToArray());
+            // share one items array and a selection in one tab cannot move the other.
+            this.uctrlRotarySwitchData1.cboDDUR.SetDataSource(cboDdurDataList.ToArray());
             // The item source is set before the SelectedValue binding is added, so the bound value
             // has items to match against. Reversing the two steps can leave the box with nothing
             // selected.
             bindingDictonary.Add(this.uctrlRotarySwitchData1, "DDUR_1", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData1.cboDDUR });
 
-            this.uctrlRotarySwitchData1.cboDKAB.SetDataSource(((System.Collections.Generic.List<BCUIComboBoxItem<int>>)cboDkabDataList).ToArray());
+            this.uctrlRotarySwitchData1.cboDKAB.SetDataSource(cboDkabDataList.ToArray());
             bindingDictonary.Add(this.uctrlRotarySwitchData1, "DKAB_1", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData1.cboDKAB });
 
-            this.uctrlRotarySwitchData1.cboDKAN.SetDataSource(((System.Collections.Generic.List<BCUIComboBoxItem<int>>)cboDkanDataList).ToArray());
+            this.uctrlRotarySwitchData1.cboDKAN.SetDataSource(cboDkanDataList.ToArray());
             bindingDictonary.Add(this.uctrlRotarySwitchData1, "DKAN_1", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData1.cboDKAN });
 
             bindingDictonary.Add(this.uctrlRotarySwitchData1, "DAGI_1", "Value", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData1.numDAGI });
@@ -133,13 +131,13 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
 
             // The same shared list is copied again, so the window 2 box is filled from the same
             // choices as window 1 but owns a separate array.
-            this.uctrlRotarySwitchData2.cboDDUR.SetDataSource(((System.Collections.Generic.List<BCUIComboBoxItem<int>>)cboDdurDataList).ToArray());
+            this.uctrlRotarySwitchData2.cboDDUR.SetDataSource(cboDdurDataList.ToArray());
             bindingDictonary.Add(this.uctrlRotarySwitchData2, "DDUR_2", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData2.cboDDUR });
 
-            this.uctrlRotarySwitchData2.cboDKAB.SetDataSource(((System.Collections.Generic.List<BCUIComboBoxItem<int>>)cboDkabDataList).ToArray());
+            this.uctrlRotarySwitchData2.cboDKAB.SetDataSource(cboDkabDataList.ToArray());
             bindingDictonary.Add(this.uctrlRotarySwitchData2, "DKAB_2", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData2.cboDKAB });
 
-            this.uctrlRotarySwitchData2.cboDKAN.SetDataSource(((System.Collections.Generic.List<BCUIComboBoxItem<int>>)cboDkanDataList).ToArray());
+            this.uctrlRotarySwitchData2.cboDKAN.SetDataSource(cboDkanDataList.ToArray());
             bindingDictonary.Add(this.uctrlRotarySwitchData2, "DKAN_2", "SelectedValue", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData2.cboDKAN });
 
             bindingDictonary.Add(this.uctrlRotarySwitchData2, "DAGI_2", "Value", DataSourceUpdateMode.OnPropertyChanged, new Control[] { this.uctrlRotarySwitchData2.numDAGI });

@@ -57,11 +57,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
                     return;
                 }
                 // The base state is set first, and the tab control then gets the same value so its
-                // selection handling follows the binding state. The cast only succeeds while
-                // tabEvaluationWindow's type derives from
-                // TabControlWithDataBindingStateOnSelectionChanged.
+                // selection handling follows the binding state.
                 base.BindingActiv = value;
-                ((MeldaTra.UI.Controls.TabControl.TabControlWithDataBindingStateOnSelectionChanged)tabEvaluationWindow).BindingActiv = value;
+                tabEvaluationWindow.BindingActiv = value;
             }
         }
 
