@@ -169,7 +169,7 @@ namespace GALSAZA.Device.DC9311.Communication
         {
             var shouldRead = false;
             var iProgNo = programNo;
-            var ruleEngine = ((IBCFService)_reflectionTool).AppContext.GetService<IBCRRulesEngine>();
+            var ruleEngine = _reflectionTool.AppContext.GetService<IBCRRulesEngine>();
 
             try
             {

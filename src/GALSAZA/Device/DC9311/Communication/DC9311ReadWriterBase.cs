@@ -395,7 +395,7 @@ namespace GALSAZA.Device.DC9311.Communication
                         // The device settings object is changed in place and the change is
                         // announced, so views bound to CommunicationSettings refresh.
                         DeviceSettings.RemoteEndPoint = FoundSettings.RemoteEndPoint;
-                        ((IBCPSupportNotifyPropertyChanged)device).NotifyPropertyChanged("CommunicationSettings");
+                        device.NotifyPropertyChanged("CommunicationSettings");
 
                         // Kommunikation auf Protokoll aktualisieren
                         protocol.ReInitWithNewSettings(devicefinder.FoundDeviceComSettings);
