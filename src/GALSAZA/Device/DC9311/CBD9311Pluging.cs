@@ -1143,7 +1143,7 @@ namespace GALSAZA.Device.DC9311
 		{
 			using (var provider = AppContext.GetService<IBCPPersistenceProvider>())
 			{
-				var paraMeasFiles = provider.Load<List<DC9311MeasParameter>>(initDir) as List<DC9311MeasParameter>;
+				var paraMeasFiles = provider.Load<List<DC9311MeasParameter>>(initDir);
 				if (paraMeasFiles != null && paraMeasFiles.Count > 0)
 				{
 					return paraMeasFiles.Select(p => (IBCPMeasParameters) p).ToList();

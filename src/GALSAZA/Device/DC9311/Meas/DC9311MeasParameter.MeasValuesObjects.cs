@@ -648,11 +648,11 @@ namespace GALSAZA.Device.DC9311.Meas
 
 				for (int i = 1; i <= Curves[0].Count; i++)
 				{
-					XPos = ((CBCPCurveBaseDataXY1Y2)Curves[0]).X[i - 1];
+					XPos = Curves[0].X[i - 1];
 					// When Y1 is shorter than X, or null, YPos keeps the value from the previous
 					// point or earlier section. When Y2 is active, Y2 overwrites it.
-					if (_displayArrayPos1 && (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1 != null && ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1.Count >= i)) YPos = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y1[i - 1];
-					if (Y2Active && (((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2 != null && ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2.Count >= i)) YPos = ((CBCPCurveBaseDataXY1Y2)Curves[0]).Y2[i - 1];
+					if (_displayArrayPos1 && (Curves[0].Y1 != null && Curves[0].Y1.Count >= i)) YPos = Curves[0].Y1[i - 1];
+					if (Y2Active && (Curves[0].Y2 != null && Curves[0].Y2.Count >= i)) YPos = Curves[0].Y2[i - 1];
 					// Point titles are 1-based, so the first sample is "1".
 					s = i.ToString("0");
 					if (_displayArrayPos1 && (!Y2Active))

@@ -149,12 +149,12 @@ namespace GALSAZA.Device.DC9311.Meas
                         boolResult = ReadNewMeasValues();
                         if (!boolResult)
                         {
-                            if ((int)Protocol.ErrorCode != 0)
+                            if (Protocol.ErrorCode != 0)
                             {
                                 FireErrorEvent(Protocol.ErrorCode);
                                 return EBCDMeasState.Error;
                             }
-                            else if ((int)ErrorCode != 0)
+                            else if (ErrorCode != 0)
                             {
                                 FireErrorEvent(ErrorCode);
                                 return EBCDMeasState.Error;
@@ -179,7 +179,7 @@ namespace GALSAZA.Device.DC9311.Meas
                 if (freeProgram)
                 {
                     boolResult = Protocol.SendCommand(string.Format("MEVE! {0}", index));
-                    if (!boolResult && (int)Protocol.ErrorCode != 0)
+                    if (!boolResult && Protocol.ErrorCode != 0)
                     {
                         FireErrorEvent(Protocol.ErrorCode);
                     }
@@ -187,7 +187,7 @@ namespace GALSAZA.Device.DC9311.Meas
                     if (_ReadyModeOn)
                     {
                         resultReady = Protocol.SendCommand("REDY!");
-                        if ((int)Protocol.ErrorCode != 0)
+                        if (Protocol.ErrorCode != 0)
                         {
                             FireErrorEvent(Protocol.ErrorCode);
                         }
@@ -221,13 +221,13 @@ namespace GALSAZA.Device.DC9311.Meas
             if (_ReadyModeOn)
             {
                 Protocol.SendCommand("RDYM! 0");
-                if ((int)Protocol.ErrorCode != 0)
+                if (Protocol.ErrorCode != 0)
                 {
                     FireErrorEvent(Protocol.ErrorCode);
                 }
 
                 Protocol.SendCommand("PCLO! 0");
-                if ((int)Protocol.ErrorCode != 0)
+                if (Protocol.ErrorCode != 0)
                 {
                     FireErrorEvent(Protocol.ErrorCode);
                 }

@@ -422,7 +422,7 @@ namespace GALSAZA.Device.DC9311.Meas.Reporting
 				lna = sca.Content.Add();
 				// compare programmchange
 				
-				bool compareProgramchange = (UInt32)mp.EIGE == mp.DADA.ChangeCount;
+				bool compareProgramchange = mp.EIGE == mp.DADA.ChangeCount;
 				
 				lna.Add(Properties.Resources.ProgramConsistent + ":", 
 				        compareProgramchange ? Properties.Resources.REP_Yes : Properties.Resources.REP_No);

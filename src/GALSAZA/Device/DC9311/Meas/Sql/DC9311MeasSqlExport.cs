@@ -36,7 +36,7 @@ namespace GALSAZA.Device.DC9311.Meas.Sql
                 return false;
             }
             IBCRSqlExport sqlExport = _appContext.GetService<IBCRSqlExport>();
-            return sqlExport.ExportDataToDatabase(evaluationResults, measData, (IBCFService)this);
+            return sqlExport.ExportDataToDatabase(evaluationResults, measData, this);
         }
 
         /// <summary>
