@@ -741,7 +741,7 @@ namespace GALSAZA.Device.DC9311.Parameter
             for (int i2 = 0; i2 < relCurves.Count; i2++)
             {
                 //Einzelne Kurve
-                List<PointF> arrAllPairs = ((IBCPCurveDataXY1Y2)relCurves[i2].MeasCurve).GetPoints(isY2);
+                List<PointF> arrAllPairs = relCurves[i2].MeasCurve.GetPoints(isY2);
                 _lstCurvePoints.Add(arrAllPairs);
             }
 
