@@ -119,7 +119,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms
                      Resources.Error, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                 if (d == DialogResult.No)
                 {
-                    ((IDisposable)_protocol).Dispose();
+                    _protocol.Dispose();
                     Close();
                     return true;
                 }
@@ -294,7 +294,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms
             {
 
             }
-            ((IDisposable)_protocol).Dispose();
+            _protocol.Dispose();
         }
 
         /// <summary>

@@ -665,18 +665,18 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
         {
             if (Channel == 0)
             {
-                if ((int)programParam.KANA_X <= 1)
+                if (programParam.KANA_X <= 1)
                     return 0;
-                else if ((int)programParam.KANA_X >= 2 && (int)programParam.KANA_X <= 3)
+                else if (programParam.KANA_X >= 2 && programParam.KANA_X <= 3)
                     return 1;
                 else
                     return 0;
             }
             if (Channel == 1)
             {
-                if ((int)programParam.KANA_Y <= 1)
+                if (programParam.KANA_Y <= 1)
                     return 0;
-                else if ((int)programParam.KANA_Y >= 2 && (int)programParam.KANA_Y <= 3)
+                else if (programParam.KANA_Y >= 2 && programParam.KANA_Y <= 3)
                     return 1;
                 else
                     return 0;
@@ -691,19 +691,19 @@ namespace GALSAZA.Device.DC9311.UI.Forms.Controls.Parameters.Program.Controls
         {
             if (Channel == 0)
             {
-                if ((int)param.KANA_X <= 1)
+                if (param.KANA_X <= 1)
                     return 0;
-                else if ((int)param.KANA_X >= 2 && (int)param.KANA_X <= 3)
+                else if (param.KANA_X >= 2 && param.KANA_X <= 3)
                     return 1;
                 else
                     return 0;
             }
             if (Channel == 1)
             {
-                if ((int)param.KANA_Y <= 1)
+                if (param.KANA_Y <= 1)
                     return 0;
-                else if ((int)param.KANA_Y >= 2 &&
-                         (int)param.KANA_Y <= 3)
+                else if (param.KANA_Y >= 2 &&
+                         param.KANA_Y <= 3)
                     return 1;
                 else
                     return 0;
