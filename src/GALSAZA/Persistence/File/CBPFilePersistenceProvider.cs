@@ -179,7 +179,7 @@ namespace GALSAZA.Persistence.File
         /// </summary>
         public string SelectMeasParameterDialog(string extension, bool saveDialog, string initDir, string initFilename)
         {
-            using (FileDialog dialog = saveDialog ? (FileDialog)new SaveFileDialog() : new OpenFileDialog())
+            using (FileDialog dialog = saveDialog ? new SaveFileDialog() : new OpenFileDialog())
             {
                 dialog.Filter = GetFilter(extension);
                 dialog.DefaultExt = extension;
