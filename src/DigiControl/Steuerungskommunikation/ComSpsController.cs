@@ -1453,7 +1453,7 @@ namespace DigiControl.Steuerungskommunikation
 			// station answers it during a controller command.
 			CBCPReportOptions reportOptions = new CBCPReportOptions { IsDesign = false, DirectPrintWithoutDialogOptions = true };
 
-			reportDocu.InitializeReport((Control)null, report, reportOptions);
+			reportDocu.InitializeReport(null, report, reportOptions);
 			
 			done = reportDocu.Print();
 			
