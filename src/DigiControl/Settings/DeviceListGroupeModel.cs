@@ -153,10 +153,9 @@ namespace DigiControl.Settings
         /// </summary>
         public new void Add(IBCPDeviceListDevice device)
         {
-            // The device must implement both notification interfaces, or the casts below throw.
             UpdateDeviceSettings(device);
-            ((INotifyPropertyChanging)device).PropertyChanging += DevicePropertyChanging;
-            ((INotifyPropertyChanged)device).PropertyChanged += DevicePropertyChanged;
+            device.PropertyChanging += DevicePropertyChanging;
+            device.PropertyChanged += DevicePropertyChanged;
             base.Add(device);
         }
 
@@ -165,8 +164,8 @@ namespace DigiControl.Settings
         /// </summary>
         public new void Remove(IBCPDeviceListDevice device)
         {
-            ((INotifyPropertyChanging)device).PropertyChanging -= DevicePropertyChanging;
-            ((INotifyPropertyChanged)device).PropertyChanged -= DevicePropertyChanged;
+            device.PropertyChanging -= DevicePropertyChanging;
+            device.PropertyChanged -= DevicePropertyChanged;
             base.Remove(device);
         }
 

@@ -113,11 +113,9 @@ namespace GALSAZA.Factory.Configuration
       {
         if (disposing)
         {
-          // Every cached instance must implement IDisposable, or the cast throws
-          // InvalidCastException.
           foreach (IBCFService service in _factorySingelton.Values)
           {
-            ((IDisposable)service).Dispose();
+            service.Dispose();
           }
 
         }

@@ -335,10 +335,8 @@ namespace GALSAZA.Device.DC9311.Report
                         categorys = new string[] { category, " ", " ", " " };
 
                         // With global channel settings on, a set device-level TAWE_0 flag for this
-                        // channel overrides the program's tare and prints it as 0. The cast to
-                        // CBCPDataObject reads that flag from the device object, because the cache
-                        // now points to the program.
-                        if (para.KAGL == 1 && ((CBCPDataObject)para).GetValue<bool>("TAWE_0_{0}", Channel) == true)
+                        // channel overrides the program's tare and prints it as 0.
+                        if (para.KAGL == 1 && para.GetValue<bool>("TAWE_0_{0}", Channel) == true)
                             TAWE = 0;
 
                         // Sensor type 0/1 uses connector A, 2..4 use connector B, and 5 is time.
