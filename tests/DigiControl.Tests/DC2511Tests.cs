@@ -230,6 +230,20 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ReadingAllProgramsFromTheDeviceFillsEveryProgramSlot()
+        {
+            var device = Device();
+            var parameter = (D2511Parameter)_plugIn.GetDeviceParameterObject();
+            Array.Clear(parameter.Programs, 0, parameter.Programs.Length);
+            var readWrite = Activator.CreateInstance(typeof(CBD2511Pluging).Assembly.GetType("GALSAZA.Device.DC2511.Communication.DC2511ReadWriteParameter"), true);
+            Call(readWrite, "Initialize", _context);
+            using (var protocol = _plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+                Assert.True((bool)WithDialogWatchdog(() => Call(readWrite, "ReadParameterAndAllProgramsFromDevice", protocol, device, parameter)));
+            Assert.All(parameter.Programs, p => Assert.True(p != null && p.IsActive));
+            Assert.Equal(3, parameter.Programs[3].ProgNo);
+        }
+
+        [Fact]
         public void DevicePropertiesReadTheDeviceDataAndSendAChangedStationName()
         {
             var device = Device();

@@ -106,7 +106,24 @@ namespace GALSAZA.Device.DC2511.Communication
             var maxProgress = CalculateMaxReadProgress(readMode, _reflectionTool, device.VersionAsInt);
 
             ProgressInit(maxProgress, Resources.ParameterDownload, Resources.ReadingParameterFromDevice);
-            _readWriteTask = new System.Threading.Tasks.Task(() => ReadTaskMainOnlyFromDevice(), CancelToken);
+            switch (readMode)
+            {
+                case eReadMode.MainAndAllPrograms:
+                    _readWriteTask = new System.Threading.Tasks.Task(ReadTaskMainAndAllProgramsFromDevice, CancelToken);
+                    break;
+                case eReadMode.MainAndProgramsWithChanges:
+                    _readWriteTask = new System.Threading.Tasks.Task(ReadTaskMainAndProgramsWithChangesFromDevice, CancelToken);
+                    break;
+                case eReadMode.MainAndProgramsInList:
+                    _readWriteTask = new System.Threading.Tasks.Task(ReadTaskMainAndProgramsInListFromDevice, CancelToken);
+                    break;
+                case eReadMode.OnlyProgramWithNo:
+                    _readWriteTask = new System.Threading.Tasks.Task(ReadTaskProgramWithNumberFromDevice, CancelToken);
+                    break;
+                default:
+                    _readWriteTask = new System.Threading.Tasks.Task(() => ReadTaskMainOnlyFromDevice(), CancelToken);
+                    break;
+            }
 
             var err = Protocol.StartCommunication();
             if (err != EBCCCommunicationErrors.None)
@@ -657,7 +674,7 @@ namespace GALSAZA.Device.DC2511.Communication
         }
 
         /// <summary>
-        /// This is the task started by ReadDataFromDevice.
+        /// This is the task started by ReadDataFromDevice for MainOnly.
         /// </summary>
         private void ReadTaskMainOnlyFromDevice()
         {
