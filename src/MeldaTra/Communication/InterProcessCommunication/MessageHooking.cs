@@ -4,12 +4,14 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Linq;
 
 using MeldaTra.Factory;
 using MeldaTra.Factory.Contracts;
+using MeldaTra.Utilities.Collections;
 
 namespace MeldaTra.Communication.InterProcessCommunication
 {
@@ -104,6 +106,23 @@ namespace MeldaTra.Communication.InterProcessCommunication
             public string strPropertyName;
             public object objPropertyValue;
             public object obj;
+        }
+
+        /// <summary>
+        /// Lets a received message hold only the types that SendPropertyChangedMsg sends.
+        /// </summary>
+        private sealed class ChangedPropertyBinder : SerializationBinder
+        {
+            private static readonly Type[] allowedTypes = { typeof(ChangedProperty), typeof(SpecialSettingsDictonary), typeof(System.Drawing.Rectangle),
+                typeof(KeyValuePair<string, string>), EqualityComparer<string>.Default.GetType() };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in allowedTypes)
+                    if (type.FullName == typeName)
+                        return type;
+                throw new SerializationException(typeName);
+            }
         }
 
         public static bool ResetHook()
@@ -208,11 +227,11 @@ namespace MeldaTra.Communication.InterProcessCommunication
                         msReceive.Seek(0, SeekOrigin.Begin);
 
                         // Object Rausholen
-                        BinaryFormatter mBF = new BinaryFormatter();
+                        BinaryFormatter mBF = new BinaryFormatter { Binder = new ChangedPropertyBinder() };
                         ChangedProperty receiveUpdSettProp = (ChangedProperty)mBF.Deserialize(msReceive);
                         IBCFAppContext AppContext = GlobalFactory.CurrentAppContext;
 
-                        if (receiveUpdSettProp.obj.ToString().EndsWith("UserSettings"))
+                        if (receiveUpdSettProp.obj.GetType().ToString().EndsWith("UserSettings"))
                         {
                             Debug.Print("pi.SetValue: " + receiveUpdSettProp.strPropertyName);
                             PropertyInfo pi = AppContext.UserSettings.GetType().GetProperty(receiveUpdSettProp.strPropertyName);
