@@ -337,6 +337,29 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void AccessLevelsFifteenToSeventeenHaveTheirOwnBoxes()
+        {
+            var parameter = (D2311Parameter)_plugin.GetDeviceParameterObject();
+            parameter.ZUGR_15 = true;
+            using (var form = new Form())
+            {
+                var page = new GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.BasicSettings.uctrl2311ParamBasicSettingsAccess();
+                form.Controls.Add(page);
+                var bindings = new MeldaTra.UI.Binding.BCUIBindingDictonary();
+                page.AddViewBindings(bindings, form);
+                bindings.SetBindings(parameter);
+                form.Show();
+                page.BindingActiv = true;
+                Assert.True(Find<CheckBox>(page, "cboZUGR_15").Checked);
+                Assert.False(Find<CheckBox>(page, "cboZUGR_13").Checked);
+
+                Find<CheckBox>(page, "cboZUGR_17").Checked = true;     // the operator ticks level 17
+                Assert.True(parameter.ZUGR_17);
+                Assert.True(parameter.ZUGR_15);
+            }
+        }
+
+        [Fact]
         public void VoltageInputLimitsTheWrongWayRoundAreListedWithTheirMessage()
         {
             var program = ((D2311Parameter)_plugin.GetDeviceParameterObject()).Programs[1];

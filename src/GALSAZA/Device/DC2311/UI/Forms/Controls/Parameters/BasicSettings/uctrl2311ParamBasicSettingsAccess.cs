@@ -49,11 +49,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Parameters.BasicSettings
       bindingDictonary.Add (parent, "ZUGR_12", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_12);
       bindingDictonary.Add (parent, "ZUGR_13", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_13);
       bindingDictonary.Add (parent, "ZUGR_14", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_14);
-      // ZUGR_15 to ZUGR_17 go to cboZUGR_13 to cboZUGR_15 rather than to controls of their own
-      // number, so ZUGR_13, ZUGR_14 and ZUGR_15 each have two parameters bound to one checkbox.
-      bindingDictonary.Add (parent, "ZUGR_15", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_13);
-      bindingDictonary.Add (parent, "ZUGR_16", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_14);
-      bindingDictonary.Add (parent, "ZUGR_17", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_15);
+      bindingDictonary.Add (parent, "ZUGR_15", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_15);
+      bindingDictonary.Add (parent, "ZUGR_16", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_16);
+      bindingDictonary.Add (parent, "ZUGR_17", "Checked", DataSourceUpdateMode.OnPropertyChanged, uctrlAccessLevels.cboZUGR_17);
     }
 
     /// <summary>
