@@ -784,6 +784,23 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ExtendedValuesGetTheirGroupAndColumnsOnAFullRebuild()
+        {
+            var values = new List<GALSAZA.Device.DC2311.Meas.Parameter.DC2311MeasValuesObject>
+            {
+                new GALSAZA.Device.DC2311.Meas.Parameter.DC2311MeasValuesObjectString { Range = "OVERVIEW", Groupe = "Info", Titel = "Program", Value1 = "1" },
+                new GALSAZA.Device.DC2311.Meas.Parameter.DC2311MeasValuesObjectString { Range = "OVERVIEW", Groupe = "More", Titel = "Filter", Value1 = "on", ExtSettings = true },
+            };
+            using (var view = new GALSAZA.Device.DC2311.UI.Forms.Controls.Base.MeasExplorerationValueBaseControl { Filter = "OVERVIEW" })
+            {
+                view.ShowValues(values, false);
+                var ext = Find<ListView>(view, "lvExtSettings");
+                Assert.Equal(Find<ListView>(view, "lvWindow").Columns.Count, ext.Columns.Count);
+                Assert.Equal("More", Assert.Single(ext.Items.Cast<ListViewItem>()).Group?.Name);
+            }
+        }
+
+        [Fact]
         public void ReportAndExcelExportCarryTheLoggedPart()
         {
             var part = Logger().Last();

@@ -290,6 +290,14 @@ namespace GALSAZA.Device.DC2311.UI.Forms.Controls.Base {
             this.lvWindow.Columns.Add( "Value 3", 85, HorizontalAlignment.Left );
             this.lvWindow.Columns.Add( "Value 4", 85, HorizontalAlignment.Left );
             this.lvWindow.Columns.Add( "Value 5", 85, HorizontalAlignment.Left );
+
+            // The extended list gets its own groups and the same columns.
+            var extGroups = ( from g in this._relevantExtSettings group g by g.Groupe into gc select new {GroupeName = gc.Key} ).ToList();
+            foreach( var p in extGroups ) {
+                this.lvExtSettings.Groups.Add( p.GroupeName, p.GroupeName ).HeaderAlignment = HorizontalAlignment.Center;
+            }
+            foreach( ColumnHeader c in this.lvWindow.Columns )
+                this.lvExtSettings.Columns.Add( c.Text, c.Width, c.TextAlign );
         }
 
         ///  <summary>
