@@ -559,6 +559,22 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void EvaluationPanelsTakeTheHeightOfTheGroupTheyShow()
+        {
+            PlugIn();
+            using (var form = new Form())
+            {
+                var envelope = new uctrl9307ParamProgram_CtrlEnvelopeData();
+                form.Controls.Add(envelope);
+                form.Show();
+                // loaded collapsed: the panel ends under the placeholder; expanded: under the advanced group
+                Assert.Equal(Field<Control>(envelope, "grpAdvancedDummy").Bottom + 20, envelope.Height);
+                Field<Button>(envelope, "cmdExtend").PerformClick();
+                Assert.Equal(envelope.grpAdvanced.Bottom + 20, envelope.Height);
+            }
+        }
+
+        [Fact]
         public void MeasuringModePageShowsTheReturnPointOfTheProgramAndTakesANewOne()
         {
             var plugIn = PlugIn();

@@ -381,14 +381,14 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
                 this.cmdExtend.Text = Resources.UI_UctrWindowDataCmdExtendedL;
                 this.grpAdvanced.Visible = false;
                 this.grpAdvancedDummy.Visible = true;
-                this.Height = this.grpAdvanced.Top + this.grpAdvanced.Height + 20;
+                this.Height = this.grpAdvancedDummy.Top + this.grpAdvancedDummy.Height + 20;
             }
             else
             {
                 this.cmdExtend.Text = Resources.UI_UctrWindowDataCmdExtendedR;
                 this.grpAdvancedDummy.Visible = false;
                 this.grpAdvanced.Visible = true;
-                this.Height = this.grpAdvancedDummy.Top + this.grpAdvancedDummy.Height + 20;
+                this.Height = this.grpAdvanced.Top + this.grpAdvanced.Height + 20;
             }
         }
 
