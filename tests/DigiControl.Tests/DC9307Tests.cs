@@ -565,12 +565,18 @@ namespace DigiControl.Tests
             using (var form = new Form())
             {
                 var envelope = new uctrl9307ParamProgram_CtrlEnvelopeData();
-                form.Controls.Add(envelope);
+                var threshold = new uctrl9307ParamProgram_CtrlThresholdData();
+                form.Controls.AddRange(new Control[] { envelope, threshold });
                 form.Show();
                 // loaded collapsed: the panel ends under the placeholder; expanded: under the advanced group
                 Assert.Equal(Field<Control>(envelope, "grpAdvancedDummy").Bottom + 20, envelope.Height);
                 Field<Button>(envelope, "cmdExtend").PerformClick();
                 Assert.Equal(envelope.grpAdvanced.Bottom + 20, envelope.Height);
+                // a threshold on Y opens with its advanced group hidden behind the placeholder
+                threshold.cboSTYP.SetDataSource(DC9307ParameterUIPrintDataListFactory.GetStypDataList().ToArray());
+                threshold.cboSTYP.SelectedIndex = 1;
+                Assert.False(threshold.grpAdvanced.Visible);
+                Assert.Equal(Field<Control>(threshold, "grpAdvancedDummy").Bottom + 20, threshold.Height);
             }
         }
 

@@ -151,9 +151,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
                 grpAdvanced.Visible = false;
                 grpAdvancedDummy.Visible = _windowType == uctrl9307ParamProgram_CtrlWindowEdit.eWindowEditType.ThresholdY;
 
-                // With the L text the height follows the tall group box, e.g. 407 + 290 + 20 =
-                // 717.
-                Height = grpAdvanced.Top + grpAdvanced.Height + 20;
+                // With the L text the height follows the short placeholder box, e.g. 407 + 35 + 20
+                // = 462.
+                Height = grpAdvancedDummy.Top + grpAdvancedDummy.Height + 20;
 
             }
             else {
@@ -161,9 +161,9 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls {
                 grpAdvancedDummy.Visible = false;
                 grpAdvanced.Visible = _windowType == uctrl9307ParamProgram_CtrlWindowEdit.eWindowEditType.ThresholdY;
 
-                // With the R text the height follows the short placeholder box, e.g. 407 + 35 + 20
-                // = 462.
-                Height = grpAdvancedDummy.Top + grpAdvancedDummy.Height + 20;
+                // With the R text the height follows the tall group box, e.g. 407 + 290 + 20 =
+                // 717.
+                Height = grpAdvanced.Top + grpAdvanced.Height + 20;
             }
 
         }
