@@ -566,12 +566,16 @@ namespace DigiControl.Tests
             {
                 var envelope = new uctrl9307ParamProgram_CtrlEnvelopeData();
                 var threshold = new uctrl9307ParamProgram_CtrlThresholdData();
-                form.Controls.AddRange(new Control[] { envelope, threshold });
+                var window = new uctrl9307ParamProgram_CtrlWindowData();
+                form.Controls.AddRange(new Control[] { envelope, threshold, window });
                 form.Show();
                 // loaded collapsed: the panel ends under the placeholder; expanded: under the advanced group
-                Assert.Equal(Field<Control>(envelope, "grpAdvancedDummy").Bottom + 20, envelope.Height);
-                Field<Button>(envelope, "cmdExtend").PerformClick();
-                Assert.Equal(envelope.grpAdvanced.Bottom + 20, envelope.Height);
+                foreach (var panel in new UserControl[] { envelope, window })
+                {
+                    Assert.Equal(Field<Control>(panel, "grpAdvancedDummy").Bottom + 20, panel.Height);
+                    Field<Button>(panel, "cmdExtend").PerformClick();
+                    Assert.Equal(Field<Control>(panel, "grpAdvanced").Bottom + 20, panel.Height);
+                }
                 // a threshold on Y opens with its advanced group hidden behind the placeholder
                 threshold.cboSTYP.SetDataSource(DC9307ParameterUIPrintDataListFactory.GetStypDataList().ToArray());
                 threshold.cboSTYP.SelectedIndex = 1;

@@ -107,7 +107,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // high. It stands in for the group frame while the advanced controls are hidden.
             this.grpAdvancedDummy.Visible = true;
 
-            this.Height = this.grpAdvanced.Top + this.grpAdvanced.Height + 20;
+            this.Height = this.grpAdvancedDummy.Top + this.grpAdvancedDummy.Height + 20;
          }
          else
          {
@@ -118,7 +118,7 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls
             // spot are never visible together.
             this.grpAdvanced.Visible = true;
 
-            this.Height = this.grpAdvancedDummy.Top + this.grpAdvancedDummy.Height + 20;
+            this.Height = this.grpAdvanced.Top + this.grpAdvanced.Height + 20;
          }
       }
 
