@@ -675,6 +675,27 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void ChangedProgramThatFailsItsCheckIsNotSentBeforeAMeasurement()
+        {
+            var plugIn = PlugIn();
+            plugIn.AppContext.RightsDict["RightSendParameter"] = true;
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            parameter.MaxPrograms = 32;
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, Ident());
+                Answering(DialogResult.OK, () => Assert.True((bool)Call(control, "SwitchToProgram", 0)));
+                ((TextBox)Field(control, "txtPNAM")).Text = "Einpressen";
+                // Yes to sending it before the measurement: the template program lists problems, so nothing is sent
+                Answering(DialogResult.Yes, () => Assert.False((bool)Call(control, "uctrlProgramEvaluationMeasure_CheckProgramChangedEvent")));
+                Assert.True(parameter.Programs[0].IsChanged);
+            }
+        }
+
         [Theory]
         [InlineData(false, 32, "0", 0, true)]
         [InlineData(true, 32, "0", 0, false)]       // 32 programs to a 128-program device: the operator must confirm

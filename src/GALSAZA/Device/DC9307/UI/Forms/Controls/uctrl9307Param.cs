@@ -280,6 +280,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
 
                     // Programm prüfen
                     bool bValid = this.CheckProgramSettings((_viewModelParameters as D9307Parameter).Programs[_ActiveProgram], this._device.VersionAsInt);
+                    if (!bValid)
+                        return false;
 
                     // Programm übertragen
                     D9307Parameter paramNew = new D9307Parameter();
@@ -309,8 +311,6 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
                     }
                     else
                     {
-                        // The result of the write replaces the validation result from above, so an
-                        // invalid program can still be sent and reported as a success.
                         bValid = _devPlugIn.WriteParameterToDevice(_device, paramNew, false);
                         (ViewModelCurrentProgram as D9307ParameterProgram).IsChanged = false;
                         // After a send, the sent program becomes the new baseline for change
