@@ -909,6 +909,13 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void TimeCurveReadWithFourDecimalsKeepsItsPoints()
+        {
+            // Y=F(T) reads the X curve with four decimals: 2000 and 3000 steps of 0.001 stay 2 and 3
+            Assert.Equal(new[] { 2f, 3f }, GALSAZA.Device.DC9310.Converter.DC9310EnvelopeConverter.ComprHexBufIntoKmSngArray("7D0,3E8", 0, 0.001f, true));
+        }
+
+        [Fact]
         public void OldMeasurementFileKeepsItsDate()
         {
             var plugIn = PlugIn();

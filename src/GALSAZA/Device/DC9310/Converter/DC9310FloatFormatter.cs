@@ -120,10 +120,6 @@ namespace GALSAZA.Device.DC9310.Converter
 		{
 			var valFloat = Convert.ToSingle(val);
 
-		    // The device shift is applied first, and the band is then chosen from the shifted
-		    // value. Example: 1.23456 becomes 1.23506, then "1.2351", then 1.2351.
-		    valFloat = FormatRundenWieImGeraet(valFloat);
-
 			float abs_valFloat = valFloat;
 			if (abs_valFloat < 0)
 				abs_valFloat = abs_valFloat * -1;
