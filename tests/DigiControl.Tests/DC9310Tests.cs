@@ -620,6 +620,19 @@ namespace DigiControl.Tests
             Assert.Equal("0", Query(plugIn, device, "TESA?"));
         }
 
+        [Fact]
+        public void NumericModeKeepsPollingWhenTheInputAnswerIsNoHexNumberAndLeavesTestMode()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            Query(plugIn, device, "SPSI! 01,01");
+            Query(plugIn, device, "MESX! 7.5 mm");
+            string x = null;
+            Answering(DialogResult.OK, () => plugIn.ShowDeviceSpsIoForm(device), f => x = Field<Label>(f, "labValX").Text, 1500);
+            Assert.Equal("7.5 mm", x);
+            Assert.Equal("0", Query(plugIn, device, "TEST?"));
+        }
+
         [Theory]
         [InlineData(ProgramEditFormMode.DefaultInitializing, "DEFP! 3|DEFP! 4|DEFP! 5")]
         [InlineData(ProgramEditFormMode.ProgramCopy, "CMPR! 2;3;5")]

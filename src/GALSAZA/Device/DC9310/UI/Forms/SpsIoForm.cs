@@ -347,11 +347,10 @@ namespace GALSAZA.Device.DC9310.UI.Forms
 
         private void SetSpsInputs(string Spsi)
         {
-            // The SPSI? payload is parsed as hex; a payload that is empty or not hex throws
-            // FormatException, and one above 7FFF throws OverflowException. Bits 0x001..0x100 map
-            // to AUTO, PROG2, PROG1, PROG0, STROBE, SENSORTEST, RESET_STAT, TARA, START; e.g.
-            // "101" marks START and AUTO.
-            short val = Int16.Parse(Spsi, System.Globalization.NumberStyles.HexNumber);
+            // The SPSI? payload is parsed as hex; a payload that is empty or not hex leaves val at
+            // 0, so all inputs show as off. Bits 0x001..0x100 map to AUTO, PROG2, PROG1, PROG0,
+            // STROBE, SENSORTEST, RESET_STAT, TARA, START; e.g. "101" marks START and AUTO.
+            Int16.TryParse(Spsi, System.Globalization.NumberStyles.HexNumber, null, out short val);
             bool auto = ((val & 0x001) == 0x001);
             bool prog0 = ((val & 0x008) == 0x008);
             bool prog1 = ((val & 0x004) == 0x004);
