@@ -1,13 +1,16 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using GALSAZA.Device.DC9307.Parameter;
 using MeldaTra.Graph;
 using MeldaTra.Graph.Curve;
 using MeldaTra.Graph.EvalObjects;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using MeldaTra.Graph.Settings;
+using MeldaTra.Graph.UI.Settings.Internal.Controls;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Contracts.Graph;
 using Xunit;
@@ -105,6 +108,23 @@ namespace DigiControl.Tests
                     Assert.Equal(Y.Take(x.Count), middle);
                     Assert.All(deltaMin.Concat(deltaMax), d => Assert.Equal(0f, d));
                 }
+            }
+        }
+
+        [Fact]
+        public void LineSettingsShowAndKeepTheStoredLineType()
+        {
+            var line = new BCGGraphSettingsLine { LineColor = Color.Red, LineWidth = 1, LineType = DashStyle.Dot };
+            using (var form = new Form())
+            {
+                // as a settings page binds its line control: settings first, then the page is shown
+                var control = new LineSettingsControl();
+                form.Controls.Add(control);
+                control.Settings = line;
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(DashStyle.Dot, line.LineType);
+                Assert.Equal(DashStyle.Dot, control.Controls.OfType<ComboBox>().Single().SelectedItem);
             }
         }
     }

@@ -89,9 +89,11 @@ namespace MeldaTra.Graph.UI.Settings.Internal.Controls
 		private void CurveSettingsControlLoad(object sender, EventArgs e)
 		{
 			// The data source replaces the five designer items with
-			// GraphGlobal.SupportedLineStyles; it must be set before SelectedItem is read through
-			// the binding, otherwise the stored LineType may match no item.
+			// GraphGlobal.SupportedLineStyles and selects the first; the bindings are taken off
+			// meanwhile and set again, so the stored LineType is shown and not overwritten.
+			cbCurveLineTyp.DataBindings.Clear();
 			cbCurveLineTyp.DataSource = GraphGlobal.SupportedLineStyles;
+			Settings = _lineSettings;
 
 			UpdateLanguage();
 		}
