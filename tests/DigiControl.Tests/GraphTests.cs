@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using GALSAZA.Device.DC9307.Parameter;
 using MeldaTra.Graph;
@@ -10,6 +11,7 @@ using MeldaTra.Graph.Curve;
 using MeldaTra.Graph.EvalObjects;
 using MeldaTra.Graph.EvalObjects.Envelope;
 using MeldaTra.Graph.Settings;
+using MeldaTra.Graph.UI.Settings.Internal;
 using MeldaTra.Graph.UI.Settings.Internal.Controls;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Parameters.Contracts.Graph;
@@ -125,6 +127,18 @@ namespace DigiControl.Tests
                 Application.DoEvents();
                 Assert.Equal(DashStyle.Dot, line.LineType);
                 Assert.Equal(DashStyle.Dot, control.Controls.OfType<ComboBox>().Single().SelectedItem);
+            }
+        }
+
+        [Fact]
+        public void SettingsPageGivesBackTheModelItWasGiven()
+        {
+            // the graph settings dialog hands each page the global style settings
+            var model = (IBCGGraphStyleSettings)FormatterServices.GetUninitializedObject(typeof(global::DigiControl.Settings.ApplicationSettings));
+            using (var page = new GraphSettingsComparatorHigh())
+            {
+                page.Model = model;
+                Assert.Same(model, page.Model);
             }
         }
     }

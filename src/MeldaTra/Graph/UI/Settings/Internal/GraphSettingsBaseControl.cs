@@ -11,7 +11,7 @@ namespace MeldaTra.Graph.UI.Settings.Internal {
   [Log(AttributeExclude = true), ExceptionLog(AttributeExclude = true)]
   public class GraphSettingsBaseControl : BaseUserControl {
     /// <summary>
-    /// Model store for derived panels; the base Model auto-property does not read or write it.
+    /// Model store for derived panels; the base Model property reads and writes it.
     /// </summary>
     protected IBCGGraphStyleSettings _model;
     private System.Windows.Forms.Label lblSettingsName;
@@ -32,7 +32,7 @@ namespace MeldaTra.Graph.UI.Settings.Internal {
       }
     }
 
-    public virtual IBCGGraphStyleSettings Model { get; set; }
+    public virtual IBCGGraphStyleSettings Model { get { return _model; } set { _model = value; } }
 
     protected override void Dispose(bool disposing) {
       if (disposing && (components != null)) {
