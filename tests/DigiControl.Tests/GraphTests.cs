@@ -114,19 +114,25 @@ namespace DigiControl.Tests
         }
 
         [Fact]
-        public void LineSettingsShowAndKeepTheStoredLineType()
+        public void LineAndMarkerSettingsShowAndKeepTheStoredStyle()
         {
             var line = new BCGGraphSettingsLine { LineColor = Color.Red, LineWidth = 1, LineType = DashStyle.Dot };
+            var marker = new BCGGraphSettingsCurveMarker { LineWidth = 1, MarkerSize = 4, MarkerTyp = ZedGraph.SymbolType.Circle };
             using (var form = new Form())
             {
-                // as a settings page binds its line control: settings first, then the page is shown
-                var control = new LineSettingsControl();
-                form.Controls.Add(control);
-                control.Settings = line;
+                // as a settings page binds its style controls: settings first, then the page is shown
+                var lineControl = new LineSettingsControl();
+                var markerControl = new CurveMarkerSettingsControl();
+                form.Controls.Add(lineControl);
+                form.Controls.Add(markerControl);
+                lineControl.Settings = line;
+                markerControl.Settings = marker;
                 form.Show();
                 Application.DoEvents();
                 Assert.Equal(DashStyle.Dot, line.LineType);
-                Assert.Equal(DashStyle.Dot, control.Controls.OfType<ComboBox>().Single().SelectedItem);
+                Assert.Equal(DashStyle.Dot, lineControl.Controls.OfType<ComboBox>().Single().SelectedItem);
+                Assert.Equal(ZedGraph.SymbolType.Circle, marker.MarkerTyp);
+                Assert.Equal(ZedGraph.SymbolType.Circle, markerControl.Controls.OfType<ComboBox>().Single().SelectedItem);
             }
         }
 

@@ -97,8 +97,11 @@ namespace MeldaTra.Graph.UI.Settings.Internal.Controls
         private void MarkerSettingsControlLoad(object sender, EventArgs e)
         {
             // The data source replaces the symbol list added in InitializeComponent, so the
-            // offered shapes come from GraphGlobal.SupportedMarkerStyles.
+            // offered shapes come from GraphGlobal.SupportedMarkerStyles. It selects the first;
+            // the bindings are taken off meanwhile and set again, so the stored MarkerTyp is kept.
+            cbMarkerTyp.DataBindings.Clear();
             cbMarkerTyp.DataSource = GraphGlobal.SupportedMarkerStyles;
+            Settings = _markerSettings;
  
             // Labels are translated on Load, when the application context is expected to be ready,
             // not in the constructor.
