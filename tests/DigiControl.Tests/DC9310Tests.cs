@@ -737,6 +737,25 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void EnvelopeCurvesWrittenToAProgramCarryTheirPoints()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var y1 = new List<PointF> { new PointF(1, 2), new PointF(3, 4) };
+            var y2 = new List<PointF> { new PointF(5, 6) };
+            bool show;
+            List<PointF> read1, read2;
+            using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+            {
+                Assert.True(new DC9310ReadWriteEnvelopeCurves().WriteEnvelopeCurves(protocol, 4, true, y1, y2));
+                // the same RFAW!/RFX/RFY data as the reference curves
+                Assert.True(new DC9310ReadWriteReferences().ReadReferenceCurve(protocol, 4, out show, out read1, out read2));
+            }
+            Assert.Equal(y1, read1);
+            Assert.Equal(y2, read2);
+        }
+
+        [Fact]
         public void EnvelopeWithKxZeroTakesTheLimitsAsStepsAsWithKxOne()
         {
             var math = new DC9310ParameterCalculateEnvelopeCurves();

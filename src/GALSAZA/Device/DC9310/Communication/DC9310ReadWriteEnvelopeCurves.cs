@@ -50,7 +50,11 @@ namespace GALSAZA.Device.DC9310.Communication
       // The command carries the program number, the display flag as 1 or 0, and the point count of
       // each curve.
       string command = $"RFAW! {programmNumber},{(showReferencCurve ? "1" : "0")},{refencePointsY1.Count},{refencePointsY2.Count}";
-      var bExecuteCommandSuccess = protocol.SendCommand(command);
+      var bExecuteCommandSuccess = protocol.SendCommand(command)
+        && ExecuteSendDataCommand(protocol, $"RFX1! {programmNumber}", BytesX)
+        && ExecuteSendDataCommand(protocol, $"RFY1! {programmNumber}", BytesY)
+        && ExecuteSendDataCommand(protocol, $"RFX2! {programmNumber}", BytesX2)
+        && ExecuteSendDataCommand(protocol, $"RFY2! {programmNumber}", BytesY2);
 
       if (!bExecuteCommandSuccess)
         return false;
