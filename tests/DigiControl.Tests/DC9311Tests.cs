@@ -685,6 +685,20 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void EnvelopeCurvesWrittenToAProgramCarryThePointsOfBothCurves()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var y1 = new List<PointF> { new PointF(1, 2), new PointF(3, 4) };
+            var y2 = new List<PointF> { new PointF(5, 6) };
+            using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+                Assert.True(new DC9311ReadWriteEnvelopeCurves().WriteEnvelopeCurves(protocol, 3, true, y1, y2));
+            var converter = new DC9311FloatValueConverter();
+            Assert.Equal(new[] { 2f, 4f }, converter.ConvertDeviceStringToFloats(Query(plugIn, device, "RFY1? 3")));
+            Assert.Equal(new[] { 5f }, converter.ConvertDeviceStringToFloats(Query(plugIn, device, "RFX2? 3")));
+        }
+
+        [Fact]
         public void ReferenceLearnedFromTwoCurvesOfDifferentLengthIsTheirMean()
         {
             var math = new DC9311ParameterCalculateEnvelopeCurves();

@@ -15,8 +15,8 @@ namespace GALSAZA.Device.DC9311.Communication
     public class DC9311ReadWriteEnvelopeCurves : CBCFServiceBase
     {
         /// <summary>
-        /// Each point list is limited to 160 points. Only the RFAW! command carrying the two counts
-        /// is sent, and the converted point bytes are not sent here.
+        /// Each point list is limited to 160 points. The RFAW! command carrying the two counts is
+        /// followed by the converted point bytes of both curves.
         /// </summary>
         public Boolean WriteEnvelopeCurves(IBCCCommunicationProtocol protocol, Int32 programmNumber, Boolean showReferencCurve, List<PointF> refencePointsY1, List<PointF> refencePointsY2)
         {
@@ -45,7 +45,7 @@ namespace GALSAZA.Device.DC9311.Communication
 
             List<List<Byte>> xValues2;
             List<List<Byte>> yValues2;
-            floatValueConverter.ConvertPointsToDeviceByteList(refencePointsY1, out xValues2, out yValues2);
+            floatValueConverter.ConvertPointsToDeviceByteList(refencePointsY2, out xValues2, out yValues2);
 
             // Conversion runs before communication starts, so a bad point list fails without
             // touching the device.
@@ -59,7 +59,11 @@ namespace GALSAZA.Device.DC9311.Communication
                                                 refencePointsY1.Count,
                                                 refencePointsY2.Count);
 
-            Boolean cmdOk = protocol.SendCommand(cmd);
+            Boolean cmdOk = protocol.SendCommand(cmd)
+                            && ExecuteSendDataCommand(protocol, String.Format("RFX1! {0}", programmNumber), xValues1)
+                            && ExecuteSendDataCommand(protocol, String.Format("RFY1! {0}", programmNumber), yValues1)
+                            && ExecuteSendDataCommand(protocol, String.Format("RFX2! {0}", programmNumber), xValues2)
+                            && ExecuteSendDataCommand(protocol, String.Format("RFY2! {0}", programmNumber), yValues2);
             if (!cmdOk)
                 return false;
 
