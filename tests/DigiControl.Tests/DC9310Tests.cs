@@ -716,6 +716,24 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void TeachInWritesEachSettingOfTheProgramOnce()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var program = ((D9310Parameter)plugIn.GetDeviceParameterObject()).Programs[0];
+            var writer = Service(plugIn, "Communication.DC9310ReadWriteParameter");
+            var write = writer.GetType().GetMethod("WriteParameterTeachInToDevice", new[] { typeof(MeldaTra.Communication.Contracts.IBCCCommunicationProtocol), typeof(CBD9310Device), typeof(D9310ParameterProgram) });
+            Query(plugIn, device, "LOGL!");
+            bool ok = false;
+            using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+                Answering(DialogResult.OK, () => ok = (bool)write.Invoke(writer, new object[] { protocol, device, program }));
+            Assert.True(ok);
+            var log = Enumerable.Range(0, int.Parse(Query(plugIn, device, "LOGL?")) + 1).Select(i => Query(plugIn, device, "LOGD? " + i).Split(',')).ToList();
+            Assert.Contains(log, e => e[5] == "KALX! 0;10");
+            Assert.All(log, e => Assert.Equal("1", e[2]));     // no command twice in a row
+        }
+
+        [Fact]
         public void ReferenceCurvesWrittenToAProgramAreReadBack()
         {
             var plugIn = PlugIn();

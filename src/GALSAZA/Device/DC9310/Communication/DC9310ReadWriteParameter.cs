@@ -1023,6 +1023,11 @@ namespace GALSAZA.Device.DC9310.Communication
                     if (teleOn)
                         commok = Protocol.SendCommand(_strbSendBuilder.ToString());
                     else continue;
+                    if (!commok)
+                    {
+                        SetProgressError(Protocol.ErrorCode);
+                    }
+                    ProgressIncrementNext();
                 }
                 else
                 {
@@ -1117,14 +1122,6 @@ namespace GALSAZA.Device.DC9310.Communication
                     }
                 
                 }
-                // This send runs after every branch of the property, so the content of the send
-                // buffer goes out a second time and the progress advances once more.
-                commok = Protocol.SendCommand(_strbSendBuilder.ToString());
-                if (!commok)
-                {
-                    SetProgressError(Protocol.ErrorCode);
-                }
-                ProgressIncrementNext();
                 _currentCommunicationCounter++;
             }
 
