@@ -550,6 +550,22 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void SumEnvelopeGoesToTheDeviceInBlocksOfTenWithoutGaps()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            var program = parameter.Programs[0];
+            program.IsActive = true;
+            program.SumEnvelopeCode = string.Join(",", Enumerable.Range(1, 25).Select(i => i.ToString("X")));
+            for (int i = 0; i < parameter.MaxPrograms; i++)
+                parameter.Programs[i] = i == 0 ? program : null;
+            Assert.True(plugIn.WriteParameterToDevice(device, parameter, true));
+            Assert.Equal("0", Query(plugIn, device, "PRNR?"));
+            Assert.Equal("B,C,D,E,F,10,11,12,13,14", Query(plugIn, device, "KYSU? 2"));     // values 11 to 20
+        }
+
+        [Fact]
         public void PrintParametersReportsTheProgramSettings()
         {
             var plugIn = PlugIn();

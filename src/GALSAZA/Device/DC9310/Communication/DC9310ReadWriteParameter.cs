@@ -1095,10 +1095,7 @@ namespace GALSAZA.Device.DC9310.Communication
                                         // die größe des Arrays ist nicht durch 20 Teilbar. Nach dem letzten Progammwert 0 anhängen.
                                         modBuilder.Append(",0");
                                 }
-                                // The index always advances by 20, also for KYSU whose block size
-                                // is 10, so for KYSU only the first 10 of every 20 values are
-                                // sent.
-                                i += 20;
+                                i += maxTelSize;
                                 modBuilder = modBuilder.Remove(0, 1);
 
                                 commok = Protocol.SendCommand(string.Format(command, "!") + " " + currSeq++ + "," + modBuilder.ToString());
@@ -1560,9 +1557,7 @@ namespace GALSAZA.Device.DC9310.Communication
                                             // die größe des Arrays ist nicht durch 20 Teilbar. Nach dem letzten Progammwert 0 anhängen.
                                             modBuilder.Append(",0");
                                     }
-                                    // Advances by 20 regardless of the block size, so for KYSU
-                                    // only the first 10 values of each group of 20 are sent.
-                                    i += 20;
+                                    i += maxTelSize;
                                     modBuilder = modBuilder.Remove(0, 1);
 
                                     commok = Protocol.SendCommand(string.Format(command, "!") + " " + currSeq++ + "," + modBuilder.ToString());
