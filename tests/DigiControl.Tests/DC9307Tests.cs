@@ -10,6 +10,7 @@ using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DigiControl.Settings;
 using GALSAZA.Device.DC9307;
@@ -43,6 +44,7 @@ using MeldaTra.Parameters.Enums;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Contracts;
 using MeldaTra.UI.Forms;
+using MeldaTra.Utilities.Events;
 using Xunit;
 using static DigiControl.Tests.TestSupport;
 using Timer = System.Windows.Forms.Timer;
@@ -751,6 +753,29 @@ namespace DigiControl.Tests
             using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
                 Assert.True(new DC9307ReadWriteEnvelopeCurves().ReadEnvelopeCurves(protocol, 3, out x1, out x2, out y1, out y2, out min1, out min2, out max1, out max2));
             Assert.Equal(program.HKRX_1, x1);
+        }
+
+        /// <summary>
+        /// Parameters read with the changed programs only, cancelled while the programs are scanned for changes: the
+        /// read ends as cancelled (the scan's missing list faulted the read task, and the wait for it threw).
+        /// </summary>
+        [Fact]
+        public void ReadOfTheChangedProgramsCancelledDuringTheScanEndsAsCancelled()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var parameter = D9307Parameter.CreateNewParameterObject(plugIn.AppContext, 32);
+            var reader = Service<object>(plugIn, "GALSAZA.Device.DC9307.Communication.DC9307ReadWriteParameter");
+            // Cancel as the operator clicks it, once the bar has passed the main parameters and the 32 program names
+            reader.GetType().GetEvent("ProgressEvent").AddEventHandler(reader, new EventHandler<ECUProgressEventArgs>((s, e) =>
+            {
+                var form = Field<ProgressForm>(reader, "ProgressForm");
+                if (e.Current > Field<int>(reader, "_cntTeleToReadMain") + 32 && !form.IsCancelled)
+                    form.Invoke(new Action(((Button)Field(form, "cmdCancel")).PerformClick));
+            }));
+            using (var protocol = plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+                Assert.False((bool)Call(reader, "ReadParameterAndProgramsWithChangesFromDevice", protocol, device, parameter));
+            Assert.Equal(TaskStatus.RanToCompletion, Field<Task>(reader, "_readWriteTask").Status);
         }
 
         [Fact]

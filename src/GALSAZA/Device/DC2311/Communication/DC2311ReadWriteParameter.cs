@@ -257,6 +257,11 @@ namespace GALSAZA.Device.DC2311.Communication
             DoReadMainParameterFromDevice();
 
             var lstProgsToRead = GetListOfProgramsWithChanges();
+            // null after a cancel
+            if (lstProgsToRead == null)
+            {
+                return;
+            }
 
             var max = _cntTeleToReadMain + _cntTeleToReadOneProgram * lstProgsToRead.Count;
             ProgressForm.SetNewMax(max);

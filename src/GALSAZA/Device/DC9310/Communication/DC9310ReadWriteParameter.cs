@@ -541,6 +541,8 @@ namespace GALSAZA.Device.DC9310.Communication
             DoReadMainParameterFromDevice();
 
             List<int> progNoToRead = GetListOfProgramsWithChanges();
+            // null after a cancel
+            if (progNoToRead == null) return;
             int teleToRead = _cntTeleToReadMain + (_cntTeleToReadOneProgram * progNoToRead.Count);
             ProgressForm.SetNewMax(teleToRead);
 
@@ -873,8 +875,7 @@ namespace GALSAZA.Device.DC9310.Communication
             bool commok;
             for (int i = 0; i < _programMax; i++)
             {
-                // Returns null on cancellation; the caller then fails when it uses the list's
-                // count.
+                // Returns null on cancellation; the caller then ends the read.
                 if (CancelToken.IsCancellationRequested) return null;
 
                 command = string.Format("NAME? {0}", i);

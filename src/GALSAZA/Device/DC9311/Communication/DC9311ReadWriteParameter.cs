@@ -553,6 +553,9 @@ namespace GALSAZA.Device.DC9311.Communication
 
             //Get List of programms with changes
             var listOfPrograms = GetListOfProgramsWithChanges();
+            // null after a cancel
+            if (listOfPrograms == null)
+                return;
 
             // This maximum leaves out the PNAM? steps already counted by the scan and the steps
             // counted while reading program names, so the bar can pass the maximum. Example: 40
