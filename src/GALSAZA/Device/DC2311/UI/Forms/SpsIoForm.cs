@@ -309,11 +309,12 @@ namespace GALSAZA.Device.DC2311.UI.Forms
         {
             //Response String splitten.
             string[] param = Spsi.Split(',');
+            Array.Resize(ref param, 2);
 
-            // The payload must hold at least two comma-separated hex bytes, as in "3A,30". Fewer
-            // fields or non-hex text throw here. For "3A,30", byte 0x3A lights pins 5, 7 and 11,
+            // The payload holds two comma-separated hex bytes, as in "3A,30"; a missing field or
+            // non-hex text reads as no pin set. For "3A,30", byte 0x3A lights pins 5, 7 and 11,
             // and byte 0x30 lights none of pins 8, 9, 10 or 12.
-            byte bytInput1 = byte.Parse(param[0], System.Globalization.NumberStyles.HexNumber);
+            byte.TryParse(param[0], System.Globalization.NumberStyles.HexNumber, null, out byte bytInput1);
             bool bInputPin4 = (bytInput1 & 0x01) == 0x01;
             bool bInputPin5 = (bytInput1 & 0x02) == 0x02;
             bool bInputPin6 = (bytInput1 & 0x04) == 0x04;
@@ -322,7 +323,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
             // Bit 7 of the first byte is pin 3; bits 5 and 6 are not shown.
             bool bInputPin3 = (bytInput1 & 0x80) == 0x80;
 
-            byte bytInput2 = byte.Parse(param[1], System.Globalization.NumberStyles.HexNumber);
+            byte.TryParse(param[1], System.Globalization.NumberStyles.HexNumber, null, out byte bytInput2);
             bool bInputPin8 = (bytInput2 & 0x01) == 0x01;
             bool bInputPin9 = (bytInput2 & 0x02) == 0x02;
             bool bInputPin10 = (bytInput2 & 0x04) == 0x04;
@@ -367,8 +368,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms
             // Same two-byte hex layout as SetSpsInputs. Only the background colour changes, so the
             // device state is shown without touching the checkboxes the operator set.
             string[] param = Spso.Split(',');
+            Array.Resize(ref param, 2);
 
-            byte bytOutput1 = byte.Parse(param[0], System.Globalization.NumberStyles.HexNumber);
+            byte.TryParse(param[0], System.Globalization.NumberStyles.HexNumber, null, out byte bytOutput1);
 
             bool bOutputPin14 = (bytOutput1 & 0x01) == 0x01;
             bool bOutputPin15 = (bytOutput1 & 0x02) == 0x02;
@@ -388,7 +390,7 @@ namespace GALSAZA.Device.DC2311.UI.Forms
             chkSPSA6.BackColor = bOutputPin20 ? Color.Yellow : DefaultBackColor;
             chkSPSA11.BackColor = bOutputPin25 ? Color.Yellow : DefaultBackColor;
 
-            bytOutput1 = byte.Parse(param[1], System.Globalization.NumberStyles.HexNumber);
+            byte.TryParse(param[1], System.Globalization.NumberStyles.HexNumber, null, out bytOutput1);
             bool bOutputPin21 = (bytOutput1 & 0x01) == 0x01;
             bool bOutputPin22 = (bytOutput1 & 0x02) == 0x02;
             bool bOutputPin23 = (bytOutput1 & 0x04) == 0x04;
