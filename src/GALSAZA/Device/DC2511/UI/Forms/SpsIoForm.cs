@@ -295,10 +295,11 @@ namespace GALSAZA.Device.DC2511.UI.Forms
         /// <param name="Spsi"></param>
         private void SetSpsInputs(String Spsi)
         {
-            // Expects two comma separated hex bytes, port A then port B. Fewer fields, an empty
-            // field or a value above FF throws here.
+            // Expects two comma separated hex bytes, port A then port B. A missing field, an empty
+            // field or a value above FF reads as no input set.
             String[] spsi = Spsi.Split(',');
-            byte spsia = byte.Parse(spsi[0], NumberStyles.HexNumber);
+            Array.Resize(ref spsi, 2);
+            byte.TryParse(spsi[0], NumberStyles.HexNumber, null, out byte spsia);
             // Bits 5 and 6 of port A are not shown. Input 0 comes from bit 7 while inputs 1 to 5
             // come from bits 0 to 4; example: "81,8" lights Input 0, Input 1 and START.
             bool ua0 = (spsia & 1) == 1;
@@ -307,7 +308,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
             bool ua3 = (spsia & 8) == 8;
             bool ua4 = (spsia & 16) == 16;
             bool ua7 = (spsia & 128) == 128;
-            byte spsib = byte.Parse(spsi[1], NumberStyles.HexNumber);
+            byte.TryParse(spsi[1], NumberStyles.HexNumber, null, out byte spsib);
             bool ub0 = (spsib & 1) == 1;
             bool ub1 = (spsib & 2) == 2;
             bool ub2 = (spsib & 4) == 4;
@@ -343,7 +344,8 @@ namespace GALSAZA.Device.DC2511.UI.Forms
             // Same two byte hex format as the inputs; the bit to box mapping mirrors the one used
             // to build the SPSO! command, so both must change together.
             String[] spso = Spso.Split(',');
-            byte spsoa = byte.Parse(spso[0], NumberStyles.HexNumber);
+            Array.Resize(ref spso, 2);
+            byte.TryParse(spso[0], NumberStyles.HexNumber, null, out byte spsoa);
             chkSPSA0.BackColor = (spsoa & 1) == 1 ? Color.Yellow : Control.DefaultBackColor;
             chkSPSA1.BackColor = (spsoa & 2) == 2 ? Color.Yellow : Control.DefaultBackColor;
             chkSPSA2.BackColor = (spsoa & 4) == 4 ? Color.Yellow : Control.DefaultBackColor;
@@ -353,7 +355,7 @@ namespace GALSAZA.Device.DC2511.UI.Forms
             chkSPSA6.BackColor = (spsoa & 64) == 64 ? Color.Yellow : Control.DefaultBackColor;
             chkSPSA11.BackColor = (spsoa & 128) == 128 ? Color.Yellow : Control.DefaultBackColor;
             // The variable is reused for port B; only its low four bits are shown.
-            spsoa = byte.Parse(spso[1], NumberStyles.HexNumber);
+            byte.TryParse(spso[1], NumberStyles.HexNumber, null, out spsoa);
             chkSPSA7.BackColor = (spsoa & 1) == 1 ? Color.Yellow : Control.DefaultBackColor;
             chkSPSA8.BackColor = (spsoa & 2) == 2 ? Color.Yellow : Control.DefaultBackColor;
             chkSPSA9.BackColor = (spsoa & 4) == 4 ? Color.Yellow : Control.DefaultBackColor;
