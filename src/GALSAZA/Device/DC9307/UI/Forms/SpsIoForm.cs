@@ -892,13 +892,13 @@ namespace GALSAZA.Device.DC9307.UI.Forms
     /// <param name="Spsi"></param>
     private void SetSpsInputs(string Spsi)
     {
-      // Expects four comma-separated hex bytes; fewer fields or bad hex throw and end the polling
-      // loop.
+      // Expects four comma-separated hex bytes; a missing field or bad hex reads as no input set.
       string[] spsiarray = Spsi.Split(',');
-      byte s0 = byte.Parse(spsiarray[0], System.Globalization.NumberStyles.HexNumber);
-      byte s1 = byte.Parse(spsiarray[1], System.Globalization.NumberStyles.HexNumber);
-      byte s2 = byte.Parse(spsiarray[2], System.Globalization.NumberStyles.HexNumber);
-      byte s3 = byte.Parse(spsiarray[3], System.Globalization.NumberStyles.HexNumber);
+      Array.Resize(ref spsiarray, 4);
+      byte.TryParse(spsiarray[0], System.Globalization.NumberStyles.HexNumber, null, out byte s0);
+      byte.TryParse(spsiarray[1], System.Globalization.NumberStyles.HexNumber, null, out byte s1);
+      byte.TryParse(spsiarray[2], System.Globalization.NumberStyles.HexNumber, null, out byte s2);
+      byte.TryParse(spsiarray[3], System.Globalization.NumberStyles.HexNumber, null, out byte s3);
 
 
       bool bIN_PROG0 = ((s0 & 1) == 1);
@@ -1077,10 +1077,11 @@ namespace GALSAZA.Device.DC9307.UI.Forms
       // Same four hex-byte reply layout as SPSI?; it only colors outputs that are active and never
       // changes the check states.
       string[] spsoarray = Spso.Split(',');
-      byte s0 = byte.Parse(spsoarray[0], System.Globalization.NumberStyles.HexNumber);
-      byte s1 = byte.Parse(spsoarray[1], System.Globalization.NumberStyles.HexNumber);
-      byte s2 = byte.Parse(spsoarray[2], System.Globalization.NumberStyles.HexNumber);
-      byte s3 = byte.Parse(spsoarray[3], System.Globalization.NumberStyles.HexNumber);
+      Array.Resize(ref spsoarray, 4);
+      byte.TryParse(spsoarray[0], System.Globalization.NumberStyles.HexNumber, null, out byte s0);
+      byte.TryParse(spsoarray[1], System.Globalization.NumberStyles.HexNumber, null, out byte s1);
+      byte.TryParse(spsoarray[2], System.Globalization.NumberStyles.HexNumber, null, out byte s2);
+      byte.TryParse(spsoarray[3], System.Globalization.NumberStyles.HexNumber, null, out byte s3);
 
       chkREADY.BackColor = ((s0 & 1) == 1) ? System.Drawing.Color.Yellow : System.Windows.Forms.Control.DefaultBackColor;
       chkUEBERSTEUERUNG.BackColor = ((s0 & 2) == 2) ? System.Drawing.Color.Yellow : System.Windows.Forms.Control.DefaultBackColor;
