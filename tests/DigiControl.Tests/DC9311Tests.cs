@@ -528,6 +528,22 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void NumericModeOfEachDeviceReadsAnEmptyInputOrOutputAnswerAsNothingSet()
+        {
+            // the SPSI?/SPSO? payloads as the polling loops pass them: all bits set, then an empty answer
+            foreach (var form in new Form[] { new GALSAZA.Device.DC2311.UI.Forms.SpsIoForm(), new GALSAZA.Device.DC2511.UI.Forms.SpsIoForm(),
+                                              new GALSAZA.Device.DC9307.UI.Forms.SpsIoForm(), new SpsIoForm() })
+                using (form)
+                {
+                    Call(form, "SetSpsInputs", "FF,FF,FF,FF");
+                    Call(form, "SetSpsOutputs", "FF,FF,FF,FF");
+                    Call(form, "SetSpsInputs", "");
+                    Call(form, "SetSpsOutputs", "");
+                    Assert.DoesNotContain(Descendants(form), c => c.BackColor == Color.Yellow);
+                }
+        }
+
+        [Fact]
         public void AmplifierTestSetsTheRangesAndShowsTheVoltagesInTestMode()
         {
             var plugIn = PlugIn();

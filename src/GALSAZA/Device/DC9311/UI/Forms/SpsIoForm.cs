@@ -530,10 +530,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms
     private void SetSpsInputs(string Spsi)
     {
       string[] sVal = Spsi.Split(new Char[] { ',' });
+      Array.Resize(ref sVal, 2);
       #region first byte
-      // Throws FormatException if a byte is not valid hex and IndexOutOfRangeException if the
-      // comma is missing.
-      byte b0 = byte.Parse(sVal[0], NumberStyles.HexNumber);
+      // A byte that is missing or not valid hex reads as no input set.
+      byte.TryParse(sVal[0], NumberStyles.HexNumber, null, out byte b0);
       bool b00 = ((b0 & 0x01) == 0x01);
       bool b01 = ((b0 & 0x02) == 0x02);
       bool b02 = ((b0 & 0x04) == 0x04);
@@ -542,7 +542,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms
       bool b07 = ((b0 & 0x80) == 0x80);
       #endregion
       #region second byte
-      b0 = byte.Parse(sVal[1], NumberStyles.HexNumber);
+      byte.TryParse(sVal[1], NumberStyles.HexNumber, null, out b0);
       bool b10 = ((b0 & 0x01) == 0x01);
       bool b11 = ((b0 & 0x02) == 0x02);
       bool b12 = ((b0 & 0x04) == 0x04);
@@ -594,9 +594,10 @@ namespace GALSAZA.Device.DC9311.UI.Forms
     private void SetSpsOutputs(string Spso)
     {
       string[] sVal = Spso.Split(new Char[] { ',' });
+      Array.Resize(ref sVal, 2);
 
       #region first byte
-      byte b0 = byte.Parse(sVal[0], NumberStyles.HexNumber);
+      byte.TryParse(sVal[0], NumberStyles.HexNumber, null, out byte b0);
       chkREADY.BackColor = ((b0 & 0x01) == 0x01) ? System.Drawing.Color.Yellow : Control.DefaultBackColor;
       chkIO.BackColor = ((b0 & 0x02) == 0x02) ? System.Drawing.Color.Yellow : Control.DefaultBackColor;
       chkNIO.BackColor = ((b0 & 0x04) == 0x04) ? System.Drawing.Color.Yellow : Control.DefaultBackColor;
@@ -607,7 +608,7 @@ namespace GALSAZA.Device.DC9311.UI.Forms
       chkWHL6.BackColor = ((b0 & 0x80) == 0x80) ? System.Drawing.Color.Yellow : Control.DefaultBackColor;
       #endregion
       #region second byte
-      b0 = byte.Parse(sVal[1], NumberStyles.HexNumber);
+      byte.TryParse(sVal[1], NumberStyles.HexNumber, null, out b0);
       chkWHL2.BackColor = ((b0 & 0x01) == 0x01) ? System.Drawing.Color.Yellow : Control.DefaultBackColor;
       chkWHL3.BackColor = ((b0 & 0x02) == 0x02) ? System.Drawing.Color.Yellow : Control.DefaultBackColor;
       chkWHL4.BackColor = ((b0 & 0x04) == 0x04) ? System.Drawing.Color.Yellow : Control.DefaultBackColor;
