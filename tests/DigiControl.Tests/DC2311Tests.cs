@@ -597,6 +597,27 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>
+        /// The calibration form's "read device data" with the device off: nothing answers, the form stays usable
+        /// and shows no fieldbus version.
+        /// </summary>
+        [Fact]
+        public void CalibrationFormReadsNoDeviceDataFromADeviceThatIsOff()
+        {
+            using (var silent = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            using (var form = new Abgleich(_device))
+            {
+                var off = CBCCSettingsBase.FactoryUDP("2311", "", 100, 1, EBCCCommunicationModes.Regular, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), (IPEndPoint)silent.Client.LocalEndPoint);
+                var protocol = _plugin.GetCommunicationProtocol(off, _device);
+                protocol.StartCommunication();
+                Field<MeldaTra.Communication.Contracts.IBCCCommunicationProtocol>(form, "_protocol").Dispose();
+                typeof(Abgleich).GetField("_protocol", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, protocol);
+                Call(form, "cmdGetCurrentDeviceInformations_Click", form, EventArgs.Empty);
+                protocol.Dispose();
+                Assert.Equal("", Field<TextBox>(form, "txtFieldbusVersion").Text);
+            }
+        }
+
         [Fact]
         public void VoltageInputCalibrationSendsTheDmmReadingsToTheDevice()
         {

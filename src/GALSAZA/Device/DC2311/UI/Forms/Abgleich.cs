@@ -926,9 +926,9 @@ namespace GALSAZA.Device.DC2311.UI.Forms
             this.SendReceiveCommand("FMAC?", out fieldbusMacs);
             this.SendReceiveCommand("INFO?", out answer);
             string[] info = answer.Split(new char[] { ',' });
-            // INFO? must answer with at least six comma-separated fields; with fewer, the indexing
-            // throws.
-            this._DeviceFieldbusVersion = info[5];
+            // An answer with fewer than six fields (device off, query failed) leaves no fieldbus
+            // version.
+            this._DeviceFieldbusVersion = (info.Length > 5) ? info[5] : "";
             this.txtFieldbusVersion.Text = this._DeviceFieldbusVersion;
             if (this._RunsInhouseSeldetec)
             {
