@@ -618,6 +618,31 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>
+        /// The calibration form shows the device version of the fieldbus the device reports (FELD?).
+        /// </summary>
+        [Fact]
+        public void CalibrationFormShowsTheVersionOfTheReportedFieldbus()
+        {
+            try
+            {
+                foreach (var feld in new[] { new[] { "2", "2311-V0001" }, new[] { "3", "2311-V0003" } })
+                {
+                    _station.Query("FELD! " + feld[0]);
+                    using (var form = new Abgleich(_device))
+                    {
+                        Call(form, "cmdGetCurrentDeviceInformations_Click", form, EventArgs.Empty);
+                        Field<MeldaTra.Communication.Contracts.IBCCCommunicationProtocol>(form, "_protocol").Dispose();
+                        Assert.Equal(feld[1], Field<ComboBox>(form, "cboDeviceVersion").Text);
+                    }
+                }
+            }
+            finally
+            {
+                _station.Query("FELD! 0");
+            }
+        }
+
         [Fact]
         public void VoltageInputCalibrationSendsTheDmmReadingsToTheDevice()
         {

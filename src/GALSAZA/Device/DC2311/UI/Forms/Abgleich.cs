@@ -899,16 +899,16 @@ namespace GALSAZA.Device.DC2311.UI.Forms
             this.txtMacAddress1.Text = answer;
             this.SendReceiveCommand("FELD?", out feld);
             this._DeviceFELD = feld;
-            // This switch maps FELD "1" to index 1, "2" to index 2 and "4" to index 3, while
-            // EnableControls expects "2" at index 1 and "3" at index 2; any other value keeps
-            // index 4 or falls back to 0.
+            // FELD "2", "3" and "4" give the indexes 1, 2 and 3 that EnableControls expects ("1"
+            // also gives index 1); any other value keeps index 4 or falls back to 0.
             switch (this._DeviceFELD)
             {
                 case "1":
+                case "2":
                     this.cboDeviceVersion.SelectedIndex = 1;
                     break;
 
-                case "2":
+                case "3":
                     this.cboDeviceVersion.SelectedIndex = 2;
                     break;
 
