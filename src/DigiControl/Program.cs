@@ -72,7 +72,8 @@ namespace DigiControl
         internal static readonly Type[] NotifyModels = { typeof(GALSAZA.DigiControl.Measurement.Forms.Labor.MeasLaborController), typeof(MeldaTra.UI.Forms.Search.DeviceSearchSettingsModel),
                 typeof(GALSAZA.Device.DC2511.Parameter.D2511Parameter), typeof(GALSAZA.Device.DC9307.Parameter.Program.D9307ParameterProgram), typeof(GALSAZA.Device.DC9310.Parameter.Program.D9310ParameterProgram),
                 typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat.MeasLaborResistomatController), typeof(GALSAZA.DigiControl.Measurement.Forms.MeasLaborBattery.MeasLaborBatteryController),
-                typeof(MeldaTra.UI.Controls.IpAddressBox), typeof(MeldaTra.Graph.EvalObjects.CBCGEvalBase) };
+                typeof(MeldaTra.UI.Controls.IpAddressBox), typeof(MeldaTra.Graph.EvalObjects.CBCGEvalBase),
+                typeof(GALSAZA.DigiControl.Measurement.Forms.Config.MeasModeConfigDeviceListFormController) };
 
         /// <summary>
         /// Der Haupteinstiegspunkt für die Anwendung.

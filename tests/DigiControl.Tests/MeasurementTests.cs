@@ -278,6 +278,34 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void StationSelectionShowsItsDeviceSearchRunning()
+        {
+            // the group settings' "add station" (CBCMMeasurementGroupeBaseConfigController): its device search started, the search dialog cancelled
+            using (var form = new GALSAZA.DigiControl.Measurement.Forms.Config.MeasModeConfigDeviceListForm(DeviceList(), new List<IBCDDevice>()))
+            {
+                form.Show();
+                var search = Field<ToolStripItem>(Field(form, "uctMeasurmentDeviceList1"), "tsbDeviceSearch");
+                string idle = search.Text, running = null;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.OfType<MeldaTra.UI.Forms.Search.DeviceSearchSimpleForm>().FirstOrDefault();
+                        if (dialog == null) return;
+                        running = search.Text;
+                        dialog.DialogResult = DialogResult.Cancel;
+                    };
+                    timer.Start();
+                    search.PerformClick();
+                }
+                Assert.NotNull(running);
+                Assert.NotEqual(idle, running);
+                Assert.Equal(idle, search.Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void MeasurementModeWindowOffersStartOfAllGroupsOnlyWhileNoGroupRuns()
         {
             var list = DeviceList(Device());
