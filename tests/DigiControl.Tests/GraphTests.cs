@@ -136,6 +136,23 @@ namespace DigiControl.Tests
             }
         }
 
+        [Theory]
+        [InlineData(ZedGraph.SymbolType.HDash)]
+        [InlineData(ZedGraph.SymbolType.VDash)]
+        public void MarkerTypeListPreviewsTheDashAsTheChartDrawsIt(ZedGraph.SymbolType type)
+        {
+            using (var bitmap = new Bitmap(40, 20))
+            using (var g = Graphics.FromImage(bitmap))
+            using (var markerControl = new CurveMarkerSettingsControl())
+            {
+                // the marker page's type list draws each item from this path; the chart draws the symbol itself
+                var list = markerControl.Controls.OfType<ComboBox>().Single();
+                var preview = ((GraphicsPath)TestSupport.Call(list, "MakePath", type, new Rectangle(0, 0, 40, 14))).GetBounds();
+                var chart = new ZedGraph.Symbol(type, Color.Black).MakePath(g, 1f).GetBounds();
+                Assert.Equal(chart.Width > chart.Height, preview.Width > preview.Height);
+            }
+        }
+
         [Fact]
         public void SettingsPageGivesBackTheModelItWasGiven()
         {

@@ -98,12 +98,12 @@ namespace MeldaTra.Graph.UI.Settings.Selections {
           path.AddLine(rARegnUnten.Right, rARegnUnten.Y, rARegnUnten.X, rARegnUnten.Y);
           path.CloseFigure();
           break;
-        case SymbolType.HDash:
+        case SymbolType.VDash:
           path = new GraphicsPath();
-          // HDash is built here as a vertical stroke and VDash below as a horizontal one.
+          // VDash is a vertical stroke and HDash below a horizontal one, as the chart draws them.
           path.AddLine(rARegnUnten.X + halfsize, rARegnUnten.Y, rARegnUnten.X + halfsize, rARegnUnten.Bottom);
           break;
-        case SymbolType.VDash:
+        case SymbolType.HDash:
           path = new GraphicsPath();
           path.AddLine(rARegnUnten.X, rARegnUnten.Y + halfsize, rARegnUnten.Right, rARegnUnten.Y + halfsize);
           break;
