@@ -760,6 +760,15 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void StoredGraphZoomWithMoreThanItsSevenFieldsLoadsBackFromTheIni()
+        {
+            File.WriteAllText(IniFile, "[GRAPH]\r\nEvaluationGraphZoomMain=Manuel,0,100,-5,50,0,10,0,10\r\n");
+            var zoom = ApplicationSettings.LoadSettings(IniFile).EvaluationGraphZoomMain;
+            Assert.Equal(MeldaTra.Parameters.Contracts.Graph.EBCPGraphZoomMode.Manuel, zoom.ZoomMode);
+            Assert.Equal(new[] { 0, 100, -5, 50, 0, 10.0 }, new[] { zoom.XMin, zoom.XMax, zoom.Y1Min, zoom.Y1Max, zoom.Y2Min, zoom.Y2Max });
+        }
+
+        [Fact]
         public void FavouritesSavedInUserIniResolveToTheirToolbarScopes()
         {
             var app = ApplicationSettings.LoadSettings(IniFile);

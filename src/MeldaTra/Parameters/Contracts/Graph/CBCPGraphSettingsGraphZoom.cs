@@ -142,12 +142,7 @@ namespace MeldaTra.Parameters.Contracts.Graph {
 
 			set {
 				string[] _temp = value.Split(',');
-				// A value with exactly nine fields leaves every property unchanged. When called
-				// from Factory, this keeps the constructor defaults, for example mode and all
-				// ranges 0.
-				if (_temp.Length == 9) return;
-				// Seven, eight, or ten or more fields are accepted, and only the first seven are
-				// read.
+				// Seven or more fields are accepted, and only the first seven are read.
 				if (_temp.Length < 7)
 					throw new NotSupportedException(string.Format("BCGGraphSettingsGraphZoom Set Persistable={0}", value));
 				this.ZoomMode = BCORParser.InitializeValueFromString<EBCPGraphZoomMode>(_temp[0]);
