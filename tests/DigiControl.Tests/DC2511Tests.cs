@@ -602,6 +602,29 @@ namespace DigiControl.Tests
             Assert.False(laboratory.IsMeasTriggerModeRunning);
         }
 
+        /// <summary>The battery laboratory's readout of a new measurement keeps the curve it read in the history entry.</summary>
+        [Fact]
+        public void LaboratoryReadoutKeepsTheCurveInTheHistory()
+        {
+            var device = Device();
+            Assert.True(_plugIn.StartAndWaitForNewMeasurement(device, 5000, false));
+            var laboratory = new DC2511MeasureLaboratory();
+            ((MeldaTra.Factory.Services.CBCFServiceBase)laboratory).Initialize(_context);
+            laboratory.Device = device;
+            try
+            {
+                Assert.True(laboratory.InitCommunication());
+                Assert.True(WithDialogWatchdog(() => (bool)Call(laboratory, "ReadNewMeasValues")));
+                var curve = Assert.Single(Assert.Single(laboratory.MeasParameterHistory).Curves);
+                Assert.NotEmpty(curve.X);
+                Assert.Equal(curve.X.Count, curve.Y1.Count);
+            }
+            finally
+            {
+                ((MeldaTra.Factory.Services.CBCFServiceBase)laboratory).Dispose();
+            }
+        }
+
         /// <summary>
         /// The battery laboratory's graph takes a selected record as the graph control does: no message box
         /// (the record holds no mask area), the limits are the user's saved zoom.

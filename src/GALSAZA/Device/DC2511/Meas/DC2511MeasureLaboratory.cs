@@ -183,7 +183,7 @@ namespace GALSAZA.Device.DC2511.Meas
                 return false;
             }
 
-            // Results are read before the check below, so the curves are cleared and units updated
+            // Results are read before the check below, so the curves are replaced and units updated
             // even when this read fails.
             var result = _readWriteParameterTool.ReadMeasResultsParameterFromDevice(this.Protocol, MeasParameter, this.FwVersion);
 
@@ -191,8 +191,9 @@ namespace GALSAZA.Device.DC2511.Meas
 
             // clear meascurves (jic)
             int cntMeasLogCurves = 0;
-            // Capacity zero, so the curve list is left empty.
+            // Capacity zero; the list then takes the curve read above.
             MeasParameter.Curves = new List<CBCPCurveDataXY1Y2>(cntMeasLogCurves);
+            MeasParameter.Curves.Add(new CBCPCurveDataXY1Y2(MeasParameterHistory.Count + 1, MeasParameter.Info_Date, MeasParameter.PRNR, MeasParameter.Result, MeasParameter.Result, false, listValuesX, listValuesY1));
 
             MeasParameter.UdapteAllUnits();
 
