@@ -809,6 +809,27 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>A reading whose RESI? gets no answer after a good one ends in Error, not as the old reading again.</summary>
+        [Fact]
+        public void LaboratoryReadingWithoutAnswerEndsInError()
+        {
+            _station.Query("STRT!");
+            long counter = 0;
+            var controller = (DC2311MeasurementLaboratoryController)_plugin.GetLaboratoryController(_device);
+            int silent;
+            using (var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+                silent = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
+            var gone = CBCCSettingsBase.FactoryUDP("2311", "", 1000, 2, EBCCCommunicationModes.Regular, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), new IPEndPoint(IPAddress.Loopback, silent));
+            using (var protocol = _plugin.GetCommunicationProtocol(_device.CommunicationSettings, _device))
+            using (var lost = _plugin.GetCommunicationProtocol(gone, _device))
+            {
+                Assert.Equal(EBCDMeasResistanceState.Ok, controller.GetResistanceValue(true, _device, _plugin, protocol, ref counter).State);
+                CBCMMMeasurementLaborResistanceSingleResult single = null;
+                Answering(DialogResult.OK, () => single = controller.GetResistanceValue(false, _device, _plugin, lost, ref counter));
+                Assert.Equal(EBCDMeasResistanceState.Error, single.State);
+            }
+        }
+
         [Fact]
         public void GraphShowsTheLoggerCurveInTheUnitsOfTheProtocol()
         {

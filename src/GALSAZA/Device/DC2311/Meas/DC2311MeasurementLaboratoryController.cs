@@ -201,8 +201,10 @@ namespace GALSAZA.Device.DC2311.Meas
                 {
                     // Fehler  aufgetreten
                     MessageBox.Show(string.Format("Fehler {0}", comProt.ErrorCode.DeclaredName()));
-                    // On a send error the result from the previous call is returned with its old
-                    // state and values.
+                    // On a send error the result is returned with state Error; the values stay
+                    // those of the previous call.
+                    MeasLaborResistanceResult.State = EBCDMeasResistanceState.Error;
+                    MeasLaborResistanceResult.Error = comProt.ErrorCode;
                     return MeasLaborResistanceResult;
                 }
 
