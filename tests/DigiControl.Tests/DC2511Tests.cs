@@ -625,6 +625,24 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>The laboratory mode reads a reference curve back with the display flag it was written with.</summary>
+        [Fact]
+        public void ReferenceCurveWrittenAsShownIsReadBackAsShown()
+        {
+            var device = Device();
+            var laboratory = new DC2511MeasureLaboratory();
+            ((MeldaTra.Factory.Services.CBCFServiceBase)laboratory).Initialize(_context);
+            var points = new List<PointF> { new PointF(1, 2), new PointF(3, 4) };
+            using (var protocol = _plugIn.GetCommunicationProtocol(device.CommunicationSettings, device))
+            {
+                var read = new object[] { protocol, 5, false, null, null };
+                Assert.True((bool)Call(laboratory, "WriteReferenceCurve", protocol, 5, true, points, points));
+                Assert.True((bool)Call(laboratory, "ReadReferenceCurve", read));
+                Assert.True((bool)read[2]);
+                Assert.Equal(points, read[3]);
+            }
+        }
+
         /// <summary>
         /// The battery laboratory's graph takes a selected record as the graph control does: no message box
         /// (the record holds no mask area), the limits are the user's saved zoom.

@@ -260,8 +260,7 @@ namespace GALSAZA.Device.DC2511.Meas
 
             // send settings
             string payLoadSettings;
-            // The settings payload is read here but not used to build the outputs, so
-            // showReferencCurve stays false.
+            // The settings payload starts with the display flag (1 = shown).
             if (!ExecuteReadCommand(protocol, $"RFAW? {programmNumber}", out payLoadSettings))
             {
                 FireErrorEvent(protocol.ErrorCode);
@@ -296,6 +295,7 @@ namespace GALSAZA.Device.DC2511.Meas
                 return false;
             }
 
+            showReferencCurve = payLoadSettings.Split(',')[0] == "1";
             // Each X payload is paired with its Y payload into points.
             refencePointsY1 = FloatConverter.ConvertDeviceStringsToPoints(payLoadX1, payLoadY1);
             refencePointsY2 = FloatConverter.ConvertDeviceStringsToPoints(payLoadX2, payLoadY2);
