@@ -862,7 +862,13 @@ namespace DigiControl.Tests
                 Assert.True(references.WriteReferenceCurve(protocol, 7, true, y1, y2));
                 Assert.True(references.ReadReferenceCurve(protocol, 7, out show, out read1, out read2));
                 Assert.Throws<NotSupportedException>(() => references.WriteReferenceCurve(protocol, 7, true, y1.Concat(y2).ToList(), y2));
+                // the laboratory mode reads the same display flag
+                var read = new object[] { protocol, 7, false, null, null };
+                Assert.True((bool)Call(plugIn.AppContext.GetService<DC9307MeasureLaboratory>(), "ReadReferenceCurve", read));
+                Assert.True((bool)read[2]);
+                Assert.Equal(y2, read[4]);
             }
+            Assert.True(show);
             Assert.Equal(y1, read1);
             Assert.Equal(y2, read2);
         }

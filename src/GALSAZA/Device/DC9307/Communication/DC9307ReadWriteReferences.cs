@@ -78,8 +78,7 @@ namespace GALSAZA.Device.DC9307.Communication {
             if (startState != Core.Communication.Enums.EBCCCommunicationErrors.None) return false;
 
             string jsonReferenceComposite;
-            // The RFAW answer is read to keep the command sequence complete, but its payload is
-            // not evaluated, so showReferencCurve is always returned false.
+            // The RFAW answer starts with the display flag (1 = shown).
             var success = ExecuteReadCommand(protocol, $"RFAW? {programmNumber}", out jsonReferenceComposite);
             if (success == false) return false;
 
@@ -99,6 +98,7 @@ namespace GALSAZA.Device.DC9307.Communication {
             success = ExecuteReadCommand(protocol, $"RFY2? {programmNumber}", out yValY2);
             if (success == false) return false;
 
+            showReferencCurve = jsonReferenceComposite.Split(',')[0] == "1";
             var converter = new DC9307FloatValueConverter();
 
             // X and Y strings are paired per curve; each pair is turned into one point list.

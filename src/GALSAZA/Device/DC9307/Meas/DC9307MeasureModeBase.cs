@@ -586,8 +586,7 @@ namespace GALSAZA.Device.DC9307.Meas
 
         /// <summary>
         /// Reads the two reference curves of one program. The out values stay false or null on any
-        /// failure. The RFAW? payload is read but not parsed, so showReferencCurve is never set
-        /// from the device.
+        /// failure. showReferencCurve is the first field of the RFAW? payload (1 = shown).
         /// </summary>
         protected virtual bool ReadReferenceCurve(IBCCCommunicationProtocol protocol, int programmNumber,
             out bool showReferencCurve, out List<PointF> refencePointsY1, out List<PointF> refencePointsY2)
@@ -654,6 +653,7 @@ namespace GALSAZA.Device.DC9307.Meas
                 return false;
             }
 
+            showReferencCurve = payloadRFAW.Split(',')[0] == "1";
             refencePointsY1 = FloatConverter.ConvertDeviceStringsToPoints(payloadY1X, payLoadY1Y);
             refencePointsY2 = FloatConverter.ConvertDeviceStringsToPoints(payloadY2X, payLoadY2Y);
             return true;
