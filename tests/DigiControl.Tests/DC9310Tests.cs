@@ -764,7 +764,13 @@ namespace DigiControl.Tests
                 Assert.True(references.WriteReferenceCurve(protocol, 3, true, y1, y2));
                 Assert.True(references.ReadReferenceCurve(protocol, 3, out show, out read1, out read2));
                 Assert.Throws<NotSupportedException>(() => references.WriteReferenceCurve(protocol, 3, true, y1.Concat(y2).ToList(), y2));
+                // the laboratory mode reads the same display flag
+                var read = new object[] { protocol, 3, false, null, null };
+                Assert.True((bool)Call(plugIn.AppContext.GetService<DC9310MeasureLaboratory>(), "ReadReferenceCurve", read));
+                Assert.True((bool)read[2]);
+                Assert.Equal(y2, read[4]);
             }
+            Assert.True(show);
             Assert.Equal(y1, read1);
             Assert.Equal(y2, read2);
             Assert.Equal("1,160,2", Query(plugIn, device, "RFAW? 3"));

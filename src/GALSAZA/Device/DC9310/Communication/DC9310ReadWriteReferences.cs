@@ -167,8 +167,7 @@ namespace GALSAZA.Device.DC9310.Communication
                 return false;
             }
 
-            // The payload of RFAW? is read but not parsed, so showReferencCurve stays false on
-            // success as well.
+            // The payload of RFAW? starts with the display flag (1 = shown).
             string showReferencCurveCommand, programmNumber1PointsXStr,programmNumber1PointsYStr, programmNumber2PointsXStr, programmNumber2PointsYStr;
             // READ REF-status [GZ-Anzeigeaktiv] ===============================================================               
             bool succeeded = this.ExecuteReadCommand(
@@ -209,6 +208,7 @@ namespace GALSAZA.Device.DC9310.Communication
             }
 
             // parse payLoad----------------------------
+            showReferencCurve = showReferencCurveCommand.Split(',')[0] == "1";
             DC9310FloatValueConverter converter = new DC9310FloatValueConverter();
             // parsing Devicestring to points. return pointF-List for PrgramNumber 1
             refencePointsY1 = converter.ConvertDeviceStringsToPoints(programmNumber1PointsXStr, programmNumber1PointsYStr);

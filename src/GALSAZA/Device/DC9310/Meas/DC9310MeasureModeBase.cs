@@ -380,8 +380,8 @@ namespace GALSAZA.Device.DC9310.Meas
             if (protocol == null) throw new NullReferenceException("IBCCCommunicationProtocol");
 
             showReferencCurve = false;
-            // Stay null unless all five reads succeed. showReferencCurve is never set from the
-            // device reply and always stays false.
+            // Stay null and false unless all five reads succeed. showReferencCurve is the first
+            // field of the RFAW? reply (1 = shown).
             refencePointsY1 = null;
             refencePointsY2 = null;
 
@@ -432,6 +432,7 @@ namespace GALSAZA.Device.DC9310.Meas
                 return false;
             }
 
+            showReferencCurve = AnzahlPunkteY1_Y2.Split(',')[0] == "1";
             refencePointsY1 = FloatConverter.ConvertDeviceStringsToPoints(Y1X, Y1Y);
             refencePointsY2 = FloatConverter.ConvertDeviceStringsToPoints(Y2X, Y2Y);
             return true;
