@@ -163,6 +163,7 @@ namespace DigiControl.Tests
             app.MasterPasswort = "Geheim1";
             app.UserSecurityMode = 1;
             Assert.True(app.SaveSettings(IniFile));
+            ProgramSettings(app);
             var users = Call(Dc.GetType("DigiControl.Settings.UserMng.UserManagement"), "LoadSettings", IniFile);
             const UserRights rights = UserRights.StartMeasuring | UserRights.SendParameter;
             Call(users, "Add", "Anna", "Anna1234", (int)rights);

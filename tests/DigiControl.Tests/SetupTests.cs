@@ -231,6 +231,38 @@ namespace DigiControl.Tests
             }
         }
 
+        [Fact]
+        public void UserAddedInSetupLeavesTheMasterHisRightsForTheDevicePlugIns()
+        {
+            ProgramSettings();
+            bool typed = false;
+            using (var timer = new Timer { Interval = 100 })
+            using (var setup = new SetupForm())
+            {
+                // the user dialog: name, password and its repetition, then OK
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.OfType<ChangePasswordForm>().Where(f => f.Visible && !typed).ToList())
+                    {
+                        typed = true;
+                        TestSupport.Field<TextBox>(dialog, "txtAddUser").Text = "Anna";
+                        TestSupport.Field<TextBox>(dialog, "txtPwd1").Text = "Anna1234";
+                        TestSupport.Field<TextBox>(dialog, "txtPwd2").Text = "Anna1234";
+                        TestSupport.Call(dialog, "OkButton_Clicked", null, new CancelEventArgs());
+                    }
+                };
+                timer.Start();
+                setup.Show();
+                Assert.True(TestSupport.WaitFor(() => setup.Visible));
+                // Security tab: a new user, who starts without rights
+                TestSupport.Call(setup.uctrlUserManagement, "cmdAddUser_Click", null, EventArgs.Empty);
+                Assert.True(typed);
+                setup.Close();
+            }
+            // the master's parameter editor reads his rights from the context
+            Assert.True(DigiControlAppContext.GetAppContext().RightsDict.GetValue("RightSendParameter"));
+        }
+
         private static void Select(Control management, ListView list, string name)
         {
             foreach (ListViewItem item in list.Items)

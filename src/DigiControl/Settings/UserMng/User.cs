@@ -26,6 +26,8 @@ namespace DigiControl.Settings.UserMng {
             get { return (UserRights)_bvRights.Data; }
             set {
                 _bvRights = new BitVector32((int)value);
+                // Only the logged-on user's rights are the session's rights.
+                if ((int)value != Program.Settings.AppSettingsGlobal.CurrentUserRights) return;
                 Program.AppContext.RightsDict.AddKeyValue(nameof(RightSendParameter), RightSendParameter);
                 Program.AppContext.RightsDict.AddKeyValue(nameof(RightEditSettings), RightEditSettings);
                 Program.AppContext.RightsDict.AddKeyValue(nameof(RightChangeDevicelist), RightChangeDevicelist);
