@@ -292,18 +292,6 @@ namespace DigiControlUI {
     /// <param name="sender">Sender</param>
     /// <param name="e">FormClosing</param>    
     private void MainForm_FormClosing(object sender, FormClosingEventArgs e) {
-      // These shutdown steps run before the save prompt. If the user cancels below, the form stays
-      // open with the hook reset, the search cancelled and the control server stopped.
-      MessageHooking.ResetHook();
-
-      if ( this._deviceSearcher != null ) {
-        this._deviceSearcher.CancelSearch();
-      }
-
-      Program.AppContext.SPSSpontanMsg.SPONTAN_UITerminated();
-
-      this.StopControlServer();
-
       // Store outlook toolbar dock button info in user specs settings
       Program.Settings.UserSettings.OutlookDockButton =
         this.uctToolBarMain.GetActivScopeResId("UIOutlookToolbarScopeSettings");
@@ -321,12 +309,22 @@ namespace DigiControlUI {
           MessageBoxIcon.Question);
       }
 
-      // Cancel keeps the form open and skips every save below, including layout and program
-      // settings.
+      // Cancel keeps the form open and running: the shutdown steps and every save below, including
+      // layout and program settings, are skipped.
       if ( dialogResult == DialogResult.Cancel ) {
         e.Cancel = true;
         return;
       }
+
+      MessageHooking.ResetHook();
+
+      if ( this._deviceSearcher != null ) {
+        this._deviceSearcher.CancelSearch();
+      }
+
+      Program.AppContext.SPSSpontanMsg.SPONTAN_UITerminated();
+
+      this.StopControlServer();
 
       if ( dialogResult == DialogResult.Yes ) {
         try {
