@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using DigiControl.Settings;
 using GALSAZA.Device.DC9307;
 using GALSAZA.Device.DC9307.Communication;
+using GALSAZA.Device.DC9307.Communication.Protocol;
 using GALSAZA.Device.DC9307.Communication.Telegrams;
 using GALSAZA.Device.DC9307.Converter;
 using GALSAZA.Device.DC9307.Device;
@@ -28,6 +29,7 @@ using GALSAZA.Device.DC9307.UI.Forms;
 using GALSAZA.Device.DC9307.UI.Forms.Controls;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls;
+using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Extensions;
 using MeldaTra.Communication.Settings;
@@ -900,6 +902,58 @@ namespace DigiControl.Tests
             bool ok = true;
             Assert.NotEmpty(Answering(DialogResult.OK, () => ok = plugIn.ReadTedsParameterFromDevice(device, 1, ref teds)));
             Assert.False(ok);
+        }
+
+        /// <summary>
+        /// A TEDS data sheet written to a sensor (its chip, which the stand-in lacks, keeps what TEDS! writes and gives
+        /// back words of it to TEDS?): a write that the operator cancels is reported as failed.
+        /// </summary>
+        [Fact]
+        public void TedsWriteCancelledByTheOperatorFails()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var writer = Service<object>(plugIn, "GALSAZA.Device.DC9307.Communication.DC9307ReadWriteParameter");
+            bool ok = true;
+            // the operator clicks Cancel while the template is written
+            using (var protocol = new TedsChip(plugIn, device, command =>
+            {
+                var form = Field<ProgressForm>(writer, "ProgressForm");
+                if (command.StartsWith("TEDS! 1,1000,"))
+                    form.Invoke(new Action(((Button)Field(form, "cmdCancel")).PerformClick));
+            }))
+                Answering(DialogResult.OK, () => ok = (bool)Call(writer, "WriteTedsParameterToDevice", protocol, device, 1, new Para_9307_TEDS_Parameter()));
+            Assert.False(ok);
+        }
+
+        private class TedsChip : D9307ProtocolUDP
+        {
+            private readonly Dictionary<string, string> _chip = new Dictionary<string, string>();
+            private readonly Action<string> _receiving;
+            private string _payload;
+
+            public TedsChip(CBD9307Pluging plugIn, CBD9307Device device, Action<string> receiving)
+                : base(plugIn.AppContext.GetService<IBCCPortUdp>(), (CBCCSettingsUdp)device.CommunicationSettings, device)
+            {
+                _receiving = receiving;
+                Initialize(plugIn.AppContext);
+            }
+
+            public override string Payload => _payload ?? base.Payload;
+
+            public override bool SendCommand(string command)
+            {
+                _payload = null;
+                if (!command.StartsWith("TEDS"))
+                    return base.SendCommand(command);
+                _receiving(command);
+                var parts = command.Substring(6).Split(new[] { ',' }, 4);
+                if (command[4] == '!')
+                    _chip[parts[1]] = parts[3];
+                else
+                    _payload = (_chip.TryGetValue(parts[1], out var data) ? data : "").PadRight(2 * int.Parse(parts[2]), '\xFF');
+                return true;
+            }
         }
 
         [Fact]

@@ -387,6 +387,8 @@ namespace GALSAZA.Device.DC9307.Communication
                 return false;
             }
 
+            if (this.ProgressForm.IsCancelled || this.ProgressForm.IsError)//Fehler bzw Abbruch?
+                return false;
             return true;
         }
 
