@@ -906,21 +906,26 @@ namespace DigiControl.Tests
 
         /// <summary>
         /// A TEDS data sheet written to a sensor (its chip, which the stand-in lacks, keeps what TEDS! writes and gives
-        /// back words of it to TEDS?): a write that the operator cancels is reported as failed.
+        /// back words of it to TEDS?): a write that the operator cancels, or whose template telegram gets no answer, is
+        /// reported as failed.
         /// </summary>
-        [Fact]
-        public void TedsWriteCancelledByTheOperatorFails()
+        [Theory]
+        [InlineData(true)]      // the operator clicks Cancel while the template is written
+        [InlineData(false)]     // the template telegram is lost
+        public void TedsWriteCancelledOrWithALostTelegramFails(bool cancel)
         {
             var plugIn = PlugIn();
             var device = Ident();
             var writer = Service<object>(plugIn, "GALSAZA.Device.DC9307.Communication.DC9307ReadWriteParameter");
             bool ok = true;
-            // the operator clicks Cancel while the template is written
             using (var protocol = new TedsChip(plugIn, device, command =>
             {
+                if (!command.StartsWith("TEDS! 1,1000,"))
+                    return true;
                 var form = Field<ProgressForm>(writer, "ProgressForm");
-                if (command.StartsWith("TEDS! 1,1000,"))
+                if (cancel)
                     form.Invoke(new Action(((Button)Field(form, "cmdCancel")).PerformClick));
+                return cancel;
             }))
                 Answering(DialogResult.OK, () => ok = (bool)Call(writer, "WriteTedsParameterToDevice", protocol, device, 1, new Para_9307_TEDS_Parameter()));
             Assert.False(ok);
@@ -929,10 +934,10 @@ namespace DigiControl.Tests
         private class TedsChip : D9307ProtocolUDP
         {
             private readonly Dictionary<string, string> _chip = new Dictionary<string, string>();
-            private readonly Action<string> _receiving;
+            private readonly Func<string, bool> _receiving;
             private string _payload;
 
-            public TedsChip(CBD9307Pluging plugIn, CBD9307Device device, Action<string> receiving)
+            public TedsChip(CBD9307Pluging plugIn, CBD9307Device device, Func<string, bool> receiving)
                 : base(plugIn.AppContext.GetService<IBCCPortUdp>(), (CBCCSettingsUdp)device.CommunicationSettings, device)
             {
                 _receiving = receiving;
@@ -946,7 +951,8 @@ namespace DigiControl.Tests
                 _payload = null;
                 if (!command.StartsWith("TEDS"))
                     return base.SendCommand(command);
-                _receiving(command);
+                if (!_receiving(command))
+                    return false;
                 var parts = command.Substring(6).Split(new[] { ',' }, 4);
                 if (command[4] == '!')
                     _chip[parts[1]] = parts[3];

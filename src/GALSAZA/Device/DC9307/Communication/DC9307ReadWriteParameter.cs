@@ -1141,7 +1141,15 @@ namespace GALSAZA.Device.DC9307.Communication
             #endregion
             
             isOk = this.Protocol.SendCommand(strbTedsWrite1.ToString());
+            if (!isOk)
+            {
+                this.SetProgressError(this.Protocol.ErrorCode);
+            }
             isOk = this.Protocol.SendCommand(strbTedsWrite2.ToString());
+            if (!isOk)
+            {
+                this.SetProgressError(this.Protocol.ErrorCode);
+            }
 
             this.ProgressIncrementNext();
 
