@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using DigiControl.Settings;
 using GALSAZA.Device.DC9307;
 using GALSAZA.Device.DC9307.Communication;
-using GALSAZA.Device.DC9307.Communication.Protocol;
 using GALSAZA.Device.DC9307.Communication.Telegrams;
 using GALSAZA.Device.DC9307.Converter;
 using GALSAZA.Device.DC9307.Device;
@@ -29,7 +28,6 @@ using GALSAZA.Device.DC9307.UI.Forms;
 using GALSAZA.Device.DC9307.UI.Forms.Controls;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program;
 using GALSAZA.Device.DC9307.UI.Forms.Controls.Parameters.Program.Controls;
-using MeldaTra.Communication.Contracts;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Extensions;
 using MeldaTra.Communication.Settings;
@@ -905,9 +903,8 @@ namespace DigiControl.Tests
         }
 
         /// <summary>
-        /// A TEDS data sheet written to a sensor (its chip, which the stand-in lacks, keeps what TEDS! writes and gives
-        /// back words of it to TEDS?): a write that the operator cancels, or whose template telegram gets no answer, is
-        /// reported as failed.
+        /// A TEDS data sheet written to a sensor: a write that the operator cancels, or whose template telegram gets no
+        /// answer, is reported as failed.
         /// </summary>
         [Theory]
         [InlineData(true)]      // the operator clicks Cancel while the template is written
@@ -918,7 +915,7 @@ namespace DigiControl.Tests
             var device = Ident();
             var writer = Service<object>(plugIn, "GALSAZA.Device.DC9307.Communication.DC9307ReadWriteParameter");
             bool ok = true;
-            using (var protocol = new TedsChip(plugIn, device, command =>
+            using (var protocol = TedsChip(plugIn.GetCommunicationProtocol(device.CommunicationSettings, device), command =>
             {
                 if (!command.StartsWith("TEDS! 1,1000,"))
                     return true;
@@ -929,37 +926,6 @@ namespace DigiControl.Tests
             }))
                 Answering(DialogResult.OK, () => ok = (bool)Call(writer, "WriteTedsParameterToDevice", protocol, device, 1, new Para_9307_TEDS_Parameter()));
             Assert.False(ok);
-        }
-
-        private class TedsChip : D9307ProtocolUDP
-        {
-            private readonly Dictionary<string, string> _chip = new Dictionary<string, string>();
-            private readonly Func<string, bool> _receiving;
-            private string _payload;
-
-            public TedsChip(CBD9307Pluging plugIn, CBD9307Device device, Func<string, bool> receiving)
-                : base(plugIn.AppContext.GetService<IBCCPortUdp>(), (CBCCSettingsUdp)device.CommunicationSettings, device)
-            {
-                _receiving = receiving;
-                Initialize(plugIn.AppContext);
-            }
-
-            public override string Payload => _payload ?? base.Payload;
-
-            public override bool SendCommand(string command)
-            {
-                _payload = null;
-                if (!command.StartsWith("TEDS"))
-                    return base.SendCommand(command);
-                if (!_receiving(command))
-                    return false;
-                var parts = command.Substring(6).Split(new[] { ',' }, 4);
-                if (command[4] == '!')
-                    _chip[parts[1]] = parts[3];
-                else
-                    _payload = (_chip.TryGetValue(parts[1], out var data) ? data : "").PadRight(2 * int.Parse(parts[2]), '\xFF');
-                return true;
-            }
         }
 
         [Fact]

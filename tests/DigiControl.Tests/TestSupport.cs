@@ -2,8 +2,11 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Windows.Forms;
+using MeldaTra.Communication.Contracts;
 
 namespace System.Runtime.CompilerServices
 {
@@ -91,6 +94,61 @@ namespace DigiControl.Tests
         public static T Field<T>(object target, string name)
         {
             return (T)Field(target, name);
+        }
+
+        /// <summary>
+        /// The link to a device with a TEDS sensor on its channels, which the stand-ins lack: its chip keeps what TEDS!
+        /// writes and gives back words of it to TEDS?; every other command goes to the device. A TEDS telegram that
+        /// <paramref name="receiving"/> refuses is lost.
+        /// </summary>
+        public static IBCCCommunicationProtocol TedsChip(IBCCCommunicationProtocol device, Func<string, bool> receiving)
+        {
+            return (IBCCCommunicationProtocol)new TedsChipProxy(device, receiving).GetTransparentProxy();
+        }
+
+        private class TedsChipProxy : RealProxy
+        {
+            private readonly IBCCCommunicationProtocol _device;
+            private readonly Func<string, bool> _receiving;
+            private readonly System.Collections.Generic.Dictionary<string, string> _chip = new System.Collections.Generic.Dictionary<string, string>();
+            private string _payload;
+
+            public TedsChipProxy(IBCCCommunicationProtocol device, Func<string, bool> receiving) : base(typeof(IBCCCommunicationProtocol))
+            {
+                _device = device;
+                _receiving = receiving;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var command = call.MethodName == "SendCommand" ? (string)call.Args[0] : null;
+                object result;
+                if (command != null && command.StartsWith("TEDS"))
+                    result = Teds(command);
+                else if (call.MethodName == "get_Payload" && _payload != null)
+                    result = _payload;
+                else
+                {
+                    if (command != null)
+                        _payload = null;
+                    result = call.MethodBase.Invoke(_device, call.Args);
+                }
+                return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+            }
+
+            private bool Teds(string command)
+            {
+                _payload = "";
+                if (!_receiving(command))
+                    return false;
+                var parts = command.Substring(6).Split(new[] { ',' }, 4);
+                if (command[4] == '!')
+                    _chip[parts[1]] = parts[3];
+                else
+                    _payload = (_chip.TryGetValue(parts[1], out var data) ? data : "").PadRight(2 * int.Parse(parts[2]), '\xFF');
+                return true;
+            }
         }
 
         public static bool WaitFor(Func<bool> condition, int milliseconds = 20000)

@@ -368,6 +368,8 @@ namespace GALSAZA.Device.DC9311.Communication
                 return false;
             }
 
+            if (this.ProgressForm.IsCancelled || this.ProgressForm.IsError)//Fehler bzw Abbruch?
+                return false;
             return true;
         }
 
@@ -1080,7 +1082,15 @@ namespace GALSAZA.Device.DC9311.Communication
             #endregion
             
             isOk = this.Protocol.SendCommand(strbTedsWrite1.ToString());
+            if (!isOk)
+            {
+                this.SetProgressError(this.Protocol.ErrorCode);
+            }
             isOk = this.Protocol.SendCommand(strbTedsWrite2.ToString());
+            if (!isOk)
+            {
+                this.SetProgressError(this.Protocol.ErrorCode);
+            }
 
             this.ProgressIncrementNext();
 
