@@ -493,6 +493,37 @@ namespace DigiControl.Tests
             Assert.Equal(new[] { "GINI!", "GABG!" }, _station.Taken());
         }
 
+        /// <summary>
+        /// A TEDS data sheet written to a sensor: a write that the operator cancels, or whose template telegram gets no
+        /// answer, is reported as failed.
+        /// </summary>
+        [Theory]
+        [InlineData(true)]      // the operator clicks Cancel while the template is written
+        [InlineData(false)]     // the template telegram is lost
+        public void TedsWriteCancelledOrWithALostTelegramFails(bool cancel)
+        {
+            var writer = Activator.CreateInstance(typeof(CBD2311Pluging).Assembly.GetType("GALSAZA.Device.DC2311.Communication.DC2311ReadWriteParameter"), true);
+            Call(writer, "Initialize", _plugin.AppContext);
+            bool ok = true;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            using (var protocol = TedsChip(_plugin.GetCommunicationProtocol(_device.CommunicationSettings, _device), command =>
+            {
+                if (!command.StartsWith("TEDS! 1,1000,"))
+                    return true;
+                var form = Field<MeldaTra.UI.Forms.ProgressForm>(writer, "ProgressForm");
+                if (cancel)
+                    form.Invoke(new Action(((Button)Field(form, "cmdCancel")).PerformClick));
+                return cancel;
+            }))
+            {
+                // the operator closes the progress window that shows the error
+                timer.Tick += (s, e) => Application.OpenForms.OfType<MeldaTra.UI.Forms.ProgressForm>().Where(f => f.IsError).ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                timer.Start();
+                ok = (bool)Call(writer, "WriteTedsParameterToDevice", protocol, _device, 1, new GALSAZA.Device.DC9307.Parameter.TEDS.Para_9307_TEDS_Parameter());
+            }
+            Assert.False(ok);
+        }
+
         #endregion
 
         #region Calibration instruments

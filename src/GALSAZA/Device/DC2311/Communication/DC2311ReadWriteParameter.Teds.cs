@@ -165,6 +165,8 @@ namespace GALSAZA.Device.DC2311.Communication
                 SetProgressError(Resources.DatatransferErrorsOccured, Resources.ErrorWhileWritingDeviceParameter, Resources.Ok);
                 return false;
             }
+
+            if (ProgressForm.IsCancelled || ProgressForm.IsError) return false;
             return true;
         }
 
@@ -413,8 +415,14 @@ namespace GALSAZA.Device.DC2311.Communication
                     readCommand2.Append(parameter.GetRawDataArray("F0E2F0E0"));
                     break;
             }
-            Protocol.SendCommand(readCommand.ToString());
-            Protocol.SendCommand(readCommand2.ToString());
+            if (!Protocol.SendCommand(readCommand.ToString()))
+            {
+                SetProgressError(Protocol.ErrorCode);
+            }
+            if (!Protocol.SendCommand(readCommand2.ToString()))
+            {
+                SetProgressError(Protocol.ErrorCode);
+            }
 
             ProgressIncrementNext();
 
