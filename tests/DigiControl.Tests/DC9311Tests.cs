@@ -312,29 +312,30 @@ namespace DigiControl.Tests
         }
 
         /// <summary>
-        /// A TEDS data sheet written to a sensor: a write that the operator cancels, or whose template telegram gets no
-        /// answer, is reported as failed.
+        /// A TEDS data sheet written to a sensor or read from it: a transfer that the operator cancels, or whose template
+        /// telegram gets no answer, is reported as failed.
         /// </summary>
         [Theory]
-        [InlineData(true)]      // the operator clicks Cancel while the template is written
-        [InlineData(false)]     // the template telegram is lost
-        public void TedsWriteCancelledOrWithALostTelegramFails(bool cancel)
+        [InlineData("WriteTedsParameterToDevice", "TEDS! 1,1000,", true)]     // the operator clicks Cancel while the template is written
+        [InlineData("WriteTedsParameterToDevice", "TEDS! 1,1000,", false)]    // the template telegram is lost
+        [InlineData("ReadTedsParameterFromDevice", "TEDS? 1,1000,", false)]   // the template's answer is lost
+        public void TedsTransferCancelledOrWithALostTelegramFails(string job, string telegram, bool cancel)
         {
             var plugIn = PlugIn();
             var device = Ident();
-            var writer = Activator.CreateInstance(typeof(CBD9311Pluging).Assembly.GetType("GALSAZA.Device.DC9311.Communication.DC9311ReadWriteParameter"), true);
-            Call(writer, "Initialize", plugIn.AppContext);
+            var transfer = Activator.CreateInstance(typeof(CBD9311Pluging).Assembly.GetType("GALSAZA.Device.DC9311.Communication.DC9311ReadWriteParameter"), true);
+            Call(transfer, "Initialize", plugIn.AppContext);
             bool ok = true;
             using (var protocol = TedsChip(plugIn.GetCommunicationProtocol(device.CommunicationSettings, device), command =>
             {
-                if (!command.StartsWith("TEDS! 1,1000,"))
+                if (!command.StartsWith(telegram))
                     return true;
-                var form = Field<MeldaTra.UI.Forms.ProgressForm>(writer, "ProgressForm");
-                if (cancel)
+                var form = Field<MeldaTra.UI.Forms.ProgressForm>(transfer, "ProgressForm");
+                if (cancel && SpinWait.SpinUntil(() => form.IsHandleCreated, 10000))     // the window is up
                     form.Invoke(new Action(((Button)Field(form, "cmdCancel")).PerformClick));
                 return cancel;
             }))
-                Operate(() => ok = (bool)Call(writer, "WriteTedsParameterToDevice", protocol, device, 1, new GALSAZA.Device.DC9311.Parameter.TEDS.Para_9311_TEDS_Parameter()));
+                Operate(() => ok = (bool)Call(transfer, job, protocol, device, 1, new GALSAZA.Device.DC9311.Parameter.TEDS.Para_9311_TEDS_Parameter()));
             Assert.False(ok);
         }
 

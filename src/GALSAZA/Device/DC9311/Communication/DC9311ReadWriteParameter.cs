@@ -931,15 +931,23 @@ namespace GALSAZA.Device.DC9311.Communication
 
             // The two raw words at TEDS addresses 1000 and 1030 select the prototype (1-6). When
             // the first word is the F0E3F0E0 pattern, the second word is read from 1032 instead of
-            // 1030. Any unknown combination falls back to prototype 1. Neither send result here is
-            // checked.
+            // 1030. Any unknown combination falls back to prototype 1. A failed read counts as a
+            // transfer error.
             isOk = this.Protocol.SendCommand(strbTedsRead1.ToString());
+            if (!isOk)
+            {
+                this.SetProgressError(this.Protocol.ErrorCode);
+            }
             strbTedsRead1 = new StringBuilder(parameter.DeviceMessageToRaw(Protocol.Payload));
             if (strbTedsRead1.ToString().Equals("F0E3F0E0"))
             {
                 strbTedsRead2 = new StringBuilder(string.Format("TEDS? {0},{1},{2}", kanal, 1032, 2));
             }
             isOk = this.Protocol.SendCommand(strbTedsRead2.ToString());
+            if (!isOk)
+            {
+                this.SetProgressError(this.Protocol.ErrorCode);
+            }
             strbTedsRead2 = new StringBuilder(parameter.DeviceMessageToRaw(Protocol.Payload));
             if (strbTedsRead1.ToString().Equals("F0E1F0E0") && strbTedsRead2.ToString().Equals("F0E1F0E0"))
                 parameter.TEDS_Selected_Prototype = 1;
