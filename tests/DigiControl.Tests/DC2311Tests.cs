@@ -494,24 +494,25 @@ namespace DigiControl.Tests
         }
 
         /// <summary>
-        /// A TEDS data sheet written to a sensor: a write that the operator cancels, or whose template telegram gets no
-        /// answer, is reported as failed.
+        /// A TEDS data sheet written to a sensor or read from it: a transfer that the operator cancels, or whose template
+        /// telegram gets no answer, is reported as failed.
         /// </summary>
         [Theory]
-        [InlineData(true)]      // the operator clicks Cancel while the template is written
-        [InlineData(false)]     // the template telegram is lost
-        public void TedsWriteCancelledOrWithALostTelegramFails(bool cancel)
+        [InlineData("WriteTedsParameterToDevice", "TEDS! 1,1000,", true)]     // the operator clicks Cancel while the template is written
+        [InlineData("WriteTedsParameterToDevice", "TEDS! 1,1000,", false)]    // the template telegram is lost
+        [InlineData("ReadTedsParameterFromDevice", "TEDS? 1,1000,", false)]   // the template's answer is lost
+        public void TedsTransferCancelledOrWithALostTelegramFails(string job, string telegram, bool cancel)
         {
-            var writer = Activator.CreateInstance(typeof(CBD2311Pluging).Assembly.GetType("GALSAZA.Device.DC2311.Communication.DC2311ReadWriteParameter"), true);
-            Call(writer, "Initialize", _plugin.AppContext);
+            var transfer = Activator.CreateInstance(typeof(CBD2311Pluging).Assembly.GetType("GALSAZA.Device.DC2311.Communication.DC2311ReadWriteParameter"), true);
+            Call(transfer, "Initialize", _plugin.AppContext);
             bool ok = true;
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             using (var protocol = TedsChip(_plugin.GetCommunicationProtocol(_device.CommunicationSettings, _device), command =>
             {
-                if (!command.StartsWith("TEDS! 1,1000,"))
+                if (!command.StartsWith(telegram))
                     return true;
-                var form = Field<MeldaTra.UI.Forms.ProgressForm>(writer, "ProgressForm");
-                if (cancel)
+                var form = Field<MeldaTra.UI.Forms.ProgressForm>(transfer, "ProgressForm");
+                if (cancel && SpinWait.SpinUntil(() => form.IsHandleCreated, 10000))     // the window is up
                     form.Invoke(new Action(((Button)Field(form, "cmdCancel")).PerformClick));
                 return cancel;
             }))
@@ -519,7 +520,7 @@ namespace DigiControl.Tests
                 // the operator closes the progress window that shows the error
                 timer.Tick += (s, e) => Application.OpenForms.OfType<MeldaTra.UI.Forms.ProgressForm>().Where(f => f.IsError).ToList().ForEach(f => f.DialogResult = DialogResult.OK);
                 timer.Start();
-                ok = (bool)Call(writer, "WriteTedsParameterToDevice", protocol, _device, 1, new GALSAZA.Device.DC9307.Parameter.TEDS.Para_9307_TEDS_Parameter());
+                ok = (bool)Call(transfer, job, protocol, _device, 1, new GALSAZA.Device.DC9307.Parameter.TEDS.Para_9307_TEDS_Parameter());
             }
             Assert.False(ok);
         }

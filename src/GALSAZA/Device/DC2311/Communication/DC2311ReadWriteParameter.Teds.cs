@@ -254,6 +254,10 @@ namespace GALSAZA.Device.DC2311.Communication
 
 
             readOk = Protocol.SendCommand(tedsPrototypStatePart1.ToString());
+            if (!readOk)
+            {
+                SetProgressError(Protocol.ErrorCode);
+            }
             tedsPrototypStatePart1 =
                 new StringBuilder(parameter.DeviceMessageToRaw(Protocol.Payload));
 
@@ -263,6 +267,10 @@ namespace GALSAZA.Device.DC2311.Communication
                 tedsPrototypStatePart2 = new StringBuilder($"TEDS? {kanal},{1032},{2}");
 
             readOk = Protocol.SendCommand(tedsPrototypStatePart2.ToString());
+            if (!readOk)
+            {
+                SetProgressError(Protocol.ErrorCode);
+            }
             tedsPrototypStatePart2 =
                 new StringBuilder(parameter.DeviceMessageToRaw(Protocol.Payload));
 
