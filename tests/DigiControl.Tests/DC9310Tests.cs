@@ -194,9 +194,9 @@ namespace DigiControl.Tests
         {
             private readonly UdpClient _udp = new UdpClient(AddressFamily.InterNetwork) { ExclusiveAddressUse = true };
 
-            public Scripted(Dictionary<string, string> answers)
+            public Scripted(Dictionary<string, string> answers, IPAddress at = null)
             {
-                _udp.Client.Bind(new IPEndPoint(IPAddress.Parse("127.0.0.3"), 0));
+                _udp.Client.Bind(new IPEndPoint(at ?? IPAddress.Parse("127.0.0.3"), 0));
                 new Thread(() =>
                 {
                     try
@@ -276,6 +276,21 @@ namespace DigiControl.Tests
             Assert.Equal("654321", found.Serial);
             Assert.Equal("9310", found.DeviceTypeName);
             Assert.Equal(_standIn.EndPoint, ((CBCCSettingsUdp)found.CommunicationSettings).RemoteEndPoint);
+        }
+
+        [Fact]
+        public void BroadcastCommandKeepsTheEndPointOfTheDeviceThatAnswered()
+        {
+            // as SendReceiveBroadcastCommand sends BUID?, to the broadcast address of the loopback network
+            var plugIn = PlugIn();
+            using (var device = new Scripted(new Dictionary<string, string> { { "BUID?", "9310,777" } }, IPAddress.Any))
+            {
+                var protocol = plugIn.GetCommunicationProtocol(Udp(new IPEndPoint(IPAddress.Parse("127.255.255.255"), device.EndPoint.Port)), null);
+                var searcher = new SearcherEthernetUDPBroadcast(new SearchDeviceAndProtocol(plugIn, protocol), "BUID?");
+                searcher.StartSearchAndWait();
+                Assert.Single(searcher.GetAnswers);
+                Assert.Equal(new IPEndPoint(IPAddress.Loopback, device.EndPoint.Port), searcher.GetSettingsUdp.Single().RemoteEndPoint);
+            }
         }
 
         [Theory]

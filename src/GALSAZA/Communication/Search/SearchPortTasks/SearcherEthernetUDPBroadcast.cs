@@ -191,9 +191,11 @@ namespace GALSAZA.Communication.Search.SearchPortTasks
                     // These lists are filled from receive callbacks on pool threads without a lock
                     // while the getters return the live lists.
                     _deviceAnswers.Add(data.ToList().DebugString());
-                    // The stored settings are a copy of the protocol's settings; the replying
-                    // endpoint is not written into them.
-                    _settingsUdp.Add((CBCCSettingsUdp) asyncResult.Protocol.CommunicationSettings.Clone());
+                    // The stored settings are a copy of the protocol's settings that points at
+                    // the replying device instead of the broadcast address.
+                    var comSettings = (CBCCSettingsUdp) asyncResult.Protocol.CommunicationSettings.Clone();
+                    comSettings.RemoteEndPoint = inpoint;
+                    _settingsUdp.Add(comSettings);
                 }
                 if (CancelToken.IsCancellationRequested) return;
                 // Each callback re-arms one receive, so answers keep being collected until
