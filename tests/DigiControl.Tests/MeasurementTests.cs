@@ -331,6 +331,22 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void PlcStopOfAllGroupsIsAnsweredWhileTheMeasurementModeWindowStaysOpen()
+        {
+            using (var form = new MeasmodeGroupeFormV1(true, false))
+            {
+                form.Init(DeviceList());
+                // SM -1 0 (safety door open) as the control server hands it over, on its own thread
+                var e = new MeldaTra.Communication.SpsServer.EABCCSPSServerDataRecieveEventArgs("SM -1 0");
+                var stop = System.Threading.Tasks.Task.Run(() => Call(_context.GetService<ComSpsController>(), "SetMode", e));
+                bool answered = stop.Wait(5000);
+                _context.MeasurementMode = null;    // ends a wait for the window to close
+                Assert.True(answered, "SM -1 0 waits for the window to close");
+                Assert.Equal(ComSpsController.COMMAND_IO, e.ResponseIo);
+            }
+        }
+
+        [Fact]
         public void StationPausedForConfigurationBeforeItsFirstRunStartsAgain()
         {
             // the station's task started, then paused for configuration (SetTaskToConfigMode)

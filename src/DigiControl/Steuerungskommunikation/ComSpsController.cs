@@ -495,10 +495,10 @@ namespace DigiControl.Steuerungskommunikation
 						case "":
 						case "0":
 							done = AppContext.MeasurementMode.Finished();
-							// Finished() tears measurement mode down asynchronously. The message
-							// loop is pumped until AppContext.MeasurementMode becomes null, with
-							// no timeout.
-							while (AppContext.MeasurementMode != null)
+							// Finished() stops all groups and saves; measurement mode stays open
+							// until its window closes. The message loop is pumped until all groups
+							// are stopped.
+							while (AppContext.MeasurementMode != null && !AppContext.MeasurementMode.IsStop)
 								Application.DoEvents();
 							break;
 						case "1":
@@ -524,7 +524,7 @@ namespace DigiControl.Steuerungskommunikation
 						&& !AppContext.MeasurementMode.IsGroupeStarted(EBCPMeasGroupeType.GroupeB))
 					{
 						done = AppContext.MeasurementMode.Finished();
-						while (AppContext.MeasurementMode != null)
+						while (AppContext.MeasurementMode != null && !AppContext.MeasurementMode.IsStop)
 							Application.DoEvents();
 					}
 
