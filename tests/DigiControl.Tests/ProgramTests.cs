@@ -343,6 +343,26 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void PlcStartOfMeasurementModeWithTheEmptyListIsAnsweredNio()
+        {
+            WithMainForm(null, form =>
+            {
+                // no window of an earlier job left open, which refuses the start (one whose owner was disposed stays listed)
+                var openForms = Application.OpenForms;
+                foreach (var other in openForms.Cast<Form>().Where(f => f != form).ToList())
+                {
+                    other.Close();
+                    openForms.GetType().GetMethod("Remove", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(openForms, new object[] { other });
+                }
+                // SM 1 0 (safety door closed) as the control server hands it over, on its own thread
+                var e = new MeldaTra.Communication.SpsServer.EABCCSPSServerDataRecieveEventArgs("SM 1 0");
+                var start = System.Threading.Tasks.Task.Run(() => Call(GetService(Dc.GetType("DigiControl.Steuerungskommunikation.ComSpsController")), "SetMode", e));
+                Assert.True(TestSupport.WaitFor(() => start.IsCompleted, 5000), "SM 1 0 waits for a measurement mode that the empty list does not start");
+                Assert.Equal(":0", e.ResponseIo);
+            });
+        }
+
+        [Fact]
         public void PlusArgumentStartsMeasurementModeOnceAndTheMainFormStaysWhenItsWindowIsClosed()
         {
             // the autostart link's "+" with a station in the list: the measurement window opens; the operator

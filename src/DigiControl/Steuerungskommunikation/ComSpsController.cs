@@ -613,12 +613,17 @@ namespace DigiControl.Steuerungskommunikation
 			}
 
 			// Starting measurement mode also goes through the UI and is awaited without a timeout,
-			// by pumping messages until it exists.
+			// by pumping messages until it exists. An empty device list starts none.
 			if (AppContext.MeasurementMode == null)
 			{
                 ((MainForm)AppContext.MainForm).StartMeasurementMode(true, false);
-				while (AppContext.MeasurementMode == null)
+				while (AppContext.MeasurementMode == null && Program.Settings.DeviceListController.DeviceList.DevicesCount > 0)
 					Application.DoEvents();
+				if (AppContext.MeasurementMode == null)
+				{
+					e.ResponseIo = ComSpsController.COMMAND_NIO;
+					return;
+				}
 			}
 
 			// An unrecognised group leaves done false, so the reply is NIO rather than
