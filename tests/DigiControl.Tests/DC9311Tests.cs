@@ -256,12 +256,14 @@ namespace DigiControl.Tests
             var parameter = (D9311Parameter)plugIn.GetDeviceParameterObject();
             parameter.Info_Source_Current = EBCPParameterSource.Default_Parameter;     // as MainForm's "new parameters"
             Assert.Equal(16, parameter.MaxPrograms);
+            parameter.Programs[2].STOM = 7;     // a stop mode of the editor's list
             Operate(() => plugIn.ShowEditParameterForm(parameter, plugIn.GetDeviceObject("")), DialogResult.Yes, f =>
             {
                 var editor = Editor(f);
                 if (editor == null)
                     return;
                 Assert.True((bool)Call(editor, "SwitchToProgram", 2));
+                Assert.Equal(new[] { "", "" }, new[] { parameter.Programs[2].STOM_Unit, parameter.Programs[2].STAM_Unit });
                 var name = Field<TextBox>(editor, "txtPNAM");
                 Assert.Equal(parameter.Programs[2].PNAM, name.Text);
                 name.Text = "Einpressen";

@@ -300,8 +300,8 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
         /// <summary> Einheit des Maximalwert-Bit in Y-Achse holen </summary>
         private static String GetSTOM_Unit(IDC9311UnitModel Model, int iSTOM)
         {
-            // Values 5 and 6 do not go through a channel lookup: 5 is fixed to "s" and 6 has no
-            // unit.
+            // Values 5 to 8 do not go through a channel lookup: 5 is fixed to "s", and 6, 7 and 8
+            // have no unit (the 9311 has no third channel).
             switch (iSTOM)
             {
                 case 0: //Ohne Bedingung
@@ -318,7 +318,7 @@ namespace GALSAZA.Device.DC9311.Parameter.Program
                     return "";
                 case 7:
                 case 8: //KWA
-                    return GetChanelUnit(Model, 2);
+                    return "";
                 default:
                     throw new NotSupportedException("GetSTOM_Unit: " + iSTOM);
             }
