@@ -258,9 +258,9 @@ public bool IsPiezoOption
         // 1 und 3 sind Option für Piezo
         return Option == "1"||Option=="3";
     }
-    // Any assignment, true or false, stores "1", so the getter afterwards always reports a piezo
-    // device; value "3" is never written by this setter.
-    set { Option = "1"; }
+    // True stores the piezo code (1 or 3), false the strain gauge code (0 or 2); a stored 2 or 3
+    // keeps its 2.
+    set { Option = ((Option == "2" || Option == "3" ? 2 : 0) + (value ? 1 : 0)).ToString(); }
 }
 
 public bool IsBlackbox
