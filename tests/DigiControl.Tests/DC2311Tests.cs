@@ -703,6 +703,30 @@ namespace DigiControl.Tests
         }
 
         /// <summary>
+        /// The calibration start with the DMM chosen but not answering: Abort in its "not available" dialog cancels
+        /// the start, and nothing is sent to the device.
+        /// </summary>
+        [Fact]
+        public void CalibrationStartIsCancelledWhenTheMissingDmmIsAborted()
+        {
+            using (var form = new Abgleich(_device))
+            {
+                // the DMM as the dialog lists a VISA instrument, by its port name; none listens at its resource
+                var ports = Field<ComboBox>(form, "cboSystemPorts6500");
+                ports.ValueMember = "PortName";
+                ports.DataSource = new List<MeldaTra.Communication.AvaibleComInterfaces.CBCNamedSerialPort> { new MeldaTra.Communication.AvaibleComInterfaces.CBCNamedSerialPort("0x05E6", "04400001", "0x6500", "TCPIP0::127.0.0.1::1::SOCKET") };
+                Field<CheckBox>(form, "chkUse4463").Checked = false;
+                Field<CheckBox>(form, "chkUse6500").Checked = true;
+                _station.Taken();
+                var prompts = Answering(DialogResult.Abort, () => Call(form, "cmdStartJustage_Click", form, EventArgs.Empty));
+                Field<MeldaTra.Communication.Contracts.IBCCCommunicationProtocol>(form, "_protocol").Dispose();
+
+                Assert.Equal(new[] { "DMM Keithley nicht verfügbar" }, prompts);
+                Assert.Empty(_station.Taken().Where(c => c.Contains("!")));
+            }
+        }
+
+        /// <summary>
         /// The tolerance test's workbook: a measured value of a resistance point is saved, then the header data
         /// of the next point type (PT100) is written and the workbook is let go: the file keeps the value.
         /// </summary>

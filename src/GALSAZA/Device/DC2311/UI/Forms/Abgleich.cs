@@ -295,13 +295,20 @@ namespace GALSAZA.Device.DC2311.UI.Forms
         private void cmdStartJustage_Click(object sender, EventArgs e)
         {
             bool ok = false;
+            // Abort (instrument still selected) cancels the start; Ignore deselects it.
             if (this.chkSelectU.Checked && this.chkUse6500.Checked)
             {
-                this.CheckKeithley6500();
+                if (!this.CheckKeithley6500() && this.chkUse6500.Checked)
+                {
+                    return;
+                }
             }
             if (this.chkSelectU.Checked && this.chkUse4463.Checked)
             {
-                this.CheckDigistant4463();
+                if (!this.CheckDigistant4463() && this.chkUse4463.Checked)
+                {
+                    return;
+                }
             }
             // A new run starts only when the state is NotInit or DeviceData; otherwise the run
             // resumes at the current state, for example after Back or Next or an aborted step.
