@@ -147,10 +147,13 @@ namespace GALSAZA.Device.DC2511.UI.Forms
                                 if (float.IsNaN(val)) val = 909090f;
                                 tblTedsData.GetControl(ledttext).NumericMaxValue = 65535;
                                 tblTedsData.GetControl(ledttext).NumericMinValue = -65535;
-                                // A value outside the control's range can throw when assigned, and
-                                // is then shown as zero.
+                                // A value outside the control's range (also 909090) widens it, so it
+                                // is shown and GetTedsData does not write zero back; one that no
+                                // decimal holds is shown as zero.
                                 try
                                 {
+                                    tblTedsData.GetControl(ledttext).NumericMaxValue = Math.Max(65535, (decimal)val);
+                                    tblTedsData.GetControl(ledttext).NumericMinValue = Math.Min(-65535, (decimal)val);
                                     tblTedsData.GetControl(ledttext).NumericValue = (decimal)val;
                                 }
                                 catch

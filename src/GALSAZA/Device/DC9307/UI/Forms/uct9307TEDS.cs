@@ -131,15 +131,17 @@ namespace GALSAZA.Device.DC9307.UI.Forms
                         // conversion.
                         if (float.IsNaN(wert)) wert = 909090;
 
-                        // Limits are set before the value so the assignment is checked against the
-                        // ±65535 range.
+                        // Limits are set before the value; a stored value beyond ±65535 widens them
+                        // below.
                         this.tblTedsData.GetControl(titleValue).NumericMaxValue = 65535;
                         this.tblTedsData.GetControl(titleValue).NumericMinValue = -65535;
 
-                        // If the value cannot be taken, for example because it lies outside the
-                        // limits, the field shows 0.
+                        // A value outside the limits (also 909090) widens them, so it is shown and
+                        // GetTedsData does not write 0 back; one that no decimal holds shows 0.
                         try
                         {
+                            this.tblTedsData.GetControl(titleValue).NumericMaxValue = Math.Max(65535, (decimal)wert);
+                            this.tblTedsData.GetControl(titleValue).NumericMinValue = Math.Min(-65535, (decimal)wert);
                             this.tblTedsData.GetControl(titleValue).NumericValue = (decimal)wert;
                         }
                         catch
