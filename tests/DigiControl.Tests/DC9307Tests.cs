@@ -698,6 +698,38 @@ namespace DigiControl.Tests
             }
         }
 
+        /// <summary>
+        /// The whole set sent with Ok from the editor's basic settings while the device no longer answers: the edits
+        /// stay marked as changed, so leaving the editor still asks before they are dropped.
+        /// </summary>
+        [Fact]
+        public void ParameterSetThatFailsToSendStaysChanged()
+        {
+            var plugIn = PlugIn();
+            plugIn.AppContext.RightsDict["RightSendParameter"] = true;
+            var parameter = (D9307Parameter)plugIn.GetDeviceParameterObject();
+            // the job sheet and shift names filled in, so the set passes its check
+            parameter.AUWE = parameter.AUNR = parameter.AUCH = parameter.AUBA = parameter.AUS1 = parameter.AUS2 = "1";
+            parameter.SINA_1 = parameter.SINA_2 = parameter.SINA_3 = parameter.SINA_4 = parameter.SINA_5 = parameter.SINA_6 = "1";
+            var device = Ident();
+            // then the link to the device is lost: nothing answers at its port any more
+            int gone;
+            using (var socket = new System.Net.Sockets.UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+                gone = ((IPEndPoint)socket.Client.LocalEndPoint).Port;
+            device.CommunicationSettings = CBCCSettingsBase.FactoryUDP("", "", 500, 1, EBCCCommunicationModes.Duplex, true, false, false, "", new IPEndPoint(IPAddress.Loopback, 0), new IPEndPoint(IPAddress.Loopback, gone));
+            using (var form = new Form())
+            {
+                var control = new uctrl9307Param();
+                form.Controls.Add(control);
+                form.Show();
+                control.Initialize(parameter, device);
+                parameter.SPRA = 2;     // a basic setting edited
+                // Yes to overwriting the device; the send fails and its error is shown
+                Answering(DialogResult.Yes, () => Call(control, "cmdOk_Click", null, EventArgs.Empty));
+                Assert.Single(Answering(DialogResult.No, () => Assert.False(control.CancelDialog())));
+            }
+        }
+
         [Theory]
         [InlineData(false, 32, "0", 0, true)]
         [InlineData(true, 32, "0", 0, false)]       // 32 programs to a 128-program device: the operator must confirm

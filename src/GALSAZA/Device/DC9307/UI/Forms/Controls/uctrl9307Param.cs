@@ -1140,8 +1140,8 @@ namespace GALSAZA.Device.DC9307.UI.Forms.Controls
                     }
 
                     ((IEditableObject)this._viewModelParameters).EndEdit();
-                    _devPlugIn.WriteParameterToDevice(device, this._viewModelParameters as D9307Parameter, false);
-				    CHANGED = false;
+                    if (_devPlugIn.WriteParameterToDevice(device, this._viewModelParameters as D9307Parameter, false))
+				        CHANGED = false;
 				    SetStatus();
                 }
             }
