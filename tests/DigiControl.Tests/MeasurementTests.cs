@@ -463,6 +463,25 @@ namespace DigiControl.Tests
             Assert.Equal("Einpressen", protocol.MeasProgName);
         }
 
+        [Fact]
+        public void AStationNamedWithACommaKeepsItsTaskWhenTheDeviceListIsSavedAndLoaded()
+        {
+            var device = Device();
+            device.StationName = "Linie 1, Presse 2";
+            var list = DeviceList(device);
+            var measurement = _context.GetService<CBCMMeasurement>();
+            measurement.Init(list, true);
+            // the station added to the autonom group (its task takes the station name), then the list saved and loaded
+            var config = (CBCMMeasurementGroupeBaseConfigController)measurement.Groups.GetGroupe(EBCPMeasGroupeType.GroupeAutonom).Controller;
+            Assert.True(config.AddNewTask(device));
+            Assert.True(config.ApplyConfiguration());
+            string file = Path.Combine(_dir, "DeviceList.inf");
+            var provider = _context.GetService<IBCPPersistenceProvider>();
+            Assert.True(provider.Save(file, list));
+            var task = provider.Load<DeviceListModel>(file).MeasGroupeAutonom_Tasks.Single();
+            Assert.Equal(new object[] { "Linie 1, Presse 2", device.Key, true }, new object[] { task.Name, task.DeviceKey, task.IsValid });
+        }
+
         /// <summary>
         /// GetGroupeResult: IO only when every station is IO, NIO as soon as one is NIO, else none.
         /// </summary>

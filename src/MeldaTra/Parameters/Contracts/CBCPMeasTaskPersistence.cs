@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace MeldaTra.Parameters.Contracts {
 	[ABCAspectNotifyPropertyChanged]
@@ -128,8 +129,8 @@ namespace MeldaTra.Parameters.Contracts {
 
 				var str = new StringBuilder(100);
 				var cnt = lst.Count;
-				// Joins with a comma only between items, so seven fields give exactly six commas.
-				// A string value that contains a comma would shift every later field on restore.
+				// Joins with a comma only between items, so seven fields give exactly six commas
+				// outside the quoted string values.
 				for (int r = 0; r < cnt; r++) {
 					str.Append(lst[r]);
 					if (r < cnt - 1)
@@ -143,7 +144,8 @@ namespace MeldaTra.Parameters.Contracts {
 					// A line with fewer than seven fields, or one that fails to parse, ends in the
 					// empty catch; fields assigned before the failure keep their new values and
 					// IsValid stays as it was.
-					var myValues = value.Split(',');
+					// A quoted string ends at a quote before a comma or the end, so a comma in a name stays in it.
+					var myValues = Regex.Matches(value, "(?<=^|,)(\"(?:[^\"]|\"(?!,|$))*\"|[^,]*)").Cast<Match>().Select(m => m.Value).ToArray();
 					TaskKey = myValues[0].InitializeValueFromString<Guid>();
 					DeviceKey = myValues[1].InitializeValueFromString<String>();
 					Position = myValues[2].InitializeValueFromString<Int32>();
