@@ -202,6 +202,20 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ACancelledEditOfA2311ProgramBringsBackItsLimitsAfterTheyWereCleared()
+        {
+            var parameter = PlugIn("2311").GetDeviceParameterObject();
+            var program = (GALSAZA.Device.DC2311.Parameter.Program.D2311ParameterProgram)((IBCPDeviceParameterWithPrograms)parameter).Programs[2];
+            program.GRKO_1_ValueOhm = 2500;
+            // the editor's binding begins the edit, the limits are cleared, the changes are dropped (uctrl2311Param)
+            program.BeginEdit();
+            program.GRKO = null;
+            program.CancelEdit();
+            Assert.Equal(2500, program.GRKO?.GRKO_1_ValueOhm);
+            Assert.Equal(MeldaTra.Parameters.Data.EBCPDataObjectEditMode.Read, program.DataObjectEditModeState);
+        }
+
+        [Fact]
         public void TheTareWarningTypedIntoA9307ProgramStaysWithThatProgram()
         {
             var plugIn = PlugIn("9307");

@@ -8,6 +8,7 @@ using System.Reflection;
 using MeldaTra.Factory.Services;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
+using MeldaTra.Persistence.Parser;
 using MeldaTra.Reflection.Attribute.Propertys;
 using MeldaTra.Utilities.ExceptionHandler;
 using MeldaTra.Utilities.Extemsions;
@@ -215,6 +216,8 @@ public class CBCPDataObject : CBCFServiceBase, IEditableObject, ISupportInitiali
 					propInfo.SetValue(this, kvp.Value, new object[0]);
 				else if (existingObject is IBCPPersistableFactory)
 					((IBCPPersistableFactory) existingObject).Persistable = (string) kvp.Value;
+				else if (kvp.Value is string && !propInfo.PropertyType.IsInstanceOfType(kvp.Value)) // stored Persistable, object set to null
+					propInfo.SetValue(this, BCORParser.InitializeValueFromString(propInfo.PropertyType, (string) kvp.Value), new object[0]);
 				else
 					propInfo.SetValue(this, kvp.Value, new object[0]);
 			}
