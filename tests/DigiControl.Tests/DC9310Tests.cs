@@ -581,6 +581,37 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void ProgramWriteWhoseChannelSettingIsLostIsReportedAsFailed()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            for (int i = 1; i < parameter.MaxPrograms; i++)
+                parameter.Programs[i] = null;
+            parameter.Programs[0].IsActive = true;
+            var writer = Service(plugIn, "Communication.DC9310ReadWriteParameter");
+            using (var protocol = new LosingChannelSettings(plugIn, device))
+                Assert.False((bool)Call(writer, "WriteParameterToDevice", protocol, device, parameter, true));
+        }
+
+        /// <summary>
+        /// The device's telegrams, of which those setting the channels (YDMS/YNOR/XPOT/XNOR) get no answer.
+        /// </summary>
+        private class LosingChannelSettings : GALSAZA.Device.DC9310.Communication.Protocol.D9310ProtocolUDP
+        {
+            public LosingChannelSettings(CBD9310Pluging plugIn, CBD9310Device device)
+                : base(plugIn.AppContext.GetService<MeldaTra.Communication.Contracts.IBCCPortUdp>(), (CBCCSettingsUdp)device.CommunicationSettings, device)
+            {
+                Initialize(plugIn.AppContext);
+            }
+
+            public override bool SendCommand(string command)
+            {
+                return !new[] { "YDMS!", "YNOR!", "XPOT!", "XNOR!" }.Any(command.StartsWith) && base.SendCommand(command);
+            }
+        }
+
+        [Fact]
         public void PrintParametersReportsTheProgramSettings()
         {
             var plugIn = PlugIn();

@@ -1498,6 +1498,7 @@ namespace GALSAZA.Device.DC9310.Communication
                         if (teleOn)
                             commok = Protocol.SendCommand(_strbSendBuilder.ToString());
                         else continue;
+                        if (!commok) SetProgressError(Protocol.ErrorCode);
                     }
                     else
                     {
