@@ -778,6 +778,24 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void TeachInCancelledAtTheCalibrationPromptReportsFailureAndKeepsTheValue()
+        {
+            var plugIn = PlugIn();
+            var device = Ident();
+            var parameter = (D9310Parameter)plugIn.GetDeviceParameterObject();
+            var program = parameter.Programs[0];
+            var teachIn = Service(plugIn, "Communication.DC9310TeachIn");
+            foreach (var args in new[] { new object[] { program, program.Clone(), device, 0, true, 7f }, new object[] { parameter, parameter.Clone(), device, 0, true, 7f } })
+            {
+                bool ok = true;
+                Answering(DialogResult.Cancel, () => ok = (bool)Call(teachIn, args[0] is D9310Parameter ? "TeachInParameterChannelValue" : "TeachInProgramParameterChannelValue", args));
+                Assert.False(ok);
+                Assert.Equal(7f, args[5]);
+                Assert.Equal("1", Query(plugIn, device, "MEFR?"));     // measuring released again
+            }
+        }
+
+        [Fact]
         public void TeachInWritesEachSettingOfTheProgramOnce()
         {
             var plugIn = PlugIn();

@@ -407,8 +407,8 @@ namespace GALSAZA.Device.DC9310.Communication
                 }
             }
 
-            // This returns false when the teach-in or MEFR! 1 failed.
-            return succeeded;
+            // This returns false when the teach-in was cancelled or failed, or MEFR! 1 failed.
+            return succeeded && success;
         }
 
         /// <summary>
@@ -547,7 +547,7 @@ namespace GALSAZA.Device.DC9310.Communication
                     protocol.Dispose();
                 }
             }
-            return succeeded;
+            return succeeded && success;
         }
 
         /// <summary>
