@@ -874,6 +874,23 @@ namespace DigiControl.Tests
             Assert.Equal(max, steps);
         }
 
+        [Theory]
+        [InlineData(1, 0)]
+        [InlineData(3, 2)]
+        public void EnvelopeEnteredFromTheRightOrTopIsDrawnAsFromTheLeftOrBottom(int entry, int sameAs)
+        {
+            var x = Enumerable.Range(0, 21).Select(i => (float)i).ToList();
+            var mean = x.Select(_ => 100f).ToList();
+            var delta = x.Select(_ => 2f).ToList();
+            List<PointF> min, max, sameMin, sameMax, trendMin, trendMax;
+            Assert.True(new DC9310ParameterCalculateEnvelopeCurves().CalculateEnvelopeDrawing(x, mean, delta, delta, 0, 20, 5, 5, sameAs, default(MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint),
+                out sameMin, out sameMax, 0, 0, 1, 1, 0, null, null, 0, 0, out trendMin, out trendMax, 201508));
+            Assert.True(new DC9310ParameterCalculateEnvelopeCurves().CalculateEnvelopeDrawing(x, mean, delta, delta, 0, 20, 5, 5, entry, default(MeldaTra.Graph.EvalObjects.Envelope.EBCGEnvelopeReturnPoint),
+                out min, out max, 0, 0, 1, 1, 0, null, null, 0, 0, out trendMin, out trendMax, 201508));
+            Assert.Equal(sameMin, min);
+            Assert.Equal(sameMax, max);
+        }
+
         #endregion
 
         #region measurement

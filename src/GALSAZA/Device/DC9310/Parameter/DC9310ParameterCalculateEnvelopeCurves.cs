@@ -507,11 +507,11 @@ namespace GALSAZA.Device.DC9310.Parameter
                     _Huell_ymax_abs = _Huell_ymax[j];
             }
 
-            // Only left and bottom entry build drawing points here. Other entry values leave the
-            // outline arrays as they were.
-            if (HKES == HK_LINKS)
+            // Left and right entry build the outline over x, bottom and top entry over y. Other
+            // entry values leave the outline arrays as they were.
+            if (HKES == HK_LINKS || HKES == HK_RECHTS)
                 berechne_huell_anzeige_vor();
-            else if (HKES == HK_UNTEN)
+            else if (HKES == HK_UNTEN || HKES == HK_OBEN)
                 berechne_huell_anzeige_vor_unten();
             return TRUE;
         }
@@ -582,8 +582,8 @@ namespace GALSAZA.Device.DC9310.Parameter
         }
 
         /// <summary>
-        /// Same outline with the axes swapped, for bottom entry. The band values become x, and the
-        /// window positions run along y.
+        /// Same outline with the axes swapped, for bottom and top entry. The band values become x,
+        /// and the window positions run along y.
         /// </summary>
         private void berechne_huell_anzeige_vor_unten( )
         {
