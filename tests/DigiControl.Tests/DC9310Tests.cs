@@ -891,6 +891,22 @@ namespace DigiControl.Tests
             Assert.Equal(sameMax, max);
         }
 
+        [Fact]
+        public void EnvelopeOfOnePointSetInAProgramKeepsItsPoint()
+        {
+            var program = ((D9310Parameter)PlugIn().GetDeviceParameterObject()).Programs[1];
+            program.EnvelopeScale = 0.5f;
+            program.HK_1_EditChanel.EditMode = true;
+            program.HK_1_EditChanel.EnvelopeNew = true;
+            program.MinEnvelopeValues = new List<float> { 2f };
+            program.SumEnvelopeValues = new List<double> { 2.0 };
+            Assert.Equal("4", program.MinEnvelopeCode);
+            Assert.Equal(new[] { 2f }, program.MinEnvelopeValues);
+            Assert.Equal(new[] { 4 }, program.KymiIntValues);
+            Assert.Equal(new[] { 2.0 }, program.SumEnvelopeValues);
+            Assert.Equal(new[] { 4L }, program.KysuLongValues);
+        }
+
         #endregion
 
         #region measurement

@@ -28,8 +28,8 @@ namespace GALSAZA.Device.DC9310.Converter
             bool invers = false;
 
             string[] detailArr = buffer.ToString().Split(',');
-            // A buffer without a comma, such as a single value, yields an empty list.
-            if (detailArr.Length > 1)
+            // An empty buffer yields an empty list; a single value yields one.
+            if (buffer.Length > 0)
             {
                 for (int loop1 = 0; loop1 < detailArr.Length; loop1++)
                 {
@@ -96,7 +96,7 @@ namespace GALSAZA.Device.DC9310.Converter
             Int16 val;
 
             string[] detailArr = buffer.ToString().Split(',');
-            if (detailArr.Length > 1)
+            if (buffer.Length > 0)
             {
                 for (int loop1 = 0; loop1 < detailArr.Length; loop1++)
                 {
@@ -138,7 +138,7 @@ namespace GALSAZA.Device.DC9310.Converter
             int val;
 
             string[] detailArr = buffer.ToString().Split(',');
-            if (detailArr.Length > 1)
+            if (buffer.Length > 0)
             {
                 for (int loop1 = 0; loop1 < detailArr.Length; loop1++)
                 {
@@ -222,7 +222,7 @@ namespace GALSAZA.Device.DC9310.Converter
             int counter = 0;
             UInt64 val;
             string[] detailArr = buffer.ToString().Split(',');
-            if (detailArr.Length > 1)
+            if (buffer.Length > 0)
             {
                 for (int loop1 = 0; loop1 < detailArr.Length; loop1++)
                 {
