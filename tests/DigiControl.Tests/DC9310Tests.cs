@@ -573,11 +573,14 @@ namespace DigiControl.Tests
             var program = parameter.Programs[0];
             program.IsActive = true;
             program.SumEnvelopeCode = string.Join(",", Enumerable.Range(1, 25).Select(i => i.ToString("X")));
+            program.MinEnvelopeCode = "4";
             for (int i = 0; i < parameter.MaxPrograms; i++)
                 parameter.Programs[i] = i == 0 ? program : null;
             Assert.True(plugIn.WriteParameterToDevice(device, parameter, true));
             Assert.Equal("0", Query(plugIn, device, "PRNR?"));
             Assert.Equal("B,C,D,E,F,10,11,12,13,14", Query(plugIn, device, "KYSU? 2"));     // values 11 to 20
+            // an envelope of one value goes as well, padded like any block
+            Assert.Equal("4" + string.Concat(Enumerable.Repeat(",0", 19)), Query(plugIn, device, "KYMI? 1"));
         }
 
         [Fact]

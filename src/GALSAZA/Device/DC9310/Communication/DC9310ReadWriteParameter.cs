@@ -1046,10 +1046,10 @@ namespace GALSAZA.Device.DC9310.Communication
                         StringBuilder modBuilder = new StringBuilder();
                         AppendWriteValueFromProperty(_parameterProgram, propEx, modBuilder);
                         // The value arrives as a comma-separated list in which an entry
-                        // "M<hex>*<value>" stands for the value repeated <hex> times; a single
-                        // entry means nothing is sent for this property.
+                        // "M<hex>*<value>" stands for the value repeated <hex> times; an empty
+                        // value means nothing is sent for this property.
                         string[] modBufEnv = modBuilder.ToString().Split(',');
-                        if (modBufEnv.Length > 1)
+                        if (modBuilder.Length > 0)
                         {
                             // KYSU telegrams carry 10 values each, all other envelope telegrams
                             // carry 20; a short last block is padded with "0" up to this size.
@@ -1519,7 +1519,7 @@ namespace GALSAZA.Device.DC9310.Communication
                             // is expanded into <hex> copies of <value>, then sent in numbered
                             // blocks.
                             string[] modBufEnv = modBuilder.ToString().Split(',');
-                            if (modBufEnv.Length > 1)
+                            if (modBuilder.Length > 0)
                             {
                                 // KYSU blocks carry 10 values, the other envelope commands 20; the
                                 // last block is padded with "0".
