@@ -11,6 +11,7 @@ using DigiControl.Steuerungskommunikation;
 using GALSAZA.Communication.Search.SearchPortTasks;
 using GALSAZA.Communication.Ports.Tcp;
 using GALSAZA.Communication.Server;
+using GALSAZA.Logging;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
 using MeldaTra.Logging.Contracts;
@@ -114,6 +115,13 @@ namespace DigiControl.Tests
             Assert.Contains("Info|", text);
             Assert.Contains("|started|1|2|", text);
             Assert.DoesNotContain("hidden", text);
+
+            // a next logger given the same file logs nothing: the earlier entries stay
+            var next = ProgramStart.Context().GetService<PackagingLogger>();
+            next.LogFileName = file;
+            next.Dispose();
+            Assert.True(File.Exists(file), "file of the earlier entries deleted");
+            Assert.Contains("|started|1|2|", ReadLogPackage(file));
         }
 
         [Fact]

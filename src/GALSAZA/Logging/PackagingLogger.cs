@@ -165,6 +165,9 @@ public class PackagingLogger : CBCLLoggerBase
 			{
 				File.Delete(_logPathFileName);
 			}
+			// A file with earlier parts holds data, so it is kept on close.
+			else
+				_noEntrys = false;
 		}
 
 		//Dateiname und Verzeichnis bestimmen
@@ -202,8 +205,8 @@ public class PackagingLogger : CBCLLoggerBase
 			_logPart.Package.Flush();
 			_logPart.Package.Close();
 		}
-		// The flag is cleared only by WriteLogEntry, so a file holding nothing but the header is
-		// deleted on close.
+		// The flag is cleared by WriteLogEntry or for a file that already held parts, so a new file
+		// holding nothing but the header is deleted on close.
 		if (_noEntrys)
 			File.Delete(_logPathFileName);
 
