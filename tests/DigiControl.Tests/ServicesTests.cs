@@ -125,6 +125,20 @@ namespace DigiControl.Tests
         }
 
         [Fact]
+        public void LoggerWithoutAFileNameWritesIntoItsTempFolderMadeOnTheFirstRun()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "seldetec", "DigiControl");
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            var logger = ProgramStart.Context().GetService<PackagingLogger>();
+            logger.LogFileName = null;
+            logger.Info(null, "started");
+            logger.Dispose();
+            Assert.Contains("|started|", ReadLogPackage(Directory.GetFiles(folder, "*.DCAppSystLog").Single()));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
         public void ComLoggerWhoseFileCouldNotBeOpenedIsFinalizedWithoutAnError()
         {
             // a port log (CBCCCommunicationProtocolBase.StartCommunication) whose folder is gone: the writer task ends

@@ -11,6 +11,7 @@ using MeldaTra.Factory.Contracts;
 using MeldaTra.Logging.Bases;
 using MeldaTra.Logging.Entries;
 using MeldaTra.Logging.Enums;
+using MeldaTra.Utilities.File;
 using MeldaTra.Utilities.Format;
 
 namespace GALSAZA.Logging
@@ -173,6 +174,7 @@ public class PackagingLogger : CBCLLoggerBase
 		//Dateiname und Verzeichnis bestimmen
 		_logFileName = Path.GetFileName(_logPathFileName);
 		_logfilePath = Path.GetDirectoryName(_logPathFileName);
+		CBCUFilePaths.CheckCreateDirectory(_logfilePath);
 
 		//Part-Namen vergeben
 		var partName = string.Format(@"Logger\log{0}.log", DateTime.Now.ToString("yyyyMMddhhmmssfff"));
