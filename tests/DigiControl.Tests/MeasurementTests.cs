@@ -32,7 +32,9 @@ using GALSAZA.DigiControl.Measurement.UsbStickdata;
 using MeldaTra.Communication.Enums;
 using MeldaTra.Communication.Settings;
 using MeldaTra.DeviceManager.Contracts;
+using MeldaTra.Logging.Enums;
 using MeldaTra.Measurement.Contracts;
+using MeldaTra.Measurement.Contracts.Logging;
 using MeldaTra.Parameters.Contracts;
 using MeldaTra.Persistence.Contracts;
 using MeldaTra.Reflection.Contracts;
@@ -343,6 +345,23 @@ namespace DigiControl.Tests
                 _context.MeasurementMode = null;    // ends a wait for the window to close
                 Assert.True(answered, "SM -1 0 waits for the window to close");
                 Assert.Equal(ComSpsController.COMMAND_IO, e.ResponseIo);
+            }
+        }
+
+        [Fact]
+        public void MeasurementLogListsAnErrorWhoseLineTheLogFileRefuses()
+        {
+            _settings.DirectoryService = _dir;
+            using (var form = new MeasmodeGroupeFormV1(true, false))
+            {
+                form.Init(DeviceList());
+                var measurement = (CBCMMeasurement)Field(form, "_measurement");
+                var logs = Field<ListView>(Field(Field(form, "uctGroupeData"), "viewMeasurementLogger1"), "lvLogs");
+                // the service folder's error log held open by another program when a group reports an error
+                using (File.Open(Path.Combine(_dir, "MeasmodeErrorLogFile.txt"), FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+                    Answering(() => Call(measurement, "GroupeTaskLogEventChanel", measurement, new EBCMMeasurmentLoggingEventArgs(
+                        new CBCMMeasurementLogEntry(0, DateTime.Now, EBCLLogLevel.Error, EBCPMeasGroupeType.GroupeAutonom, "Station antwortet nicht"))));
+                Assert.Equal("Station antwortet nicht", logs.Items.Cast<ListViewItem>().Single().SubItems[5].Text);
             }
         }
 

@@ -3,6 +3,7 @@ using MeldaTra.Factory.Contracts;
 using MeldaTra.Logging.Enums;
 using MeldaTra.Measurement.Contracts;
 using MeldaTra.Parameters.Contracts;
+using MeldaTra.Utilities.ExceptionHandler;
 using GALSAZA.DigiControl.Measurement.Groupes;
 using System;
 using System.Collections;
@@ -211,38 +212,46 @@ namespace GALSAZA.DigiControl.Measurement.Forms.Meas.Controls.Views
                     // false, so old entries are not written again when a filter changes.
                     if (saveToLogfile && !string.IsNullOrEmpty(logline))
                     {
-                        string logFilePath = _appContext.ApplicationSettings.DirectoryService + "\\MeasmodeErrorLogFile.txt";
-                        if (!File.Exists(logFilePath))
+                        try
                         {
-                            File.WriteAllText(logFilePath, logline);
-                        }
-                        else
-                        {
-                            long length = new FileInfo(logFilePath).Length;
-                            // Once the service log passes 10,000,000 bytes it is cut back to its
-                            // tail. LastIndexOf searches backwards from (length - 100000), so the
-                            // kept text starts just after the last line break at or before that
-                            // point and is at least 100,000 characters long. For example, a
-                            // 10,500,000 character file keeps everything after the last '\n' at or
-                            // before index 10,400,000.
-                            if (length > 10000000)
+                            string logFilePath = _appContext.ApplicationSettings.DirectoryService + "\\MeasmodeErrorLogFile.txt";
+                            if (!File.Exists(logFilePath))
                             {
-                                string old = File.ReadAllText(logFilePath);
-                                length = old.Length;
-                                int pos = old.LastIndexOf('\n', (int)length - 100000);
-
-                                File.Delete(logFilePath);
-                                // The rewrite waits until the deletion is visible, so WriteAllText
-                                // creates a new file rather than meeting the old one.
-                                while (File.Exists(logFilePath))
-                                {
-                                    Thread.Sleep(1);
-                                }
-                                File.WriteAllText(logFilePath, old.Substring(pos + 1));
+                                File.WriteAllText(logFilePath, logline);
                             }
+                            else
+                            {
+                                long length = new FileInfo(logFilePath).Length;
+                                // Once the service log passes 10,000,000 bytes it is cut back to its
+                                // tail. LastIndexOf searches backwards from (length - 100000), so the
+                                // kept text starts just after the last line break at or before that
+                                // point and is at least 100,000 characters long. For example, a
+                                // 10,500,000 character file keeps everything after the last '\n' at or
+                                // before index 10,400,000.
+                                if (length > 10000000)
+                                {
+                                    string old = File.ReadAllText(logFilePath);
+                                    length = old.Length;
+                                    int pos = old.LastIndexOf('\n', (int)length - 100000);
+
+                                    File.Delete(logFilePath);
+                                    // The rewrite waits until the deletion is visible, so WriteAllText
+                                    // creates a new file rather than meeting the old one.
+                                    while (File.Exists(logFilePath))
+                                    {
+                                        Thread.Sleep(1);
+                                    }
+                                    File.WriteAllText(logFilePath, old.Substring(pos + 1));
+                                }
 
 
-                            File.AppendAllText(logFilePath, logline);
+                                File.AppendAllText(logFilePath, logline);
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            // A line the file refuses is shown as an error; the entry is still listed.
+                            ExceptionHandlerReady.ShowExeption(ex);
                         }
                     }
 
