@@ -607,20 +607,22 @@ namespace DigiControl.Tests
         }
 
         [Fact]
-        public void ResistomatLaboratoryReadingEndsAfterAWindowFailedOnTheValue()
+        public void ResistomatLaboratoryPassesTheLaterValuesAndEndsAfterAWindowFailedOnAValue()
         {
             using (var standIn = new DeviceStandInFixture("2311", "231101", "127.0.0.1"))
             using (var controller = _context.GetService<MeasLaborResistomatController>())
             {
                 Call(controller, "SetDeviceLaborMode", StandInDevice(standIn), false, _settings.DirectoryLaboratory);
                 Answering(() => Call(controller, "InitNewResistanceMeasurement"));
-                bool seen = false;
-                controller.NewMeasurementValuesAvailableEvent += (s, e) => { seen = true; throw new InvalidOperationException(); };
+                int seen = 0;
+                controller.NewMeasurementValuesAvailableEvent += (s, e) => { seen++; throw new InvalidOperationException(); };
                 controller.MeasResistanceActive = true;
                 var reading = System.Threading.Tasks.Task.Run(() => Call(controller, "ReadResistanceValue", true, 100));
-                Assert.True(WaitFor(() => seen), "value");
+                // each failure is shown; answered, the next value still reaches the window
+                bool later = (bool)Answering(() => WaitFor(() => seen > 1));
                 Call(controller, "CancelReadResistanceValue");
-                Assert.True(reading.Wait(10000));
+                Assert.True((bool)Answering(() => WaitFor(() => reading.IsCompleted, 10000)));
+                Assert.True(later, "later value");
             }
         }
 

@@ -440,8 +440,8 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
         private Thread threadQueue;
         /// <summary>
         /// Consumer side of _logQueue: it forwards queued events on this background thread until
-        /// the controller is disposed. Listeners must marshal to the UI thread themselves. An abort
-        /// or any other exception ends the loop quietly.
+        /// the controller is disposed. Listeners must marshal to the UI thread themselves. A
+        /// listener's exception is shown and the loop goes on; an abort ends it quietly.
         /// </summary>
         private void DeQueue()
         {
@@ -455,16 +455,23 @@ namespace GALSAZA.DigiControl.Measurement.Forms.MeasLaborResistomat
                         lock (_logQueue) cmd = _logQueue.Dequeue();
                         if (cmd != null)
                         {
-
-                            // Matching is by exact type, so subclasses of these event args are
-                            // dropped.
-                            if (cmd.GetType() == typeof(EBCMMeasurmentNewResistanceValueEventArgs))
+                            try
                             {
-                                FireNewMeasurementValuesAvailableEvent((EBCMMeasurmentNewResistanceValueEventArgs)cmd);
+                                // Matching is by exact type, so subclasses of these event args are
+                                // dropped.
+                                if (cmd.GetType() == typeof(EBCMMeasurmentNewResistanceValueEventArgs))
+                                {
+                                    FireNewMeasurementValuesAvailableEvent((EBCMMeasurmentNewResistanceValueEventArgs)cmd);
+                                }
+                                if (cmd.GetType() == typeof(EALaboratoryModeChangedEventArgs))
+                                {
+                                    FireActionEvent((EALaboratoryModeChangedEventArgs)cmd);
+                                }
                             }
-                            if (cmd.GetType() == typeof(EALaboratoryModeChangedEventArgs))
+                            catch (Exception e) when (!(e is ThreadAbortException))
                             {
-                                FireActionEvent((EALaboratoryModeChangedEventArgs)cmd);
+                                // A listener's error is shown; the later events are still forwarded.
+                                ExceptionHandlerReady.ShowExeption(e);
                             }
                         }
                     }
